@@ -1,0 +1,53 @@
+using System;
+
+internal delegate bool _JniMarshal_PPLLFF_Z(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, float p2, float p3);
+internal delegate void _JniMarshal_PPLLIIJJL_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, int p2, int p3, long p4, long p5, IntPtr p6);
+internal delegate void _JniMarshal_PPLLIIL_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, int p2, int p3, IntPtr p4);
+internal delegate IntPtr _JniMarshal_PPLLII_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, int p2, int p3);
+internal delegate void _JniMarshal_PPLLII_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, int p2, int p3);
+internal delegate IntPtr _JniMarshal_PPLLILLL_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, int p2, IntPtr p3, IntPtr p4, IntPtr p5);
+internal delegate IntPtr _JniMarshal_PPLLIL_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, int p2, IntPtr p3);
+internal delegate IntPtr _JniMarshal_PPLLIZLLL_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, int p2, bool p3, IntPtr p4, IntPtr p5, IntPtr p6);
+internal delegate IntPtr _JniMarshal_PPLLI_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, int p2);
+internal delegate IntPtr _JniMarshal_PPLLJII_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, long p2, int p3, int p4);
+internal delegate void _JniMarshal_PPLLJI_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, long p2, int p3);
+internal delegate IntPtr _JniMarshal_PPLLLLL_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4);
+internal delegate int _JniMarshal_PPLLLL_I(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3);
+internal delegate IntPtr _JniMarshal_PPLLLL_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3);
+internal delegate void _JniMarshal_PPLLLL_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3);
+internal delegate int _JniMarshal_PPLLL_I(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2);
+internal delegate IntPtr _JniMarshal_PPLLL_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2);
+internal delegate void _JniMarshal_PPLLL_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2);
+internal delegate bool _JniMarshal_PPLLL_Z(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2);
+internal delegate void _JniMarshal_PPLLZL_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, bool p2, IntPtr p3);
+internal delegate int _JniMarshal_PPLL_I(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
+internal delegate IntPtr _JniMarshal_PPLL_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
+internal delegate void _JniMarshal_PPLL_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
+internal delegate bool _JniMarshal_PPLL_Z(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
+internal delegate void _JniMarshal_PPLZ_V(IntPtr jnienv, IntPtr klass, IntPtr p0, bool p1);
+/// <summary>
+/// B maps to sbyte because a Java byte is signed; with byte here, -1 would arrive as 255.
+/// </summary>
+internal delegate sbyte _JniMarshal_PPL_B(IntPtr jnienv, IntPtr klass, IntPtr p0);
+internal delegate long _JniMarshal_PPL_J(IntPtr jnienv, IntPtr klass, IntPtr p0);
+internal delegate IntPtr _JniMarshal_PPL_L(IntPtr jnienv, IntPtr klass, IntPtr p0);
+internal delegate short _JniMarshal_PPL_S(IntPtr jnienv, IntPtr klass, IntPtr p0);
+internal delegate void _JniMarshal_PPL_V(IntPtr jnienv, IntPtr klass, IntPtr p0);
+internal delegate bool _JniMarshal_PPL_Z(IntPtr jnienv, IntPtr klass, IntPtr p0);
+internal delegate IntPtr _JniMarshal_PPSB_L(IntPtr jnienv, IntPtr klass, short p0, sbyte p1);
+internal delegate void _JniMarshal_PPS_V(IntPtr jnienv, IntPtr klass, short p0);
+internal delegate void _JniMarshal_PPZIIII_V(IntPtr jnienv, IntPtr klass, bool p0, int p1, int p2, int p3, int p4);
+internal delegate void _JniMarshal_PPZLL_V(IntPtr jnienv, IntPtr klass, bool p0, IntPtr p1, IntPtr p2);
+internal delegate void _JniMarshal_PPZL_V(IntPtr jnienv, IntPtr klass, bool p0, IntPtr p1);
+internal delegate IntPtr _JniMarshal_PPZ_L(IntPtr jnienv, IntPtr klass, bool p0);
+internal delegate void _JniMarshal_PPZ_V(IntPtr jnienv, IntPtr klass, bool p0);
+internal delegate bool _JniMarshal_PPZ_Z(IntPtr jnienv, IntPtr klass, bool p0);
+internal delegate sbyte _JniMarshal_PP_B(IntPtr jnienv, IntPtr klass);
+internal delegate double _JniMarshal_PP_D(IntPtr jnienv, IntPtr klass);
+internal delegate float _JniMarshal_PP_F(IntPtr jnienv, IntPtr klass);
+internal delegate int _JniMarshal_PP_I(IntPtr jnienv, IntPtr klass);
+internal delegate long _JniMarshal_PP_J(IntPtr jnienv, IntPtr klass);
+internal delegate IntPtr _JniMarshal_PP_L(IntPtr jnienv, IntPtr klass);
+internal delegate short _JniMarshal_PP_S(IntPtr jnienv, IntPtr klass);
+internal delegate void _JniMarshal_PP_V(IntPtr jnienv, IntPtr klass);
+internal delegate bool _JniMarshal_PP_Z(IntPtr jnienv, IntPtr klass);

@@ -1,0 +1,10 @@
+namespace BrinoVik.Service
+{
+    public interface InReadFileService
+    {
+        /// <summary>
+        /// Returns the file's content as a string.
+        /// </summary>
+        string ReadFile(string path);
+    }
+}

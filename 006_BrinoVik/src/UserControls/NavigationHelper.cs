@@ -1,0 +1,16 @@
+using Xamarin.Forms;
+
+namespace BrinoVik.UserControls
+{
+    public class NavigationHelper
+    {
+        /// <summary>
+        /// Hides both the bar and its back button, so the page must give its own way to go back.
+        /// </summary>
+        public static void SetNavigation(Page NPage)
+        {
+            NavigationPage.SetHasBackButton(NPage, false);
+            NavigationPage.SetHasNavigationBar(NPage, false);
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace BrinoVik.Droid
+{
+    public class TestFileProvider : Xamarin.Essentials.FileProvider
+    {
+    }
+}

@@ -1,0 +1,77 @@
+// Stand-in for Rg.Plugins.Popup (popup pages over a Xamarin.Forms app): the popup stack.
+// Pushing shows a page over the Forms application (its parent becomes Application.Current, so the
+// app's resources reach it, and it gets OnAppearing); removing hides it (OnDisappearing, parent
+// cleared). There is no animation.
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Rg.Plugins.Popup.Contracts;
+using Rg.Plugins.Popup.Pages;
+using Xamarin.Forms;
+
+namespace Rg.Plugins.Popup.Services
+{
+    public static class PopupNavigation
+    {
+        static readonly Lazy<IPopupNavigation> instance = new Lazy<IPopupNavigation>(() => new PopupNavigationImpl());
+
+        public static IPopupNavigation Instance => instance.Value;
+
+        [Obsolete("Use PopupNavigation.Instance.PushAsync")]
+        public static Task PushAsync(PopupPage page, bool animate = true)
+        {
+            return Instance.PushAsync(page, animate);
+        }
+
+        [Obsolete("Use PopupNavigation.Instance.RemovePageAsync")]
+        public static Task RemovePageAsync(PopupPage page, bool animate = true)
+        {
+            return Instance.RemovePageAsync(page, animate);
+        }
+    }
+
+    internal class PopupNavigationImpl : IPopupNavigation
+    {
+        readonly List<PopupPage> popupStack = new List<PopupPage>();
+
+        public IReadOnlyList<PopupPage> PopupStack
+        {
+            get
+            {
+                lock (popupStack)
+                {
+                    return popupStack.ToArray();
+                }
+            }
+        }
+
+        public Task PushAsync(PopupPage page, bool animate = true)
+        {
+            lock (popupStack)
+            {
+                if (popupStack.Contains(page))
+                {
+                    return Task.CompletedTask;
+                }
+                popupStack.Add(page);
+            }
+            page.Parent = Application.Current;
+            page.SendAppearing();
+            return Task.CompletedTask;
+        }
+
+        public Task RemovePageAsync(PopupPage page, bool animate = true)
+        {
+            lock (popupStack)
+            {
+                if (!popupStack.Remove(page))
+                {
+                    return Task.CompletedTask;
+                }
+            }
+            page.SendDisappearing();
+            page.Parent = null;
+            return Task.CompletedTask;
+        }
+    }
+}

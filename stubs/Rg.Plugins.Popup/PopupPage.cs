@@ -1,6 +1,4 @@
 // Stand-in for Rg.Plugins.Popup (popup pages over a Xamarin.Forms app): the popup page base class.
-using System.Threading.Tasks;
-using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 
 namespace Rg.Plugins.Popup.Pages
@@ -16,18 +14,6 @@ namespace Rg.Plugins.Popup.Pages
         protected virtual bool OnBackgroundClicked()
         {
             return true;
-        }
-
-        /// <summary>
-        /// What the host calls when the background is tapped: closes the popup when
-        /// OnBackgroundClicked allows it.
-        /// </summary>
-        public async Task SendBackgroundClick()
-        {
-            if (OnBackgroundClicked())
-            {
-                await PopupNavigation.Instance.RemovePageAsync(this);
-            }
         }
     }
 }

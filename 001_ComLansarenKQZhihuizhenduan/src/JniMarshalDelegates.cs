@@ -1,0 +1,22 @@
+using System;
+
+internal delegate void _JniMarshal_PPI_V(IntPtr jnienv, IntPtr klass, int p0);
+internal delegate void _JniMarshal_PPJJ_V(IntPtr jnienv, IntPtr klass, long p0, long p1);
+internal delegate IntPtr _JniMarshal_PPLIL_L(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, IntPtr p2);
+internal delegate IntPtr _JniMarshal_PPLI_L(IntPtr jnienv, IntPtr klass, IntPtr p0, int p1);
+internal delegate IntPtr _JniMarshal_PPLJ_L(IntPtr jnienv, IntPtr klass, IntPtr p0, long p1);
+internal delegate IntPtr _JniMarshal_PPLLIL_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, int p2, IntPtr p3);
+internal delegate IntPtr _JniMarshal_PPLLI_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, int p2);
+internal delegate void _JniMarshal_PPLLLLL_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4);
+internal delegate void _JniMarshal_PPLLL_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2);
+internal delegate IntPtr _JniMarshal_PPLL_L(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
+internal delegate void _JniMarshal_PPLL_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
+internal delegate bool _JniMarshal_PPLL_Z(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
+internal delegate IntPtr _JniMarshal_PPL_L(IntPtr jnienv, IntPtr klass, IntPtr p0);
+internal delegate void _JniMarshal_PPL_V(IntPtr jnienv, IntPtr klass, IntPtr p0);
+internal delegate void _JniMarshal_PPZIL_V(IntPtr jnienv, IntPtr klass, bool p0, int p1, IntPtr p2);
+internal delegate void _JniMarshal_PPZL_V(IntPtr jnienv, IntPtr klass, bool p0, IntPtr p1);
+internal delegate void _JniMarshal_PPZ_V(IntPtr jnienv, IntPtr klass, bool p0);
+internal delegate IntPtr _JniMarshal_PP_L(IntPtr jnienv, IntPtr klass);
+internal delegate void _JniMarshal_PP_V(IntPtr jnienv, IntPtr klass);
+internal delegate bool _JniMarshal_PP_Z(IntPtr jnienv, IntPtr klass);

@@ -1,0 +1,92 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace CN.Org.Minetia.Signet.Coss.Interfaces {
+	[global::Android.Runtime.Register ("cn/org/minetia/signet/coss/interfaces/CossSignCallBack", DoNotGenerateAcw=true)]
+	internal class ICossSignCallBackInvoker : global::Java.Lang.Object, ICossSignCallBack {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("cn/org/minetia/signet/coss/interfaces/CossSignCallBack", typeof (ICossSignCallBackInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		/// <summary>
+		/// The runtime class of the wrapped object, held in class_ref, not the interface class.
+		/// </summary>
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static ICossSignCallBack GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<ICossSignCallBack> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException ("Unable to convert instance of type '" + JNIEnv.GetClassNameFromInstance (handle) + "' to type 'cn.org.minetia.signet.coss.interfaces.CossSignCallBack'.");
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public ICossSignCallBackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate cb_onCossSign_Lcn_org_minetia_signet_coss_bean_CossSignResult_;
+#pragma warning disable 0169
+		static Delegate GetOnCossSign_Lcn_org_minetia_signet_coss_bean_CossSignResult_Handler ()
+		{
+			if (cb_onCossSign_Lcn_org_minetia_signet_coss_bean_CossSignResult_ == null)
+				cb_onCossSign_Lcn_org_minetia_signet_coss_bean_CossSignResult_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnCossSign_Lcn_org_minetia_signet_coss_bean_CossSignResult_);
+			return cb_onCossSign_Lcn_org_minetia_signet_coss_bean_CossSignResult_;
+		}
+
+		static void n_OnCossSign_Lcn_org_minetia_signet_coss_bean_CossSignResult_ (IntPtr jnienv, IntPtr native__this, IntPtr native_result)
+		{
+			ICossSignCallBack __this = global::Java.Lang.Object.GetObject<ICossSignCallBack> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::CN.Org.Minetia.Signet.Coss.Bean.CossSignResult result = global::Java.Lang.Object.GetObject<global::CN.Org.Minetia.Signet.Coss.Bean.CossSignResult> (native_result, JniHandleOwnership.DoNotTransfer);
+			__this.OnCossSign (result);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onCossSign_Lcn_org_minetia_signet_coss_bean_CossSignResult_;
+		public unsafe void OnCossSign (global::CN.Org.Minetia.Signet.Coss.Bean.CossSignResult result)
+		{
+			if (id_onCossSign_Lcn_org_minetia_signet_coss_bean_CossSignResult_ == IntPtr.Zero)
+				id_onCossSign_Lcn_org_minetia_signet_coss_bean_CossSignResult_ = JNIEnv.GetMethodID (class_ref, "onCossSign", "(Lcn/org/minetia/signet/coss/bean/CossSignResult;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue ((result == null) ? IntPtr.Zero : ((global::Java.Lang.Object) result).Handle);
+			JNIEnv.CallVoidMethod (Handle, id_onCossSign_Lcn_org_minetia_signet_coss_bean_CossSignResult_, __args);
+		}
+	}
+}

@@ -1,0 +1,92 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace CN.Org.Minetia.Signet.Coss.Interfaces {
+	[global::Android.Runtime.Register ("cn/org/minetia/signet/coss/interfaces/CossSignPinCallBack", DoNotGenerateAcw=true)]
+	internal class ICossSignPinCallBackInvoker : global::Java.Lang.Object, ICossSignPinCallBack {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("cn/org/minetia/signet/coss/interfaces/CossSignPinCallBack", typeof (ICossSignPinCallBackInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		/// <summary>
+		/// The runtime class of the wrapped object, held in class_ref, not the interface class.
+		/// </summary>
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static ICossSignPinCallBack GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<ICossSignPinCallBack> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException ("Unable to convert instance of type '" + JNIEnv.GetClassNameFromInstance (handle) + "' to type 'cn.org.minetia.signet.coss.interfaces.CossSignPinCallBack'.");
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public ICossSignPinCallBackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate cb_onCossSignPin_Lcn_org_minetia_signet_coss_bean_CossSignPinResult_;
+#pragma warning disable 0169
+		static Delegate GetOnCossSignPin_Lcn_org_minetia_signet_coss_bean_CossSignPinResult_Handler ()
+		{
+			if (cb_onCossSignPin_Lcn_org_minetia_signet_coss_bean_CossSignPinResult_ == null)
+				cb_onCossSignPin_Lcn_org_minetia_signet_coss_bean_CossSignPinResult_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnCossSignPin_Lcn_org_minetia_signet_coss_bean_CossSignPinResult_);
+			return cb_onCossSignPin_Lcn_org_minetia_signet_coss_bean_CossSignPinResult_;
+		}
+
+		static void n_OnCossSignPin_Lcn_org_minetia_signet_coss_bean_CossSignPinResult_ (IntPtr jnienv, IntPtr native__this, IntPtr native_result)
+		{
+			ICossSignPinCallBack __this = global::Java.Lang.Object.GetObject<ICossSignPinCallBack> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::CN.Org.Minetia.Signet.Coss.Bean.CossSignPinResult result = global::Java.Lang.Object.GetObject<global::CN.Org.Minetia.Signet.Coss.Bean.CossSignPinResult> (native_result, JniHandleOwnership.DoNotTransfer);
+			__this.OnCossSignPin (result);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onCossSignPin_Lcn_org_minetia_signet_coss_bean_CossSignPinResult_;
+		public unsafe void OnCossSignPin (global::CN.Org.Minetia.Signet.Coss.Bean.CossSignPinResult result)
+		{
+			if (id_onCossSignPin_Lcn_org_minetia_signet_coss_bean_CossSignPinResult_ == IntPtr.Zero)
+				id_onCossSignPin_Lcn_org_minetia_signet_coss_bean_CossSignPinResult_ = JNIEnv.GetMethodID (class_ref, "onCossSignPin", "(Lcn/org/minetia/signet/coss/bean/CossSignPinResult;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue ((result == null) ? IntPtr.Zero : ((global::Java.Lang.Object) result).Handle);
+			JNIEnv.CallVoidMethod (Handle, id_onCossSignPin_Lcn_org_minetia_signet_coss_bean_CossSignPinResult_, __args);
+		}
+	}
+}

@@ -11,12 +11,6 @@ using Java.Security;
 using Java.Text;
 using Java.Util;
 using Java.Util.Concurrent;
-using Java.Util.Concurrent.Atomic;
-using Java.Util.Concurrent.Locks;
-using Java.Util.Regex;
-using Javax.Crypto;
-using Javax.Security.Auth;
-using Org.Apache.Http;
 using System;
 using System.Collections.Generic;
 

@@ -64,6 +64,13 @@ namespace Android.Content
 	{
 		protected ContentProvider () { }
 		protected ContentProvider (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public abstract bool OnCreate ();
+		public abstract Android.Database.ICursor Query (Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder);
+		public abstract string GetType (Android.Net.Uri uri);
+		public abstract Android.Net.Uri Insert (Android.Net.Uri uri, ContentValues values);
+		public abstract int Delete (Android.Net.Uri uri, string selection, string[] selectionArgs);
+		public abstract int Update (Android.Net.Uri uri, ContentValues values, string selection, string[] selectionArgs);
 	}
 
 	public abstract partial class BroadcastReceiver : Java.Lang.Object

@@ -69,7 +69,7 @@ namespace CN.Jiguang.Internal {
 
 		// Metadata.xml XPath constructor reference: path="/android/package[@name='cn.jiguang.internal']/class[@name='JCoreHelperAction']/constructor[@name='JCoreHelperAction' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public JCoreHelperAction () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe JCoreHelperAction () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";
 

@@ -68,7 +68,7 @@ namespace Com.Lansaren.Base
         }
 
         [Register(".ctor", "()V", "")]
-        public MedServiceSocket() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe MedServiceSocket() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // When Java creates the object first and the runtime then builds this peer, a handle
             // is already set; returning here avoids creating a second Java instance.
@@ -135,7 +135,7 @@ namespace Com.Lansaren.Base
         }
 
         [Register("DisConnect", "()Ljava/lang/Boolean;", "GetDisConnectHandler")]
-        public virtual Java.Lang.Boolean DisConnect()
+        public virtual unsafe Java.Lang.Boolean DisConnect()
         {
             JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("DisConnect.()Ljava/lang/Boolean;", this, null);
             return Java.Lang.Object.GetObject<Java.Lang.Boolean>(result.Handle, JniHandleOwnership.TransferLocalRef);
@@ -155,7 +155,7 @@ namespace Com.Lansaren.Base
         }
 
         [Register("IsConnect", "()Ljava/lang/Boolean;", "GetIsConnectHandler")]
-        public virtual Java.Lang.Boolean IsConnect()
+        public virtual unsafe Java.Lang.Boolean IsConnect()
         {
             JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("IsConnect.()Ljava/lang/Boolean;", this, null);
             return Java.Lang.Object.GetObject<Java.Lang.Boolean>(result.Handle, JniHandleOwnership.TransferLocalRef);
@@ -283,7 +283,7 @@ namespace Com.Lansaren.Base
             }
 
             [Register("run", "()V", "GetRunHandler")]
-            public virtual void Run()
+            public virtual unsafe void Run()
             {
                 // Runs the Java run() synchronously on the calling thread; this call does not
                 // start a thread by itself.

@@ -69,7 +69,7 @@ namespace Com.Lansaren.Base
 
         // 构造函数
         [Register(".ctor", "()V", "")]
-        public MedSocket() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe MedSocket() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle is already present when Java created the object first and the runtime is
             // building this peer, so a second Java instance must not be made.
@@ -139,7 +139,7 @@ namespace Com.Lansaren.Base
 
         // 断开连接
         [Register("DisConnect", "()Ljava/lang/Boolean;", "GetDisConnectHandler")]
-        public virtual Java.Lang.Boolean DisConnect()
+        public virtual unsafe Java.Lang.Boolean DisConnect()
         {
             JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("DisConnect.()Ljava/lang/Boolean;", this, null);
             return Java.Lang.Object.GetObject<Java.Lang.Boolean>(result.Handle, JniHandleOwnership.TransferLocalRef);
@@ -160,7 +160,7 @@ namespace Com.Lansaren.Base
 
         // 是否连接
         [Register("IsConnect", "()Ljava/lang/Boolean;", "GetIsConnectHandler")]
-        public virtual Java.Lang.Boolean IsConnect()
+        public virtual unsafe Java.Lang.Boolean IsConnect()
         {
             JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("IsConnect.()Ljava/lang/Boolean;", this, null);
             return Java.Lang.Object.GetObject<Java.Lang.Boolean>(result.Handle, JniHandleOwnership.TransferLocalRef);
@@ -288,7 +288,7 @@ namespace Com.Lansaren.Base
             }
 
             [Register("run", "()V", "GetRunHandler")]
-            public virtual void Run()
+            public virtual unsafe void Run()
             {
                 // The Java run() executes synchronously on the calling thread; a thread is not
                 // started here.

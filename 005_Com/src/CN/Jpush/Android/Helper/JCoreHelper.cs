@@ -61,7 +61,7 @@ namespace CN.Jpush.Android.Helper
         }
 
         [Register(".ctor", "()V", "")]
-        public JCoreHelper() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe JCoreHelper() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A subclass or activation path may already have set the handle, and creating a second
             // Java instance would orphan the first.
@@ -76,13 +76,13 @@ namespace CN.Jpush.Android.Helper
             _members.InstanceMethods.FinishCreateInstance("()V", this, null);
         }
 
-        public static int JCoreSDKVersionInt
+        public static unsafe int JCoreSDKVersionInt
         {
             [Register("getJCoreSDKVersionInt", "()I", "")]
             get { return _members.StaticMethods.InvokeInt32Method("getJCoreSDKVersionInt.()I", null); }
         }
 
-        public static int JPushSDKVersionInt
+        public static unsafe int JPushSDKVersionInt
         {
             [Register("getJPushSDKVersionInt", "()I", "")]
             get { return _members.StaticMethods.InvokeInt32Method("getJPushSDKVersionInt.()I", null); }

@@ -52,7 +52,7 @@ namespace CN.Jpush.Android.Helper
         /// Skips creating a Java instance when the handle was already set during activation.
         /// </summary>
         [Register(".ctor", "()V", "")]
-        public Logger() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe Logger() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
                 return;

@@ -69,7 +69,7 @@ namespace Com.Lansaren.Chat
         }
 
         [Register(".ctor", "()V", "")]
-        public ShowImageViewActivity() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe ShowImageViewActivity() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // When Handle is already set, the Java side created this activity and its peer is
             // being attached, so creating a second Java object must be skipped.

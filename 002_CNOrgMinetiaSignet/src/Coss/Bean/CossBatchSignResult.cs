@@ -59,7 +59,7 @@ namespace CN.Org.Minetia.Signet.Coss.Bean
         }
 
         [Register(".ctor", "()V", "")]
-        public CossBatchSignResult() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe CossBatchSignResult() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A managed subclass activated from Java already has a handle here. Creating a second
             // Java object would leave the first one orphaned.

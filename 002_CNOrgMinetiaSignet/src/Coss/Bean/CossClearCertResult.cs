@@ -44,7 +44,7 @@ namespace CN.Org.Minetia.Signet.Coss.Bean
         }
 
         [Register(".ctor", "()V", "")]
-        public CossClearCertResult() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe CossClearCertResult() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Java creation is skipped when a handle already exists, as it does for a subclass
             // activated from Java.

@@ -50,7 +50,7 @@ namespace CN.Org.Minetia.Signet.Coss.Bean
         }
 
         [Register(".ctor", "()V", "")]
-        public CossGetBioStatusResult() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe CossGetBioStatusResult() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
                 return;

@@ -49,7 +49,7 @@ namespace CN.Org.Minetia.Signet.Coss.Bean
         }
 
         [Register(".ctor", "()V", "")]
-        public CossGetCertResult() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe CossGetCertResult() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
                 return;

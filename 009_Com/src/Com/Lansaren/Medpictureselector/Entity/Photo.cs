@@ -48,7 +48,7 @@ namespace Com.Lansaren.Medpictureselector.Entity {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public Photo () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Photo () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";
 

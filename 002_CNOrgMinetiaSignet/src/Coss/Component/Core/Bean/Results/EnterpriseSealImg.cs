@@ -44,7 +44,7 @@ namespace CN.Org.Minetia.Signet.Coss.Component.Core.Bean.Results {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='cn.org.minetia.signet.coss.component.core.bean.results']/class[@name='EnterpriseSealImg']/constructor[@name='EnterpriseSealImg' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public EnterpriseSealImg () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe EnterpriseSealImg () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Handle is already set when the Java object exists before this body runs; going on
 			// would create a second Java instance.

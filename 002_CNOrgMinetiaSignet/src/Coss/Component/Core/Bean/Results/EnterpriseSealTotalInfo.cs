@@ -54,7 +54,7 @@ namespace CN.Org.Minetia.Signet.Coss.Component.Core.Bean.Results {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='cn.org.minetia.signet.coss.component.core.bean.results']/class[@name='EnterpriseSealTotalInfo']/constructor[@name='EnterpriseSealTotalInfo' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public EnterpriseSealTotalInfo () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe EnterpriseSealTotalInfo () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creation when the Java peer already exists, so one managed object never owns
 			// two Java objects.

@@ -48,7 +48,7 @@ namespace CN.Org.Minetia.Signet.Coss.Component.Core.Bean.Results {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='cn.org.minetia.signet.coss.component.core.bean.results']/class[@name='FindBackUserResult']/constructor[@name='FindBackUserResult' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public FindBackUserResult () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe FindBackUserResult () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Returns early when the Java object already exists, so no second instance is made.
 			if (Handle != IntPtr.Zero)

@@ -44,7 +44,7 @@ namespace CN.Org.Minetia.Signet.Coss.Component.Core.Bean.Results {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='cn.org.minetia.signet.coss.component.core.bean.results']/class[@name='GetCertResult']/constructor[@name='GetCertResult' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public GetCertResult () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe GetCertResult () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creation when the Java peer was made first, so only one Java instance exists
 			// per wrapper.

@@ -51,7 +51,7 @@ namespace CN.Org.Minetia.Signet.Coss.Component.Core.Bean.Results {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='cn.org.minetia.signet.coss.component.core.bean.results']/class[@name='GetDeviceIdResult']/constructor[@name='GetDeviceIdResult' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public GetDeviceIdResult () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe GetDeviceIdResult () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Handle is already set when the Java object came first; creating another would leave
 			// two Java instances.

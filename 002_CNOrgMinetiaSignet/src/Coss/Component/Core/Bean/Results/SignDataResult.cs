@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using Android.Runtime;
+using Java.Interop;
 namespace CN.Org.Minetia.Signet.Coss.Component.Core.Bean.Results {
 	/// <summary>
 	/// Binds to the existing Java class of this name. DoNotGenerateAcw stops a Java wrapper being

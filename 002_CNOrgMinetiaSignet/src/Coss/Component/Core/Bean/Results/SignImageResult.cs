@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using Android.Runtime;
+using Java.Interop;
 namespace CN.Org.Minetia.Signet.Coss.Component.Core.Bean.Results {
 	/// <summary>
 	/// Binds to the existing Java class. Java.IO.ISerializable is a marker interface, so the

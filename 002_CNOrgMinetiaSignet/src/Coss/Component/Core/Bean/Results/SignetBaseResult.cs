@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using Android.Runtime;
+using Java.Interop;
 namespace CN.Org.Minetia.Signet.Coss.Component.Core.Bean.Results {
 	/// <summary>
 	/// Binds to the existing Java base class of all results here. No Java wrapper is emitted for

@@ -195,6 +195,32 @@ namespace Java.Lang
 		public override int GetHashCode () => value.GetHashCode ();
 	}
 
+	[Register ("java/lang/StringBuilder", DoNotGenerateAcw = true)]
+	public sealed partial class StringBuilder : Object, ICharSequence
+	{
+		readonly System.Text.StringBuilder value = new System.Text.StringBuilder ();
+
+		public StringBuilder () { }
+
+		public StringBuilder (string str)
+		{
+			value.Append (str);
+		}
+
+		public StringBuilder (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public StringBuilder Append (string str) { value.Append (str ?? "null"); return this; }
+		public StringBuilder Append (Object obj) { value.Append (obj == null ? "null" : obj.ToString ()); return this; }
+		public StringBuilder Append (bool b) { value.Append (b ? "true" : "false"); return this; }
+		public StringBuilder Append (char c) { value.Append (c); return this; }
+		public StringBuilder Append (int i) { value.Append (i); return this; }
+		public StringBuilder Append (long l) { value.Append (l); return this; }
+
+		public int Length () => value.Length;
+		public char CharAt (int index) => value [index];
+		public override string ToString () => value.ToString ();
+	}
+
 	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
 	public sealed partial class Class : Object
 	{

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Brisaren.Glutils {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.brisaren.glutils']/class[@name='BaseRendererTask']"

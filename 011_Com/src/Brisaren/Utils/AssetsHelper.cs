@@ -31,7 +31,7 @@ namespace Com.Brisaren.Utils {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.brisaren.utils']/class[@name='AssetsHelper']/constructor[@name='AssetsHelper' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public AssetsHelper () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe AssetsHelper () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle that is already set means the Java peer exists, so no second Java instance
 			// is created.

@@ -76,6 +76,8 @@ namespace Com.Lansaren.CameraFocus
 
         static readonly JniPeerMembers _members = new XAPeerMembers ("com/lansaren/CameraFocus/CalculateArea", typeof (CalculateArea));
     }
+    // Repeat of IActivityLifiCycleInvoker in IActivityLifiCycle.cs; kept out of the build.
+#if IACTIVITYLIFICYCLE_INVOKER_REPEAT
     /// <summary>
     /// Wraps a Java object that implements IActivityLifiCycle so managed code can call onStart and
     /// onStop on it.
@@ -210,4 +212,5 @@ namespace Com.Lansaren.CameraFocus
         /// </summary>
         static readonly JniPeerMembers _members = new XAPeerMembers ("com/lansaren/CameraFocus/IActivityLifiCycle", typeof (IActivityLifiCycleInvoker));
     }
+#endif
 }

@@ -5,7 +5,7 @@ namespace Com.Lansaren.Yunwulibrary
 {
 
       [global::Android.Runtime.Register ("com/lansaren/yunwulibrary/InActivityStateListener", "", "Com.Lansaren.Yunwulibrary.IInActivityStateListenerInvoker")]
-      public partial interface IInActivityStateListener : global::Java.Interop.IJavaPeerable {
+      public partial interface IInActivityStateListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 
       	/// <summary>
       	/// The third part of this string names a static handler method and its type and assembly
@@ -316,7 +316,7 @@ namespace Com.Lansaren.Yunwulibrary
 
 
       [global::Android.Runtime.Register ("com/lansaren/yunwulibrary/InEnterRoomSuccessListener", "", "Com.Lansaren.Yunwulibrary.IInEnterRoomSuccessListenerInvoker")]
-      public partial interface IInEnterRoomSuccessListener : global::Java.Interop.IJavaPeerable {
+      public partial interface IInEnterRoomSuccessListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 
       	/// <summary>
       	/// The method name, signature and handler name must match the Java interface and the
@@ -584,7 +584,7 @@ namespace Com.Lansaren.Yunwulibrary
 
 
       [global::Android.Runtime.Register ("com/lansaren/yunwulibrary/InFloatVideoWindowListener", "", "Com.Lansaren.Yunwulibrary.IInFloatVideoWindowListenerInvoker")]
-      public partial interface IInFloatVideoWindowListener : global::Java.Interop.IJavaPeerable {
+      public partial interface IInFloatVideoWindowListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 
       	/// <summary>
       	/// "()V" takes no arguments, so the marshal delegate type carries only the environment and
@@ -710,7 +710,7 @@ namespace Com.Lansaren.Yunwulibrary
 
 
       [global::Android.Runtime.Register ("com/lansaren/yunwulibrary/InMedPageTouchListener", "", "Com.Lansaren.Yunwulibrary.IInMedPageTouchListenerInvoker")]
-      public partial interface IInMedPageTouchListener : global::Java.Interop.IJavaPeerable {
+      public partial interface IInMedPageTouchListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 
       	/// <summary>
       	/// The argument is an Android MotionEvent. The signature must name android/view/MotionEvent

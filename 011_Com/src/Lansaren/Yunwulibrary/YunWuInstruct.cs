@@ -149,7 +149,7 @@ namespace Com.Lansaren.Yunwulibrary
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lansaren.yunwulibrary']/class[@name='YunWuInstruct']/constructor[@name='YunWuInstruct' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public YunWuInstruct () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe YunWuInstruct () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creating a second Java object when a handle already exists.
 			if (Handle != IntPtr.Zero)

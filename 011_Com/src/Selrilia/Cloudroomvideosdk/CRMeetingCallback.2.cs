@@ -1,5 +1,5 @@
 using Android.Runtime;
-using CloudroomVideoMeeting;
+using Com.Selrilia.Cloudroomvideosdk;
 using Com.Selrilia.Cloudroomvideosdk.Model;
 using Java.Interop;
 using Java.Lang;

@@ -5,8 +5,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Selrilia.Cloudroomvideosdk {
-	[global::Android.Runtime.RegisterAttribute ("com/cloudroom/cloudroomvideosdk/CRMeetingCallback", DoNotGenerateAcw=true)]
-	public partial class CRMeetingCallback : global::Java.Lang.Object, global::CloudroomVideoMeeting.ICloudroomVideoCallback, global::Com.Selrilia.Screencapture.ScreenCaptureService.IScreenCallback {
+	public partial class CRMeetingCallback : global::Java.Lang.Object, global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback, global::Com.Selrilia.Screencapture.ScreenCaptureService.IScreenCallback {
 		#region Abstract and virtual members
 
 		static Delegate GetMicEnergyUpdate_Ljava_lang_String_IIHandler ()

@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace Com.Selrilia.Cloudroomvideosdk
 {
-    public partial class CRMeetingCallback : global::Java.Lang.Object, global::CloudroomVideoMeeting.ICloudroomVideoCallback, global::Com.Selrilia.Screencapture.ScreenCaptureService.IScreenCallback
+    public partial class CRMeetingCallback : global::Java.Lang.Object, global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback, global::Com.Selrilia.Screencapture.ScreenCaptureService.IScreenCallback
     {
         /// <summary>
         /// The first two values of this attribute are the Java method name and its JNI signature,

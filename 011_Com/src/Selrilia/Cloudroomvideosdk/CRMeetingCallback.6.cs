@@ -3,13 +3,12 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Selrilia.Cloudroomvideosdk {
-	public partial class CRMeetingCallback : global::Java.Lang.Object, global::CloudroomVideoMeeting.ICloudroomVideoCallback, global::Com.Selrilia.Screencapture.ScreenCaptureService.IScreenCallback {
+	public partial class CRMeetingCallback : global::Java.Lang.Object, global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback, global::Com.Selrilia.Screencapture.ScreenCaptureService.IScreenCallback {
 		/// <summary>
 		/// Each Java callback in this class is wired through three pieces: a static cached
 		/// delegate, a handler getter named in the Register attribute, and a static n_ method that
 		/// Java calls into. The cache is static, so one delegate serves every instance.
 		/// </summary>
-		static Delegate cb_notifyMouseHotSpot_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_IIILjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetNotifyMouseHotSpot_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_IIILjava_lang_String_Handler ()
 		{
@@ -75,7 +74,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 		}
 
-		static Delegate cb_notifyNetDiskDocFileTrsfProgress_Ljava_lang_String_I;
 #pragma warning disable 0169
 		static Delegate GetNotifyNetDiskDocFileTrsfProgress_Ljava_lang_String_IHandler ()
 		{
@@ -114,7 +112,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 		}
 
-		static Delegate cb_notifyNetDiskFileDeleteRslt_Ljava_lang_String_Z;
 #pragma warning disable 0169
 		static Delegate GetNotifyNetDiskFileDeleteRslt_Ljava_lang_String_ZHandler ()
 		{
@@ -149,7 +146,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 		}
 
-		static Delegate cb_notifyNetDiskTransforProgress_Ljava_lang_String_IZ;
 #pragma warning disable 0169
 		static Delegate GetNotifyNetDiskTransforProgress_Ljava_lang_String_IZHandler ()
 		{
@@ -188,7 +184,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 		}
 
-		static Delegate cb_notifyNickNameChanged_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetNotifyNickNameChanged_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -231,7 +226,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 		}
 
-		static Delegate cb_notifyRecordFileStateChanged_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_RECORD_FILE_STATE_;
 #pragma warning disable 0169
 		static Delegate GetNotifyRecordFileStateChanged_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_RECORD_FILE_STATE_Handler ()
 		{
@@ -273,7 +267,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 		}
 
-		static Delegate cb_notifyRecordFileUploadProgress_Ljava_lang_String_I;
 #pragma warning disable 0169
 		static Delegate GetNotifyRecordFileUploadProgress_Ljava_lang_String_IHandler ()
 		{
@@ -307,7 +300,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 		}
 
-		static Delegate cb_notifyReleaseCtrlRight_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetNotifyReleaseCtrlRight_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -344,7 +336,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 		}
 
-		static Delegate cb_notifyRoomStateChanged_Z;
 #pragma warning disable 0169
 		static Delegate GetNotifyRoomStateChanged_ZHandler ()
 		{
@@ -376,7 +367,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 		}
 
-		static Delegate cb_notifyScreenMarkStarted;
 #pragma warning disable 0169
 		static Delegate GetNotifyScreenMarkStartedHandler ()
 		{
@@ -406,7 +396,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 		}
 
-		static Delegate cb_notifyScreenMarkStopped;
 #pragma warning disable 0169
 		static Delegate GetNotifyScreenMarkStoppedHandler ()
 		{
@@ -434,7 +423,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 		}
 
-		static Delegate cb_notifyScreenShareData_Ljava_lang_String_Landroid_graphics_Rect_Lcom_cloudroom_cloudroomvideosdk_model_Size_;
 #pragma warning disable 0169
 		static Delegate GetNotifyScreenShareData_Ljava_lang_String_Landroid_graphics_Rect_Lcom_cloudroom_cloudroomvideosdk_model_Size_Handler ()
 		{
@@ -479,7 +467,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 		}
 
-		static Delegate cb_notifyScreenShareStarted;
 #pragma warning disable 0169
 		static Delegate GetNotifyScreenShareStartedHandler ()
 		{
@@ -507,7 +494,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 		}
 
-		static Delegate cb_notifyScreenShareStopped;
 #pragma warning disable 0169
 		static Delegate GetNotifyScreenShareStoppedHandler ()
 		{
@@ -535,7 +521,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 		}
 
-		static Delegate cb_notifySpeakerChanged_I;
 #pragma warning disable 0169
 		static Delegate GetNotifySpeakerChanged_IHandler ()
 		{
@@ -572,7 +557,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 		/// PPLL means two object references after env and this, namely the MAIN_PAGE and the
 		/// SubPage.
 		/// </summary>
-		static Delegate cb_notifySwitchToPage_Lcom_cloudroom_cloudroomvideosdk_model_MAIN_PAGE_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_;
 #pragma warning disable 0169
 		static Delegate GetNotifySwitchToPage_Lcom_cloudroom_cloudroomvideosdk_model_MAIN_PAGE_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_Handler ()
 		{

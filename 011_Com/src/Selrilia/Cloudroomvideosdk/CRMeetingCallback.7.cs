@@ -4,7 +4,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Selrilia.Cloudroomvideosdk {
-	public partial class CRMeetingCallback : global::Java.Lang.Object, global::CloudroomVideoMeeting.ICloudroomVideoCallback, global::Com.Selrilia.Screencapture.ScreenCaptureService.IScreenCallback {
+	public partial class CRMeetingCallback : global::Java.Lang.Object, global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback, global::Com.Selrilia.Screencapture.ScreenCaptureService.IScreenCallback {
 #pragma warning disable 0169
 		/// <summary>
 		/// Java calls this when notifySwitchToPage runs on an instance whose managed type overrides

@@ -8,7 +8,6 @@ using Android.Graphics;
 using Com.Selrilia.Cloudroomvideosdk.Model;
 using Java.Util;
 using Android.Content;
-using Com.Selrilia.Cloudroomvideosdk.DocSharing;
 using Com.Selrilia.Screencapture;
 using Android.Hardware.Display;
 

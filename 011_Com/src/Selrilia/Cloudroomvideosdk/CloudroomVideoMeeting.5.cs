@@ -15,7 +15,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			/// descriptor passed to GetMethodID must match the Register attribute exactly, or the
 			/// lookup fails and the call never reaches Java.
 			/// </summary>
-			static IntPtr id_notifyVideoWallMode_Lcom_cloudroom_cloudroomvideosdk_model_VIDEO_WALL_MODE_;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/interface[@name='CloudroomVideoCallback']/method[@name='notifyVideoWallMode' and count(parameter)=1 and parameter[1][@type='com.cloudroom.cloudroomvideosdk.model.VIDEO_WALL_MODE']]"
 			[Register ("notifyVideoWallMode", "(Lcom/cloudroom/cloudroomvideosdk/model/VIDEO_WALL_MODE;)V", "GetNotifyVideoWallMode_Lcom_cloudroom_cloudroomvideosdk_model_VIDEO_WALL_MODE_Handler")]
 			public unsafe void NotifyVideoWallMode (global::Com.Selrilia.Cloudroomvideosdk.Model.VIDEO_WALL_MODE p0)
@@ -37,7 +36,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 #pragma warning restore 0169
 
-			static Delegate cb_notifyWbCreate_Lcom_cloudroom_cloudroomvideosdk_whiteboard_WBDesc_V2_Ljava_lang_String_;
 			/// <summary>
 			/// The Register attribute on the matching method names this getter as its handler, so
 			/// renaming it breaks the binding between the Java method and the managed callback.
@@ -77,7 +75,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			/// Looked up lazily on the first outgoing call. It is left at IntPtr.Zero until
 			/// NotifyWbCreate runs.
 			/// </summary>
-			static IntPtr id_notifyWbCreate_Lcom_cloudroom_cloudroomvideosdk_whiteboard_WBDesc_V2_Ljava_lang_String_;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/interface[@name='CloudroomVideoCallback']/method[@name='notifyWbCreate' and count(parameter)=2 and parameter[1][@type='com.cloudroom.cloudroomvideosdk.whiteboard.WBDesc_V2'] and parameter[2][@type='java.lang.String']]"
 			[Register ("notifyWbCreate", "(Lcom/cloudroom/cloudroomvideosdk/whiteboard/WBDesc_V2;Ljava/lang/String;)V", "GetNotifyWbCreate_Lcom_cloudroom_cloudroomvideosdk_whiteboard_WBDesc_V2_Ljava_lang_String_Handler")]
 			public unsafe void NotifyWbCreate (global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WBDesc_V2 p0, string p1)
@@ -99,7 +96,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 #pragma warning restore 0169
 
-			static Delegate cb_openVideoRslt_Ljava_lang_String_Z;
 #pragma warning disable 0169
 			static Delegate GetOpenVideoRslt_Ljava_lang_String_ZHandler ()
 			{
@@ -123,7 +119,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_openVideoRslt_Ljava_lang_String_Z;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/interface[@name='CloudroomVideoCallback']/method[@name='openVideoRslt' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='boolean']]"
 			[Register ("openVideoRslt", "(Ljava/lang/String;Z)V", "GetOpenVideoRslt_Ljava_lang_String_ZHandler")]
 			public unsafe void OpenVideoRslt (string p0, bool p1)
@@ -147,7 +142,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			/// The static field keeps the delegate built in the getter below alive for as long as
 			/// Java may call it.
 			/// </summary>
-			static Delegate cb_recordErr_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_;
 #pragma warning disable 0169
 			static Delegate GetRecordErr_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Handler ()
 			{
@@ -164,7 +158,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_recordErr_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/interface[@name='CloudroomVideoCallback']/method[@name='recordErr' and count(parameter)=1 and parameter[1][@type='com.cloudroom.cloudroomvideosdk.model.CRVIDEOSDK_ERR_DEF']]"
 			[Register ("recordErr", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetRecordErr_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Handler")]
 			public unsafe void RecordErr (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0)
@@ -179,7 +172,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 #pragma warning restore 0169
 
-			static Delegate cb_recordStateChanged_I;
 #pragma warning disable 0169
 			static Delegate GetRecordStateChanged_IHandler ()
 			{
@@ -202,7 +194,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			/// The cached method ID for recordStateChanged. It is shared by every instance, because
 			/// a JNI method ID belongs to the class, not to an object.
 			/// </summary>
-			static IntPtr id_recordStateChanged_I;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/interface[@name='CloudroomVideoCallback']/method[@name='recordStateChanged' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("recordStateChanged", "(I)V", "GetRecordStateChanged_IHandler")]
 			public unsafe void RecordStateChanged (int p0)
@@ -217,7 +208,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 #pragma warning restore 0169
 
-			static Delegate cb_resetMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 			static Delegate GetResetMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler ()
 			{
 				if (cb_resetMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
@@ -233,7 +223,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 				__this.ResetMeetingAttrsRslt (p0, p1);
 			}
 #pragma warning disable 0169
-			static IntPtr id_resetMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/interface[@name='CloudroomVideoCallback']/method[@name='resetMeetingAttrsRslt' and count(parameter)=2 and parameter[1][@type='com.cloudroom.cloudroomvideosdk.model.CRVIDEOSDK_ERR_DEF'] and parameter[2][@type='java.lang.String']]"
 			[Register ("resetMeetingAttrsRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetResetMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler")]
 			public unsafe void ResetMeetingAttrsRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1)
@@ -253,7 +242,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 #pragma warning restore 0169
 
-			static Delegate cb_sendAllMarkData_Ljava_util_ArrayList_;
 			static Delegate GetSendAllMarkData_Ljava_util_ArrayList_Handler ()
 			{
 				if (cb_sendAllMarkData_Ljava_util_ArrayList_ == null)
@@ -271,7 +259,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 				__this.SendAllMarkData (p0);
 			}
 #pragma warning disable 0169
-			static IntPtr id_sendAllMarkData_Ljava_util_ArrayList_;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/interface[@name='CloudroomVideoCallback']/method[@name='sendAllMarkData' and count(parameter)=1 and parameter[1][@type='java.util.ArrayList&lt;com.cloudroom.cloudroomvideosdk.model.ScreenMarkData&gt;']]"
 			[Register ("sendAllMarkData", "(Ljava/util/ArrayList;)V", "GetSendAllMarkData_Ljava_util_ArrayList_Handler")]
 			public unsafe void SendAllMarkData (System.Collections.Generic.IList<global::Com.Selrilia.Cloudroomvideosdk.Model.ScreenMarkData> p0)
@@ -291,7 +278,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 #pragma warning restore 0169
 
-			static Delegate cb_sendIMmsgRlst_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 			[global::System.Obsolete]
 			static Delegate GetSendIMmsgRlst_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler ()
 			{
@@ -312,7 +298,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 				__this.SendIMmsgRlst (p0, p1, p2);
 			}
 #pragma warning disable 0169
-			static IntPtr id_sendIMmsgRlst_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/interface[@name='CloudroomVideoCallback']/method[@name='sendIMmsgRlst' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cloudroom.cloudroomvideosdk.model.CRVIDEOSDK_ERR_DEF'] and parameter[3][@type='java.lang.String']]"
 			[Register ("sendIMmsgRlst", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetSendIMmsgRlst_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler")]
 			public unsafe void SendIMmsgRlst (string p0, global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1, string p2)
@@ -336,7 +321,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 #pragma warning restore 0169
 
-			static Delegate cb_sendMarkData_Lcom_cloudroom_cloudroomvideosdk_model_ScreenMarkData_;
 #pragma warning disable 0169
 			static Delegate GetSendMarkData_Lcom_cloudroom_cloudroomvideosdk_model_ScreenMarkData_Handler ()
 			{
@@ -353,7 +337,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_sendMarkData_Lcom_cloudroom_cloudroomvideosdk_model_ScreenMarkData_;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/interface[@name='CloudroomVideoCallback']/method[@name='sendMarkData' and count(parameter)=1 and parameter[1][@type='com.cloudroom.cloudroomvideosdk.model.ScreenMarkData']]"
 			[Register ("sendMarkData", "(Lcom/cloudroom/cloudroomvideosdk/model/ScreenMarkData;)V", "GetSendMarkData_Lcom_cloudroom_cloudroomvideosdk_model_ScreenMarkData_Handler")]
 			public unsafe void SendMarkData (global::Com.Selrilia.Cloudroomvideosdk.Model.ScreenMarkData p0)
@@ -368,7 +351,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 #pragma warning restore 0169
 
-			static Delegate cb_sendMeetingCustomMsgRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 			static Delegate GetSendMeetingCustomMsgRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler ()
 			{
 				if (cb_sendMeetingCustomMsgRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
@@ -384,7 +366,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 				__this.SendMeetingCustomMsgRslt (p0, p1);
 			}
 #pragma warning disable 0169
-			static IntPtr id_sendMeetingCustomMsgRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/interface[@name='CloudroomVideoCallback']/method[@name='sendMeetingCustomMsgRslt' and count(parameter)=2 and parameter[1][@type='com.cloudroom.cloudroomvideosdk.model.CRVIDEOSDK_ERR_DEF'] and parameter[2][@type='java.lang.String']]"
 			[Register ("sendMeetingCustomMsgRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetSendMeetingCustomMsgRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler")]
 			public unsafe void SendMeetingCustomMsgRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1)
@@ -402,7 +383,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 #pragma warning restore 0169
 
-			static Delegate cb_setNickNameRsp_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Ljava_lang_String_;
 			static Delegate GetSetNickNameRsp_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Ljava_lang_String_Handler ()
 			{
 				if (cb_setNickNameRsp_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Ljava_lang_String_ == null)
@@ -421,7 +401,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 				__this.SetNickNameRsp (p0, p1, p2);
 			}
 #pragma warning disable 0169
-			static IntPtr id_setNickNameRsp_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Ljava_lang_String_;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/interface[@name='CloudroomVideoCallback']/method[@name='setNickNameRsp' and count(parameter)=3 and parameter[1][@type='com.cloudroom.cloudroomvideosdk.model.CRVIDEOSDK_ERR_DEF'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
 			[Register ("setNickNameRsp", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;Ljava/lang/String;)V", "GetSetNickNameRsp_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Ljava_lang_String_Handler")]
 			public unsafe void SetNickNameRsp (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1, string p2)
@@ -444,7 +423,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 #pragma warning restore 0169
 
-			static Delegate cb_setUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 			static Delegate GetSetUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler ()
 			{
 				if (cb_setUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)

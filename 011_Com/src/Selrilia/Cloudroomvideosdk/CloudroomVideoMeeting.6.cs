@@ -2,11 +2,9 @@ using System;
 using Android.Runtime;
 
 namespace Com.Selrilia.Cloudroomvideosdk {
-	[Register ("com/cloudroom/cloudroomvideosdk/CloudroomVideoMeeting", DoNotGenerateAcw=true)]
 	public sealed partial class CloudroomVideoMeeting : global::Java.Lang.Object {
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/interface[@name='CloudroomVideoMeeting.CloudroomVideoCallback']"
-		[Register ("com/cloudroom/cloudroomvideosdk/CloudroomVideoMeeting$CloudroomVideoCallback", DoNotGenerateAcw=true)]
 		internal partial class ICloudroomVideoCallbackInvoker : global::Java.Lang.Object, ICloudroomVideoCallback {
 
 			/// <summary>

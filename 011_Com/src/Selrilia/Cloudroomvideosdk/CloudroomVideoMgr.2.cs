@@ -5,9 +5,7 @@ using Android.Runtime;
 namespace Com.Selrilia.Cloudroomvideosdk {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMgr']"
-	[global::Android.Runtime.Register ("com/cloudroom/cloudroomvideosdk/CloudroomVideoMgr", DoNotGenerateAcw=true)]
 	public sealed partial class CloudroomVideoMgr : global::Java.Lang.Object {
-		[global::Android.Runtime.Register ("com/cloudroom/cloudroomvideosdk/CloudroomVideoMgr$CloudroomVideoMgrCallback", DoNotGenerateAcw=true)]
 		internal partial class ICloudroomVideoMgrCallbackInvoker : global::Java.Lang.Object, ICloudroomVideoMgrCallback {
 			/// <summary>
 			/// Each callback has this static delegate cache, built on first request so every JNI

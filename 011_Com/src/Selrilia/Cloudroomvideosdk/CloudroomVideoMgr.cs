@@ -5,7 +5,6 @@ using System.Text;
 using Com.Selrilia.Cloudroomvideosdk.Model;
 
 namespace Com.Selrilia.Cloudroomvideosdk {
-	[global::Android.Runtime.Register ("com/cloudroom/cloudroomvideosdk/CloudroomVideoMgr", DoNotGenerateAcw=true)]
 	public sealed partial class CloudroomVideoMgr : global::Java.Lang.Object {
 
 		[global::Android.Runtime.Register ("com/cloudroom/cloudroomvideosdk/CloudroomVideoMgr$CloudroomVideoMgrCallback", DoNotGenerateAcw=true)]

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Com.Selrilia.Cloudroomvideosdk {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CRMeetingCallback']"
-	public partial class CRMeetingCallback : global::Java.Lang.Object, global::CloudroomVideoMeeting.ICloudroomVideoCallback, global::Com.Selrilia.Screencapture.ScreenCaptureService.IScreenCallback {
+	public partial class CRMeetingCallback : global::Java.Lang.Object, global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback, global::Com.Selrilia.Screencapture.ScreenCaptureService.IScreenCallback {
 		/// <summary>
 		/// Entry point that Java reaches through JNI when it calls sendMarkData on this object. It
 		/// resolves the managed peer and the argument, then calls the virtual SendMarkData so that

@@ -6,7 +6,6 @@ using Java.Interop;
 namespace Com.Selrilia.Cloudroomvideosdk {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CRMeetingCallback']"
-	[global::Android.Runtime.Register ("com/cloudroom/cloudroomvideosdk/CRMeetingCallback", DoNotGenerateAcw=true)]
 	public partial class CRMeetingCallback : global::Java.Lang.Object, CloudroomVideoMeeting.ICloudroomVideoCallback, global::Com.Selrilia.Screencapture.ScreenCaptureService.IScreenCallback {
 
 		/// <summary>
@@ -15,7 +14,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 		/// into a collected delegate. Every callback below follows this same field, handler, n_
 		/// thunk and virtual method pattern.
 		/// </summary>
-		static Delegate cb_clearAllUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The runtime finds this handler by the name given as the third Register argument on
@@ -75,7 +73,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 		}
 
-		static Delegate cb_clearMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetClearMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler ()
 		{
@@ -114,7 +111,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 		}
 
-		static Delegate cb_clearUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetClearUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler ()
 		{
@@ -151,7 +147,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 		}
 
-		static Delegate cb_cloudMixerInfoChanged_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetCloudMixerInfoChanged_Ljava_lang_String_Handler ()
 		{
@@ -183,7 +178,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 		}
 
-		static Delegate cb_cloudMixerOutputInfoChanged_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetCloudMixerOutputInfoChanged_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -220,7 +214,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 		}
 
-		static Delegate cb_cloudMixerStateChanged_Ljava_lang_String_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_MIXER_STATE_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetCloudMixerStateChanged_Ljava_lang_String_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_MIXER_STATE_Ljava_lang_String_Handler ()
 		{
@@ -266,7 +259,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 		}
 
-		static Delegate cb_configNotification_Landroid_app_Notification_Builder_;
 #pragma warning disable 0169
 		static Delegate GetConfigNotification_Landroid_app_Notification_Builder_Handler ()
 		{
@@ -299,7 +291,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 		}
 
-		static Delegate cb_createCloudMixerFailed_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_;
 #pragma warning disable 0169
 		static Delegate GetCreateCloudMixerFailed_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Handler ()
 		{
@@ -333,7 +324,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 		}
 
-		static Delegate cb_defVideoChanged_Ljava_lang_String_S;
 #pragma warning disable 0169
 		static Delegate GetDefVideoChanged_Ljava_lang_String_SHandler ()
 		{
@@ -369,7 +359,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 		}
 
-		static Delegate cb_delMarkData_Ljava_util_List_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetDelMarkData_Ljava_util_List_Ljava_lang_String_Handler ()
 		{
@@ -410,7 +399,6 @@ namespace Com.Selrilia.Cloudroomvideosdk {
 			}
 		}
 
-		static Delegate cb_delMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetDelMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler ()
 		{

@@ -2,13 +2,13 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Selrilia.Selriliavideosdk {
+namespace Com.Selrilia.Cloudroomvideosdk {
 	/// <summary>
 	/// The Java class already exists in the SDK, so no Java wrapper is produced for this type
 	/// itself. The JNI name here must match the one passed to _members at the bottom of the class.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/selrilia/selriliavideosdk/CRQueueCallback", DoNotGenerateAcw=true)]
-	public class CRQueueCallback : global::Java.Lang.Object, global::Com.Selrilia.Selriliavideosdk.SelriliaQueue.ISelriliaQueueCallback {
+	[global::Android.Runtime.Register ("com/cloudroom/cloudroomvideosdk/CRQueueCallback", DoNotGenerateAcw=true)]
+	public class CRQueueCallback : global::Java.Lang.Object, global::Com.Selrilia.Cloudroomvideosdk.CloudroomQueue.ICloudroomQueueCallback {
 		internal new static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
@@ -69,18 +69,18 @@ namespace Com.Selrilia.Selriliavideosdk {
 		/// keep calling it. It is set without a lock, so concurrent first calls may each create a
 		/// delegate and the last assignment wins.
 		/// </summary>
-		static Delegate cb_autoAssignUser_Lcom_selrilia_selriliavideosdk_model_UserInfo_;
+		static Delegate cb_autoAssignUser_Lcom_cloudroom_cloudroomvideosdk_model_UserInfo_;
 		#pragma warning disable 0169
 		/// <summary>
 		/// The runtime finds this handler through the third string in the Register attribute, not
 		/// through a direct call. Renaming it without updating that string breaks callback
 		/// registration.
 		/// </summary>
-		static Delegate GetAutoAssignUser_Lcom_selrilia_selriliavideosdk_model_UserInfo_Handler ()
+		static Delegate GetAutoAssignUser_Lcom_cloudroom_cloudroomvideosdk_model_UserInfo_Handler ()
 		{
-			if (cb_autoAssignUser_Lcom_selrilia_selriliavideosdk_model_UserInfo_ == null)
-				cb_autoAssignUser_Lcom_selrilia_selriliavideosdk_model_UserInfo_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_AutoAssignUser_Lcom_selrilia_selriliavideosdk_model_UserInfo_);
-			return cb_autoAssignUser_Lcom_selrilia_selriliavideosdk_model_UserInfo_;
+			if (cb_autoAssignUser_Lcom_cloudroom_cloudroomvideosdk_model_UserInfo_ == null)
+				cb_autoAssignUser_Lcom_cloudroom_cloudroomvideosdk_model_UserInfo_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_AutoAssignUser_Lcom_cloudroom_cloudroomvideosdk_model_UserInfo_);
+			return cb_autoAssignUser_Lcom_cloudroom_cloudroomvideosdk_model_UserInfo_;
 		}
 
 		/// <summary>
@@ -88,12 +88,12 @@ namespace Com.Selrilia.Selriliavideosdk {
 		/// because the JNI frame of the calling Java method owns those references and frees them on
 		/// return.
 		/// </summary>
-		static void n_AutoAssignUser_Lcom_selrilia_selriliavideosdk_model_UserInfo_ (IntPtr jnienv, IntPtr native__this, IntPtr native_usr)
+		static void n_AutoAssignUser_Lcom_cloudroom_cloudroomvideosdk_model_UserInfo_ (IntPtr jnienv, IntPtr native__this, IntPtr native_usr)
 		{
 			// This looks up the managed peer for the Java receiver. A subclass instance created
 			// through the constructor above is found here.
 			CRQueueCallback __this = global::Java.Lang.Object.GetObject<CRQueueCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Selrilia.Selriliavideosdk.Model.UserInfo usr = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.UserInfo> (native_usr, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Model.UserInfo usr = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.UserInfo> (native_usr, JniHandleOwnership.DoNotTransfer);
 			// The call is virtual, so an override in a managed subclass gets the event, not the
 			// method below.
 			__this.AutoAssignUser (usr);
@@ -105,8 +105,8 @@ namespace Com.Selrilia.Selriliavideosdk {
 		/// three must stay in step with the Java class and with the key string used in the call
 		/// below.
 		/// </summary>
-		[global::Android.Runtime.Register ("autoAssignUser", "(Lcom/selrilia/selriliavideosdk/model/UserInfo;)V", "GetAutoAssignUser_Lcom_selrilia_selriliavideosdk_model_UserInfo_Handler")]
-		public virtual unsafe void AutoAssignUser (global::Com.Selrilia.Selriliavideosdk.Model.UserInfo usr)
+		[global::Android.Runtime.Register ("autoAssignUser", "(Lcom/cloudroom/cloudroomvideosdk/model/UserInfo;)V", "GetAutoAssignUser_Lcom_cloudroom_cloudroomvideosdk_model_UserInfo_Handler")]
+		public virtual unsafe void AutoAssignUser (global::Com.Selrilia.Cloudroomvideosdk.Model.UserInfo usr)
 		{
 			try {
 				// There is one slot per Java parameter, in signature order. The count must equal
@@ -116,7 +116,7 @@ namespace Com.Selrilia.Selriliavideosdk {
 				__args [0] = new JniArgumentValue ((usr == null) ? IntPtr.Zero : ((global::Java.Lang.Object) usr).Handle);
 				// The key is the Java name, a dot, and the JNI signature. Any mismatch with the
 				// Register attribute fails the method lookup at run time.
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("autoAssignUser.(Lcom/selrilia/selriliavideosdk/model/UserInfo;)V", this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("autoAssignUser.(Lcom/cloudroom/cloudroomvideosdk/model/UserInfo;)V", this, __args);
 			} finally {
 				// This keeps the managed wrapper, and so its JNI handle, alive until the Java call
 				// has returned. Without it the collector could finalize the wrapper mid-call and
@@ -168,30 +168,30 @@ namespace Com.Selrilia.Selriliavideosdk {
 			}
 		}
 
-		static Delegate cb_initQueueDatRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
+		static Delegate cb_initQueueDatRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 		#pragma warning disable 0169
-		static Delegate GetInitQueueDatRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler ()
+		static Delegate GetInitQueueDatRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler ()
 		{
-			if (cb_initQueueDatRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
-				cb_initQueueDatRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_InitQueueDatRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
-			return cb_initQueueDatRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
+			if (cb_initQueueDatRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
+				cb_initQueueDatRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_InitQueueDatRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
+			return cb_initQueueDatRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 		}
 
 		/// <summary>
 		/// Both arguments are references: an error-definition object and a string. The same pattern
 		/// repeats in the other result callbacks below.
 		/// </summary>
-		static void n_InitQueueDatRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_sdkErr, IntPtr native_cookie)
+		static void n_InitQueueDatRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_sdkErr, IntPtr native_cookie)
 		{
 			CRQueueCallback __this = global::Java.Lang.Object.GetObject<CRQueueCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF sdkErr = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_sdkErr, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF sdkErr = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_sdkErr, JniHandleOwnership.DoNotTransfer);
 			string cookie = Android.Runtime.JNIEnv.GetString (native_cookie, JniHandleOwnership.DoNotTransfer);
 			__this.InitQueueDatRslt (sdkErr, cookie);
 		}
 #pragma warning restore 0169
 
-		[global::Android.Runtime.Register ("initQueueDatRslt", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetInitQueueDatRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler")]
-		public virtual unsafe void InitQueueDatRslt (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF sdkErr, string cookie)
+		[global::Android.Runtime.Register ("initQueueDatRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetInitQueueDatRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler")]
+		public virtual unsafe void InitQueueDatRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF sdkErr, string cookie)
 		{
 			// Only the string needs a new local reference. The error object already has its own
 			// handle, which is kept alive by GC.KeepAlive instead.
@@ -200,7 +200,7 @@ namespace Com.Selrilia.Selriliavideosdk {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue ((sdkErr == null) ? IntPtr.Zero : ((global::Java.Lang.Object) sdkErr).Handle);
 				__args [1] = new JniArgumentValue (native_cookie);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("initQueueDatRslt.(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("initQueueDatRslt.(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", this, __args);
 			} finally {
 				// The string reference is freed and the error wrapper is kept alive. These are
 				// separate duties; removing either one leaks a reference or risks a collected
@@ -210,88 +210,88 @@ namespace Com.Selrilia.Selriliavideosdk {
 			}
 		}
 
-		static Delegate cb_queueStatusChanged_Lcom_selrilia_selriliavideosdk_model_QueueStatus_;
+		static Delegate cb_queueStatusChanged_Lcom_cloudroom_cloudroomvideosdk_model_QueueStatus_;
 		#pragma warning disable 0169
-		static Delegate GetQueueStatusChanged_Lcom_selrilia_selriliavideosdk_model_QueueStatus_Handler ()
+		static Delegate GetQueueStatusChanged_Lcom_cloudroom_cloudroomvideosdk_model_QueueStatus_Handler ()
 		{
-			if (cb_queueStatusChanged_Lcom_selrilia_selriliavideosdk_model_QueueStatus_ == null)
-				cb_queueStatusChanged_Lcom_selrilia_selriliavideosdk_model_QueueStatus_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_QueueStatusChanged_Lcom_selrilia_selriliavideosdk_model_QueueStatus_);
-			return cb_queueStatusChanged_Lcom_selrilia_selriliavideosdk_model_QueueStatus_;
+			if (cb_queueStatusChanged_Lcom_cloudroom_cloudroomvideosdk_model_QueueStatus_ == null)
+				cb_queueStatusChanged_Lcom_cloudroom_cloudroomvideosdk_model_QueueStatus_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_QueueStatusChanged_Lcom_cloudroom_cloudroomvideosdk_model_QueueStatus_);
+			return cb_queueStatusChanged_Lcom_cloudroom_cloudroomvideosdk_model_QueueStatus_;
 		}
 
-		static void n_QueueStatusChanged_Lcom_selrilia_selriliavideosdk_model_QueueStatus_ (IntPtr jnienv, IntPtr native__this, IntPtr native_queStatus)
+		static void n_QueueStatusChanged_Lcom_cloudroom_cloudroomvideosdk_model_QueueStatus_ (IntPtr jnienv, IntPtr native__this, IntPtr native_queStatus)
 		{
 			CRQueueCallback __this = global::Java.Lang.Object.GetObject<CRQueueCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Selrilia.Selriliavideosdk.Model.QueueStatus queStatus = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.QueueStatus> (native_queStatus, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Model.QueueStatus queStatus = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.QueueStatus> (native_queStatus, JniHandleOwnership.DoNotTransfer);
 			__this.QueueStatusChanged (queStatus);
 		}
 #pragma warning restore 0169
 
-		[global::Android.Runtime.Register ("queueStatusChanged", "(Lcom/selrilia/selriliavideosdk/model/QueueStatus;)V", "GetQueueStatusChanged_Lcom_selrilia_selriliavideosdk_model_QueueStatus_Handler")]
-		public virtual unsafe void QueueStatusChanged (global::Com.Selrilia.Selriliavideosdk.Model.QueueStatus queStatus)
+		[global::Android.Runtime.Register ("queueStatusChanged", "(Lcom/cloudroom/cloudroomvideosdk/model/QueueStatus;)V", "GetQueueStatusChanged_Lcom_cloudroom_cloudroomvideosdk_model_QueueStatus_Handler")]
+		public virtual unsafe void QueueStatusChanged (global::Com.Selrilia.Cloudroomvideosdk.Model.QueueStatus queStatus)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((queStatus == null) ? IntPtr.Zero : ((global::Java.Lang.Object) queStatus).Handle);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("queueStatusChanged.(Lcom/selrilia/selriliavideosdk/model/QueueStatus;)V", this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("queueStatusChanged.(Lcom/cloudroom/cloudroomvideosdk/model/QueueStatus;)V", this, __args);
 			} finally {
 				GC.KeepAlive (queStatus);
 			}
 		}
 
-		static Delegate cb_queuingInfoChanged_Lcom_selrilia_selriliavideosdk_model_QueuingInfo_;
+		static Delegate cb_queuingInfoChanged_Lcom_cloudroom_cloudroomvideosdk_model_QueuingInfo_;
 		#pragma warning disable 0169
-		static Delegate GetQueuingInfoChanged_Lcom_selrilia_selriliavideosdk_model_QueuingInfo_Handler ()
+		static Delegate GetQueuingInfoChanged_Lcom_cloudroom_cloudroomvideosdk_model_QueuingInfo_Handler ()
 		{
-			if (cb_queuingInfoChanged_Lcom_selrilia_selriliavideosdk_model_QueuingInfo_ == null)
-				cb_queuingInfoChanged_Lcom_selrilia_selriliavideosdk_model_QueuingInfo_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_QueuingInfoChanged_Lcom_selrilia_selriliavideosdk_model_QueuingInfo_);
-			return cb_queuingInfoChanged_Lcom_selrilia_selriliavideosdk_model_QueuingInfo_;
+			if (cb_queuingInfoChanged_Lcom_cloudroom_cloudroomvideosdk_model_QueuingInfo_ == null)
+				cb_queuingInfoChanged_Lcom_cloudroom_cloudroomvideosdk_model_QueuingInfo_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_QueuingInfoChanged_Lcom_cloudroom_cloudroomvideosdk_model_QueuingInfo_);
+			return cb_queuingInfoChanged_Lcom_cloudroom_cloudroomvideosdk_model_QueuingInfo_;
 		}
 
-		static void n_QueuingInfoChanged_Lcom_selrilia_selriliavideosdk_model_QueuingInfo_ (IntPtr jnienv, IntPtr native__this, IntPtr native_queuingInfo)
+		static void n_QueuingInfoChanged_Lcom_cloudroom_cloudroomvideosdk_model_QueuingInfo_ (IntPtr jnienv, IntPtr native__this, IntPtr native_queuingInfo)
 		{
 			CRQueueCallback __this = global::Java.Lang.Object.GetObject<CRQueueCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Selrilia.Selriliavideosdk.Model.QueuingInfo queuingInfo = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.QueuingInfo> (native_queuingInfo, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Model.QueuingInfo queuingInfo = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.QueuingInfo> (native_queuingInfo, JniHandleOwnership.DoNotTransfer);
 			__this.QueuingInfoChanged (queuingInfo);
 		}
 #pragma warning restore 0169
 
-		[global::Android.Runtime.Register ("queuingInfoChanged", "(Lcom/selrilia/selriliavideosdk/model/QueuingInfo;)V", "GetQueuingInfoChanged_Lcom_selrilia_selriliavideosdk_model_QueuingInfo_Handler")]
-		public virtual unsafe void QueuingInfoChanged (global::Com.Selrilia.Selriliavideosdk.Model.QueuingInfo queuingInfo)
+		[global::Android.Runtime.Register ("queuingInfoChanged", "(Lcom/cloudroom/cloudroomvideosdk/model/QueuingInfo;)V", "GetQueuingInfoChanged_Lcom_cloudroom_cloudroomvideosdk_model_QueuingInfo_Handler")]
+		public virtual unsafe void QueuingInfoChanged (global::Com.Selrilia.Cloudroomvideosdk.Model.QueuingInfo queuingInfo)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((queuingInfo == null) ? IntPtr.Zero : ((global::Java.Lang.Object) queuingInfo).Handle);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("queuingInfoChanged.(Lcom/selrilia/selriliavideosdk/model/QueuingInfo;)V", this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("queuingInfoChanged.(Lcom/cloudroom/cloudroomvideosdk/model/QueuingInfo;)V", this, __args);
 			} finally {
 				GC.KeepAlive (queuingInfo);
 			}
 		}
 
-		static Delegate cb_reqAssignUserRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Lcom_selrilia_selriliavideosdk_model_UserInfo_Ljava_lang_String_;
+		static Delegate cb_reqAssignUserRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Lcom_cloudroom_cloudroomvideosdk_model_UserInfo_Ljava_lang_String_;
 		#pragma warning disable 0169
-		static Delegate GetReqAssignUserRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Lcom_selrilia_selriliavideosdk_model_UserInfo_Ljava_lang_String_Handler ()
+		static Delegate GetReqAssignUserRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Lcom_cloudroom_cloudroomvideosdk_model_UserInfo_Ljava_lang_String_Handler ()
 		{
-			if (cb_reqAssignUserRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Lcom_selrilia_selriliavideosdk_model_UserInfo_Ljava_lang_String_ == null)
-				cb_reqAssignUserRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Lcom_selrilia_selriliavideosdk_model_UserInfo_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_V) n_ReqAssignUserRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Lcom_selrilia_selriliavideosdk_model_UserInfo_Ljava_lang_String_);
-			return cb_reqAssignUserRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Lcom_selrilia_selriliavideosdk_model_UserInfo_Ljava_lang_String_;
+			if (cb_reqAssignUserRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Lcom_cloudroom_cloudroomvideosdk_model_UserInfo_Ljava_lang_String_ == null)
+				cb_reqAssignUserRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Lcom_cloudroom_cloudroomvideosdk_model_UserInfo_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_V) n_ReqAssignUserRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Lcom_cloudroom_cloudroomvideosdk_model_UserInfo_Ljava_lang_String_);
+			return cb_reqAssignUserRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Lcom_cloudroom_cloudroomvideosdk_model_UserInfo_Ljava_lang_String_;
 		}
 
 		/// <summary>
 		/// There are three references in signature order: error, user, then string.
 		/// </summary>
-		static void n_ReqAssignUserRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Lcom_selrilia_selriliavideosdk_model_UserInfo_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_sdkErr, IntPtr native_usr, IntPtr native_cookie)
+		static void n_ReqAssignUserRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Lcom_cloudroom_cloudroomvideosdk_model_UserInfo_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_sdkErr, IntPtr native_usr, IntPtr native_cookie)
 		{
 			CRQueueCallback __this = global::Java.Lang.Object.GetObject<CRQueueCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF sdkErr = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_sdkErr, JniHandleOwnership.DoNotTransfer);
-			global::Com.Selrilia.Selriliavideosdk.Model.UserInfo usr = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.UserInfo> (native_usr, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF sdkErr = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_sdkErr, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Model.UserInfo usr = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.UserInfo> (native_usr, JniHandleOwnership.DoNotTransfer);
 			string cookie = Android.Runtime.JNIEnv.GetString (native_cookie, JniHandleOwnership.DoNotTransfer);
 			__this.ReqAssignUserRslt (sdkErr, usr, cookie);
 		}
 #pragma warning restore 0169
 
-		[global::Android.Runtime.Register ("reqAssignUserRslt", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Lcom/selrilia/selriliavideosdk/model/UserInfo;Ljava/lang/String;)V", "GetReqAssignUserRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Lcom_selrilia_selriliavideosdk_model_UserInfo_Ljava_lang_String_Handler")]
-		public virtual unsafe void ReqAssignUserRslt (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF sdkErr, global::Com.Selrilia.Selriliavideosdk.Model.UserInfo usr, string cookie)
+		[global::Android.Runtime.Register ("reqAssignUserRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Lcom/cloudroom/cloudroomvideosdk/model/UserInfo;Ljava/lang/String;)V", "GetReqAssignUserRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Lcom_cloudroom_cloudroomvideosdk_model_UserInfo_Ljava_lang_String_Handler")]
+		public virtual unsafe void ReqAssignUserRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF sdkErr, global::Com.Selrilia.Cloudroomvideosdk.Model.UserInfo usr, string cookie)
 		{
 			IntPtr native_cookie = Android.Runtime.JNIEnv.NewString (cookie);
 			try {
@@ -301,7 +301,7 @@ namespace Com.Selrilia.Selriliavideosdk {
 				__args [0] = new JniArgumentValue ((sdkErr == null) ? IntPtr.Zero : ((global::Java.Lang.Object) sdkErr).Handle);
 				__args [1] = new JniArgumentValue ((usr == null) ? IntPtr.Zero : ((global::Java.Lang.Object) usr).Handle);
 				__args [2] = new JniArgumentValue (native_cookie);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("reqAssignUserRslt.(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Lcom/selrilia/selriliavideosdk/model/UserInfo;Ljava/lang/String;)V", this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("reqAssignUserRslt.(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Lcom/cloudroom/cloudroomvideosdk/model/UserInfo;Ljava/lang/String;)V", this, __args);
 			} finally {
 				// Each object argument needs its own KeepAlive. Only the string reference was
 				// created in this method, so only it is deleted.
@@ -311,96 +311,96 @@ namespace Com.Selrilia.Selriliavideosdk {
 			}
 		}
 
-		static Delegate cb_responseAssignUserRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
+		static Delegate cb_responseAssignUserRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 		#pragma warning disable 0169
-		static Delegate GetResponseAssignUserRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler ()
+		static Delegate GetResponseAssignUserRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler ()
 		{
-			if (cb_responseAssignUserRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
-				cb_responseAssignUserRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_ResponseAssignUserRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
-			return cb_responseAssignUserRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
+			if (cb_responseAssignUserRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
+				cb_responseAssignUserRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_ResponseAssignUserRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
+			return cb_responseAssignUserRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 		}
 
-		static void n_ResponseAssignUserRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_sdkErr, IntPtr native_cookie)
+		static void n_ResponseAssignUserRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_sdkErr, IntPtr native_cookie)
 		{
 			CRQueueCallback __this = global::Java.Lang.Object.GetObject<CRQueueCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF sdkErr = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_sdkErr, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF sdkErr = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_sdkErr, JniHandleOwnership.DoNotTransfer);
 			string cookie = Android.Runtime.JNIEnv.GetString (native_cookie, JniHandleOwnership.DoNotTransfer);
 			__this.ResponseAssignUserRslt (sdkErr, cookie);
 		}
 #pragma warning restore 0169
 
-		[global::Android.Runtime.Register ("responseAssignUserRslt", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetResponseAssignUserRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler")]
-		public virtual unsafe void ResponseAssignUserRslt (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF sdkErr, string cookie)
+		[global::Android.Runtime.Register ("responseAssignUserRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetResponseAssignUserRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler")]
+		public virtual unsafe void ResponseAssignUserRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF sdkErr, string cookie)
 		{
 			IntPtr native_cookie = Android.Runtime.JNIEnv.NewString (cookie);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue ((sdkErr == null) ? IntPtr.Zero : ((global::Java.Lang.Object) sdkErr).Handle);
 				__args [1] = new JniArgumentValue (native_cookie);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("responseAssignUserRslt.(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("responseAssignUserRslt.(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", this, __args);
 			} finally {
 				Android.Runtime.JNIEnv.DeleteLocalRef (native_cookie);
 				GC.KeepAlive (sdkErr);
 			}
 		}
 
-		static Delegate cb_startQueuingRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
+		static Delegate cb_startQueuingRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 		#pragma warning disable 0169
-		static Delegate GetStartQueuingRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler ()
+		static Delegate GetStartQueuingRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler ()
 		{
-			if (cb_startQueuingRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
-				cb_startQueuingRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_StartQueuingRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
-			return cb_startQueuingRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
+			if (cb_startQueuingRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
+				cb_startQueuingRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_StartQueuingRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
+			return cb_startQueuingRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 		}
 
-		static void n_StartQueuingRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_sdkErr, IntPtr native_cookie)
+		static void n_StartQueuingRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_sdkErr, IntPtr native_cookie)
 		{
 			CRQueueCallback __this = global::Java.Lang.Object.GetObject<CRQueueCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF sdkErr = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_sdkErr, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF sdkErr = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_sdkErr, JniHandleOwnership.DoNotTransfer);
 			string cookie = Android.Runtime.JNIEnv.GetString (native_cookie, JniHandleOwnership.DoNotTransfer);
 			__this.StartQueuingRslt (sdkErr, cookie);
 		}
 #pragma warning restore 0169
 
-		[global::Android.Runtime.Register ("startQueuingRslt", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetStartQueuingRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler")]
-		public virtual unsafe void StartQueuingRslt (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF sdkErr, string cookie)
+		[global::Android.Runtime.Register ("startQueuingRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetStartQueuingRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler")]
+		public virtual unsafe void StartQueuingRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF sdkErr, string cookie)
 		{
 			IntPtr native_cookie = Android.Runtime.JNIEnv.NewString (cookie);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue ((sdkErr == null) ? IntPtr.Zero : ((global::Java.Lang.Object) sdkErr).Handle);
 				__args [1] = new JniArgumentValue (native_cookie);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("startQueuingRslt.(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("startQueuingRslt.(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", this, __args);
 			} finally {
 				Android.Runtime.JNIEnv.DeleteLocalRef (native_cookie);
 				GC.KeepAlive (sdkErr);
 			}
 		}
 
-		static Delegate cb_startServiceRslt_ILcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
+		static Delegate cb_startServiceRslt_ILcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 		#pragma warning disable 0169
-		static Delegate GetStartServiceRslt_ILcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler ()
+		static Delegate GetStartServiceRslt_ILcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler ()
 		{
-			if (cb_startServiceRslt_ILcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
-				cb_startServiceRslt_ILcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPILL_V) n_StartServiceRslt_ILcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
-			return cb_startServiceRslt_ILcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
+			if (cb_startServiceRslt_ILcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
+				cb_startServiceRslt_ILcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPILL_V) n_StartServiceRslt_ILcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
+			return cb_startServiceRslt_ILcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 		}
 
 		/// <summary>
 		/// The queue id comes first as a primitive, followed by the two references, matching
 		/// (I...;...;)V.
 		/// </summary>
-		static void n_StartServiceRslt_ILcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, int queID, IntPtr native_sdkErr, IntPtr native_cookie)
+		static void n_StartServiceRslt_ILcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, int queID, IntPtr native_sdkErr, IntPtr native_cookie)
 		{
 			CRQueueCallback __this = global::Java.Lang.Object.GetObject<CRQueueCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF sdkErr = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_sdkErr, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF sdkErr = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_sdkErr, JniHandleOwnership.DoNotTransfer);
 			string cookie = Android.Runtime.JNIEnv.GetString (native_cookie, JniHandleOwnership.DoNotTransfer);
 			__this.StartServiceRslt (queID, sdkErr, cookie);
 		}
 #pragma warning restore 0169
 
-		[global::Android.Runtime.Register ("startServiceRslt", "(ILcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetStartServiceRslt_ILcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler")]
-		public virtual unsafe void StartServiceRslt (int queID, global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF sdkErr, string cookie)
+		[global::Android.Runtime.Register ("startServiceRslt", "(ILcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetStartServiceRslt_ILcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler")]
+		public virtual unsafe void StartServiceRslt (int queID, global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF sdkErr, string cookie)
 		{
 			IntPtr native_cookie = Android.Runtime.JNIEnv.NewString (cookie);
 			try {
@@ -410,66 +410,66 @@ namespace Com.Selrilia.Selriliavideosdk {
 				__args [0] = new JniArgumentValue (queID);
 				__args [1] = new JniArgumentValue ((sdkErr == null) ? IntPtr.Zero : ((global::Java.Lang.Object) sdkErr).Handle);
 				__args [2] = new JniArgumentValue (native_cookie);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("startServiceRslt.(ILcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("startServiceRslt.(ILcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", this, __args);
 			} finally {
 				Android.Runtime.JNIEnv.DeleteLocalRef (native_cookie);
 				GC.KeepAlive (sdkErr);
 			}
 		}
 
-		static Delegate cb_stopQueuingRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
+		static Delegate cb_stopQueuingRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 		#pragma warning disable 0169
-		static Delegate GetStopQueuingRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler ()
+		static Delegate GetStopQueuingRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler ()
 		{
-			if (cb_stopQueuingRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
-				cb_stopQueuingRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_StopQueuingRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
-			return cb_stopQueuingRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
+			if (cb_stopQueuingRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
+				cb_stopQueuingRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_StopQueuingRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
+			return cb_stopQueuingRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 		}
 
-		static void n_StopQueuingRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_sdkErr, IntPtr native_cookie)
+		static void n_StopQueuingRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_sdkErr, IntPtr native_cookie)
 		{
 			CRQueueCallback __this = global::Java.Lang.Object.GetObject<CRQueueCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF sdkErr = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_sdkErr, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF sdkErr = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_sdkErr, JniHandleOwnership.DoNotTransfer);
 			string cookie = Android.Runtime.JNIEnv.GetString (native_cookie, JniHandleOwnership.DoNotTransfer);
 			__this.StopQueuingRslt (sdkErr, cookie);
 		}
 #pragma warning restore 0169
 
-		[global::Android.Runtime.Register ("stopQueuingRslt", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetStopQueuingRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler")]
-		public virtual unsafe void StopQueuingRslt (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF sdkErr, string cookie)
+		[global::Android.Runtime.Register ("stopQueuingRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetStopQueuingRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler")]
+		public virtual unsafe void StopQueuingRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF sdkErr, string cookie)
 		{
 			IntPtr native_cookie = Android.Runtime.JNIEnv.NewString (cookie);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue ((sdkErr == null) ? IntPtr.Zero : ((global::Java.Lang.Object) sdkErr).Handle);
 				__args [1] = new JniArgumentValue (native_cookie);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("stopQueuingRslt.(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("stopQueuingRslt.(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", this, __args);
 			} finally {
 				Android.Runtime.JNIEnv.DeleteLocalRef (native_cookie);
 				GC.KeepAlive (sdkErr);
 			}
 		}
 
-		static Delegate cb_stopServiceRslt_ILcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
+		static Delegate cb_stopServiceRslt_ILcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 		#pragma warning disable 0169
-		static Delegate GetStopServiceRslt_ILcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler ()
+		static Delegate GetStopServiceRslt_ILcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler ()
 		{
-			if (cb_stopServiceRslt_ILcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
-				cb_stopServiceRslt_ILcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPILL_V) n_StopServiceRslt_ILcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
-			return cb_stopServiceRslt_ILcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
+			if (cb_stopServiceRslt_ILcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
+				cb_stopServiceRslt_ILcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPILL_V) n_StopServiceRslt_ILcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
+			return cb_stopServiceRslt_ILcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 		}
 
-		static void n_StopServiceRslt_ILcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, int queID, IntPtr native_sdkErr, IntPtr native_cookie)
+		static void n_StopServiceRslt_ILcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, int queID, IntPtr native_sdkErr, IntPtr native_cookie)
 		{
 			CRQueueCallback __this = global::Java.Lang.Object.GetObject<CRQueueCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF sdkErr = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_sdkErr, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF sdkErr = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_sdkErr, JniHandleOwnership.DoNotTransfer);
 			string cookie = Android.Runtime.JNIEnv.GetString (native_cookie, JniHandleOwnership.DoNotTransfer);
 			__this.StopServiceRslt (queID, sdkErr, cookie);
 		}
 #pragma warning restore 0169
 
-		[global::Android.Runtime.Register ("stopServiceRslt", "(ILcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetStopServiceRslt_ILcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler")]
-		public virtual unsafe void StopServiceRslt (int queID, global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF sdkErr, string cookie)
+		[global::Android.Runtime.Register ("stopServiceRslt", "(ILcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetStopServiceRslt_ILcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler")]
+		public virtual unsafe void StopServiceRslt (int queID, global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF sdkErr, string cookie)
 		{
 			// The same ownership rule applies as in the other result methods. The string reference
 			// created here is deleted in finally, and the error wrapper is only kept alive.
@@ -479,7 +479,7 @@ namespace Com.Selrilia.Selriliavideosdk {
 				__args [0] = new JniArgumentValue (queID);
 				__args [1] = new JniArgumentValue ((sdkErr == null) ? IntPtr.Zero : ((global::Java.Lang.Object) sdkErr).Handle);
 				__args [2] = new JniArgumentValue (native_cookie);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("stopServiceRslt.(ILcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("stopServiceRslt.(ILcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", this, __args);
 			} finally {
 				Android.Runtime.JNIEnv.DeleteLocalRef (native_cookie);
 				GC.KeepAlive (sdkErr);
@@ -491,6 +491,6 @@ namespace Com.Selrilia.Selriliavideosdk {
 		/// member above, including class_ref and the thresholds. The JNI name must equal the one in
 		/// the Register attribute on the class.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrilia/selriliavideosdk/CRQueueCallback", typeof (CRQueueCallback));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cloudroom/cloudroomvideosdk/CRQueueCallback", typeof (CRQueueCallback));
 	}
 }

@@ -1,12 +1,12 @@
 using Android.Runtime;
 
-namespace Com.Selrilia.Selriliavideosdk
+namespace Com.Selrilia.Cloudroomvideosdk
 {
     /// <java-name>
-    /// com/selrilia/selriliavideosdk/MediaUIView
+    /// com/cloudroom/cloudroomvideosdk/MediaUIView
     /// </java-name>
-    [global::Android.Runtime.Register("com/selrilia/selriliavideosdk/MediaUIView", DoNotGenerateAcw=true)]
-    public class MediaUIView : global::Com.Selrilia.Selriliavideosdk.CRGLTextureView {
+    [global::Android.Runtime.Register("com/cloudroom/cloudroomvideosdk/MediaUIView", DoNotGenerateAcw=true)]
+    public class MediaUIView : global::Com.Selrilia.Cloudroomvideosdk.CRGLTextureView {
 
         [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -47,8 +47,8 @@ protected override global::System.Type ThresholdType {
 		/// "name.signature" that must match the Java declaration exactly.
 		/// </summary>
 		static readonly global::Java.Interop.JniPeerMembers _members =
-			new global::Android.Runtime.XAPeerMembers ("com/selrilia/selriliavideosdk/MediaUIView", typeof (MediaUIView));
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='MediaUIView']/constructor[@name='MediaUIView' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+			new global::Android.Runtime.XAPeerMembers ("com/cloudroom/cloudroomvideosdk/MediaUIView", typeof (MediaUIView));
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='MediaUIView']/constructor[@name='MediaUIView' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 		[global::Android.Runtime.Register (".ctor", "(Landroid/content/Context;)V", "")]
 		public unsafe MediaUIView (global::Android.Content.Context context) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
@@ -77,7 +77,7 @@ protected override global::System.Type ThresholdType {
 			}
 		}
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='MediaUIView']/constructor[@name='MediaUIView' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet']]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='MediaUIView']/constructor[@name='MediaUIView' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet']]"
 		[global::Android.Runtime.Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
 		public unsafe MediaUIView (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
@@ -97,7 +97,7 @@ protected override global::System.Type ThresholdType {
 			}
 		}
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='MediaUIView']/constructor[@name='MediaUIView' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet'] and parameter[3][@type='int']]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='MediaUIView']/constructor[@name='MediaUIView' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet'] and parameter[3][@type='int']]"
 		[global::Android.Runtime.Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", "")]
 		public unsafe MediaUIView (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs, int defStyleAttr) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
@@ -118,7 +118,7 @@ protected override global::System.Type ThresholdType {
 			}
 		}
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='MediaUIView']/constructor[@name='MediaUIView' and count(parameter)=4 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='MediaUIView']/constructor[@name='MediaUIView' and count(parameter)=4 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
 		[global::Android.Runtime.Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;II)V", "")]
 		public unsafe MediaUIView (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
@@ -165,7 +165,7 @@ protected override global::System.Type ThresholdType {
 		/// </summary>
 		static global::System.IntPtr n_GetShowPic (global::System.IntPtr jnienv, global::System.IntPtr native__this)
 		{
-			global::Com.Selrilia.Selriliavideosdk.MediaUIView __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.MediaUIView> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.MediaUIView __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.MediaUIView> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.ShowPic);
 		}
 #pragma warning restore 0169
@@ -174,7 +174,7 @@ protected override global::System.Type ThresholdType {
 		/// Each read makes a new Java call, and the Bitmap it returns is a fresh wrapper.
 		/// </summary>
 		public override unsafe global::Android.Graphics.Bitmap ShowPic {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='MediaUIView']/method[@name='getShowPic' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='MediaUIView']/method[@name='getShowPic' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getShowPic", "()Landroid/graphics/Bitmap;", "GetGetShowPicHandler")]
 			get {
 				try {
@@ -202,26 +202,26 @@ protected override global::System.Type ThresholdType {
 		/// </summary>
 		static global::System.IntPtr n_GetFrame_Ljava_lang_Object_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_obj)
 		{
-			global::Com.Selrilia.Selriliavideosdk.MediaUIView __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.MediaUIView> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.MediaUIView __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.MediaUIView> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// Runs the managed GetFrame, which may be a subclass override.
-			global::Com.Selrilia.Selriliavideosdk.Model.RawFrame __ret = __this.GetFrame (obj);
+			global::Com.Selrilia.Cloudroomvideosdk.Model.RawFrame __ret = __this.GetFrame (obj);
 			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='MediaUIView']/method[@name='getFrame' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
-		[global::Android.Runtime.Register ("getFrame", "(Ljava/lang/Object;)Lcom/selrilia/selriliavideosdk/model/RawFrame;", "GetGetFrame_Ljava_lang_Object_Handler")]
-		protected override unsafe global::Com.Selrilia.Selriliavideosdk.Model.RawFrame GetFrame (global::Java.Lang.Object obj)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='MediaUIView']/method[@name='getFrame' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
+		[global::Android.Runtime.Register ("getFrame", "(Ljava/lang/Object;)Lcom/cloudroom/cloudroomvideosdk/model/RawFrame;", "GetGetFrame_Ljava_lang_Object_Handler")]
+		protected override unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.RawFrame GetFrame (global::Java.Lang.Object obj)
 		{
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				// A null obj reaches Java as a null reference.
 				__args [0] = new global::Java.Interop.JniArgumentValue ((obj == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getFrame.(Ljava/lang/Object;)Lcom/selrilia/selriliavideosdk/model/RawFrame;", this, __args);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getFrame.(Ljava/lang/Object;)Lcom/cloudroom/cloudroomvideosdk/model/RawFrame;", this, __args);
 				// The RawFrame wrapper takes over the returned local reference. A null result from
 				// Java yields null here.
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.RawFrame> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.RawFrame> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Keeps obj's wrapper alive until the Java call has returned.
 				global::System.GC.KeepAlive (obj);
@@ -243,14 +243,14 @@ protected override global::System.Type ThresholdType {
 		/// </summary>
 		static bool n_HandleMessage_Landroid_os_Message_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_message)
 		{
-			global::Com.Selrilia.Selriliavideosdk.MediaUIView __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.MediaUIView> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.MediaUIView __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.MediaUIView> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			global::Android.OS.Message message = global::Java.Lang.Object.GetObject<global::Android.OS.Message> (native_message, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.HandleMessage (message);
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='MediaUIView']/method[@name='handleMessage' and count(parameter)=1 and parameter[1][@type='android.os.Message']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='MediaUIView']/method[@name='handleMessage' and count(parameter)=1 and parameter[1][@type='android.os.Message']]"
 		[global::Android.Runtime.Register ("handleMessage", "(Landroid/os/Message;)Z", "GetHandleMessage_Landroid_os_Message_Handler")]
 		public override unsafe bool HandleMessage (global::Android.OS.Message message)
 		{
@@ -280,13 +280,13 @@ protected override global::System.Type ThresholdType {
 		/// </summary>
 		static void n_OnLayoutTureView_IIII (global::System.IntPtr jnienv, global::System.IntPtr native__this, int left, int top, int right, int bottom)
 		{
-			global::Com.Selrilia.Selriliavideosdk.MediaUIView __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.MediaUIView> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.MediaUIView __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.MediaUIView> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// Runs the managed OnLayoutTureView, which may be a subclass override.
 			__this.OnLayoutTureView (left, top, right, bottom);
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='MediaUIView']/method[@name='onLayoutTureView' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='MediaUIView']/method[@name='onLayoutTureView' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
 		[global::Android.Runtime.Register ("onLayoutTureView", "(IIII)V", "GetOnLayoutTureView_IIIIHandler")]
 		protected override unsafe void OnLayoutTureView (int left, int top, int right, int bottom)
 		{
@@ -317,12 +317,12 @@ protected override global::System.Type ThresholdType {
 		/// </summary>
 		static void n_OnTextureLayoutChanged_IIII (global::System.IntPtr jnienv, global::System.IntPtr native__this, int left, int top, int right, int bottom)
 		{
-			global::Com.Selrilia.Selriliavideosdk.MediaUIView __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.MediaUIView> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.MediaUIView __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.MediaUIView> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.OnTextureLayoutChanged (left, top, right, bottom);
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='MediaUIView']/method[@name='onTextureLayoutChanged' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='MediaUIView']/method[@name='onTextureLayoutChanged' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
 		[global::Android.Runtime.Register ("onTextureLayoutChanged", "(IIII)V", "GetOnTextureLayoutChanged_IIIIHandler")]
 		protected override unsafe void OnTextureLayoutChanged (int left, int top, int right, int bottom)
 		{
@@ -352,12 +352,12 @@ protected override global::System.Type ThresholdType {
 		/// </summary>
 		static void n_OnTextureVisibilityChanged_I (global::System.IntPtr jnienv, global::System.IntPtr native__this, int visibility)
 		{
-			global::Com.Selrilia.Selriliavideosdk.MediaUIView __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.MediaUIView> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.MediaUIView __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.MediaUIView> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.OnTextureVisibilityChanged (visibility);
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='MediaUIView']/method[@name='onTextureVisibilityChanged' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='MediaUIView']/method[@name='onTextureVisibilityChanged' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register ("onTextureVisibilityChanged", "(I)V", "GetOnTextureVisibilityChanged_IHandler")]
 		protected override unsafe void OnTextureVisibilityChanged (int visibility)
 		{

@@ -1,12 +1,12 @@
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Selrilia.Selriliavideosdk
+namespace Com.Selrilia.Cloudroomvideosdk
 {
-    // Metadata.xml XPath class reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']"
-    public sealed partial class SelriliaVideoMeeting : global::Java.Lang.Object
+    // Metadata.xml XPath class reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']"
+    public sealed partial class CloudroomVideoMeeting : global::Java.Lang.Object
     {
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='destroyCloudMixer' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='destroyCloudMixer' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
         [global::Android.Runtime.Register("destroyCloudMixer", "(Ljava/lang/String;)V", "")]
         public unsafe void DestroyCloudMixer (string? p0)
         {
@@ -33,7 +33,7 @@ namespace Com.Selrilia.Selriliavideosdk
             }
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='destroyCustomVideoDev' and count(parameter)=1 and parameter[1][@type='short']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='destroyCustomVideoDev' and count(parameter)=1 and parameter[1][@type='short']]"
         [global::Android.Runtime.Register("destroyCustomVideoDev", "(S)V", "")]
         public unsafe void DestroyCustomVideoDev (short p0)
         {
@@ -46,7 +46,7 @@ namespace Com.Selrilia.Selriliavideosdk
             _members.InstanceMethods.InvokeAbstractVoidMethod ("destroyCustomVideoDev.(S)V", this, __args);
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='destroyLocMixer' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='destroyLocMixer' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
         [global::Android.Runtime.Register("destroyLocMixer", "(Ljava/lang/String;)V", "")]
         public unsafe void DestroyLocMixer (string? p0)
         {
@@ -62,7 +62,7 @@ namespace Com.Selrilia.Selriliavideosdk
             }
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='downloadNetDiskDocFile' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='downloadNetDiskDocFile' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
         [global::Android.Runtime.Register("downloadNetDiskDocFile", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
         public unsafe void DownloadNetDiskDocFile (string? p0, string? p1)
         {
@@ -84,7 +84,7 @@ namespace Com.Selrilia.Selriliavideosdk
             }
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='downloadNetDiskDocFilePage' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='downloadNetDiskDocFilePage' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
         [global::Android.Runtime.Register("downloadNetDiskDocFilePage", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
         public unsafe void DownloadNetDiskDocFilePage (string? p0, string? p1)
         {
@@ -101,7 +101,7 @@ namespace Com.Selrilia.Selriliavideosdk
             }
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='downloadNetDiskFile' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='downloadNetDiskFile' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
         [global::Android.Runtime.Register("downloadNetDiskFile", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
         public unsafe void DownloadNetDiskFile (string? p0, string? p1)
         {
@@ -118,7 +118,7 @@ namespace Com.Selrilia.Selriliavideosdk
             }
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='enableOtherMark' and count(parameter)=1 and parameter[1][@type='boolean']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='enableOtherMark' and count(parameter)=1 and parameter[1][@type='boolean']]"
         [global::Android.Runtime.Register("enableOtherMark", "(Z)V", "")]
         public unsafe void EnableOtherMark (bool p0)
         {
@@ -129,7 +129,7 @@ namespace Com.Selrilia.Selriliavideosdk
             _members.InstanceMethods.InvokeAbstractVoidMethod ("enableOtherMark.(Z)V", this, __args);
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='enterMeeting' and count(parameter)=1 and parameter[1][@type='int']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='enterMeeting' and count(parameter)=1 and parameter[1][@type='int']]"
         [global::Android.Runtime.Register("enterMeeting", "(I)V", "")]
         public unsafe void EnterMeeting (int meetID)
         {
@@ -141,7 +141,7 @@ namespace Com.Selrilia.Selriliavideosdk
             _members.InstanceMethods.InvokeAbstractVoidMethod ("enterMeeting.(I)V", this, __args);
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='enterMeeting' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='enterMeeting' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String']]"
         [global::System.Obsolete ("deprecated")]
         [global::Android.Runtime.Register("enterMeeting", "(ILjava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "")]
         public unsafe void EnterMeeting (int p0, string? p1, string? p2, string? p3)
@@ -167,7 +167,7 @@ namespace Com.Selrilia.Selriliavideosdk
             }
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='exitMeeting' and count(parameter)=0]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='exitMeeting' and count(parameter)=0]"
         [global::Android.Runtime.Register("exitMeeting", "()V", "")]
         public unsafe void ExitMeeting ()
         {
@@ -176,9 +176,9 @@ namespace Com.Selrilia.Selriliavideosdk
             _members.InstanceMethods.InvokeAbstractVoidMethod ("exitMeeting.()V", this, null);
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='getAllVideoInfo' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='getAllVideoInfo' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
         [global::Android.Runtime.Register("getAllVideoInfo", "(Ljava/lang/String;)Ljava/util/ArrayList;", "")]
-        public unsafe global::System.Collections.Generic.IList<global::Com.Selrilia.Selriliavideosdk.Model.UsrVideoInfo>? GetAllVideoInfo (string? p0)
+        public unsafe global::System.Collections.Generic.IList<global::Com.Selrilia.Cloudroomvideosdk.Model.UsrVideoInfo>? GetAllVideoInfo (string? p0)
         {
             global::System.IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
             try {
@@ -188,13 +188,13 @@ namespace Com.Selrilia.Selriliavideosdk
                 // With TransferLocalRef, the returned list wrapper takes ownership of the local
                 // reference from the call, so it is not deleted here. Deleting it here as well
                 // would release it twice.
-                return global::Android.Runtime.JavaList<global::Com.Selrilia.Selriliavideosdk.Model.UsrVideoInfo>.FromJniHandle (__result.Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Android.Runtime.JavaList<global::Com.Selrilia.Cloudroomvideosdk.Model.UsrVideoInfo>.FromJniHandle (__result.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
                 global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
             }
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='getAudioDeviceName' and count(parameter)=2 and parameter[1][@type='java.util.ArrayList&lt;java.lang.String&gt;'] and parameter[2][@type='java.util.ArrayList&lt;java.lang.String&gt;']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='getAudioDeviceName' and count(parameter)=2 and parameter[1][@type='java.util.ArrayList&lt;java.lang.String&gt;'] and parameter[2][@type='java.util.ArrayList&lt;java.lang.String&gt;']]"
         [global::Android.Runtime.Register("getAudioDeviceName", "(Ljava/util/ArrayList;Ljava/util/ArrayList;)V", "")]
         public unsafe void GetAudioDeviceName (global::System.Collections.Generic.IList<string?>? p0, global::System.Collections.Generic.IList<string?>? p1)
         {
@@ -218,24 +218,24 @@ namespace Com.Selrilia.Selriliavideosdk
             }
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='getAudioStatus' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-        [global::Android.Runtime.Register("getAudioStatus", "(Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/ASTATUS;", "")]
-        public unsafe global::Com.Selrilia.Selriliavideosdk.Model.ASTATUS? GetAudioStatus (string? userID)
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='getAudioStatus' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        [global::Android.Runtime.Register("getAudioStatus", "(Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;", "")]
+        public unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS? GetAudioStatus (string? userID)
         {
             global::System.IntPtr native_userID = global::Android.Runtime.JNIEnv.NewString (userID);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 __args [0] = new JniArgumentValue (native_userID);
-                global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.InvokeAbstractObjectMethod ("getAudioStatus.(Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/ASTATUS;", this, __args);
+                global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.InvokeAbstractObjectMethod ("getAudioStatus.(Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;", this, __args);
                 // GetObject returns the managed wrapper for the Java result and takes ownership of
                 // its local reference. The result may be null, as the nullable return type allows.
-                return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.ASTATUS> (__result.Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS> (__result.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
                 global::Android.Runtime.JNIEnv.DeleteLocalRef (native_userID);
             }
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='getCloudMixerInfo' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='getCloudMixerInfo' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
         [global::Android.Runtime.Register("getCloudMixerInfo", "(Ljava/lang/String;)Ljava/lang/String;", "")]
         public unsafe string? GetCloudMixerInfo (string? p0)
         {
@@ -252,7 +252,7 @@ namespace Com.Selrilia.Selriliavideosdk
             }
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='getDefaultVideo' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='getDefaultVideo' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
         [global::Android.Runtime.Register("getDefaultVideo", "(Ljava/lang/String;)S", "")]
         public unsafe short GetDefaultVideo (string? p0)
         {
@@ -271,7 +271,7 @@ namespace Com.Selrilia.Selriliavideosdk
             }
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='getEnableMutiVideo' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='getEnableMutiVideo' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
         [global::Android.Runtime.Register("getEnableMutiVideo", "(Ljava/lang/String;)Z", "")]
         public unsafe bool GetEnableMutiVideo (string? p0)
         {
@@ -286,9 +286,9 @@ namespace Com.Selrilia.Selriliavideosdk
             }
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='getFrameBuffer' and count(parameter)=1 and parameter[1][@type='com.selrilia.selriliavideosdk.model.RawFrame']]"
-        [global::Android.Runtime.Register("getFrameBuffer", "(Lcom/selrilia/selriliavideosdk/model/RawFrame;)[Ljava/nio/ByteBuffer;", "")]
-        unsafe global::Java.Nio.ByteBuffer[]? GetFrameBuffer (global::Com.Selrilia.Selriliavideosdk.Model.RawFrame? frame)
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='getFrameBuffer' and count(parameter)=1 and parameter[1][@type='com.cloudroom.cloudroomvideosdk.model.RawFrame']]"
+        [global::Android.Runtime.Register("getFrameBuffer", "(Lcom/cloudroom/cloudroomvideosdk/model/RawFrame;)[Ljava/nio/ByteBuffer;", "")]
+        unsafe global::Java.Nio.ByteBuffer[]? GetFrameBuffer (global::Com.Selrilia.Cloudroomvideosdk.Model.RawFrame? frame)
         {
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -296,7 +296,7 @@ namespace Com.Selrilia.Selriliavideosdk
                 // the handle of the existing Java object is passed directly, so no new reference
                 // is made and finally only needs KeepAlive.
                 __args [0] = new JniArgumentValue (frame == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) frame).Handle);
-                global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.InvokeAbstractObjectMethod ("getFrameBuffer.(Lcom/selrilia/selriliavideosdk/model/RawFrame;)[Ljava/nio/ByteBuffer;", this, __args);
+                global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.InvokeAbstractObjectMethod ("getFrameBuffer.(Lcom/cloudroom/cloudroomvideosdk/model/RawFrame;)[Ljava/nio/ByteBuffer;", this, __args);
                 // GetArray builds a managed array of ByteBuffer wrappers from the returned Java
                 // array and releases that array's local reference. The cast is needed because
                 // GetArray returns a plain Array.
@@ -308,34 +308,34 @@ namespace Com.Selrilia.Selriliavideosdk
             }
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='getLocMixerState' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-        [global::Android.Runtime.Register("getLocMixerState", "(Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/MIXER_STATE;", "")]
-        public unsafe global::Com.Selrilia.Selriliavideosdk.Model.MIXER_STATE? GetLocMixerState (string? p0)
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='getLocMixerState' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        [global::Android.Runtime.Register("getLocMixerState", "(Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/MIXER_STATE;", "")]
+        public unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_STATE? GetLocMixerState (string? p0)
         {
             global::System.IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 __args [0] = new JniArgumentValue (native_p0);
-                global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.InvokeAbstractObjectMethod ("getLocMixerState.(Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/MIXER_STATE;", this, __args);
-                return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MIXER_STATE> (__result.Handle, JniHandleOwnership.TransferLocalRef);
+                global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.InvokeAbstractObjectMethod ("getLocMixerState.(Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/MIXER_STATE;", this, __args);
+                return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_STATE> (__result.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
                 global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
             }
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='getLocVideoAttributes' and count(parameter)=1 and parameter[1][@type='short']]"
-        [global::Android.Runtime.Register("getLocVideoAttributes", "(S)Lcom/selrilia/selriliavideosdk/model/VideoAttributes;", "")]
-        public unsafe global::Com.Selrilia.Selriliavideosdk.Model.VideoAttributes? GetLocVideoAttributes (short p0)
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='getLocVideoAttributes' and count(parameter)=1 and parameter[1][@type='short']]"
+        [global::Android.Runtime.Register("getLocVideoAttributes", "(S)Lcom/cloudroom/cloudroomvideosdk/model/VideoAttributes;", "")]
+        public unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.VideoAttributes? GetLocVideoAttributes (short p0)
         {
             // Nothing needs releasing here: the argument is a short, and the result's reference
             // passes to the returned wrapper. Hence there is no try/finally.
             JniArgumentValue* __args = stackalloc JniArgumentValue [1];
             __args [0] = new JniArgumentValue (p0);
-            global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.InvokeAbstractObjectMethod ("getLocVideoAttributes.(S)Lcom/selrilia/selriliavideosdk/model/VideoAttributes;", this, __args);
-            return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.VideoAttributes> (__result.Handle, JniHandleOwnership.TransferLocalRef);
+            global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.InvokeAbstractObjectMethod ("getLocVideoAttributes.(S)Lcom/cloudroom/cloudroomvideosdk/model/VideoAttributes;", this, __args);
+            return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.VideoAttributes> (__result.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='getLocalVideoParams' and count(parameter)=1 and parameter[1][@type='short']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='getLocalVideoParams' and count(parameter)=1 and parameter[1][@type='short']]"
         [global::Android.Runtime.Register("getLocalVideoParams", "(S)Ljava/lang/String;", "")]
         public unsafe string? GetLocalVideoParams (short p0)
         {
@@ -347,24 +347,24 @@ namespace Com.Selrilia.Selriliavideosdk
             return global::Android.Runtime.JNIEnv.GetString (__result.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='getMediaImg' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-        [global::Android.Runtime.Register("getMediaImg", "(Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/RawFrame;", "")]
-        public unsafe global::Com.Selrilia.Selriliavideosdk.Model.RawFrame? GetMediaImg (string? id)
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='getMediaImg' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        [global::Android.Runtime.Register("getMediaImg", "(Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/RawFrame;", "")]
+        public unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.RawFrame? GetMediaImg (string? id)
         {
             global::System.IntPtr native_id = global::Android.Runtime.JNIEnv.NewString (id);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 __args [0] = new JniArgumentValue (native_id);
-                global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.InvokeAbstractObjectMethod ("getMediaImg.(Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/RawFrame;", this, __args);
+                global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.InvokeAbstractObjectMethod ("getMediaImg.(Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/RawFrame;", this, __args);
                 // The returned RawFrame wrapper owns the result's local reference. Only the id
                 // string's reference is deleted in finally.
-                return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.RawFrame> (__result.Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.RawFrame> (__result.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
                 global::Android.Runtime.JNIEnv.DeleteLocalRef (native_id);
             }
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='getMeetingAllAttrs' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='getMeetingAllAttrs' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
         [global::Android.Runtime.Register("getMeetingAllAttrs", "(Ljava/lang/String;)V", "")]
         public unsafe void GetMeetingAllAttrs (string? p0)
         {
@@ -380,7 +380,7 @@ namespace Com.Selrilia.Selriliavideosdk
             }
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='getMeetingAttrs' and count(parameter)=2 and parameter[1][@type='java.util.List&lt;java.lang.String&gt;'] and parameter[2][@type='java.lang.String']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='getMeetingAttrs' and count(parameter)=2 and parameter[1][@type='java.util.List&lt;java.lang.String&gt;'] and parameter[2][@type='java.lang.String']]"
         [global::Android.Runtime.Register("getMeetingAttrs", "(Ljava/util/List;Ljava/lang/String;)V", "")]
         public unsafe void GetMeetingAttrs (global::System.Collections.Generic.IList<string?>? keys, string? cookie)
         {
@@ -402,22 +402,22 @@ namespace Com.Selrilia.Selriliavideosdk
             }
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='getMemberInfo' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-        [global::Android.Runtime.Register("getMemberInfo", "(Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/MemberInfo;", "")]
-        public unsafe global::Com.Selrilia.Selriliavideosdk.Model.MemberInfo? GetMemberInfo (string? userId)
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='getMemberInfo' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        [global::Android.Runtime.Register("getMemberInfo", "(Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/MemberInfo;", "")]
+        public unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.MemberInfo? GetMemberInfo (string? userId)
         {
             global::System.IntPtr native_userId = global::Android.Runtime.JNIEnv.NewString (userId);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 __args [0] = new JniArgumentValue (native_userId);
-                global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.InvokeAbstractObjectMethod ("getMemberInfo.(Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/MemberInfo;", this, __args);
-                return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MemberInfo> (__result.Handle, JniHandleOwnership.TransferLocalRef);
+                global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.InvokeAbstractObjectMethod ("getMemberInfo.(Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/MemberInfo;", this, __args);
+                return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MemberInfo> (__result.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
                 global::Android.Runtime.JNIEnv.DeleteLocalRef (native_userId);
             }
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='getMicEnergy' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='getMicEnergy' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
         [global::Android.Runtime.Register("getMicEnergy", "(Ljava/lang/String;)I", "")]
         public unsafe int GetMicEnergy (string? p0)
         {
@@ -432,7 +432,7 @@ namespace Com.Selrilia.Selriliavideosdk
             }
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='getNetDiskDocFilePageInfo' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='getNetDiskDocFilePageInfo' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
         [global::Android.Runtime.Register("getNetDiskDocFilePageInfo", "(Ljava/lang/String;)V", "")]
         public unsafe void GetNetDiskDocFilePageInfo (string? p0)
         {
@@ -446,7 +446,7 @@ namespace Com.Selrilia.Selriliavideosdk
             }
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='getNetDiskFileList' and count(parameter)=0]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='getNetDiskFileList' and count(parameter)=0]"
         [global::Android.Runtime.Register("getNetDiskFileList", "()V", "")]
         public unsafe void GetNetDiskFileList ()
         {
@@ -454,14 +454,14 @@ namespace Com.Selrilia.Selriliavideosdk
             _members.InstanceMethods.InvokeAbstractVoidMethod ("getNetDiskFileList.()V", this, null);
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='getNetDiskSummary' and count(parameter)=0]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='getNetDiskSummary' and count(parameter)=0]"
         [global::Android.Runtime.Register("getNetDiskSummary", "()V", "")]
         public unsafe void GetNetDiskSummary ()
         {
             _members.InstanceMethods.InvokeAbstractVoidMethod ("getNetDiskSummary.()V", this, null);
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='getNickName' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='getNickName' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
         [global::Android.Runtime.Register("getNickName", "(Ljava/lang/String;)Ljava/lang/String;", "")]
         public unsafe string? GetNickName (string? p0)
         {
@@ -478,7 +478,7 @@ namespace Com.Selrilia.Selriliavideosdk
             }
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='getUserAttrs' and count(parameter)=3 and parameter[1][@type='java.util.List&lt;java.lang.String&gt;'] and parameter[2][@type='java.util.List&lt;java.lang.String&gt;'] and parameter[3][@type='java.lang.String']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='getUserAttrs' and count(parameter)=3 and parameter[1][@type='java.util.List&lt;java.lang.String&gt;'] and parameter[2][@type='java.util.List&lt;java.lang.String&gt;'] and parameter[3][@type='java.lang.String']]"
         [global::Android.Runtime.Register("getUserAttrs", "(Ljava/util/List;Ljava/util/List;Ljava/lang/String;)V", "")]
         public unsafe void GetUserAttrs (global::System.Collections.Generic.IList<string?>? uids, global::System.Collections.Generic.IList<string?>? keys, string? cookie)
         {
@@ -504,17 +504,17 @@ namespace Com.Selrilia.Selriliavideosdk
             }
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='getVideoImg' and count(parameter)=1 and parameter[1][@type='com.selrilia.selriliavideosdk.model.UsrVideoId']]"
-        [global::Android.Runtime.Register("getVideoImg", "(Lcom/selrilia/selriliavideosdk/model/UsrVideoId;)Lcom/selrilia/selriliavideosdk/model/VideoFrame;", "")]
-        public unsafe global::Com.Selrilia.Selriliavideosdk.Model.VideoFrame? GetVideoImg (global::Com.Selrilia.Selriliavideosdk.Model.UsrVideoId? usrVideoID)
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='getVideoImg' and count(parameter)=1 and parameter[1][@type='com.cloudroom.cloudroomvideosdk.model.UsrVideoId']]"
+        [global::Android.Runtime.Register("getVideoImg", "(Lcom/cloudroom/cloudroomvideosdk/model/UsrVideoId;)Lcom/cloudroom/cloudroomvideosdk/model/VideoFrame;", "")]
+        public unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.VideoFrame? GetVideoImg (global::Com.Selrilia.Cloudroomvideosdk.Model.UsrVideoId? usrVideoID)
         {
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 // A null usrVideoID becomes a zero handle, which Java sees as null. A non-null one
                 // passes its existing handle, so no local reference is created for it.
                 __args [0] = new JniArgumentValue (usrVideoID == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) usrVideoID).Handle);
-                global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.InvokeAbstractObjectMethod ("getVideoImg.(Lcom/selrilia/selriliavideosdk/model/UsrVideoId;)Lcom/selrilia/selriliavideosdk/model/VideoFrame;", this, __args);
-                return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.VideoFrame> (__result.Handle, JniHandleOwnership.TransferLocalRef);
+                global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.InvokeAbstractObjectMethod ("getVideoImg.(Lcom/cloudroom/cloudroomvideosdk/model/UsrVideoId;)Lcom/cloudroom/cloudroomvideosdk/model/VideoFrame;", this, __args);
+                return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.VideoFrame> (__result.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
                 // usrVideoID is kept reachable past the call because only its raw handle went to
                 // Java.
@@ -522,24 +522,24 @@ namespace Com.Selrilia.Selriliavideosdk
             }
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='getVideoStatus' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-        [global::Android.Runtime.Register("getVideoStatus", "(Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/VSTATUS;", "")]
-        public unsafe global::Com.Selrilia.Selriliavideosdk.Model.VSTATUS? GetVideoStatus (string? userID)
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='getVideoStatus' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        [global::Android.Runtime.Register("getVideoStatus", "(Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/VSTATUS;", "")]
+        public unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.VSTATUS? GetVideoStatus (string? userID)
         {
             global::System.IntPtr native_userID = global::Android.Runtime.JNIEnv.NewString (userID);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 __args [0] = new JniArgumentValue (native_userID);
-                global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.InvokeAbstractObjectMethod ("getVideoStatus.(Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/VSTATUS;", this, __args);
+                global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.InvokeAbstractObjectMethod ("getVideoStatus.(Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/VSTATUS;", this, __args);
                 // The VSTATUS wrapper takes ownership of the result's local reference, so only the
                 // userID string is released here.
-                return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.VSTATUS> (__result.Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.VSTATUS> (__result.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
                 global::Android.Runtime.JNIEnv.DeleteLocalRef (native_userID);
             }
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='giveCtrlRight' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='giveCtrlRight' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
         [global::Android.Runtime.Register("giveCtrlRight", "(Ljava/lang/String;)V", "")]
         public unsafe void GiveCtrlRight (string? p0)
         {
@@ -553,9 +553,9 @@ namespace Com.Selrilia.Selriliavideosdk
             }
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='initBoardPageDat' and count(parameter)=4 and parameter[1][@type='com.selrilia.selriliavideosdk.model.SubPage'] and parameter[2][@type='int'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String']]"
-        [global::Android.Runtime.Register("initBoardPageDat", "(Lcom/selrilia/selriliavideosdk/model/SubPage;ILjava/lang/String;Ljava/lang/String;)V", "")]
-        public unsafe void InitBoardPageDat (global::Com.Selrilia.Selriliavideosdk.Model.SubPage? p0, int p1, string? p2, string? p3)
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='initBoardPageDat' and count(parameter)=4 and parameter[1][@type='com.cloudroom.cloudroomvideosdk.model.SubPage'] and parameter[2][@type='int'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String']]"
+        [global::Android.Runtime.Register("initBoardPageDat", "(Lcom/cloudroom/cloudroomvideosdk/model/SubPage;ILjava/lang/String;Ljava/lang/String;)V", "")]
+        public unsafe void InitBoardPageDat (global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage? p0, int p1, string? p2, string? p3)
         {
             global::System.IntPtr native_p2 = global::Android.Runtime.JNIEnv.NewString (p2);
             global::System.IntPtr native_p3 = global::Android.Runtime.JNIEnv.NewString (p3);
@@ -568,7 +568,7 @@ namespace Com.Selrilia.Selriliavideosdk
                 __args [1] = new JniArgumentValue (p1);
                 __args [2] = new JniArgumentValue (native_p2);
                 __args [3] = new JniArgumentValue (native_p3);
-                _members.InstanceMethods.InvokeAbstractVoidMethod ("initBoardPageDat.(Lcom/selrilia/selriliavideosdk/model/SubPage;ILjava/lang/String;Ljava/lang/String;)V", this, __args);
+                _members.InstanceMethods.InvokeAbstractVoidMethod ("initBoardPageDat.(Lcom/cloudroom/cloudroomvideosdk/model/SubPage;ILjava/lang/String;Ljava/lang/String;)V", this, __args);
             } finally {
                 global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p2);
                 global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p3);
@@ -578,9 +578,9 @@ namespace Com.Selrilia.Selriliavideosdk
             }
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='initBoardPageDat2' and count(parameter)=4 and parameter[1][@type='com.selrilia.selriliavideosdk.model.SubPage'] and parameter[2][@type='int'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String']]"
-        [global::Android.Runtime.Register("initBoardPageDat2", "(Lcom/selrilia/selriliavideosdk/model/SubPage;ILjava/lang/String;Ljava/lang/String;)V", "")]
-        public unsafe void InitBoardPageDat2 (global::Com.Selrilia.Selriliavideosdk.Model.SubPage? p0, int p1, string? p2, string? p3)
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='initBoardPageDat2' and count(parameter)=4 and parameter[1][@type='com.cloudroom.cloudroomvideosdk.model.SubPage'] and parameter[2][@type='int'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String']]"
+        [global::Android.Runtime.Register("initBoardPageDat2", "(Lcom/cloudroom/cloudroomvideosdk/model/SubPage;ILjava/lang/String;Ljava/lang/String;)V", "")]
+        public unsafe void InitBoardPageDat2 (global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage? p0, int p1, string? p2, string? p3)
         {
             // InitBoardPageDat2 marshals exactly like InitBoardPageDat. Only the Java method name
             // in the key and in the Register attribute differs, and that name alone picks which
@@ -593,7 +593,7 @@ namespace Com.Selrilia.Selriliavideosdk
                 __args [1] = new JniArgumentValue (p1);
                 __args [2] = new JniArgumentValue (native_p2);
                 __args [3] = new JniArgumentValue (native_p3);
-                _members.InstanceMethods.InvokeAbstractVoidMethod ("initBoardPageDat2.(Lcom/selrilia/selriliavideosdk/model/SubPage;ILjava/lang/String;Ljava/lang/String;)V", this, __args);
+                _members.InstanceMethods.InvokeAbstractVoidMethod ("initBoardPageDat2.(Lcom/cloudroom/cloudroomvideosdk/model/SubPage;ILjava/lang/String;Ljava/lang/String;)V", this, __args);
             } finally {
                 global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p2);
                 global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p3);

@@ -2,28 +2,28 @@ using System;
 using System.Collections.Generic;
 using Android.Runtime;
 
-namespace Com.Selrilia.Selriliavideosdk
+namespace Com.Selrilia.Cloudroomvideosdk
 {
-	public sealed partial class SelriliaVideoMeeting : global::Java.Lang.Object
+	public sealed partial class CloudroomVideoMeeting : global::Java.Lang.Object
 	{
 		/// <summary>
 		/// One set of peer members per class caches the JNI class and method IDs by the __id
 		/// signature strings below, so each signature must match the Java method exactly or the
 		/// lookup fails at run time.
 		/// </summary>
-		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers("com/selrilia/selriliavideosdk/SelriliaVideoMeeting", typeof(SelriliaVideoMeeting));
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers("com/cloudroom/cloudroomvideosdk/CloudroomVideoMeeting", typeof(CloudroomVideoMeeting));
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='updateSvrMixerContent' and count(parameter)=1 and parameter[1][@type='java.util.Map']]"
-		[Register("updateSvrMixerContent", "(Ljava/util/Map;)Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='updateSvrMixerContent' and count(parameter)=1 and parameter[1][@type='java.util.Map']]"
+		[Register("updateSvrMixerContent", "(Ljava/util/Map;)Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;", "")]
 		[System.Obsolete("deprecated")]
-		public unsafe global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF UpdateSvrMixerContent(global::System.Collections.Generic.IDictionary<string, global::System.Collections.Generic.IList<global::Com.Selrilia.Selriliavideosdk.Model.MixerCotent> > mutiMixerContents)
+		public unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF UpdateSvrMixerContent(global::System.Collections.Generic.IDictionary<string, global::System.Collections.Generic.IList<global::Com.Selrilia.Cloudroomvideosdk.Model.MixerCotent> > mutiMixerContents)
 		{
 			// The key is the Java name plus its JNI signature; the signature must stay in step
 			// with the Register attribute above.
-			const string __id = "updateSvrMixerContent.(Ljava/util/Map;)Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+			const string __id = "updateSvrMixerContent.(Ljava/util/Map;)Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 			// Builds a Java map from the dictionary, with each value list converted as well; the
 			// result is a local reference that this method owns and must delete.
-			IntPtr native_mutiMixerContents = global::Android.Runtime.JavaDictionary<string, global::System.Collections.Generic.IList<global::Com.Selrilia.Selriliavideosdk.Model.MixerCotent> >.ToLocalJniHandle(mutiMixerContents);
+			IntPtr native_mutiMixerContents = global::Android.Runtime.JavaDictionary<string, global::System.Collections.Generic.IList<global::Com.Selrilia.Cloudroomvideosdk.Model.MixerCotent> >.ToLocalJniHandle(mutiMixerContents);
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[1];
 				__args[0] = new global::Java.Interop.JniArgumentValue(native_mutiMixerContents);
@@ -33,7 +33,7 @@ namespace Com.Selrilia.Selriliavideosdk
 				// The returned local reference is handed to GetObject with TransferLocalRef, so
 				// the wrapper takes ownership and deletes it; deleting it here as well would free
 				// it twice.
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// The map handle is a JNI local reference, and it is released in finally so it is
 				// freed even when the Java call throws; the local reference table is limited.
@@ -45,15 +45,15 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='updateSvrRecordContents' and count(parameter)=1 and parameter[1][@type='java.util.ArrayList']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='updateSvrRecordContents' and count(parameter)=1 and parameter[1][@type='java.util.ArrayList']]"
 		[Register("updateSvrRecordContents", "(Ljava/util/ArrayList;)V", "")]
 		[System.Obsolete("deprecated")]
-		public unsafe void UpdateSvrRecordContents(global::System.Collections.Generic.IList<global::Com.Selrilia.Selriliavideosdk.Model.RecContentItem> p0)
+		public unsafe void UpdateSvrRecordContents(global::System.Collections.Generic.IList<global::Com.Selrilia.Cloudroomvideosdk.Model.RecContentItem> p0)
 		{
 			const string __id = "updateSvrRecordContents.(Ljava/util/ArrayList;)V";
 			// The Java method takes an ArrayList, so the list is converted to a Java list; the
 			// local reference is deleted in finally.
-			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Selrilia.Selriliavideosdk.Model.RecContentItem>.ToLocalJniHandle(p0);
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Selrilia.Cloudroomvideosdk.Model.RecContentItem>.ToLocalJniHandle(p0);
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[1];
 				__args[0] = new global::Java.Interop.JniArgumentValue(native_p0);
@@ -85,7 +85,7 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='uploadNetDiskFile' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='uploadNetDiskFile' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
 		[Register("uploadNetDiskFile", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
 		public unsafe void UploadNetDiskFile(string p0, string p1)
 		{
@@ -105,7 +105,7 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='uploadRecordFile' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='uploadRecordFile' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register("uploadRecordFile", "(Ljava/lang/String;)V", "")]
 		public unsafe void UploadRecordFile(string fileName)
 		{
@@ -122,7 +122,7 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='uploadRecordFile' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='uploadRecordFile' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
 		[Register("uploadRecordFile", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
 		public unsafe void UploadRecordFile(string p0, string p1)
 		{
@@ -142,14 +142,14 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='watchVideos' and count(parameter)=1 and parameter[1][@type='java.util.ArrayList']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='watchVideos' and count(parameter)=1 and parameter[1][@type='java.util.ArrayList']]"
 		[Register("watchVideos", "(Ljava/util/ArrayList;)V", "")]
-		public unsafe void WatchVideos(global::System.Collections.Generic.IList<global::Com.Selrilia.Selriliavideosdk.Model.UsrVideoId> p0)
+		public unsafe void WatchVideos(global::System.Collections.Generic.IList<global::Com.Selrilia.Cloudroomvideosdk.Model.UsrVideoId> p0)
 		{
 			const string __id = "watchVideos.(Ljava/util/ArrayList;)V";
 			// The IDs are sent as a Java ArrayList built from the managed list; the handle is
 			// deleted and the list kept alive in finally.
-			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Selrilia.Selriliavideosdk.Model.UsrVideoId>.ToLocalJniHandle(p0);
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Selrilia.Cloudroomvideosdk.Model.UsrVideoId>.ToLocalJniHandle(p0);
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[1];
 				__args[0] = new global::Java.Interop.JniArgumentValue(native_p0);

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Selrilia.Selriliavideosdk {
-	public sealed partial class SelriliaVideoMeeting : global::Java.Lang.Object {
-		internal partial class ISelriliaVideoCallbackInvoker : global::Java.Lang.Object, global::Com.Selrilia.Screencapture.ScreenCaptureService.IScreenCallback, global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback {
+namespace Com.Selrilia.Cloudroomvideosdk {
+	public sealed partial class CloudroomVideoMeeting : global::Java.Lang.Object {
+		internal partial class ICloudroomVideoCallbackInvoker : global::Java.Lang.Object, global::Com.Selrilia.Screencapture.ScreenCaptureService.IScreenCallback, global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback {
 			
 			/// <summary>
 			/// Returns the handler Java uses to reach the managed NotifyCloseBoard. The
@@ -13,31 +13,31 @@ namespace Com.Selrilia.Selriliavideosdk {
 			/// references, returning void. It must match the Java descriptor exactly, or the call
 			/// will read its arguments wrongly.
 			/// </summary>
-			static Delegate GetNotifyCloseBoard_Lcom_selrilia_selriliavideosdk_model_SubPage_Ljava_lang_String_Handler ()
+			static Delegate GetNotifyCloseBoard_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_Ljava_lang_String_Handler ()
 			{
 				// The delegate is cached in a static field. This keeps it from being
 				// garbage-collected while Java can still call through it, and creates it only
 				// once. This check is not synchronized. If two threads race, each may create a
 				// delegate, and either result works.
-				if (cb_notifyCloseBoard_Lcom_selrilia_selriliavideosdk_model_SubPage_Ljava_lang_String_ == null)
-					cb_notifyCloseBoard_Lcom_selrilia_selriliavideosdk_model_SubPage_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_NotifyCloseBoard_Lcom_selrilia_selriliavideosdk_model_SubPage_Ljava_lang_String_);
-				return cb_notifyCloseBoard_Lcom_selrilia_selriliavideosdk_model_SubPage_Ljava_lang_String_;
+				if (cb_notifyCloseBoard_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_Ljava_lang_String_ == null)
+					cb_notifyCloseBoard_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_NotifyCloseBoard_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_Ljava_lang_String_);
+				return cb_notifyCloseBoard_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_Ljava_lang_String_;
 			}
 			
 			/// <summary>
 			/// Entry point Java calls for notifyCloseBoard. It turns raw JNI handles into managed
 			/// values and forwards them to the managed implementation.
 			/// </summary>
-			static void n_NotifyCloseBoard_Lcom_selrilia_selriliavideosdk_model_SubPage_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+			static void n_NotifyCloseBoard_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 			{
 				// DoNotTransfer means the incoming handles are borrowed from Java for this call
 				// only. The JVM owns them and frees them when the native method returns, so none
 				// of them may be deleted or kept here. The null-forgiving operator assumes Java
 				// always passes a live receiver.
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				// A null handle from Java becomes a null SubPage, so the managed NotifyCloseBoard
 				// must accept a null first argument.
-				global::Com.Selrilia.Selriliavideosdk.Model.SubPage? p0 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.SubPage> (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage? p0 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage> (native_p0, JniHandleOwnership.DoNotTransfer);
 				// The Java string is copied into a .NET string. A null handle gives null, not an
 				// empty string.
 				string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
@@ -49,13 +49,13 @@ namespace Com.Selrilia.Selriliavideosdk {
 			/// Calls the Java implementation of notifyCloseBoard on the wrapped object, through
 			/// Handle.
 			/// </summary>
-			public unsafe void NotifyCloseBoard (global::Com.Selrilia.Selriliavideosdk.Model.SubPage? p0, string? p1)
+			public unsafe void NotifyCloseBoard (global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage? p0, string? p1)
 			{
 				// The method ID is looked up once and reused. It stays valid only while the class
 				// in class_ref stays loaded. The name and descriptor must match the Java method
 				// exactly, or GetMethodID fails and no call can be made.
-				if (id_notifyCloseBoard_Lcom_selrilia_selriliavideosdk_model_SubPage_Ljava_lang_String_ == IntPtr.Zero)
-					id_notifyCloseBoard_Lcom_selrilia_selriliavideosdk_model_SubPage_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "notifyCloseBoard", "(Lcom/selrilia/selriliavideosdk/model/SubPage;Ljava/lang/String;)V");
+				if (id_notifyCloseBoard_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_Ljava_lang_String_ == IntPtr.Zero)
+					id_notifyCloseBoard_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "notifyCloseBoard", "(Lcom/cloudroom/cloudroomvideosdk/model/SubPage;Ljava/lang/String;)V");
 				IntPtr native_p1 = JNIEnv.NewString (p1);
 				// stackalloc keeps the argument array off the managed heap. Its size must equal
 				// the number of parameters in the descriptor, here two.
@@ -64,7 +64,7 @@ namespace Com.Selrilia.Selriliavideosdk {
 				// is created and nothing is deleted afterwards for p0.
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (native_p1);
-				JNIEnv.CallVoidMethod  (Handle, id_notifyCloseBoard_Lcom_selrilia_selriliavideosdk_model_SubPage_Ljava_lang_String_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_notifyCloseBoard_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_Ljava_lang_String_, __args);
 				// The Java string is a JNI local reference created by NewString. It is deleted
 				// only after CallVoidMethod returns, because Java reads the argument during the
 				// call. If CallVoidMethod throws, this line is skipped and the reference stays
@@ -72,21 +72,21 @@ namespace Com.Selrilia.Selriliavideosdk {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
 			
-			static Delegate GetNotifyCreateBoard_Lcom_selrilia_selriliavideosdk_model_SubPageInfo_Ljava_lang_String_Handler ()
+			static Delegate GetNotifyCreateBoard_Lcom_cloudroom_cloudroomvideosdk_model_SubPageInfo_Ljava_lang_String_Handler ()
 			{
-				if (cb_notifyCreateBoard_Lcom_selrilia_selriliavideosdk_model_SubPageInfo_Ljava_lang_String_ == null)
-					cb_notifyCreateBoard_Lcom_selrilia_selriliavideosdk_model_SubPageInfo_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_NotifyCreateBoard_Lcom_selrilia_selriliavideosdk_model_SubPageInfo_Ljava_lang_String_);
-				return cb_notifyCreateBoard_Lcom_selrilia_selriliavideosdk_model_SubPageInfo_Ljava_lang_String_;
+				if (cb_notifyCreateBoard_Lcom_cloudroom_cloudroomvideosdk_model_SubPageInfo_Ljava_lang_String_ == null)
+					cb_notifyCreateBoard_Lcom_cloudroom_cloudroomvideosdk_model_SubPageInfo_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_NotifyCreateBoard_Lcom_cloudroom_cloudroomvideosdk_model_SubPageInfo_Ljava_lang_String_);
+				return cb_notifyCreateBoard_Lcom_cloudroom_cloudroomvideosdk_model_SubPageInfo_Ljava_lang_String_;
 			}
 			
 			/// <summary>
 			/// Entry point for notifyCreateBoard. It has the same shape as the close-board handler,
 			/// but the first argument is a SubPageInfo.
 			/// </summary>
-			static void n_NotifyCreateBoard_Lcom_selrilia_selriliavideosdk_model_SubPageInfo_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+			static void n_NotifyCreateBoard_Lcom_cloudroom_cloudroomvideosdk_model_SubPageInfo_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::Com.Selrilia.Selriliavideosdk.Model.SubPageInfo? p0 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.SubPageInfo> (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Selrilia.Cloudroomvideosdk.Model.SubPageInfo? p0 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.SubPageInfo> (native_p0, JniHandleOwnership.DoNotTransfer);
 				string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 				__this.NotifyCreateBoard (p0, p1);
 			}
@@ -96,30 +96,30 @@ namespace Com.Selrilia.Selriliavideosdk {
 			/// Forwards notifyCreateBoard to Java. Only the string needs a new local reference. The
 			/// SubPageInfo is passed by its own handle.
 			/// </summary>
-			public unsafe void NotifyCreateBoard (global::Com.Selrilia.Selriliavideosdk.Model.SubPageInfo? p0, string? p1)
+			public unsafe void NotifyCreateBoard (global::Com.Selrilia.Cloudroomvideosdk.Model.SubPageInfo? p0, string? p1)
 			{
-				if (id_notifyCreateBoard_Lcom_selrilia_selriliavideosdk_model_SubPageInfo_Ljava_lang_String_ == IntPtr.Zero)
-					id_notifyCreateBoard_Lcom_selrilia_selriliavideosdk_model_SubPageInfo_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "notifyCreateBoard", "(Lcom/selrilia/selriliavideosdk/model/SubPageInfo;Ljava/lang/String;)V");
+				if (id_notifyCreateBoard_Lcom_cloudroom_cloudroomvideosdk_model_SubPageInfo_Ljava_lang_String_ == IntPtr.Zero)
+					id_notifyCreateBoard_Lcom_cloudroom_cloudroomvideosdk_model_SubPageInfo_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "notifyCreateBoard", "(Lcom/cloudroom/cloudroomvideosdk/model/SubPageInfo;Ljava/lang/String;)V");
 				IntPtr native_p1 = JNIEnv.NewString (p1);
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (native_p1);
-				JNIEnv.CallVoidMethod  (Handle, id_notifyCreateBoard_Lcom_selrilia_selriliavideosdk_model_SubPageInfo_Ljava_lang_String_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_notifyCreateBoard_Lcom_cloudroom_cloudroomvideosdk_model_SubPageInfo_Ljava_lang_String_, __args);
 				// Deleted after the call, for the same reason as in NotifyCloseBoard.
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
 			
-			static Delegate GetNotifyDelBoardElement_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_util_ArrayList_Ljava_lang_String_Handler ()
+			static Delegate GetNotifyDelBoardElement_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_util_ArrayList_Ljava_lang_String_Handler ()
 			{
-				if (cb_notifyDelBoardElement_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_util_ArrayList_Ljava_lang_String_ == null)
-					cb_notifyDelBoardElement_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_util_ArrayList_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLILL_V) n_NotifyDelBoardElement_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_util_ArrayList_Ljava_lang_String_);
-				return cb_notifyDelBoardElement_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_util_ArrayList_Ljava_lang_String_;
+				if (cb_notifyDelBoardElement_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_util_ArrayList_Ljava_lang_String_ == null)
+					cb_notifyDelBoardElement_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_util_ArrayList_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLILL_V) n_NotifyDelBoardElement_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_util_ArrayList_Ljava_lang_String_);
+				return cb_notifyDelBoardElement_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_util_ArrayList_Ljava_lang_String_;
 			}
 			
-			static void n_NotifyDelBoardElement_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_util_ArrayList_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, IntPtr native_p2, IntPtr native_p3)
+			static void n_NotifyDelBoardElement_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_util_ArrayList_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, IntPtr native_p2, IntPtr native_p3)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::Com.Selrilia.Selriliavideosdk.Model.SubPage? p0 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.SubPage> (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage? p0 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage> (native_p0, JniHandleOwnership.DoNotTransfer);
 				// The list wraps the Java ArrayList rather than copying it. It is only reliable
 				// during this call, because the handle is borrowed.
 				global::System.Collections.Generic.IList<string?>? p2 = global::Android.Runtime.JavaList<string?>.FromJniHandle (native_p2, JniHandleOwnership.DoNotTransfer);
@@ -132,10 +132,10 @@ namespace Com.Selrilia.Selriliavideosdk {
 			/// The Java side declares java.util.ArrayList, so the converted list must be an
 			/// ArrayList, not any other List.
 			/// </summary>
-			public unsafe void NotifyDelBoardElement (global::Com.Selrilia.Selriliavideosdk.Model.SubPage? p0, int p1, global::System.Collections.Generic.IList<string?>? p2, string? p3)
+			public unsafe void NotifyDelBoardElement (global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage? p0, int p1, global::System.Collections.Generic.IList<string?>? p2, string? p3)
 			{
-				if (id_notifyDelBoardElement_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_util_ArrayList_Ljava_lang_String_ == IntPtr.Zero)
-					id_notifyDelBoardElement_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_util_ArrayList_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "notifyDelBoardElement", "(Lcom/selrilia/selriliavideosdk/model/SubPage;ILjava/util/ArrayList;Ljava/lang/String;)V");
+				if (id_notifyDelBoardElement_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_util_ArrayList_Ljava_lang_String_ == IntPtr.Zero)
+					id_notifyDelBoardElement_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_util_ArrayList_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "notifyDelBoardElement", "(Lcom/cloudroom/cloudroomvideosdk/model/SubPage;ILjava/util/ArrayList;Ljava/lang/String;)V");
 				// The .NET list is copied into a new Java list under a local reference owned by
 				// this method. A null list is expected to give a null handle, which Java receives
 				// as null.
@@ -147,7 +147,7 @@ namespace Com.Selrilia.Selriliavideosdk {
 				__args [1] = new JValue (p1);
 				__args [2] = new JValue (native_p2);
 				__args [3] = new JValue (native_p3);
-				JNIEnv.CallVoidMethod  (Handle, id_notifyDelBoardElement_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_util_ArrayList_Ljava_lang_String_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_notifyDelBoardElement_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_util_ArrayList_Ljava_lang_String_, __args);
 				// Both local references are released only after the call returns. The order among
 				// them does not matter. Each call creates new references, so repeated calls from a
 				// long-running native thread without these deletes would fill the JNI local
@@ -165,7 +165,7 @@ namespace Com.Selrilia.Selriliavideosdk {
 			
 			static void n_NotifyGiveCtrlRight_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 				string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 				__this.NotifyGiveCtrlRight (p0, p1);
@@ -203,7 +203,7 @@ namespace Com.Selrilia.Selriliavideosdk {
 			[Obsolete]
 			static void n_NotifyIMmsg_Ljava_lang_String_Ljava_lang_String_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, int p2)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 				string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 				__this.NotifyIMmsg (p0, p1, p2);
@@ -230,17 +230,17 @@ namespace Com.Selrilia.Selriliavideosdk {
 			/// The delegate type PPLILLL matches the descriptor: an object, an int, then three
 			/// objects.
 			/// </summary>
-			static Delegate GetNotifyInitBoardPageDat_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler () 
+			static Delegate GetNotifyInitBoardPageDat_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler () 
 			{
-				if (cb_notifyInitBoardPageDat_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_ == null)
-					cb_notifyInitBoardPageDat_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLILLL_V) n_NotifyInitBoardPageDat_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_);
-				return cb_notifyInitBoardPageDat_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+				if (cb_notifyInitBoardPageDat_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_ == null)
+					cb_notifyInitBoardPageDat_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLILLL_V) n_NotifyInitBoardPageDat_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_);
+				return cb_notifyInitBoardPageDat_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 			}
 
-			static void n_NotifyInitBoardPageDat_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, IntPtr native_p2, IntPtr native_p3, IntPtr native_p4)
+			static void n_NotifyInitBoardPageDat_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, IntPtr native_p2, IntPtr native_p3, IntPtr native_p4)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::Com.Selrilia.Selriliavideosdk.Model.SubPage? p0 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.SubPage> (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage? p0 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage> (native_p0, JniHandleOwnership.DoNotTransfer);
 				string? p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
 				string? p3 = JNIEnv.GetString (native_p3, JniHandleOwnership.DoNotTransfer);
 				string? p4 = JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer);
@@ -248,10 +248,10 @@ namespace Com.Selrilia.Selriliavideosdk {
 			}
 #pragma warning restore 0169
 			
-			public unsafe void NotifyInitBoardPageDat (global::Com.Selrilia.Selriliavideosdk.Model.SubPage? p0, int p1, string? p2, string? p3, string? p4)
+			public unsafe void NotifyInitBoardPageDat (global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage? p0, int p1, string? p2, string? p3, string? p4)
 			{
-				if (id_notifyInitBoardPageDat_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
-					id_notifyInitBoardPageDat_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "notifyInitBoardPageDat", "(Lcom/selrilia/selriliavideosdk/model/SubPage;ILjava/lang/String;Ljava/lang/String;Ljava/lang/String;)V");
+				if (id_notifyInitBoardPageDat_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+					id_notifyInitBoardPageDat_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "notifyInitBoardPageDat", "(Lcom/cloudroom/cloudroomvideosdk/model/SubPage;ILjava/lang/String;Ljava/lang/String;Ljava/lang/String;)V");
 				// Three local references are created here, and each must be deleted after the
 				// call.
 				IntPtr native_p2 = JNIEnv.NewString (p2);
@@ -265,7 +265,7 @@ namespace Com.Selrilia.Selriliavideosdk {
 				__args [2] = new JValue (native_p2);
 				__args [3] = new JValue (native_p3);
 				__args [4] = new JValue (native_p4);
-				JNIEnv.CallVoidMethod  (Handle, id_notifyInitBoardPageDat_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_notifyInitBoardPageDat_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args);
 				JNIEnv.DeleteLocalRef (native_p2);
 				JNIEnv.DeleteLocalRef (native_p3);
 				JNIEnv.DeleteLocalRef (native_p4);
@@ -280,21 +280,21 @@ namespace Com.Selrilia.Selriliavideosdk {
 			
 			static void n_NotifyInitBoards_Ljava_util_ArrayList_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				// Each element is wrapped as a SubPageInfo on access. A null handle gives a null
 				// list.
-				global::System.Collections.Generic.IList<global::Com.Selrilia.Selriliavideosdk.Model.SubPageInfo?>? p0 = global::Android.Runtime.JavaList<global::Com.Selrilia.Selriliavideosdk.Model.SubPageInfo?>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::System.Collections.Generic.IList<global::Com.Selrilia.Cloudroomvideosdk.Model.SubPageInfo?>? p0 = global::Android.Runtime.JavaList<global::Com.Selrilia.Cloudroomvideosdk.Model.SubPageInfo?>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.NotifyInitBoards (p0);
 			}
 #pragma warning restore 0169
 			
-			public unsafe void NotifyInitBoards (global::System.Collections.Generic.IList<global::Com.Selrilia.Selriliavideosdk.Model.SubPageInfo?>? p0)
+			public unsafe void NotifyInitBoards (global::System.Collections.Generic.IList<global::Com.Selrilia.Cloudroomvideosdk.Model.SubPageInfo?>? p0)
 			{
 				if (id_notifyInitBoards_Ljava_util_ArrayList_ == IntPtr.Zero)
 					id_notifyInitBoards_Ljava_util_ArrayList_ = JNIEnv.GetMethodID (class_ref, "notifyInitBoards", "(Ljava/util/ArrayList;)V");
 				// Copies the managed list into a new Java ArrayList owned by this method until the
 				// DeleteLocalRef below.
-				IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Selrilia.Selriliavideosdk.Model.SubPageInfo?>.ToLocalJniHandle (p0);
+				IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Selrilia.Cloudroomvideosdk.Model.SubPageInfo?>.ToLocalJniHandle (p0);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
 				JNIEnv.CallVoidMethod  (Handle, id_notifyInitBoards_Ljava_util_ArrayList_, __args);
@@ -312,7 +312,7 @@ namespace Com.Selrilia.Selriliavideosdk {
 			[Obsolete]
 			static void n_NotifyLockRoomFail_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				__this.NotifyLockRoomFail (p0);
 			}
 #pragma warning restore 0169
@@ -336,7 +336,7 @@ namespace Com.Selrilia.Selriliavideosdk {
 			
 			static void n_NotifyMainVideoChanged (IntPtr jnienv, IntPtr native__this)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				__this.NotifyMainVideoChanged ();
 			}
 #pragma warning restore 0169
@@ -364,7 +364,7 @@ namespace Com.Selrilia.Selriliavideosdk {
 			/// </summary>
 			static void n_NotifyMediaData_Ljava_lang_String_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.NotifyMediaData (p0, p1);
 			}
@@ -382,35 +382,35 @@ namespace Com.Selrilia.Selriliavideosdk {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 			
-			static Delegate GetNotifyMediaOpened_ILcom_selrilia_selriliavideosdk_model_Size_Handler ()
+			static Delegate GetNotifyMediaOpened_ILcom_cloudroom_cloudroomvideosdk_model_Size_Handler ()
 			{
-				if (cb_notifyMediaOpened_ILcom_selrilia_selriliavideosdk_model_Size_ == null)
-					cb_notifyMediaOpened_ILcom_selrilia_selriliavideosdk_model_Size_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPIL_V) n_NotifyMediaOpened_ILcom_selrilia_selriliavideosdk_model_Size_);
-				return cb_notifyMediaOpened_ILcom_selrilia_selriliavideosdk_model_Size_;
+				if (cb_notifyMediaOpened_ILcom_cloudroom_cloudroomvideosdk_model_Size_ == null)
+					cb_notifyMediaOpened_ILcom_cloudroom_cloudroomvideosdk_model_Size_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPIL_V) n_NotifyMediaOpened_ILcom_cloudroom_cloudroomvideosdk_model_Size_);
+				return cb_notifyMediaOpened_ILcom_cloudroom_cloudroomvideosdk_model_Size_;
 			}
 			
 			/// <summary>
 			/// The int comes first here, matching the descriptor (ILcom/.../Size;).
 			/// </summary>
-			static void n_NotifyMediaOpened_ILcom_selrilia_selriliavideosdk_model_Size_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
+			static void n_NotifyMediaOpened_ILcom_cloudroom_cloudroomvideosdk_model_Size_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::Com.Selrilia.Selriliavideosdk.Model.Size? p1 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.Size> (native_p1, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Selrilia.Cloudroomvideosdk.Model.Size? p1 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.Size> (native_p1, JniHandleOwnership.DoNotTransfer);
 				__this.NotifyMediaOpened (p0, p1);
 			}
 #pragma warning restore 0169
 			/// <summary>
 			/// The Size object is passed by its own handle. A null Size reaches Java as null.
 			/// </summary>
-			public unsafe void NotifyMediaOpened (int p0, global::Com.Selrilia.Selriliavideosdk.Model.Size? p1)
+			public unsafe void NotifyMediaOpened (int p0, global::Com.Selrilia.Cloudroomvideosdk.Model.Size? p1)
 			{
-				if (id_notifyMediaOpened_ILcom_selrilia_selriliavideosdk_model_Size_ == IntPtr.Zero)
-					id_notifyMediaOpened_ILcom_selrilia_selriliavideosdk_model_Size_ = JNIEnv.GetMethodID (class_ref, "notifyMediaOpened", "(ILcom/selrilia/selriliavideosdk/model/Size;)V");
+				if (id_notifyMediaOpened_ILcom_cloudroom_cloudroomvideosdk_model_Size_ == IntPtr.Zero)
+					id_notifyMediaOpened_ILcom_cloudroom_cloudroomvideosdk_model_Size_ = JNIEnv.GetMethodID (class_ref, "notifyMediaOpened", "(ILcom/cloudroom/cloudroomvideosdk/model/Size;)V");
 				// Two slots in descriptor order: int first, then Size.
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (p1);
-				JNIEnv.CallVoidMethod  (Handle, id_notifyMediaOpened_ILcom_selrilia_selriliavideosdk_model_Size_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_notifyMediaOpened_ILcom_cloudroom_cloudroomvideosdk_model_Size_, __args);
 			}
 			
 			static Delegate GetNotifyMediaPause_Ljava_lang_String_ZHandler ()
@@ -425,7 +425,7 @@ namespace Com.Selrilia.Selriliavideosdk {
 			/// </summary>
 			static void n_NotifyMediaPause_Ljava_lang_String_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool p1)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.NotifyMediaPause (p0, p1);
 			}
@@ -463,7 +463,7 @@ namespace Com.Selrilia.Selriliavideosdk {
 			/// </summary>
 			static void n_NotifyMediaStart_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.NotifyMediaStart (p0);
 			}

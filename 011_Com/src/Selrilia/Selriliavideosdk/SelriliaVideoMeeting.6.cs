@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using Android.Runtime;
 
-namespace Com.Selrilia.Selriliavideosdk {
+namespace Com.Selrilia.Cloudroomvideosdk {
 
-	public sealed partial class SelriliaVideoMeeting : global::Java.Lang.Object {
+	public sealed partial class CloudroomVideoMeeting : global::Java.Lang.Object {
 
-		internal partial class ISelriliaVideoCallbackInvoker : global::Java.Lang.Object, global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback, global::Com.Selrilia.Screencapture.ScreenCaptureService.IScreenCallback {
+		internal partial class ICloudroomVideoCallbackInvoker : global::Java.Lang.Object, global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback, global::Com.Selrilia.Screencapture.ScreenCaptureService.IScreenCallback {
 
 			/// <summary>
 			/// Calls the Java notifyMediaStart method on the wrapped object. The managed string is
@@ -37,11 +37,11 @@ namespace Com.Selrilia.Selriliavideosdk {
 			/// native code holds a pointer to it. If it were garbage collected, a later callback
 			/// would jump into freed memory.
 			/// </summary>
-			static Delegate GetNotifyMediaStop_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_MEDIA_STOP_REASON_Handler ()
+			static Delegate GetNotifyMediaStop_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_MEDIA_STOP_REASON_Handler ()
 			{
-				if (cb_notifyMediaStop_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_MEDIA_STOP_REASON_ == null)
-					cb_notifyMediaStop_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_MEDIA_STOP_REASON_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_NotifyMediaStop_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_MEDIA_STOP_REASON_);
-				return cb_notifyMediaStop_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_MEDIA_STOP_REASON_;
+				if (cb_notifyMediaStop_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_MEDIA_STOP_REASON_ == null)
+					cb_notifyMediaStop_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_MEDIA_STOP_REASON_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_NotifyMediaStop_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_MEDIA_STOP_REASON_);
+				return cb_notifyMediaStop_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_MEDIA_STOP_REASON_;
 			}
 
 			/// <summary>
@@ -49,13 +49,13 @@ namespace Com.Selrilia.Selriliavideosdk {
 			/// borrowed from the JNI frame, so every conversion uses DoNotTransfer: ownership of
 			/// the handle stays with the caller and nothing here deletes it.
 			/// </summary>
-			static void n_NotifyMediaStop_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_MEDIA_STOP_REASON_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+			static void n_NotifyMediaStop_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_MEDIA_STOP_REASON_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 				// A null Java reference maps to a null managed object, so the callback may receive
 				// a null reason.
-				global::Com.Selrilia.Selriliavideosdk.Model.MEDIA_STOP_REASON p1 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MEDIA_STOP_REASON> (native_p1, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.Model.MEDIA_STOP_REASON p1 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MEDIA_STOP_REASON> (native_p1, JniHandleOwnership.DoNotTransfer);
 				__this.NotifyMediaStop (p0, p1);
 			}
 #pragma warning restore 0169
@@ -65,17 +65,17 @@ namespace Com.Selrilia.Selriliavideosdk {
 			/// which Java sees as null. The reason's existing handle is passed straight through and
 			/// is not a new local reference, so it is not deleted afterwards.
 			/// </summary>
-			public unsafe void NotifyMediaStop (string p0, global::Com.Selrilia.Selriliavideosdk.Model.MEDIA_STOP_REASON p1)
+			public unsafe void NotifyMediaStop (string p0, global::Com.Selrilia.Cloudroomvideosdk.Model.MEDIA_STOP_REASON p1)
 			{
-				if (id_notifyMediaStop_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_MEDIA_STOP_REASON_ == IntPtr.Zero)
-					id_notifyMediaStop_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_MEDIA_STOP_REASON_ = JNIEnv.GetMethodID (class_ref, "notifyMediaStop", "(Ljava/lang/String;Lcom/selrilia/selriliavideosdk/model/MEDIA_STOP_REASON;)V");
+				if (id_notifyMediaStop_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_MEDIA_STOP_REASON_ == IntPtr.Zero)
+					id_notifyMediaStop_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_MEDIA_STOP_REASON_ = JNIEnv.GetMethodID (class_ref, "notifyMediaStop", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/MEDIA_STOP_REASON;)V");
 				// The string is converted before the call and deleted after it. Deleting it
 				// earlier would leave Java holding an invalid reference.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-				JNIEnv.CallVoidMethod  (Handle, id_notifyMediaStop_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_MEDIA_STOP_REASON_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_notifyMediaStop_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_MEDIA_STOP_REASON_, __args);
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 
@@ -96,7 +96,7 @@ namespace Com.Selrilia.Selriliavideosdk {
 			/// </summary>
 			static void n_NotifyMediaVolumeChanged_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				__this.NotifyMediaVolumeChanged (p0);
 			}
 #pragma warning restore 0169
@@ -132,8 +132,8 @@ namespace Com.Selrilia.Selriliavideosdk {
 			/// </summary>
 			static void n_NotifyMeetingAttrsChanged_Ljava_util_HashMap_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::System.Collections.Generic.IDictionary<string, global::Com.Selrilia.Selriliavideosdk.Model.MeetingAttr> p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Selrilia.Selriliavideosdk.Model.MeetingAttr>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::System.Collections.Generic.IDictionary<string, global::Com.Selrilia.Cloudroomvideosdk.Model.MeetingAttr> p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Selrilia.Cloudroomvideosdk.Model.MeetingAttr>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.NotifyMeetingAttrsChanged (p0);
 			}
 #pragma warning restore 0169
@@ -143,13 +143,13 @@ namespace Com.Selrilia.Selriliavideosdk {
 			/// is released only after CallVoidMethod returns, because Java reads it during the
 			/// call.
 			/// </summary>
-			public unsafe void NotifyMeetingAttrsChanged (global::System.Collections.Generic.IDictionary<string, global::Com.Selrilia.Selriliavideosdk.Model.MeetingAttr> p0)
+			public unsafe void NotifyMeetingAttrsChanged (global::System.Collections.Generic.IDictionary<string, global::Com.Selrilia.Cloudroomvideosdk.Model.MeetingAttr> p0)
 			{
 				if (id_notifyMeetingAttrsChanged_Ljava_util_HashMap_ == IntPtr.Zero)
 					id_notifyMeetingAttrsChanged_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "notifyMeetingAttrsChanged", "(Ljava/util/HashMap;)V");
 				// ToLocalJniHandle produces a local reference, which is why it is matched by the
 				// DeleteLocalRef below.
-				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Selrilia.Selriliavideosdk.Model.MeetingAttr>.ToLocalJniHandle (p0);
+				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Selrilia.Cloudroomvideosdk.Model.MeetingAttr>.ToLocalJniHandle (p0);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
 				JNIEnv.CallVoidMethod  (Handle, id_notifyMeetingAttrsChanged_Ljava_util_HashMap_, __args);
@@ -174,9 +174,9 @@ namespace Com.Selrilia.Selriliavideosdk {
 			/// </summary>
 			static void n_NotifyMeetingAttrsChanged_Ljava_util_HashMap_Ljava_util_HashMap_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::System.Collections.Generic.IDictionary<string, global::Com.Selrilia.Selriliavideosdk.Model.MeetingAttr> p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Selrilia.Selriliavideosdk.Model.MeetingAttr>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
-				global::System.Collections.Generic.IDictionary<string, global::Com.Selrilia.Selriliavideosdk.Model.MeetingAttr> p1 = global::Android.Runtime.JavaDictionary<string, global::Com.Selrilia.Selriliavideosdk.Model.MeetingAttr>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::System.Collections.Generic.IDictionary<string, global::Com.Selrilia.Cloudroomvideosdk.Model.MeetingAttr> p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Selrilia.Cloudroomvideosdk.Model.MeetingAttr>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::System.Collections.Generic.IDictionary<string, global::Com.Selrilia.Cloudroomvideosdk.Model.MeetingAttr> p1 = global::Android.Runtime.JavaDictionary<string, global::Com.Selrilia.Cloudroomvideosdk.Model.MeetingAttr>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);
 				global::System.Collections.Generic.IList<string> p2 = global::Android.Runtime.JavaList<string>.FromJniHandle (native_p2, JniHandleOwnership.DoNotTransfer);
 				__this.NotifyMeetingAttrsChanged (p0, p1, p2);
 			}
@@ -187,12 +187,12 @@ namespace Com.Selrilia.Selriliavideosdk {
 			/// afterwards. Any new argument must follow the same create-before, delete-after
 			/// pairing.
 			/// </summary>
-			public unsafe void NotifyMeetingAttrsChanged (global::System.Collections.Generic.IDictionary<string, global::Com.Selrilia.Selriliavideosdk.Model.MeetingAttr> p0, global::System.Collections.Generic.IDictionary<string, global::Com.Selrilia.Selriliavideosdk.Model.MeetingAttr> p1, global::System.Collections.Generic.IList<string> p2)
+			public unsafe void NotifyMeetingAttrsChanged (global::System.Collections.Generic.IDictionary<string, global::Com.Selrilia.Cloudroomvideosdk.Model.MeetingAttr> p0, global::System.Collections.Generic.IDictionary<string, global::Com.Selrilia.Cloudroomvideosdk.Model.MeetingAttr> p1, global::System.Collections.Generic.IList<string> p2)
 			{
 				if (id_notifyMeetingAttrsChanged_Ljava_util_HashMap_Ljava_util_HashMap_Ljava_util_List_ == IntPtr.Zero)
 					id_notifyMeetingAttrsChanged_Ljava_util_HashMap_Ljava_util_HashMap_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "notifyMeetingAttrsChanged", "(Ljava/util/HashMap;Ljava/util/HashMap;Ljava/util/List;)V");
-				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Selrilia.Selriliavideosdk.Model.MeetingAttr>.ToLocalJniHandle (p0);
-				IntPtr native_p1 = global::Android.Runtime.JavaDictionary<string, global::Com.Selrilia.Selriliavideosdk.Model.MeetingAttr>.ToLocalJniHandle (p1);
+				IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Selrilia.Cloudroomvideosdk.Model.MeetingAttr>.ToLocalJniHandle (p0);
+				IntPtr native_p1 = global::Android.Runtime.JavaDictionary<string, global::Com.Selrilia.Cloudroomvideosdk.Model.MeetingAttr>.ToLocalJniHandle (p1);
 				IntPtr native_p2 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p2);
 				// The stackalloc length must stay equal to the three parameters in the JNI
 				// descriptor.
@@ -226,7 +226,7 @@ namespace Com.Selrilia.Selriliavideosdk {
 			/// </summary>
 			static void n_NotifyMeetingCustomMsg_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 				string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 				__this.NotifyMeetingCustomMsg (p0, p1);
@@ -256,21 +256,21 @@ namespace Com.Selrilia.Selriliavideosdk {
 			/// The delegate type PPLILL encodes the argument kinds in order: reference, int,
 			/// reference, reference. It must match n_NotifyModifyBoardElement exactly.
 			/// </summary>
-			static Delegate GetNotifyModifyBoardElement_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_Handler ()
+			static Delegate GetNotifyModifyBoardElement_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_Handler ()
 			{
-				if (cb_notifyModifyBoardElement_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_ == null)
-					cb_notifyModifyBoardElement_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLILL_V) n_NotifyModifyBoardElement_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_);
-				return cb_notifyModifyBoardElement_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_;
+				if (cb_notifyModifyBoardElement_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_ == null)
+					cb_notifyModifyBoardElement_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLILL_V) n_NotifyModifyBoardElement_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_);
+				return cb_notifyModifyBoardElement_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_;
 			}
 
 			/// <summary>
 			/// The int argument arrives by value, between the SubPage handle and the two strings,
 			/// in the same order as the Java signature.
 			/// </summary>
-			static void n_NotifyModifyBoardElement_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, IntPtr native_p2, IntPtr native_p3)
+			static void n_NotifyModifyBoardElement_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, IntPtr native_p2, IntPtr native_p3)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::Com.Selrilia.Selriliavideosdk.Model.SubPage p0 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.SubPage> (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage p0 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage> (native_p0, JniHandleOwnership.DoNotTransfer);
 				string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
 				string p3 = JNIEnv.GetString (native_p3, JniHandleOwnership.DoNotTransfer);
 				__this.NotifyModifyBoardElement (p0, p1, p2, p3);
@@ -281,10 +281,10 @@ namespace Com.Selrilia.Selriliavideosdk {
 			/// The SubPage is passed by its existing handle and is not freed here. Only the two
 			/// strings created in this method are deleted.
 			/// </summary>
-			public unsafe void NotifyModifyBoardElement (global::Com.Selrilia.Selriliavideosdk.Model.SubPage p0, int p1, string p2, string p3)
+			public unsafe void NotifyModifyBoardElement (global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage p0, int p1, string p2, string p3)
 			{
-				if (id_notifyModifyBoardElement_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
-					id_notifyModifyBoardElement_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "notifyModifyBoardElement", "(Lcom/selrilia/selriliavideosdk/model/SubPage;ILjava/lang/String;Ljava/lang/String;)V");
+				if (id_notifyModifyBoardElement_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+					id_notifyModifyBoardElement_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "notifyModifyBoardElement", "(Lcom/cloudroom/cloudroomvideosdk/model/SubPage;ILjava/lang/String;Ljava/lang/String;)V");
 				IntPtr native_p2 = JNIEnv.NewString (p2);
 				IntPtr native_p3 = JNIEnv.NewString (p3);
 				JValue* __args = stackalloc JValue [4];
@@ -293,7 +293,7 @@ namespace Com.Selrilia.Selriliavideosdk {
 				__args [1] = new JValue (p1);
 				__args [2] = new JValue (native_p2);
 				__args [3] = new JValue (native_p3);
-				JNIEnv.CallVoidMethod  (Handle, id_notifyModifyBoardElement_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_notifyModifyBoardElement_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_, __args);
 				JNIEnv.DeleteLocalRef (native_p2);
 				JNIEnv.DeleteLocalRef (native_p3);
 			}
@@ -303,21 +303,21 @@ namespace Com.Selrilia.Selriliavideosdk {
 			/// The pointer hotspot callback passes a SubPage, three ints and a string. The marshal
 			/// shape PPLIIIL mirrors that order.
 			/// </summary>
-			static Delegate GetNotifyMouseHotSpot_Lcom_selrilia_selriliavideosdk_model_SubPage_IIILjava_lang_String_Handler ()
+			static Delegate GetNotifyMouseHotSpot_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_IIILjava_lang_String_Handler ()
 			{
-				if (cb_notifyMouseHotSpot_Lcom_selrilia_selriliavideosdk_model_SubPage_IIILjava_lang_String_ == null)
-					cb_notifyMouseHotSpot_Lcom_selrilia_selriliavideosdk_model_SubPage_IIILjava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIIIL_V) n_NotifyMouseHotSpot_Lcom_selrilia_selriliavideosdk_model_SubPage_IIILjava_lang_String_);
-				return cb_notifyMouseHotSpot_Lcom_selrilia_selriliavideosdk_model_SubPage_IIILjava_lang_String_;
+				if (cb_notifyMouseHotSpot_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_IIILjava_lang_String_ == null)
+					cb_notifyMouseHotSpot_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_IIILjava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIIIL_V) n_NotifyMouseHotSpot_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_IIILjava_lang_String_);
+				return cb_notifyMouseHotSpot_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_IIILjava_lang_String_;
 			}
 
 			/// <summary>
 			/// The three ints are forwarded positionally. Reordering them here, or in the Java
 			/// descriptor, would silently swap their meaning.
 			/// </summary>
-			static void n_NotifyMouseHotSpot_Lcom_selrilia_selriliavideosdk_model_SubPage_IIILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, int p3, IntPtr native_p4)
+			static void n_NotifyMouseHotSpot_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_IIILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, int p3, IntPtr native_p4)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::Com.Selrilia.Selriliavideosdk.Model.SubPage p0 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.SubPage> (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage p0 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage> (native_p0, JniHandleOwnership.DoNotTransfer);
 				string p4 = JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer);
 				__this.NotifyMouseHotSpot (p0, p1, p2, p3, p4);
 			}
@@ -327,10 +327,10 @@ namespace Com.Selrilia.Selriliavideosdk {
 			/// The one new local reference is the string p4, and it is the only handle deleted
 			/// after the call.
 			/// </summary>
-			public unsafe void NotifyMouseHotSpot (global::Com.Selrilia.Selriliavideosdk.Model.SubPage p0, int p1, int p2, int p3, string p4)
+			public unsafe void NotifyMouseHotSpot (global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage p0, int p1, int p2, int p3, string p4)
 			{
-				if (id_notifyMouseHotSpot_Lcom_selrilia_selriliavideosdk_model_SubPage_IIILjava_lang_String_ == IntPtr.Zero)
-					id_notifyMouseHotSpot_Lcom_selrilia_selriliavideosdk_model_SubPage_IIILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "notifyMouseHotSpot", "(Lcom/selrilia/selriliavideosdk/model/SubPage;IIILjava/lang/String;)V");
+				if (id_notifyMouseHotSpot_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_IIILjava_lang_String_ == IntPtr.Zero)
+					id_notifyMouseHotSpot_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_IIILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "notifyMouseHotSpot", "(Lcom/cloudroom/cloudroomvideosdk/model/SubPage;IIILjava/lang/String;)V");
 				IntPtr native_p4 = JNIEnv.NewString (p4);
 				JValue* __args = stackalloc JValue [5];
 				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
@@ -338,7 +338,7 @@ namespace Com.Selrilia.Selriliavideosdk {
 				__args [2] = new JValue (p2);
 				__args [3] = new JValue (p3);
 				__args [4] = new JValue (native_p4);
-				JNIEnv.CallVoidMethod  (Handle, id_notifyMouseHotSpot_Lcom_selrilia_selriliavideosdk_model_SubPage_IIILjava_lang_String_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_notifyMouseHotSpot_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_IIILjava_lang_String_, __args);
 				JNIEnv.DeleteLocalRef (native_p4);
 			}
 
@@ -358,7 +358,7 @@ namespace Com.Selrilia.Selriliavideosdk {
 			/// </summary>
 			static void n_NotifyNetDiskDocFileTrsfProgress_Ljava_lang_String_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.NotifyNetDiskDocFileTrsfProgress (p0, p1);
 			}
@@ -396,7 +396,7 @@ namespace Com.Selrilia.Selriliavideosdk {
 			/// </summary>
 			static void n_NotifyNetDiskFileDeleteRslt_Ljava_lang_String_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool p1)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.NotifyNetDiskFileDeleteRslt (p0, p1);
 			}
@@ -436,7 +436,7 @@ namespace Com.Selrilia.Selriliavideosdk {
 			/// </summary>
 			static void n_NotifyNetDiskTransforProgress_Ljava_lang_String_IZ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, bool p2)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.NotifyNetDiskTransforProgress (p0, p1, p2);
 			}
@@ -476,7 +476,7 @@ namespace Com.Selrilia.Selriliavideosdk {
 			/// </summary>
 			static void n_NotifyNickNameChanged_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 				string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 				string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);

@@ -1,42 +1,41 @@
-namespace Com.Selrilia.Selriliavideosdk{
+namespace Com.Selrilia.Cloudroomvideosdk{
 		using System;
 	using System.Collections.Generic;
 	using Java.Interop;
 	using Android.Runtime;
 
 
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']"
-	[global::Android.Runtime.Register ("com/selrilia/selriliavideosdk/SelriliaVideoMeeting", DoNotGenerateAcw=true)]
-	public sealed partial class SelriliaVideoMeeting : global::Java.Lang.Object {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']"
+	public sealed partial class CloudroomVideoMeeting : global::Java.Lang.Object {
 
-		// Metadata.xml XPath interface reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/interface[@name='SelriliaVideoCallback']"
-		[Register ("com/selrilia/selriliavideosdk/SelriliaVideoMeeting$SelriliaVideoCallback", "", "Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker")]
-		public interface ISelriliaVideoCallback : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable, global::Com.Selrilia.Screencapture.ScreenCaptureService.IScreenCallback {
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/interface[@name='CloudroomVideoCallback']"
+		[Register ("com/cloudroom/cloudroomvideosdk/CloudroomVideoMeeting$CloudroomVideoCallback", "", "Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker")]
+		public interface ICloudroomVideoCallback : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable, global::Com.Selrilia.Screencapture.ScreenCaptureService.IScreenCallback {
 
 			/// <summary>
 			/// Each Register attribute ties this member to a Java method by name and JNI signature,
-			/// and names the static handler on ISelriliaVideoCallbackInvoker that forwards Java
+			/// and names the static handler on ICloudroomVideoCallbackInvoker that forwards Java
 			/// calls here. If the name, the signature or the parameter list changes without a
 			/// matching change to the other two, the Java call no longer reaches the C# method. The
 			/// parameter order in the signature must follow the C# parameters one for one, so this
 			/// error value comes first and the string second.
 			/// </summary>
-			[Register ("addOrUpdateMeetingAttrsRslt", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetAddOrUpdateMeetingAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void AddOrUpdateMeetingAttrsRslt (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
+			[Register ("addOrUpdateMeetingAttrsRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetAddOrUpdateMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void AddOrUpdateMeetingAttrsRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
 
 			/// <summary>
 			/// This has the same shape as the meeting attribute result above: an error value, then
 			/// a string. It is bound as a separate Java method, so each result callback needs its
 			/// own implementation.
 			/// </summary>
-			[Register ("addOrUpdateUserAttrsRslt", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetAddOrUpdateUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void AddOrUpdateUserAttrsRslt (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
+			[Register ("addOrUpdateUserAttrsRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetAddOrUpdateUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void AddOrUpdateUserAttrsRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
 
 			/// <summary>
 			/// A "()V" signature means the Java side passes nothing and expects no return value.
 			/// The implementation must query any needed state itself.
 			/// </summary>
-			[Register ("audioDevChanged", "()V", "GetAudioDevChangedHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("audioDevChanged", "()V", "GetAudioDevChangedHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void AudioDevChanged ();
 
 			/// <summary>
@@ -44,36 +43,36 @@ namespace Com.Selrilia.Selriliavideosdk{
 			/// Swapping them in the signature or in an implementation would compile without error
 			/// but read the values in the wrong order.
 			/// </summary>
-			[Register ("audioStatusChanged", "(Ljava/lang/String;Lcom/selrilia/selriliavideosdk/model/ASTATUS;Lcom/selrilia/selriliavideosdk/model/ASTATUS;)V", "GetAudioStatusChanged_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_ASTATUS_Lcom_selrilia_selriliavideosdk_model_ASTATUS_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void AudioStatusChanged (string p0, global::Com.Selrilia.Selriliavideosdk.Model.ASTATUS p1, global::Com.Selrilia.Selriliavideosdk.Model.ASTATUS p2);
+			[Register ("audioStatusChanged", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;)V", "GetAudioStatusChanged_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void AudioStatusChanged (string p0, global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS p1, global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS p2);
 
 			/// <summary>
 			/// "(I)V" carries a single Java int. It arrives as a C# int with no enum wrapping, so
 			/// the implementation must interpret the raw number itself.
 			/// </summary>
-			[Register ("cancelUploadRecordFileErr", "(I)V", "GetCancelUploadRecordFileErr_IHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("cancelUploadRecordFileErr", "(I)V", "GetCancelUploadRecordFileErr_IHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void CancelUploadRecordFileErr (int p0);
 
-			[Register ("clearAllMarks", "()V", "GetClearAllMarksHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("clearAllMarks", "()V", "GetClearAllMarksHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void ClearAllMarks ();
 
-			[Register ("clearAllUserAttrsRslt", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetClearAllUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void ClearAllUserAttrsRslt (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
+			[Register ("clearAllUserAttrsRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetClearAllUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void ClearAllUserAttrsRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
 
-			[Register ("clearMeetingAttrsRslt", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetClearMeetingAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void ClearMeetingAttrsRslt (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
+			[Register ("clearMeetingAttrsRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetClearMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void ClearMeetingAttrsRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
 
-			[Register ("clearUserAttrsRslt", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetClearUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void ClearUserAttrsRslt (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
+			[Register ("clearUserAttrsRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetClearUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void ClearUserAttrsRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
 
 			/// <summary>
 			/// A single Java String parameter maps to a C# string. As with every reference
 			/// parameter in this interface, the signature does not exclude a Java null.
 			/// </summary>
-			[Register ("cloudMixerInfoChanged", "(Ljava/lang/String;)V", "GetCloudMixerInfoChanged_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("cloudMixerInfoChanged", "(Ljava/lang/String;)V", "GetCloudMixerInfoChanged_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void CloudMixerInfoChanged (string p0);
 
-			[Register ("cloudMixerOutputInfoChanged", "(Ljava/lang/String;Ljava/lang/String;)V", "GetCloudMixerOutputInfoChanged_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("cloudMixerOutputInfoChanged", "(Ljava/lang/String;Ljava/lang/String;)V", "GetCloudMixerOutputInfoChanged_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void CloudMixerOutputInfoChanged (string p0, string p1);
 
 			/// <summary>
@@ -81,17 +80,17 @@ namespace Com.Selrilia.Selriliavideosdk{
 			/// encodes that same order, so reordering the parameters needs a matching change in the
 			/// signature and in the handler name.
 			/// </summary>
-			[Register ("cloudMixerStateChanged", "(Ljava/lang/String;Ljava/lang/String;Lcom/selrilia/selriliavideosdk/model/MIXER_STATE;Ljava/lang/String;)V", "GetCloudMixerStateChanged_Ljava_lang_String_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_MIXER_STATE_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void CloudMixerStateChanged (string p0, string p1, global::Com.Selrilia.Selriliavideosdk.Model.MIXER_STATE p2, string p3);
+			[Register ("cloudMixerStateChanged", "(Ljava/lang/String;Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/MIXER_STATE;Ljava/lang/String;)V", "GetCloudMixerStateChanged_Ljava_lang_String_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_MIXER_STATE_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void CloudMixerStateChanged (string p0, string p1, global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_STATE p2, string p3);
 
-			[Register ("createCloudMixerFailed", "(Ljava/lang/String;Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetCreateCloudMixerFailed_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void CreateCloudMixerFailed (string p0, global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p1);
+			[Register ("createCloudMixerFailed", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetCreateCloudMixerFailed_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void CreateCloudMixerFailed (string p0, global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1);
 
 			/// <summary>
 			/// "S" in the signature is a Java short, bound as a C# short. Widening it to int would
 			/// break the match with the Java method.
 			/// </summary>
-			[Register ("defVideoChanged", "(Ljava/lang/String;S)V", "GetDefVideoChanged_Ljava_lang_String_SHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("defVideoChanged", "(Ljava/lang/String;S)V", "GetDefVideoChanged_Ljava_lang_String_SHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void DefVideoChanged (string p0, short p1);
 
 			/// <summary>
@@ -99,87 +98,87 @@ namespace Com.Selrilia.Selriliavideosdk{
 			/// and not ArrayList, this signature differs from the ArrayList-based callbacks further
 			/// down, even where the element types agree.
 			/// </summary>
-			[Register ("delMarkData", "(Ljava/util/List;Ljava/lang/String;)V", "GetDelMarkData_Ljava_util_List_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("delMarkData", "(Ljava/util/List;Ljava/lang/String;)V", "GetDelMarkData_Ljava_util_List_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void DelMarkData (IList<string> p0, string p1);
 
-			[Register ("delMeetingAttrsRslt", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetDelMeetingAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void DelMeetingAttrsRslt (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
+			[Register ("delMeetingAttrsRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetDelMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void DelMeetingAttrsRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
 
-			[Register ("delUserAttrsRslt", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetDelUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void DelUserAttrsRslt (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
+			[Register ("delUserAttrsRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetDelUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void DelUserAttrsRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
 
-			[Register ("deleteNetDiskDocFileRslt", "(Ljava/lang/String;Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetDeleteNetDiskDocFileRslt_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void DeleteNetDiskDocFileRslt (string p0, global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p1);
+			[Register ("deleteNetDiskDocFileRslt", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetDeleteNetDiskDocFileRslt_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void DeleteNetDiskDocFileRslt (string p0, global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1);
 
 			/// <summary>
 			/// "Z" is a Java boolean, bound to a C# bool.
 			/// </summary>
-			[Register ("enableOtherMark", "(Z)V", "GetEnableOtherMark_ZHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("enableOtherMark", "(Z)V", "GetEnableOtherMark_ZHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void EnableOtherMark (bool p0);
 
-			[Register ("enterMeetingRslt", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetEnterMeetingRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void EnterMeetingRslt (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0);
+			[Register ("enterMeetingRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetEnterMeetingRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void EnterMeetingRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0);
 
-			[Register ("getMeetingAllAttrsFail", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetGetMeetingAllAttrsFail_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void GetMeetingAllAttrsFail (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
+			[Register ("getMeetingAllAttrsFail", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetGetMeetingAllAttrsFail_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void GetMeetingAllAttrsFail (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
 
 			/// <summary>
 			/// A Java HashMap is exposed as IDictionary, keyed by string, with MeetingAttr values.
 			/// Both the Success and the Fail variants of this query come with a trailing string, in
 			/// the same position.
 			/// </summary>
-			[Register ("getMeetingAllAttrsSuccess", "(Ljava/util/HashMap;Ljava/lang/String;)V", "GetGetMeetingAllAttrsSuccess_Ljava_util_HashMap_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void GetMeetingAllAttrsSuccess (IDictionary<string, global::Com.Selrilia.Selriliavideosdk.Model.MeetingAttr> p0, string p1);
+			[Register ("getMeetingAllAttrsSuccess", "(Ljava/util/HashMap;Ljava/lang/String;)V", "GetGetMeetingAllAttrsSuccess_Ljava_util_HashMap_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void GetMeetingAllAttrsSuccess (IDictionary<string, global::Com.Selrilia.Cloudroomvideosdk.Model.MeetingAttr> p0, string p1);
 
-			[Register ("getMeetingAttrsFail", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetGetMeetingAttrsFail_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void GetMeetingAttrsFail (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
+			[Register ("getMeetingAttrsFail", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetGetMeetingAttrsFail_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void GetMeetingAttrsFail (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
 
-			[Register ("getMeetingAttrsSuccess", "(Ljava/util/HashMap;Ljava/lang/String;)V", "GetGetMeetingAttrsSuccess_Ljava_util_HashMap_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void GetMeetingAttrsSuccess (IDictionary<string, global::Com.Selrilia.Selriliavideosdk.Model.MeetingAttr> p0, string p1);
+			[Register ("getMeetingAttrsSuccess", "(Ljava/util/HashMap;Ljava/lang/String;)V", "GetGetMeetingAttrsSuccess_Ljava_util_HashMap_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void GetMeetingAttrsSuccess (IDictionary<string, global::Com.Selrilia.Cloudroomvideosdk.Model.MeetingAttr> p0, string p1);
 
-			[Register ("getNetDiskDocFilePageInfoRslt", "(Ljava/lang/String;Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Lcom/selrilia/selriliavideosdk/model/NetDiskDocFilePageInfo;)V", "GetGetNetDiskDocFilePageInfoRslt_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Lcom_selrilia_selriliavideosdk_model_NetDiskDocFilePageInfo_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void GetNetDiskDocFilePageInfoRslt (string p0, global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p1, global::Com.Selrilia.Selriliavideosdk.Model.NetDiskDocFilePageInfo p2);
+			[Register ("getNetDiskDocFilePageInfoRslt", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Lcom/cloudroom/cloudroomvideosdk/model/NetDiskDocFilePageInfo;)V", "GetGetNetDiskDocFilePageInfoRslt_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Lcom_cloudroom_cloudroomvideosdk_model_NetDiskDocFilePageInfo_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void GetNetDiskDocFilePageInfoRslt (string p0, global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1, global::Com.Selrilia.Cloudroomvideosdk.Model.NetDiskDocFilePageInfo p2);
 
 			/// <summary>
 			/// A java.util.ArrayList maps to an IList of FileInfo. The signature names ArrayList
 			/// exactly, so the Java method must declare that concrete type.
 			/// </summary>
-			[Register ("getNetDiskFileListRslt", "(Ljava/util/ArrayList;)V", "GetGetNetDiskFileListRslt_Ljava_util_ArrayList_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void GetNetDiskFileListRslt (IList<global::Com.Selrilia.Selriliavideosdk.Model.FileInfo> p0);
+			[Register ("getNetDiskFileListRslt", "(Ljava/util/ArrayList;)V", "GetGetNetDiskFileListRslt_Ljava_util_ArrayList_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void GetNetDiskFileListRslt (IList<global::Com.Selrilia.Cloudroomvideosdk.Model.FileInfo> p0);
 
-			[Register ("getNetDiskSummaryRslt", "(Lcom/selrilia/selriliavideosdk/model/DiskSummary;)V", "GetGetNetDiskSummaryRslt_Lcom_selrilia_selriliavideosdk_model_DiskSummary_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void GetNetDiskSummaryRslt (global::Com.Selrilia.Selriliavideosdk.Model.DiskSummary p0);
+			[Register ("getNetDiskSummaryRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/DiskSummary;)V", "GetGetNetDiskSummaryRslt_Lcom_cloudroom_cloudroomvideosdk_model_DiskSummary_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void GetNetDiskSummaryRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.DiskSummary p0);
 
-			[Register ("getUserAttrsFail", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetGetUserAttrsFail_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void GetUserAttrsFail (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
+			[Register ("getUserAttrsFail", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetGetUserAttrsFail_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void GetUserAttrsFail (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
 
 			/// <summary>
 			/// The map here is nested: string keys lead to inner maps of string to MeetingAttr. It
 			/// is still bound as a plain HashMap in the signature, and the generic nesting exists
 			/// only on the C# side.
 			/// </summary>
-			[Register ("getUserAttrsSuccess", "(Ljava/util/HashMap;Ljava/lang/String;)V", "GetGetUserAttrsSuccess_Ljava_util_HashMap_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void GetUserAttrsSuccess (IDictionary<string, IDictionary<string, global::Com.Selrilia.Selriliavideosdk.Model.MeetingAttr>> p0, string p1);
+			[Register ("getUserAttrsSuccess", "(Ljava/util/HashMap;Ljava/lang/String;)V", "GetGetUserAttrsSuccess_Ljava_util_HashMap_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void GetUserAttrsSuccess (IDictionary<string, IDictionary<string, global::Com.Selrilia.Cloudroomvideosdk.Model.MeetingAttr>> p0, string p1);
 
-			[Register ("kickoutRslt", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetKickoutRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void KickoutRslt (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
+			[Register ("kickoutRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetKickoutRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void KickoutRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
 
-			[Register ("listNetDiskDocFileRslt", "(Ljava/lang/String;Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Lcom/selrilia/selriliavideosdk/model/NetDiskDocDir;)V", "GetListNetDiskDocFileRslt_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Lcom_selrilia_selriliavideosdk_model_NetDiskDocDir_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void ListNetDiskDocFileRslt (string p0, global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p1, global::Com.Selrilia.Selriliavideosdk.Model.NetDiskDocDir p2);
+			[Register ("listNetDiskDocFileRslt", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Lcom/cloudroom/cloudroomvideosdk/model/NetDiskDocDir;)V", "GetListNetDiskDocFileRslt_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Lcom_cloudroom_cloudroomvideosdk_model_NetDiskDocDir_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void ListNetDiskDocFileRslt (string p0, global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1, global::Com.Selrilia.Cloudroomvideosdk.Model.NetDiskDocDir p2);
 
-			[Register ("locMixerOutputInfo", "(Ljava/lang/String;Ljava/lang/String;Lcom/selrilia/selriliavideosdk/model/MixerOutputInfo;)V", "GetLocMixerOutputInfo_Ljava_lang_String_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_MixerOutputInfo_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void LocMixerOutputInfo (string p0, string p1, global::Com.Selrilia.Selriliavideosdk.Model.MixerOutputInfo p2);
+			[Register ("locMixerOutputInfo", "(Ljava/lang/String;Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/MixerOutputInfo;)V", "GetLocMixerOutputInfo_Ljava_lang_String_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_MixerOutputInfo_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void LocMixerOutputInfo (string p0, string p1, global::Com.Selrilia.Cloudroomvideosdk.Model.MixerOutputInfo p2);
 
-			[Register ("locMixerStateChanged", "(Ljava/lang/String;Lcom/selrilia/selriliavideosdk/model/MIXER_STATE;)V", "GetLocMixerStateChanged_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_MIXER_STATE_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void LocMixerStateChanged (string p0, global::Com.Selrilia.Selriliavideosdk.Model.MIXER_STATE p1);
+			[Register ("locMixerStateChanged", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/MIXER_STATE;)V", "GetLocMixerStateChanged_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_MIXER_STATE_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void LocMixerStateChanged (string p0, global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_STATE p1);
 
 			/// <summary>
 			/// An Obsolete member is still an interface member. Every implementer must still
 			/// provide it, or the type fails to compile.
 			/// </summary>
 			[Obsolete ("deprecated")]
-			[Register ("lockRoomRslt", "(ZLcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetLockRoomRslt_ZLcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void LockRoomRslt (bool p0, global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p1);
+			[Register ("lockRoomRslt", "(ZLcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetLockRoomRslt_ZLcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void LockRoomRslt (bool p0, global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1);
 
 			/// <summary>
 			/// This overload takes no arguments. The one below takes a
@@ -188,7 +187,7 @@ namespace Com.Selrilia.Selriliavideosdk{
 			/// implementation.
 			/// </summary>
 			[Obsolete ("deprecated")]
-			[Register ("meetingDropped", "()V", "GetMeetingDroppedHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("meetingDropped", "()V", "GetMeetingDroppedHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void MeetingDropped ();
 
 			/// <summary>
@@ -196,56 +195,56 @@ namespace Com.Selrilia.Selriliavideosdk{
 			/// "(L...CRVIDEOSDK_MEETING_DROPPED_REASON;)V" is what separates it from the deprecated
 			/// no-argument form.
 			/// </summary>
-			[Register ("meetingDropped", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_MEETING_DROPPED_REASON;)V", "GetMeetingDropped_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_MEETING_DROPPED_REASON_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void MeetingDropped (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_MEETING_DROPPED_REASON p0);
+			[Register ("meetingDropped", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_MEETING_DROPPED_REASON;)V", "GetMeetingDropped_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_MEETING_DROPPED_REASON_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void MeetingDropped (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_MEETING_DROPPED_REASON p0);
 
-			[Register ("meetingStopped", "()V", "GetMeetingStoppedHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("meetingStopped", "()V", "GetMeetingStoppedHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void MeetingStopped ();
 
 			/// <summary>
 			/// The signature is a string followed by two Java ints, in that order. The two int
 			/// parameters are distinguished only by position.
 			/// </summary>
-			[Register ("micEnergyUpdate", "(Ljava/lang/String;II)V", "GetMicEnergyUpdate_Ljava_lang_String_IIHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("micEnergyUpdate", "(Ljava/lang/String;II)V", "GetMicEnergyUpdate_Ljava_lang_String_IIHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void MicEnergyUpdate (string p0, int p1, int p2);
 
-			[Register ("netStateChanged", "(I)V", "GetNetStateChanged_IHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("netStateChanged", "(I)V", "GetNetStateChanged_IHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NetStateChanged (int p0);
 
-			[Register ("notifyAddBoardElement", "(Lcom/selrilia/selriliavideosdk/model/SubPage;ILjava/lang/String;Ljava/lang/String;)V", "GetNotifyAddBoardElement_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void NotifyAddBoardElement (global::Com.Selrilia.Selriliavideosdk.Model.SubPage p0, int p1, string p2, string p3);
+			[Register ("notifyAddBoardElement", "(Lcom/cloudroom/cloudroomvideosdk/model/SubPage;ILjava/lang/String;Ljava/lang/String;)V", "GetNotifyAddBoardElement_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void NotifyAddBoardElement (global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage p0, int p1, string p2, string p3);
 
-			[Register ("notifyAllAudioClose", "(Ljava/lang/String;)V", "GetNotifyAllAudioClose_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("notifyAllAudioClose", "(Ljava/lang/String;)V", "GetNotifyAllAudioClose_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyAllAudioClose (string p0);
 
 			/// <summary>
 			/// "[B" is a Java byte array, marshalled to a C# byte[]. It follows an int parameter,
 			/// so the parameter order must stay int then byte[].
 			/// </summary>
-			[Register ("notifyAudioPCMData", "(I[B)V", "GetNotifyAudioPCMData_IarrayBHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("notifyAudioPCMData", "(I[B)V", "GetNotifyAudioPCMData_IarrayBHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyAudioPCMData (int p0, byte[] p1);
 
 			/// <summary>
 			/// After the SubPage come three Java ints and then a string. The three ints share a
 			/// type, so their order matters as much as the signature text.
 			/// </summary>
-			[Register ("notifyBoardCurPageNo", "(Lcom/selrilia/selriliavideosdk/model/SubPage;IIILjava/lang/String;)V", "GetNotifyBoardCurPageNo_Lcom_selrilia_selriliavideosdk_model_SubPage_IIILjava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void NotifyBoardCurPageNo (global::Com.Selrilia.Selriliavideosdk.Model.SubPage p0, int p1, int p2, int p3, string p4);
+			[Register ("notifyBoardCurPageNo", "(Lcom/cloudroom/cloudroomvideosdk/model/SubPage;IIILjava/lang/String;)V", "GetNotifyBoardCurPageNo_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_IIILjava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void NotifyBoardCurPageNo (global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage p0, int p1, int p2, int p3, string p4);
 
-			[Register ("notifyCloseBoard", "(Lcom/selrilia/selriliavideosdk/model/SubPage;Ljava/lang/String;)V", "GetNotifyCloseBoard_Lcom_selrilia_selriliavideosdk_model_SubPage_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void NotifyCloseBoard (global::Com.Selrilia.Selriliavideosdk.Model.SubPage p0, string p1);
+			[Register ("notifyCloseBoard", "(Lcom/cloudroom/cloudroomvideosdk/model/SubPage;Ljava/lang/String;)V", "GetNotifyCloseBoard_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void NotifyCloseBoard (global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage p0, string p1);
 
-			[Register ("notifyCreateBoard", "(Lcom/selrilia/selriliavideosdk/model/SubPageInfo;Ljava/lang/String;)V", "GetNotifyCreateBoard_Lcom_selrilia_selriliavideosdk_model_SubPageInfo_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void NotifyCreateBoard (global::Com.Selrilia.Selriliavideosdk.Model.SubPageInfo p0, string p1);
+			[Register ("notifyCreateBoard", "(Lcom/cloudroom/cloudroomvideosdk/model/SubPageInfo;Ljava/lang/String;)V", "GetNotifyCreateBoard_Lcom_cloudroom_cloudroomvideosdk_model_SubPageInfo_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void NotifyCreateBoard (global::Com.Selrilia.Cloudroomvideosdk.Model.SubPageInfo p0, string p1);
 
 			/// <summary>
 			/// The element list is declared as ArrayList in Java, while delMarkData above uses
 			/// List. The two signatures are not interchangeable.
 			/// </summary>
-			[Register ("notifyDelBoardElement", "(Lcom/selrilia/selriliavideosdk/model/SubPage;ILjava/util/ArrayList;Ljava/lang/String;)V", "GetNotifyDelBoardElement_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_util_ArrayList_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void NotifyDelBoardElement (global::Com.Selrilia.Selriliavideosdk.Model.SubPage p0, int p1, IList<string> p2, string p3);
+			[Register ("notifyDelBoardElement", "(Lcom/cloudroom/cloudroomvideosdk/model/SubPage;ILjava/util/ArrayList;Ljava/lang/String;)V", "GetNotifyDelBoardElement_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_util_ArrayList_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void NotifyDelBoardElement (global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage p0, int p1, IList<string> p2, string p3);
 
-			[Register ("notifyGiveCtrlRight", "(Ljava/lang/String;Ljava/lang/String;)V", "GetNotifyGiveCtrlRight_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("notifyGiveCtrlRight", "(Ljava/lang/String;Ljava/lang/String;)V", "GetNotifyGiveCtrlRight_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyGiveCtrlRight (string p0, string p1);
 
 			/// <summary>
@@ -253,42 +252,42 @@ namespace Com.Selrilia.Selriliavideosdk{
 			/// to it and implementers must still provide it.
 			/// </summary>
 			[Obsolete ("deprecated")]
-			[Register ("notifyIMmsg", "(Ljava/lang/String;Ljava/lang/String;I)V", "GetNotifyIMmsg_Ljava_lang_String_Ljava_lang_String_IHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("notifyIMmsg", "(Ljava/lang/String;Ljava/lang/String;I)V", "GetNotifyIMmsg_Ljava_lang_String_Ljava_lang_String_IHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyIMmsg (string p0, string p1, int p2);
 
 			/// <summary>
 			/// The SubPage and the int are followed by three strings, which are told apart only by
 			/// position.
 			/// </summary>
-			[Register ("notifyInitBoardPageDat", "(Lcom/selrilia/selriliavideosdk/model/SubPage;ILjava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetNotifyInitBoardPageDat_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void NotifyInitBoardPageDat (global::Com.Selrilia.Selriliavideosdk.Model.SubPage p0, int p1, string p2, string p3, string p4);
+			[Register ("notifyInitBoardPageDat", "(Lcom/cloudroom/cloudroomvideosdk/model/SubPage;ILjava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetNotifyInitBoardPageDat_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void NotifyInitBoardPageDat (global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage p0, int p1, string p2, string p3, string p4);
 
-			[Register ("notifyInitBoards", "(Ljava/util/ArrayList;)V", "GetNotifyInitBoards_Ljava_util_ArrayList_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void NotifyInitBoards (IList<global::Com.Selrilia.Selriliavideosdk.Model.SubPageInfo> p0);
+			[Register ("notifyInitBoards", "(Ljava/util/ArrayList;)V", "GetNotifyInitBoards_Ljava_util_ArrayList_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void NotifyInitBoards (IList<global::Com.Selrilia.Cloudroomvideosdk.Model.SubPageInfo> p0);
 
 			[Obsolete ("deprecated")]
-			[Register ("notifyLockRoomFail", "(Z)V", "GetNotifyLockRoomFail_ZHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("notifyLockRoomFail", "(Z)V", "GetNotifyLockRoomFail_ZHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyLockRoomFail (bool p0);
 
-			[Register ("notifyMainVideoChanged", "()V", "GetNotifyMainVideoChangedHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("notifyMainVideoChanged", "()V", "GetNotifyMainVideoChangedHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyMainVideoChanged ();
 
-			[Register ("notifyMediaData", "(Ljava/lang/String;I)V", "GetNotifyMediaData_Ljava_lang_String_IHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("notifyMediaData", "(Ljava/lang/String;I)V", "GetNotifyMediaData_Ljava_lang_String_IHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyMediaData (string p0, int p1);
 
-			[Register ("notifyMediaOpened", "(ILcom/selrilia/selriliavideosdk/model/Size;)V", "GetNotifyMediaOpened_ILcom_selrilia_selriliavideosdk_model_Size_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void NotifyMediaOpened (int p0, global::Com.Selrilia.Selriliavideosdk.Model.Size p1);
+			[Register ("notifyMediaOpened", "(ILcom/cloudroom/cloudroomvideosdk/model/Size;)V", "GetNotifyMediaOpened_ILcom_cloudroom_cloudroomvideosdk_model_Size_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void NotifyMediaOpened (int p0, global::Com.Selrilia.Cloudroomvideosdk.Model.Size p1);
 
-			[Register ("notifyMediaPause", "(Ljava/lang/String;Z)V", "GetNotifyMediaPause_Ljava_lang_String_ZHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("notifyMediaPause", "(Ljava/lang/String;Z)V", "GetNotifyMediaPause_Ljava_lang_String_ZHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyMediaPause (string p0, bool p1);
 
-			[Register ("notifyMediaStart", "(Ljava/lang/String;)V", "GetNotifyMediaStart_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("notifyMediaStart", "(Ljava/lang/String;)V", "GetNotifyMediaStart_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyMediaStart (string p0);
 
-			[Register ("notifyMediaStop", "(Ljava/lang/String;Lcom/selrilia/selriliavideosdk/model/MEDIA_STOP_REASON;)V", "GetNotifyMediaStop_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_MEDIA_STOP_REASON_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void NotifyMediaStop (string p0, global::Com.Selrilia.Selriliavideosdk.Model.MEDIA_STOP_REASON p1);
+			[Register ("notifyMediaStop", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/MEDIA_STOP_REASON;)V", "GetNotifyMediaStop_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_MEDIA_STOP_REASON_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void NotifyMediaStop (string p0, global::Com.Selrilia.Cloudroomvideosdk.Model.MEDIA_STOP_REASON p1);
 
-			[Register ("notifyMediaVolumeChanged", "(I)V", "GetNotifyMediaVolumeChanged_IHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("notifyMediaVolumeChanged", "(I)V", "GetNotifyMediaVolumeChanged_IHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyMediaVolumeChanged (int p0);
 
 			/// <summary>
@@ -296,163 +295,163 @@ namespace Com.Selrilia.Selriliavideosdk{
 			/// "notifyMeetingAttrsChanged" and differ only in their JNI signatures. Both must be
 			/// implemented.
 			/// </summary>
-			[Register ("notifyMeetingAttrsChanged", "(Ljava/util/HashMap;)V", "GetNotifyMeetingAttrsChanged_Ljava_util_HashMap_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void NotifyMeetingAttrsChanged (IDictionary<string, global::Com.Selrilia.Selriliavideosdk.Model.MeetingAttr> p0);
+			[Register ("notifyMeetingAttrsChanged", "(Ljava/util/HashMap;)V", "GetNotifyMeetingAttrsChanged_Ljava_util_HashMap_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void NotifyMeetingAttrsChanged (IDictionary<string, global::Com.Selrilia.Cloudroomvideosdk.Model.MeetingAttr> p0);
 
 			/// <summary>
 			/// The two HashMaps carry MeetingAttr values, and the last argument is a java.util.List
 			/// of strings. The two maps are distinguished only by position.
 			/// </summary>
-			[Register ("notifyMeetingAttrsChanged", "(Ljava/util/HashMap;Ljava/util/HashMap;Ljava/util/List;)V", "GetNotifyMeetingAttrsChanged_Ljava_util_HashMap_Ljava_util_HashMap_Ljava_util_List_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void NotifyMeetingAttrsChanged (IDictionary<string, global::Com.Selrilia.Selriliavideosdk.Model.MeetingAttr> p0, IDictionary<string, global::Com.Selrilia.Selriliavideosdk.Model.MeetingAttr> p1, IList<string> p2);
+			[Register ("notifyMeetingAttrsChanged", "(Ljava/util/HashMap;Ljava/util/HashMap;Ljava/util/List;)V", "GetNotifyMeetingAttrsChanged_Ljava_util_HashMap_Ljava_util_HashMap_Ljava_util_List_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void NotifyMeetingAttrsChanged (IDictionary<string, global::Com.Selrilia.Cloudroomvideosdk.Model.MeetingAttr> p0, IDictionary<string, global::Com.Selrilia.Cloudroomvideosdk.Model.MeetingAttr> p1, IList<string> p2);
 
-			[Register ("notifyMeetingCustomMsg", "(Ljava/lang/String;Ljava/lang/String;)V", "GetNotifyMeetingCustomMsg_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("notifyMeetingCustomMsg", "(Ljava/lang/String;Ljava/lang/String;)V", "GetNotifyMeetingCustomMsg_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyMeetingCustomMsg (string p0, string p1);
 
-			[Register ("notifyModifyBoardElement", "(Lcom/selrilia/selriliavideosdk/model/SubPage;ILjava/lang/String;Ljava/lang/String;)V", "GetNotifyModifyBoardElement_Lcom_selrilia_selriliavideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void NotifyModifyBoardElement (global::Com.Selrilia.Selriliavideosdk.Model.SubPage p0, int p1, string p2, string p3);
+			[Register ("notifyModifyBoardElement", "(Lcom/cloudroom/cloudroomvideosdk/model/SubPage;ILjava/lang/String;Ljava/lang/String;)V", "GetNotifyModifyBoardElement_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_ILjava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void NotifyModifyBoardElement (global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage p0, int p1, string p2, string p3);
 
 			/// <summary>
 			/// The shape matches notifyBoardCurPageNo, a SubPage then three ints then a string, but
 			/// it is registered as a distinct Java method with its own handler.
 			/// </summary>
-			[Register ("notifyMouseHotSpot", "(Lcom/selrilia/selriliavideosdk/model/SubPage;IIILjava/lang/String;)V", "GetNotifyMouseHotSpot_Lcom_selrilia_selriliavideosdk_model_SubPage_IIILjava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void NotifyMouseHotSpot (global::Com.Selrilia.Selriliavideosdk.Model.SubPage p0, int p1, int p2, int p3, string p4);
+			[Register ("notifyMouseHotSpot", "(Lcom/cloudroom/cloudroomvideosdk/model/SubPage;IIILjava/lang/String;)V", "GetNotifyMouseHotSpot_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_IIILjava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void NotifyMouseHotSpot (global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage p0, int p1, int p2, int p3, string p4);
 
-			[Register ("notifyNetDiskDocFileTrsfProgress", "(Ljava/lang/String;I)V", "GetNotifyNetDiskDocFileTrsfProgress_Ljava_lang_String_IHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("notifyNetDiskDocFileTrsfProgress", "(Ljava/lang/String;I)V", "GetNotifyNetDiskDocFileTrsfProgress_Ljava_lang_String_IHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyNetDiskDocFileTrsfProgress (string p0, int p1);
 
-			[Register ("notifyNetDiskFileDeleteRslt", "(Ljava/lang/String;Z)V", "GetNotifyNetDiskFileDeleteRslt_Ljava_lang_String_ZHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("notifyNetDiskFileDeleteRslt", "(Ljava/lang/String;Z)V", "GetNotifyNetDiskFileDeleteRslt_Ljava_lang_String_ZHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyNetDiskFileDeleteRslt (string p0, bool p1);
 
 			/// <summary>
 			/// The signature is String, int, boolean, in that order.
 			/// </summary>
-			[Register ("notifyNetDiskTransforProgress", "(Ljava/lang/String;IZ)V", "GetNotifyNetDiskTransforProgress_Ljava_lang_String_IZHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("notifyNetDiskTransforProgress", "(Ljava/lang/String;IZ)V", "GetNotifyNetDiskTransforProgress_Ljava_lang_String_IZHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyNetDiskTransforProgress (string p0, int p1, bool p2);
 
-			[Register ("notifyNickNameChanged", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetNotifyNickNameChanged_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("notifyNickNameChanged", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetNotifyNickNameChanged_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyNickNameChanged (string p0, string p1, string p2);
 
-			[Register ("notifyRecordFileStateChanged", "(Ljava/lang/String;Lcom/selrilia/selriliavideosdk/model/RECORD_FILE_STATE;)V", "GetNotifyRecordFileStateChanged_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_RECORD_FILE_STATE_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void NotifyRecordFileStateChanged (string p0, global::Com.Selrilia.Selriliavideosdk.Model.RECORD_FILE_STATE p1);
+			[Register ("notifyRecordFileStateChanged", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/RECORD_FILE_STATE;)V", "GetNotifyRecordFileStateChanged_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_RECORD_FILE_STATE_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void NotifyRecordFileStateChanged (string p0, global::Com.Selrilia.Cloudroomvideosdk.Model.RECORD_FILE_STATE p1);
 
-			[Register ("notifyRecordFileUploadProgress", "(Ljava/lang/String;I)V", "GetNotifyRecordFileUploadProgress_Ljava_lang_String_IHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("notifyRecordFileUploadProgress", "(Ljava/lang/String;I)V", "GetNotifyRecordFileUploadProgress_Ljava_lang_String_IHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyRecordFileUploadProgress (string p0, int p1);
 
-			[Register ("notifyReleaseCtrlRight", "(Ljava/lang/String;Ljava/lang/String;)V", "GetNotifyReleaseCtrlRight_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("notifyReleaseCtrlRight", "(Ljava/lang/String;Ljava/lang/String;)V", "GetNotifyReleaseCtrlRight_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyReleaseCtrlRight (string p0, string p1);
 
 			[Obsolete ("deprecated")]
-			[Register ("notifyRoomStateChanged", "(Z)V", "GetNotifyRoomStateChanged_ZHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("notifyRoomStateChanged", "(Z)V", "GetNotifyRoomStateChanged_ZHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyRoomStateChanged (bool p0);
 
-			[Register ("notifyScreenMarkStarted", "()V", "GetNotifyScreenMarkStartedHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("notifyScreenMarkStarted", "()V", "GetNotifyScreenMarkStartedHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyScreenMarkStarted ();
 
-			[Register ("notifyScreenMarkStopped", "()V", "GetNotifyScreenMarkStoppedHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("notifyScreenMarkStopped", "()V", "GetNotifyScreenMarkStoppedHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyScreenMarkStopped ();
 
 			/// <summary>
 			/// An android.graphics.Rect parameter is bound to Android.Graphics.Rect. The Size
 			/// parameter is the SDK's own model type, not an Android type.
 			/// </summary>
-			[Register ("notifyScreenShareData", "(Ljava/lang/String;Landroid/graphics/Rect;Lcom/selrilia/selriliavideosdk/model/Size;)V", "GetNotifyScreenShareData_Ljava_lang_String_Landroid_graphics_Rect_Lcom_selrilia_selriliavideosdk_model_Size_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void NotifyScreenShareData (string p0, global::Android.Graphics.Rect p1, global::Com.Selrilia.Selriliavideosdk.Model.Size p2);
+			[Register ("notifyScreenShareData", "(Ljava/lang/String;Landroid/graphics/Rect;Lcom/cloudroom/cloudroomvideosdk/model/Size;)V", "GetNotifyScreenShareData_Ljava_lang_String_Landroid_graphics_Rect_Lcom_cloudroom_cloudroomvideosdk_model_Size_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void NotifyScreenShareData (string p0, global::Android.Graphics.Rect p1, global::Com.Selrilia.Cloudroomvideosdk.Model.Size p2);
 
-			[Register ("notifyScreenShareStarted", "()V", "GetNotifyScreenShareStartedHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("notifyScreenShareStarted", "()V", "GetNotifyScreenShareStartedHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyScreenShareStarted ();
 
-			[Register ("notifyScreenShareStopped", "()V", "GetNotifyScreenShareStoppedHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("notifyScreenShareStopped", "()V", "GetNotifyScreenShareStoppedHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyScreenShareStopped ();
 
-			[Register ("notifySpeakerChanged", "(I)V", "GetNotifySpeakerChanged_IHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("notifySpeakerChanged", "(I)V", "GetNotifySpeakerChanged_IHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifySpeakerChanged (int p0);
 
-			[Register ("notifySwitchToPage", "(Lcom/selrilia/selriliavideosdk/model/MAIN_PAGE;Lcom/selrilia/selriliavideosdk/model/SubPage;)V", "GetNotifySwitchToPage_Lcom_selrilia_selriliavideosdk_model_MAIN_PAGE_Lcom_selrilia_selriliavideosdk_model_SubPage_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void NotifySwitchToPage (global::Com.Selrilia.Selriliavideosdk.Model.MAIN_PAGE p0, global::Com.Selrilia.Selriliavideosdk.Model.SubPage p1);
+			[Register ("notifySwitchToPage", "(Lcom/cloudroom/cloudroomvideosdk/model/MAIN_PAGE;Lcom/cloudroom/cloudroomvideosdk/model/SubPage;)V", "GetNotifySwitchToPage_Lcom_cloudroom_cloudroomvideosdk_model_MAIN_PAGE_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void NotifySwitchToPage (global::Com.Selrilia.Cloudroomvideosdk.Model.MAIN_PAGE p0, global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage p1);
 
 			/// <summary>
 			/// This takes a user string, then two HashMaps and a List. It extends the meeting-level
 			/// three-argument form with a leading string.
 			/// </summary>
-			[Register ("notifyUserAttrsChanged", "(Ljava/lang/String;Ljava/util/HashMap;Ljava/util/HashMap;Ljava/util/List;)V", "GetNotifyUserAttrsChanged_Ljava_lang_String_Ljava_util_HashMap_Ljava_util_HashMap_Ljava_util_List_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void NotifyUserAttrsChanged (string p0, IDictionary<string, global::Com.Selrilia.Selriliavideosdk.Model.MeetingAttr> p1, IDictionary<string, global::Com.Selrilia.Selriliavideosdk.Model.MeetingAttr> p2, IList<string> p3);
+			[Register ("notifyUserAttrsChanged", "(Ljava/lang/String;Ljava/util/HashMap;Ljava/util/HashMap;Ljava/util/List;)V", "GetNotifyUserAttrsChanged_Ljava_lang_String_Ljava_util_HashMap_Ljava_util_HashMap_Ljava_util_List_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void NotifyUserAttrsChanged (string p0, IDictionary<string, global::Com.Selrilia.Cloudroomvideosdk.Model.MeetingAttr> p1, IDictionary<string, global::Com.Selrilia.Cloudroomvideosdk.Model.MeetingAttr> p2, IList<string> p3);
 
 			/// <summary>
 			/// "J" is a Java long, bound to a C# long. Narrowing it to int would break the
 			/// signature match.
 			/// </summary>
-			[Register ("notifyVideoData", "(Lcom/selrilia/selriliavideosdk/model/UsrVideoId;J)V", "GetNotifyVideoData_Lcom_selrilia_selriliavideosdk_model_UsrVideoId_JHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void NotifyVideoData (global::Com.Selrilia.Selriliavideosdk.Model.UsrVideoId p0, long p1);
+			[Register ("notifyVideoData", "(Lcom/cloudroom/cloudroomvideosdk/model/UsrVideoId;J)V", "GetNotifyVideoData_Lcom_cloudroom_cloudroomvideosdk_model_UsrVideoId_JHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void NotifyVideoData (global::Com.Selrilia.Cloudroomvideosdk.Model.UsrVideoId p0, long p1);
 
-			[Register ("notifyVideoWallMode", "(Lcom/selrilia/selriliavideosdk/model/VIDEO_WALL_MODE;)V", "GetNotifyVideoWallMode_Lcom_selrilia_selriliavideosdk_model_VIDEO_WALL_MODE_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void NotifyVideoWallMode (global::Com.Selrilia.Selriliavideosdk.Model.VIDEO_WALL_MODE p0);
+			[Register ("notifyVideoWallMode", "(Lcom/cloudroom/cloudroomvideosdk/model/VIDEO_WALL_MODE;)V", "GetNotifyVideoWallMode_Lcom_cloudroom_cloudroomvideosdk_model_VIDEO_WALL_MODE_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void NotifyVideoWallMode (global::Com.Selrilia.Cloudroomvideosdk.Model.VIDEO_WALL_MODE p0);
 
 			/// <summary>
 			/// The parameter type comes from the whiteboard package, not the model package. Its
 			/// class path in the signature must reflect that.
 			/// </summary>
-			[Register ("notifyWbCreate", "(Lcom/selrilia/selriliavideosdk/whiteboard/WBDesc_V2;Ljava/lang/String;)V", "GetNotifyWbCreate_Lcom_selrilia_selriliavideosdk_whiteboard_WBDesc_V2_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void NotifyWbCreate (global::Com.Selrilia.Selriliavideosdk.Whiteboard.WBDesc_V2 p0, string p1);
+			[Register ("notifyWbCreate", "(Lcom/cloudroom/cloudroomvideosdk/whiteboard/WBDesc_V2;Ljava/lang/String;)V", "GetNotifyWbCreate_Lcom_cloudroom_cloudroomvideosdk_whiteboard_WBDesc_V2_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void NotifyWbCreate (global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WBDesc_V2 p0, string p1);
 
-			[Register ("openVideoRslt", "(Ljava/lang/String;Z)V", "GetOpenVideoRslt_Ljava_lang_String_ZHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("openVideoRslt", "(Ljava/lang/String;Z)V", "GetOpenVideoRslt_Ljava_lang_String_ZHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void OpenVideoRslt (string p0, bool p1);
 
-			[Register ("recordErr", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetRecordErr_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void RecordErr (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0);
+			[Register ("recordErr", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetRecordErr_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void RecordErr (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0);
 
-			[Register ("recordStateChanged", "(I)V", "GetRecordStateChanged_IHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("recordStateChanged", "(I)V", "GetRecordStateChanged_IHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void RecordStateChanged (int p0);
 
-			[Register ("resetMeetingAttrsRslt", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetResetMeetingAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void ResetMeetingAttrsRslt (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
+			[Register ("resetMeetingAttrsRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetResetMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void ResetMeetingAttrsRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
 
-			[Register ("sendAllMarkData", "(Ljava/util/ArrayList;)V", "GetSendAllMarkData_Ljava_util_ArrayList_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void SendAllMarkData (IList<global::Com.Selrilia.Selriliavideosdk.Model.ScreenMarkData> p0);
+			[Register ("sendAllMarkData", "(Ljava/util/ArrayList;)V", "GetSendAllMarkData_Ljava_util_ArrayList_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void SendAllMarkData (IList<global::Com.Selrilia.Cloudroomvideosdk.Model.ScreenMarkData> p0);
 
 			/// <summary>
 			/// The Java method name is "sendIMmsgRlst", spelled as shown. The Register name must
 			/// keep exactly that spelling, or the binding finds no Java method.
 			/// </summary>
 			[Obsolete ("deprecated")]
-			[Register ("sendIMmsgRlst", "(Ljava/lang/String;Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetSendIMmsgRlst_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void SendIMmsgRlst (string p0, global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p1, string p2);
+			[Register ("sendIMmsgRlst", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetSendIMmsgRlst_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void SendIMmsgRlst (string p0, global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1, string p2);
 
-			[Register ("sendMarkData", "(Lcom/selrilia/selriliavideosdk/model/ScreenMarkData;)V", "GetSendMarkData_Lcom_selrilia_selriliavideosdk_model_ScreenMarkData_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void SendMarkData (global::Com.Selrilia.Selriliavideosdk.Model.ScreenMarkData p0);
+			[Register ("sendMarkData", "(Lcom/cloudroom/cloudroomvideosdk/model/ScreenMarkData;)V", "GetSendMarkData_Lcom_cloudroom_cloudroomvideosdk_model_ScreenMarkData_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void SendMarkData (global::Com.Selrilia.Cloudroomvideosdk.Model.ScreenMarkData p0);
 
-			[Register ("sendMeetingCustomMsgRslt", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetSendMeetingCustomMsgRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void SendMeetingCustomMsgRslt (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
+			[Register ("sendMeetingCustomMsgRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetSendMeetingCustomMsgRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void SendMeetingCustomMsgRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
 
-			[Register ("setNickNameRsp", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;Ljava/lang/String;)V", "GetSetNickNameRsp_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void SetNickNameRsp (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1, string p2);
+			[Register ("setNickNameRsp", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;Ljava/lang/String;)V", "GetSetNickNameRsp_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void SetNickNameRsp (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1, string p2);
 
-			[Register ("setUserAttrsRslt", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetSetUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void SetUserAttrsRslt (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
+			[Register ("setUserAttrsRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetSetUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void SetUserAttrsRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
 
-			[Register ("startScreenMarkRslt", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetStartScreenMarkRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void StartScreenMarkRslt (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0);
+			[Register ("startScreenMarkRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetStartScreenMarkRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void StartScreenMarkRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0);
 
-			[Register ("startScreenShareRslt", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetStartScreenShareRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void StartScreenShareRslt (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0);
-
-			[Obsolete ("deprecated")]
-			[Register ("startSvrMixerFailed", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetStartSvrMixerFailed_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void StartSvrMixerFailed (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0);
+			[Register ("startScreenShareRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetStartScreenShareRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void StartScreenShareRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0);
 
 			[Obsolete ("deprecated")]
-			[Register ("stopMeetingRslt", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetStopMeetingRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void StopMeetingRslt (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0);
-
-			[Register ("stopScreenMarkRslt", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetStopScreenMarkRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void StopScreenMarkRslt (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0);
-
-			[Register ("stopScreenShareRslt", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetStopScreenShareRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void StopScreenShareRslt (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0);
+			[Register ("startSvrMixerFailed", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetStartSvrMixerFailed_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void StartSvrMixerFailed (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0);
 
 			[Obsolete ("deprecated")]
-			[Register ("svrMixerCfgChanged", "()V", "GetSvrMixerCfgChangedHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("stopMeetingRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetStopMeetingRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void StopMeetingRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0);
+
+			[Register ("stopScreenMarkRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetStopScreenMarkRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void StopScreenMarkRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0);
+
+			[Register ("stopScreenShareRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetStopScreenShareRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void StopScreenShareRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0);
+
+			[Obsolete ("deprecated")]
+			[Register ("svrMixerCfgChanged", "()V", "GetSvrMixerCfgChangedHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void SvrMixerCfgChanged ();
 
 			/// <summary>
@@ -461,53 +460,53 @@ namespace Com.Selrilia.Selriliavideosdk{
 			/// both must still be implemented.
 			/// </summary>
 			[Obsolete ("deprecated")]
-			[Register ("svrMixerOutputInfo", "(Lcom/selrilia/selriliavideosdk/model/MixerOutputInfo;)V", "GetSvrMixerOutputInfo_Lcom_selrilia_selriliavideosdk_model_MixerOutputInfo_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void SvrMixerOutputInfo (global::Com.Selrilia.Selriliavideosdk.Model.MixerOutputInfo p0);
+			[Register ("svrMixerOutputInfo", "(Lcom/cloudroom/cloudroomvideosdk/model/MixerOutputInfo;)V", "GetSvrMixerOutputInfo_Lcom_cloudroom_cloudroomvideosdk_model_MixerOutputInfo_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void SvrMixerOutputInfo (global::Com.Selrilia.Cloudroomvideosdk.Model.MixerOutputInfo p0);
 
 			[Obsolete ("deprecated")]
-			[Register ("svrMixerOutputInfo", "(Ljava/lang/String;)V", "GetSvrMixerOutputInfo_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("svrMixerOutputInfo", "(Ljava/lang/String;)V", "GetSvrMixerOutputInfo_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void SvrMixerOutputInfo (string p0);
 
 			/// <summary>
 			/// The arguments are a string, a MIXER_STATE and a CRVIDEOSDK_ERR_DEF, in that order.
 			/// </summary>
 			[Obsolete ("deprecated")]
-			[Register ("svrMixerStateChanged", "(Ljava/lang/String;Lcom/selrilia/selriliavideosdk/model/MIXER_STATE;Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetSvrMixerStateChanged_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_MIXER_STATE_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void SvrMixerStateChanged (string p0, global::Com.Selrilia.Selriliavideosdk.Model.MIXER_STATE p1, global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p2);
+			[Register ("svrMixerStateChanged", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/MIXER_STATE;Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetSvrMixerStateChanged_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_MIXER_STATE_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void SvrMixerStateChanged (string p0, global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_STATE p1, global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p2);
 
 			[Obsolete ("deprecated")]
-			[Register ("svrRecContentsChanged", "()V", "GetSvrRecContentsChangedHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("svrRecContentsChanged", "()V", "GetSvrRecContentsChangedHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void SvrRecContentsChanged ();
 
 			[Obsolete ("deprecated")]
-			[Register ("svrRecordStateChanged", "(Lcom/selrilia/selriliavideosdk/model/RECORD_STATE;Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetSvrRecordStateChanged_Lcom_selrilia_selriliavideosdk_model_RECORD_STATE_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void SvrRecordStateChanged (global::Com.Selrilia.Selriliavideosdk.Model.RECORD_STATE p0, global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p1);
+			[Register ("svrRecordStateChanged", "(Lcom/cloudroom/cloudroomvideosdk/model/RECORD_STATE;Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetSvrRecordStateChanged_Lcom_cloudroom_cloudroomvideosdk_model_RECORD_STATE_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void SvrRecordStateChanged (global::Com.Selrilia.Cloudroomvideosdk.Model.RECORD_STATE p0, global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1);
 
 			/// <summary>
 			/// The error code arrives as a raw int after the string, unlike most error callbacks
 			/// here, which pass CRVIDEOSDK_ERR_DEF.
 			/// </summary>
-			[Register ("uploadRecordFileErr", "(Ljava/lang/String;I)V", "GetUploadRecordFileErr_Ljava_lang_String_IHandler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("uploadRecordFileErr", "(Ljava/lang/String;I)V", "GetUploadRecordFileErr_Ljava_lang_String_IHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void UploadRecordFileErr (string p0, int p1);
 
-			[Register ("uploadRecordFileSuccess", "(Ljava/lang/String;Ljava/lang/String;)V", "GetUploadRecordFileSuccess_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("uploadRecordFileSuccess", "(Ljava/lang/String;Ljava/lang/String;)V", "GetUploadRecordFileSuccess_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void UploadRecordFileSuccess (string p0, string p1);
 
-			[Register ("userEnterMeeting", "(Ljava/lang/String;)V", "GetUserEnterMeeting_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("userEnterMeeting", "(Ljava/lang/String;)V", "GetUserEnterMeeting_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void UserEnterMeeting (string p0);
 
-			[Register ("userLeftMeeting", "(Ljava/lang/String;)V", "GetUserLeftMeeting_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("userLeftMeeting", "(Ljava/lang/String;)V", "GetUserLeftMeeting_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void UserLeftMeeting (string p0);
 
-			[Register ("videoDevChanged", "(Ljava/lang/String;)V", "GetVideoDevChanged_Ljava_lang_String_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			[Register ("videoDevChanged", "(Ljava/lang/String;)V", "GetVideoDevChanged_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
 			void VideoDevChanged (string p0);
 
 			/// <summary>
 			/// This mirrors audioStatusChanged with VSTATUS in place of ASTATUS. The two status
 			/// values are again distinguished only by position.
 			/// </summary>
-			[Register ("videoStatusChanged", "(Ljava/lang/String;Lcom/selrilia/selriliavideosdk/model/VSTATUS;Lcom/selrilia/selriliavideosdk/model/VSTATUS;)V", "GetVideoStatusChanged_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_VSTATUS_Lcom_selrilia_selriliavideosdk_model_VSTATUS_Handler:Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting/ISelriliaVideoCallbackInvoker, XmarinCalnoRelLibrary")]
-			void VideoStatusChanged (string p0, global::Com.Selrilia.Selriliavideosdk.Model.VSTATUS p1, global::Com.Selrilia.Selriliavideosdk.Model.VSTATUS p2);
+			[Register ("videoStatusChanged", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/VSTATUS;Lcom/cloudroom/cloudroomvideosdk/model/VSTATUS;)V", "GetVideoStatusChanged_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_VSTATUS_Lcom_cloudroom_cloudroomvideosdk_model_VSTATUS_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting/ICloudroomVideoCallbackInvoker, XmarinCalnoRelLibrary")]
+			void VideoStatusChanged (string p0, global::Com.Selrilia.Cloudroomvideosdk.Model.VSTATUS p1, global::Com.Selrilia.Cloudroomvideosdk.Model.VSTATUS p2);
 
 		}
 	}

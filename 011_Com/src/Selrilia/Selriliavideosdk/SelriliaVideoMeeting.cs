@@ -3,11 +3,11 @@ using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Selrilia.Selriliavideosdk
+namespace Com.Selrilia.Cloudroomvideosdk
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']"
-	public sealed partial class SelriliaVideoMeeting : global::Java.Lang.Object {
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='setPicResource' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.graphics.Bitmap']]"
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']"
+	public sealed partial class CloudroomVideoMeeting : global::Java.Lang.Object {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='setPicResource' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.graphics.Bitmap']]"
 		[global::Android.Runtime.Register ("setPicResource", "(Ljava/lang/String;Landroid/graphics/Bitmap;)Z", "")]
 		public unsafe bool SetPicResource (string resID, global::Android.Graphics.Bitmap? bitmap)
 		{
@@ -39,7 +39,7 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='setPicResource' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.view.View']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='setPicResource' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.view.View']]"
 		[global::Android.Runtime.Register ("setPicResource", "(Ljava/lang/String;Landroid/view/View;)Z", "")]
 		public unsafe bool SetPicResource (string resID, global::Android.Views.View? view)
 		{
@@ -61,11 +61,11 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='setPicResource' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.view.View'] and parameter[3][@type='com.selrilia.selriliavideosdk.model.Size']]"
-		[global::Android.Runtime.Register ("setPicResource", "(Ljava/lang/String;Landroid/view/View;Lcom/selrilia/selriliavideosdk/model/Size;)Z", "")]
-		public unsafe bool SetPicResource (string resID, global::Android.Views.View? view, global::Com.Selrilia.Selriliavideosdk.Model.Size? size)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='setPicResource' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.view.View'] and parameter[3][@type='com.cloudroom.cloudroomvideosdk.model.Size']]"
+		[global::Android.Runtime.Register ("setPicResource", "(Ljava/lang/String;Landroid/view/View;Lcom/cloudroom/cloudroomvideosdk/model/Size;)Z", "")]
+		public unsafe bool SetPicResource (string resID, global::Android.Views.View? view, global::Com.Selrilia.Cloudroomvideosdk.Model.Size? size)
 		{
-			const string __id = "setPicResource.(Ljava/lang/String;Landroid/view/View;Lcom/selrilia/selriliavideosdk/model/Size;)Z";
+			const string __id = "setPicResource.(Ljava/lang/String;Landroid/view/View;Lcom/cloudroom/cloudroomvideosdk/model/Size;)Z";
 			IntPtr native_resID = JNIEnv.NewString (resID);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
@@ -85,7 +85,7 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='setPicResource' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='setPicResource' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("setPicResource", "(Ljava/lang/String;Ljava/lang/String;)Z", "")]
 		public unsafe bool SetPicResource (string resID, string? picFile)
 		{
@@ -108,7 +108,7 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='setRecordFileEncrypt' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='setRecordFileEncrypt' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[global::Android.Runtime.Register ("setRecordFileEncrypt", "(Z)V", "")]
 		public unsafe void SetRecordFileEncrypt (bool p0)
 		{
@@ -123,14 +123,14 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='setRecordVideos' and count(parameter)=1 and parameter[1][@type='java.util.ArrayList']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='setRecordVideos' and count(parameter)=1 and parameter[1][@type='java.util.ArrayList']]"
 		[global::Android.Runtime.Register ("setRecordVideos", "(Ljava/util/ArrayList;)V", "")]
-		public unsafe void SetRecordVideos (global::System.Collections.Generic.IList<global::Com.Selrilia.Selriliavideosdk.Model.RecContentItem>? p0)
+		public unsafe void SetRecordVideos (global::System.Collections.Generic.IList<global::Com.Selrilia.Cloudroomvideosdk.Model.RecContentItem>? p0)
 		{
 			const string __id = "setRecordVideos.(Ljava/util/ArrayList;)V";
 			// The managed list is copied into a new Java ArrayList local reference; later changes
 			// to p0 are not seen by Java, and a null list becomes a zero handle.
-			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Selrilia.Selriliavideosdk.Model.RecContentItem>.ToLocalJniHandle (p0);
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Selrilia.Cloudroomvideosdk.Model.RecContentItem>.ToLocalJniHandle (p0);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
@@ -144,7 +144,7 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='setSpeakerOut' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='setSpeakerOut' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[global::Android.Runtime.Register ("setSpeakerOut", "(Z)Z", "")]
 		public unsafe bool SetSpeakerOut (bool p0)
 		{
@@ -160,7 +160,7 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='setSpeakerVolume' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='setSpeakerVolume' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register ("setSpeakerVolume", "(I)Z", "")]
 		public unsafe bool SetSpeakerVolume (int p0)
 		{
@@ -176,7 +176,7 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='setSpeakerVolumeScaling' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='setSpeakerVolumeScaling' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register ("setSpeakerVolumeScaling", "(I)Z", "")]
 		public unsafe bool SetSpeakerVolumeScaling (int p0)
 		{
@@ -192,7 +192,7 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='setUserAttrs' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.util.HashMap'] and parameter[3][@type='java.util.HashMap'] and parameter[4][@type='java.lang.String']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='setUserAttrs' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.util.HashMap'] and parameter[3][@type='java.util.HashMap'] and parameter[4][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("setUserAttrs", "(Ljava/lang/String;Ljava/util/HashMap;Ljava/util/HashMap;Ljava/lang/String;)V", "")]
 		public unsafe void SetUserAttrs (string? uid, global::System.Collections.Generic.IDictionary<string, string>? attrs, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>? options, string? cookie)
 		{
@@ -228,7 +228,7 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='setVideoDressFrame' and count(parameter)=1 and parameter[1][@type='android.graphics.Bitmap']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='setVideoDressFrame' and count(parameter)=1 and parameter[1][@type='android.graphics.Bitmap']]"
 		[global::Android.Runtime.Register ("setVideoDressFrame", "(Landroid/graphics/Bitmap;)V", "")]
 		public unsafe void SetVideoDressFrame (global::Android.Graphics.Bitmap? bitmap)
 		{
@@ -244,11 +244,11 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='setVirtualBackground' and count(parameter)=1 and parameter[1][@type='com.selrilia.selriliavideosdk.model.VirtualBkCfg']]"
-		[global::Android.Runtime.Register ("setVirtualBackground", "(Lcom/selrilia/selriliavideosdk/model/VirtualBkCfg;)Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;", "")]
-		public unsafe global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF? SetVirtualBackground (global::Com.Selrilia.Selriliavideosdk.Model.VirtualBkCfg? p0)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='setVirtualBackground' and count(parameter)=1 and parameter[1][@type='com.cloudroom.cloudroomvideosdk.model.VirtualBkCfg']]"
+		[global::Android.Runtime.Register ("setVirtualBackground", "(Lcom/cloudroom/cloudroomvideosdk/model/VirtualBkCfg;)Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;", "")]
+		public unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF? SetVirtualBackground (global::Com.Selrilia.Cloudroomvideosdk.Model.VirtualBkCfg? p0)
 		{
-			const string __id = "setVirtualBackground.(Lcom/selrilia/selriliavideosdk/model/VirtualBkCfg;)Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+			const string __id = "setVirtualBackground.(Lcom/cloudroom/cloudroomvideosdk/model/VirtualBkCfg;)Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// The config object is passed by its existing handle, so it must stay alive until
@@ -257,13 +257,13 @@ namespace Com.Selrilia.Selriliavideosdk
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				// TransferLocalRef hands the returned local reference to the wrapper, which
 				// releases it; a null result from Java becomes a null return here.
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (p0);
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='startGetAudioPCM' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='java.lang.String']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='startGetAudioPCM' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("startGetAudioPCM", "(IILjava/lang/String;)Z", "")]
 		public unsafe bool StartGetAudioPCM (int p0, int p1, string? p2)
 		{
@@ -282,7 +282,7 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='startPlayMedia' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='boolean']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='startPlayMedia' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='boolean']]"
 		[global::Android.Runtime.Register ("startPlayMedia", "(Ljava/lang/String;Z)V", "")]
 		public unsafe void StartPlayMedia (string? filename, bool bLocPlay)
 		{
@@ -300,7 +300,7 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='startPlayMedia' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='boolean'] and parameter[3][@type='boolean']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='startPlayMedia' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='boolean'] and parameter[3][@type='boolean']]"
 		[global::Android.Runtime.Register ("startPlayMedia", "(Ljava/lang/String;ZZ)V", "")]
 		public unsafe void StartPlayMedia (string? p0, bool p1, bool p2)
 		{
@@ -319,11 +319,11 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='startRecording' and count(parameter)=1 and parameter[1][@type='com.selrilia.selriliavideosdk.model.RecordCfg']]"
-		[global::Android.Runtime.Register ("startRecording", "(Lcom/selrilia/selriliavideosdk/model/RecordCfg;)Z", "")]
-		public unsafe bool StartRecording (global::Com.Selrilia.Selriliavideosdk.Model.RecordCfg? p0)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='startRecording' and count(parameter)=1 and parameter[1][@type='com.cloudroom.cloudroomvideosdk.model.RecordCfg']]"
+		[global::Android.Runtime.Register ("startRecording", "(Lcom/cloudroom/cloudroomvideosdk/model/RecordCfg;)Z", "")]
+		public unsafe bool StartRecording (global::Com.Selrilia.Cloudroomvideosdk.Model.RecordCfg? p0)
 		{
-			const string __id = "startRecording.(Lcom/selrilia/selriliavideosdk/model/RecordCfg;)Z";
+			const string __id = "startRecording.(Lcom/cloudroom/cloudroomvideosdk/model/RecordCfg;)Z";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null config is sent as a zero handle rather than rejected here.
@@ -335,7 +335,7 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='startScreenMark' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='startScreenMark' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("startScreenMark", "()V", "")]
 		public unsafe void StartScreenMark ()
 		{
@@ -348,7 +348,7 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='startScreenShare' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='startScreenShare' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("startScreenShare", "()V", "")]
 		public unsafe void StartScreenShare ()
 		{
@@ -359,7 +359,7 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='startScreenShare' and count(parameter)=1 and parameter[1][@type='com.selrilia.screencapture.ScreenCaptureService.ScreenCallback']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='startScreenShare' and count(parameter)=1 and parameter[1][@type='com.selrilia.screencapture.ScreenCaptureService.ScreenCallback']]"
 		[global::Android.Runtime.Register ("startScreenShare", "(Lcom/selrilia/screencapture/ScreenCaptureService$ScreenCallback;)V", "")]
 		public unsafe void StartScreenShare (global::Com.Selrilia.Screencapture.ScreenCaptureService.IScreenCallback? callback)
 		{
@@ -378,12 +378,12 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='startSvrMixer' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
-		[global::Android.Runtime.Register ("startSvrMixer", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='startSvrMixer' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
+		[global::Android.Runtime.Register ("startSvrMixer", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;", "")]
 		[global::System.Obsolete ("deprecated")]
-		public unsafe global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF? StartSvrMixer (string? p0, string? p1, string? p2)
+		public unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF? StartSvrMixer (string? p0, string? p1, string? p2)
 		{
-			const string __id = "startSvrMixer.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+			const string __id = "startSvrMixer.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 			// Three strings become three local references, all released in the finally block.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
@@ -396,7 +396,7 @@ namespace Com.Selrilia.Selriliavideosdk
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				// The result wrapper takes ownership of the returned local reference, as in
 				// SetVirtualBackground.
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -404,24 +404,24 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='startSvrMixer' and count(parameter)=3 and parameter[1][@type='java.util.Map'] and parameter[2][@type='java.util.Map'] and parameter[3][@type='java.util.Map']]"
-		[global::Android.Runtime.Register ("startSvrMixer", "(Ljava/util/Map;Ljava/util/Map;Ljava/util/Map;)Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='startSvrMixer' and count(parameter)=3 and parameter[1][@type='java.util.Map'] and parameter[2][@type='java.util.Map'] and parameter[3][@type='java.util.Map']]"
+		[global::Android.Runtime.Register ("startSvrMixer", "(Ljava/util/Map;Ljava/util/Map;Ljava/util/Map;)Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;", "")]
 		[global::System.Obsolete ("deprecated")]
-		public unsafe global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF? StartSvrMixer (global::System.Collections.Generic.IDictionary<string, global::Com.Selrilia.Selriliavideosdk.Model.MixerCfg>? mutiMixerCfgs, global::System.Collections.Generic.IDictionary<string, global::System.Collections.Generic.IList<global::Com.Selrilia.Selriliavideosdk.Model.MixerCotent>>? mutiMixerContents, global::System.Collections.Generic.IDictionary<string, global::System.Collections.Generic.IList<global::Com.Selrilia.Selriliavideosdk.Model.MixerOutPutCfg>>? mutiMixerOutputs)
+		public unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF? StartSvrMixer (global::System.Collections.Generic.IDictionary<string, global::Com.Selrilia.Cloudroomvideosdk.Model.MixerCfg>? mutiMixerCfgs, global::System.Collections.Generic.IDictionary<string, global::System.Collections.Generic.IList<global::Com.Selrilia.Cloudroomvideosdk.Model.MixerCotent>>? mutiMixerContents, global::System.Collections.Generic.IDictionary<string, global::System.Collections.Generic.IList<global::Com.Selrilia.Cloudroomvideosdk.Model.MixerOutPutCfg>>? mutiMixerOutputs)
 		{
-			const string __id = "startSvrMixer.(Ljava/util/Map;Ljava/util/Map;Ljava/util/Map;)Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
-			IntPtr native_mutiMixerCfgs = global::Android.Runtime.JavaDictionary<string, global::Com.Selrilia.Selriliavideosdk.Model.MixerCfg>.ToLocalJniHandle (mutiMixerCfgs);
+			const string __id = "startSvrMixer.(Ljava/util/Map;Ljava/util/Map;Ljava/util/Map;)Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
+			IntPtr native_mutiMixerCfgs = global::Android.Runtime.JavaDictionary<string, global::Com.Selrilia.Cloudroomvideosdk.Model.MixerCfg>.ToLocalJniHandle (mutiMixerCfgs);
 			// Nested values are converted too: each list in the dictionary becomes a Java list
 			// inside the Java map, so the whole structure is copied when the call starts.
-			IntPtr native_mutiMixerContents = global::Android.Runtime.JavaDictionary<string, global::System.Collections.Generic.IList<global::Com.Selrilia.Selriliavideosdk.Model.MixerCotent>>.ToLocalJniHandle (mutiMixerContents);
-			IntPtr native_mutiMixerOutputs = global::Android.Runtime.JavaDictionary<string, global::System.Collections.Generic.IList<global::Com.Selrilia.Selriliavideosdk.Model.MixerOutPutCfg>>.ToLocalJniHandle (mutiMixerOutputs);
+			IntPtr native_mutiMixerContents = global::Android.Runtime.JavaDictionary<string, global::System.Collections.Generic.IList<global::Com.Selrilia.Cloudroomvideosdk.Model.MixerCotent>>.ToLocalJniHandle (mutiMixerContents);
+			IntPtr native_mutiMixerOutputs = global::Android.Runtime.JavaDictionary<string, global::System.Collections.Generic.IList<global::Com.Selrilia.Cloudroomvideosdk.Model.MixerOutPutCfg>>.ToLocalJniHandle (mutiMixerOutputs);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_mutiMixerCfgs);
 				__args [1] = new JniArgumentValue (native_mutiMixerContents);
 				__args [2] = new JniArgumentValue (native_mutiMixerOutputs);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Only the three top-level map references are released here; the nested lists are
 				// handled by the conversion helpers.
@@ -436,15 +436,15 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='startSvrRecording' and count(parameter)=2 and parameter[1][@type='com.selrilia.selriliavideosdk.model.RecordCfg'] and parameter[2][@type='java.util.ArrayList']]"
-		[global::Android.Runtime.Register ("startSvrRecording", "(Lcom/selrilia/selriliavideosdk/model/RecordCfg;Ljava/util/ArrayList;)V", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='startSvrRecording' and count(parameter)=2 and parameter[1][@type='com.cloudroom.cloudroomvideosdk.model.RecordCfg'] and parameter[2][@type='java.util.ArrayList']]"
+		[global::Android.Runtime.Register ("startSvrRecording", "(Lcom/cloudroom/cloudroomvideosdk/model/RecordCfg;Ljava/util/ArrayList;)V", "")]
 		[global::System.Obsolete ("deprecated")]
-		public unsafe void StartSvrRecording (global::Com.Selrilia.Selriliavideosdk.Model.RecordCfg? p0, global::System.Collections.Generic.IList<global::Com.Selrilia.Selriliavideosdk.Model.RecContentItem>? p1)
+		public unsafe void StartSvrRecording (global::Com.Selrilia.Cloudroomvideosdk.Model.RecordCfg? p0, global::System.Collections.Generic.IList<global::Com.Selrilia.Cloudroomvideosdk.Model.RecContentItem>? p1)
 		{
-			const string __id = "startSvrRecording.(Lcom/selrilia/selriliavideosdk/model/RecordCfg;Ljava/util/ArrayList;)V";
+			const string __id = "startSvrRecording.(Lcom/cloudroom/cloudroomvideosdk/model/RecordCfg;Ljava/util/ArrayList;)V";
 			// The list is converted before the try; p0 is passed by handle and needs no
 			// conversion.
-			IntPtr native_p1 = global::Android.Runtime.JavaList<global::Com.Selrilia.Selriliavideosdk.Model.RecContentItem>.ToLocalJniHandle (p1);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::Com.Selrilia.Cloudroomvideosdk.Model.RecContentItem>.ToLocalJniHandle (p1);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null RecordCfg is sent as null, independent of whether the content list is
@@ -461,7 +461,7 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='stopGetAudioPCM' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='stopGetAudioPCM' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register ("stopGetAudioPCM", "(I)V", "")]
 		public unsafe void StopGetAudioPCM (int p0)
 		{
@@ -474,7 +474,7 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='stopPlayMedia' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='stopPlayMedia' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("stopPlayMedia", "()V", "")]
 		public unsafe void StopPlayMedia ()
 		{
@@ -485,7 +485,7 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='stopRecording' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='stopRecording' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("stopRecording", "()V", "")]
 		public unsafe void StopRecording ()
 		{
@@ -496,7 +496,7 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='stopScreenMark' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='stopScreenMark' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("stopScreenMark", "()V", "")]
 		public unsafe void StopScreenMark ()
 		{
@@ -507,7 +507,7 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='stopScreenShare' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='stopScreenShare' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("stopScreenShare", "()V", "")]
 		public unsafe void StopScreenShare ()
 		{
@@ -518,7 +518,7 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='stopSvrMixer' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='stopSvrMixer' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("stopSvrMixer", "()V", "")]
 		[global::System.Obsolete ("deprecated")]
 		public unsafe void StopSvrMixer ()
@@ -530,7 +530,7 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='stopSvrRecording' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='stopSvrRecording' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("stopSvrRecording", "()V", "")]
 		[global::System.Obsolete ("deprecated")]
 		public unsafe void StopSvrRecording ()
@@ -542,11 +542,11 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='switchToPage' and count(parameter)=2 and parameter[1][@type='com.selrilia.selriliavideosdk.model.MAIN_PAGE'] and parameter[2][@type='com.selrilia.selriliavideosdk.model.SubPage']]"
-		[global::Android.Runtime.Register ("switchToPage", "(Lcom/selrilia/selriliavideosdk/model/MAIN_PAGE;Lcom/selrilia/selriliavideosdk/model/SubPage;)V", "")]
-		public unsafe void SwitchToPage (global::Com.Selrilia.Selriliavideosdk.Model.MAIN_PAGE? p0, global::Com.Selrilia.Selriliavideosdk.Model.SubPage? p1)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='switchToPage' and count(parameter)=2 and parameter[1][@type='com.cloudroom.cloudroomvideosdk.model.MAIN_PAGE'] and parameter[2][@type='com.cloudroom.cloudroomvideosdk.model.SubPage']]"
+		[global::Android.Runtime.Register ("switchToPage", "(Lcom/cloudroom/cloudroomvideosdk/model/MAIN_PAGE;Lcom/cloudroom/cloudroomvideosdk/model/SubPage;)V", "")]
+		public unsafe void SwitchToPage (global::Com.Selrilia.Cloudroomvideosdk.Model.MAIN_PAGE? p0, global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage? p1)
 		{
-			const string __id = "switchToPage.(Lcom/selrilia/selriliavideosdk/model/MAIN_PAGE;Lcom/selrilia/selriliavideosdk/model/SubPage;)V";
+			const string __id = "switchToPage.(Lcom/cloudroom/cloudroomvideosdk/model/MAIN_PAGE;Lcom/cloudroom/cloudroomvideosdk/model/SubPage;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// Both page arguments are passed by their existing handles and may each be null
@@ -560,11 +560,11 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='unregisterCallback' and count(parameter)=1 and parameter[1][@type='com.selrilia.selriliavideosdk.SelriliaVideoMeeting.SelriliaVideoCallback']]"
-		[global::Android.Runtime.Register ("unregisterCallback", "(Lcom/selrilia/selriliavideosdk/SelriliaVideoMeeting$SelriliaVideoCallback;)V", "")]
-		public unsafe void UnregisterCallback (global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback? callBack)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='unregisterCallback' and count(parameter)=1 and parameter[1][@type='com.cloudroom.cloudroomvideosdk.CloudroomVideoMeeting.CloudroomVideoCallback']]"
+		[global::Android.Runtime.Register ("unregisterCallback", "(Lcom/cloudroom/cloudroomvideosdk/CloudroomVideoMeeting$CloudroomVideoCallback;)V", "")]
+		public unsafe void UnregisterCallback (global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback? callBack)
 		{
-			const string __id = "unregisterCallback.(Lcom/selrilia/selriliavideosdk/SelriliaVideoMeeting$SelriliaVideoCallback;)V";
+			const string __id = "unregisterCallback.(Lcom/cloudroom/cloudroomvideosdk/CloudroomVideoMeeting$CloudroomVideoCallback;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// Removal matches by the Java peer of the managed callback, so the caller should
@@ -578,11 +578,11 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='updateCloudMixerContent' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
-		[global::Android.Runtime.Register ("updateCloudMixerContent", "(Ljava/lang/String;Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;", "")]
-		public unsafe global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF? UpdateCloudMixerContent (string? p0, string? p1)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='updateCloudMixerContent' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+		[global::Android.Runtime.Register ("updateCloudMixerContent", "(Ljava/lang/String;Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;", "")]
+		public unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF? UpdateCloudMixerContent (string? p0, string? p1)
 		{
-			const string __id = "updateCloudMixerContent.(Ljava/lang/String;Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+			const string __id = "updateCloudMixerContent.(Ljava/lang/String;Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 			// Both strings are released after the call whether or not it throws.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
@@ -593,28 +593,28 @@ namespace Com.Selrilia.Selriliavideosdk
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				// The returned error object owns its local reference, so callers need not release
 				// it.
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='updateLocMixerContent' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.util.ArrayList']]"
-		[global::Android.Runtime.Register ("updateLocMixerContent", "(Ljava/lang/String;Ljava/util/ArrayList;)Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;", "")]
-		public unsafe global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF? UpdateLocMixerContent (string? p0, global::System.Collections.Generic.IList<global::Com.Selrilia.Selriliavideosdk.Model.MixerCotent>? p1)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='updateLocMixerContent' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.util.ArrayList']]"
+		[global::Android.Runtime.Register ("updateLocMixerContent", "(Ljava/lang/String;Ljava/util/ArrayList;)Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;", "")]
+		public unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF? UpdateLocMixerContent (string? p0, global::System.Collections.Generic.IList<global::Com.Selrilia.Cloudroomvideosdk.Model.MixerCotent>? p1)
 		{
-			const string __id = "updateLocMixerContent.(Ljava/lang/String;Ljava/util/ArrayList;)Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+			const string __id = "updateLocMixerContent.(Ljava/lang/String;Ljava/util/ArrayList;)Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			// The content list is copied into a Java ArrayList; later changes to p1 are not seen
 			// by Java.
-			IntPtr native_p1 = global::Android.Runtime.JavaList<global::Com.Selrilia.Selriliavideosdk.Model.MixerCotent>.ToLocalJniHandle (p1);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::Com.Selrilia.Cloudroomvideosdk.Model.MixerCotent>.ToLocalJniHandle (p1);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (native_p1);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
@@ -624,12 +624,12 @@ namespace Com.Selrilia.Selriliavideosdk
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/method[@name='updateSvrMixerContent' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[global::Android.Runtime.Register ("updateSvrMixerContent", "(Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/method[@name='updateSvrMixerContent' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[global::Android.Runtime.Register ("updateSvrMixerContent", "(Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;", "")]
 		[global::System.Obsolete ("deprecated")]
-		public unsafe global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF? UpdateSvrMixerContent (string? p0)
+		public unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF? UpdateSvrMixerContent (string? p0)
 		{
-			const string __id = "updateSvrMixerContent.(Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+			const string __id = "updateSvrMixerContent.(Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -637,7 +637,7 @@ namespace Com.Selrilia.Selriliavideosdk
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				// The same ownership rule applies: the wrapper releases the returned local
 				// reference.
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}

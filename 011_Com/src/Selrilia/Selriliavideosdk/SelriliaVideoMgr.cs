@@ -1,5 +1,5 @@
-namespace Com.Selrilia.Selriliavideosdk {
-	partial class SelriliaVideoMgr {
+namespace Com.Selrilia.Cloudroomvideosdk {
+	partial class CloudroomVideoMgr {
 		/// <summary>
 		/// <para>login</para>
 		/// <para></para>
@@ -108,11 +108,11 @@ namespace Com.Selrilia.Selriliavideosdk {
 		/// <java-name>
 		/// registerCallback
 		/// </java-name>
-		[global::Android.Runtime.Register ("registerCallback", "(Lcom/selrilia/selriliavideosdk/SelriliaVideoMgr$SelriliaVideoMgrCallba" +
+		[global::Android.Runtime.Register ("registerCallback", "(Lcom/cloudroom/cloudroomvideosdk/CloudroomVideoMgr$CloudroomVideoMgrCallba" +
         "ck;)V", "")]
-		public unsafe void RegisterCallback (global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMgr.ISelriliaVideoMgrCallback callback)
+		public unsafe void RegisterCallback (global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr.ICloudroomVideoMgrCallback callback)
 		{
-			const string __id = "registerCallback.(Lcom/selrilia/selriliavideosdk/SelriliaVideoMgr$SelriliaVideoMgrCallba" +
+			const string __id = "registerCallback.(Lcom/cloudroom/cloudroomvideosdk/CloudroomVideoMgr$CloudroomVideoMgrCallba" +
         "ck;)V";
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
@@ -429,14 +429,14 @@ namespace Com.Selrilia.Selriliavideosdk {
 		/// <java-name>
 		/// setMgrCallBack
 		/// </java-name>
-		[global::Android.Runtime.Register ("setMgrCallBack", "(Lcom/selrilia/selriliavideosdk/SelriliaVideoMgr$SelriliaVideoMgrCallba" +
+		[global::Android.Runtime.Register ("setMgrCallBack", "(Lcom/cloudroom/cloudroomvideosdk/CloudroomVideoMgr$CloudroomVideoMgrCallba" +
         "ck;)V", "")]
-		public unsafe void SetMgrCallBack (global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMgr.ISelriliaVideoMgrCallback callback)
+		public unsafe void SetMgrCallBack (global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr.ICloudroomVideoMgrCallback callback)
 		{
 			// This obsolete entry marshals its callback the same way as RegisterCallback. It calls
 			// the separate Java method setMgrCallBack, so the two are not interchangeable at the
 			// Java level.
-			const string __id = "setMgrCallBack.(Lcom/selrilia/selriliavideosdk/SelriliaVideoMgr$SelriliaVideoMgrCallba" +
+			const string __id = "setMgrCallBack.(Lcom/cloudroom/cloudroomvideosdk/CloudroomVideoMgr$CloudroomVideoMgrCallba" +
         "ck;)V";
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
@@ -524,11 +524,11 @@ namespace Com.Selrilia.Selriliavideosdk {
 		/// <java-name>
 		/// unregisterCallback
 		/// </java-name>
-		[global::Android.Runtime.Register ("unregisterCallback", "(Lcom/selrilia/selriliavideosdk/SelriliaVideoMgr$SelriliaVideoMgrCallba" +
+		[global::Android.Runtime.Register ("unregisterCallback", "(Lcom/cloudroom/cloudroomvideosdk/CloudroomVideoMgr$CloudroomVideoMgrCallba" +
         "ck;)V", "")]
-		public unsafe void UnregisterCallback (global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMgr.ISelriliaVideoMgrCallback callback)
+		public unsafe void UnregisterCallback (global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr.ICloudroomVideoMgrCallback callback)
 		{
-			const string __id = "unregisterCallback.(Lcom/selrilia/selriliavideosdk/SelriliaVideoMgr$SelriliaVideoMgrCallba" +
+			const string __id = "unregisterCallback.(Lcom/cloudroom/cloudroomvideosdk/CloudroomVideoMgr$CloudroomVideoMgrCallba" +
         "ck;)V";
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
@@ -571,6 +571,6 @@ namespace Com.Selrilia.Selriliavideosdk {
 		/// is resolved against it. Method lookups are made through this shared instance, so all
 		/// methods of the class use one set of members.
 		/// </summary>
-		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/selrilia/selriliavideosdk/SelriliaVideoMgr", typeof (global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMgr));
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/cloudroom/cloudroomvideosdk/CloudroomVideoMgr", typeof (global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr));
 	}
 }

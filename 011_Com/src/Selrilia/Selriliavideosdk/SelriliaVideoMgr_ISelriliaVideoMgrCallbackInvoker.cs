@@ -2,9 +2,9 @@ using System;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
 
-namespace Com.Selrilia.Selriliavideosdk {
-	public sealed partial class SelriliaVideoMgr {
-		internal partial class ISelriliaVideoMgrCallbackInvoker : global::Java.Lang.Object, ISelriliaVideoMgrCallback {
+namespace Com.Selrilia.Cloudroomvideosdk {
+	public sealed partial class CloudroomVideoMgr {
+		internal partial class ICloudroomVideoMgrCallbackInvoker : global::Java.Lang.Object, ICloudroomVideoMgrCallback {
 
 			#region notifyInviteAccepted
 
@@ -15,7 +15,7 @@ namespace Com.Selrilia.Selriliavideosdk {
 				// calling Java frame, so DoNotTransfer keeps the managed side from deleting them.
 				// GetObject resolves native__this to the managed object that implements the
 				// interface, so the call lands in user code.
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMgr.ISelriliaVideoMgrCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMgr.ISelriliaVideoMgrCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr.ICloudroomVideoMgrCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr.ICloudroomVideoMgrCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// GetString copies the characters into a managed string, so p0 stays usable after
 				// the Java frame returns and its local reference goes away.
 				string p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -54,34 +54,34 @@ namespace Com.Selrilia.Selriliavideosdk {
 			#endregion
 			#region notifyInviteCanceled
 
-			static Delegate GetNotifyInviteCanceled_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler ()
+			static Delegate GetNotifyInviteCanceled_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler ()
 			{
 				// The delegate is built once and kept in a static field. Java holds only a raw
 				// function pointer to it, so this field is what keeps the delegate from being
 				// collected while the callback stays registered. JNINativeWrapper.CreateDelegate
 				// wraps the call so that a managed exception is handled on the managed side
 				// instead of unwinding through the JNI frame.
-				if (cb_notifyInviteCanceled_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
-					cb_notifyInviteCanceled_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_V) n_NotifyInviteCanceled_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
-				return cb_notifyInviteCanceled_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
+				if (cb_notifyInviteCanceled_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
+					cb_notifyInviteCanceled_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_V) n_NotifyInviteCanceled_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
+				return cb_notifyInviteCanceled_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 			}
 
-			static void n_NotifyInviteCanceled_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+			static void n_NotifyInviteCanceled_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMgr.ISelriliaVideoMgrCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMgr.ISelriliaVideoMgrCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr.ICloudroomVideoMgrCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr.ICloudroomVideoMgrCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				string p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 				// The error argument arrives as a bare Java reference. GetObject wraps it in the
 				// managed CRVIDEOSDK_ERR_DEF type without taking over the caller's local
 				// reference.
-				global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p1 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_p1, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_p1, JniHandleOwnership.DoNotTransfer);
 				string p2 = Android.Runtime.JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
 				__this.NotifyInviteCanceled (p0, p1, p2);
 			}
 
-			public unsafe void NotifyInviteCanceled (string p0, global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p1, string p2)
+			public unsafe void NotifyInviteCanceled (string p0, global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1, string p2)
 			{
-				if (id_notifyInviteCanceled_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == IntPtr.Zero)
-					id_notifyInviteCanceled_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "notifyInviteCanceled", "(Ljava/lang/String;Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V");
+				if (id_notifyInviteCanceled_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == IntPtr.Zero)
+					id_notifyInviteCanceled_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "notifyInviteCanceled", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V");
 				// Only the two String arguments need new local references. p1 already has a Java
 				// peer, which is why only native_p0 and native_p2 are freed at the end.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -92,7 +92,7 @@ namespace Com.Selrilia.Selriliavideosdk {
 				// nothing is deleted for it afterwards. A null p1 is sent as Java null.
 				__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				__args [2] = new JValue (native_p2);
-				JNIEnv.CallVoidMethod (Handle, id_notifyInviteCanceled_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_notifyInviteCanceled_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_, __args);
 				// Deletion happens only after CallVoidMethod returns, because Java may still read
 				// the strings during the call.
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -110,7 +110,7 @@ namespace Com.Selrilia.Selriliavideosdk {
 
 			static void n_NotifyInviteIn_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMgr.ISelriliaVideoMgrCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMgr.ISelriliaVideoMgrCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr.ICloudroomVideoMgrCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr.ICloudroomVideoMgrCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				string p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 				string p1 = Android.Runtime.JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 				string p2 = Android.Runtime.JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
@@ -136,33 +136,33 @@ namespace Com.Selrilia.Selriliavideosdk {
 			#endregion
 			#region notifyInviteRejected
 
-			static Delegate GetNotifyInviteRejected_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler ()
+			static Delegate GetNotifyInviteRejected_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler ()
 			{
-				if (cb_notifyInviteRejected_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
-					cb_notifyInviteRejected_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_V) n_NotifyInviteRejected_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
-				return cb_notifyInviteRejected_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
+				if (cb_notifyInviteRejected_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
+					cb_notifyInviteRejected_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_V) n_NotifyInviteRejected_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
+				return cb_notifyInviteRejected_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 			}
 
-			static void n_NotifyInviteRejected_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+			static void n_NotifyInviteRejected_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMgr.ISelriliaVideoMgrCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMgr.ISelriliaVideoMgrCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr.ICloudroomVideoMgrCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr.ICloudroomVideoMgrCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				string p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-				global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p1 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_p1, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_p1, JniHandleOwnership.DoNotTransfer);
 				string p2 = Android.Runtime.JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
 				__this.NotifyInviteRejected (p0, p1, p2);
 			}
 
-			public unsafe void NotifyInviteRejected (string p0, global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p1, string p2)
+			public unsafe void NotifyInviteRejected (string p0, global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1, string p2)
 			{
-				if (id_notifyInviteRejected_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == IntPtr.Zero)
-					id_notifyInviteRejected_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "notifyInviteRejected", "(Ljava/lang/String;Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V");
+				if (id_notifyInviteRejected_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == IntPtr.Zero)
+					id_notifyInviteRejected_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "notifyInviteRejected", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V");
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				IntPtr native_p2 = JNIEnv.NewString (p2);
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				__args [2] = new JValue (native_p2);
-				JNIEnv.CallVoidMethod (Handle, id_notifyInviteRejected_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_notifyInviteRejected_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_, __args);
 				JNIEnv.DeleteLocalRef (native_p0);
 				JNIEnv.DeleteLocalRef (native_p2);
 			}
@@ -182,7 +182,7 @@ namespace Com.Selrilia.Selriliavideosdk {
 			/// </summary>
 			static void n_NotifyTokenWillExpire (IntPtr jnienv, IntPtr native__this)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMgr.ISelriliaVideoMgrCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMgr.ISelriliaVideoMgrCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr.ICloudroomVideoMgrCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr.ICloudroomVideoMgrCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				__this.NotifyTokenWillExpire ();
 			}
 
@@ -197,64 +197,64 @@ namespace Com.Selrilia.Selriliavideosdk {
 			#endregion
 			#region notifyUserStatus
 
-			static Delegate GetNotifyUserStatus_Lcom_selrilia_selriliavideosdk_model_UserStatus_Handler ()
+			static Delegate GetNotifyUserStatus_Lcom_cloudroom_cloudroomvideosdk_model_UserStatus_Handler ()
 			{
 				// The user-status callback has a single object parameter, so the shape is PPL_V.
 				// Keep it in step with the descriptor if parameters are ever added.
-				if (cb_notifyUserStatus_Lcom_selrilia_selriliavideosdk_model_UserStatus_ == null)
-					cb_notifyUserStatus_Lcom_selrilia_selriliavideosdk_model_UserStatus_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_NotifyUserStatus_Lcom_selrilia_selriliavideosdk_model_UserStatus_);
-				return cb_notifyUserStatus_Lcom_selrilia_selriliavideosdk_model_UserStatus_;
+				if (cb_notifyUserStatus_Lcom_cloudroom_cloudroomvideosdk_model_UserStatus_ == null)
+					cb_notifyUserStatus_Lcom_cloudroom_cloudroomvideosdk_model_UserStatus_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_NotifyUserStatus_Lcom_cloudroom_cloudroomvideosdk_model_UserStatus_);
+				return cb_notifyUserStatus_Lcom_cloudroom_cloudroomvideosdk_model_UserStatus_;
 			}
 
-			static void n_NotifyUserStatus_Lcom_selrilia_selriliavideosdk_model_UserStatus_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			static void n_NotifyUserStatus_Lcom_cloudroom_cloudroomvideosdk_model_UserStatus_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMgr.ISelriliaVideoMgrCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMgr.ISelriliaVideoMgrCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr.ICloudroomVideoMgrCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr.ICloudroomVideoMgrCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// UserStatus is wrapped the same way as the error objects: the wrapper is built
 				// over the caller's reference without owning it.
-				global::Com.Selrilia.Selriliavideosdk.Model.UserStatus p0 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.UserStatus> (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.Model.UserStatus p0 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.UserStatus> (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.NotifyUserStatus (p0);
 			}
 
-			public unsafe void NotifyUserStatus (global::Com.Selrilia.Selriliavideosdk.Model.UserStatus p0)
+			public unsafe void NotifyUserStatus (global::Com.Selrilia.Cloudroomvideosdk.Model.UserStatus p0)
 			{
-				if (id_notifyUserStatus_Lcom_selrilia_selriliavideosdk_model_UserStatus_ == IntPtr.Zero)
-					id_notifyUserStatus_Lcom_selrilia_selriliavideosdk_model_UserStatus_ = JNIEnv.GetMethodID (class_ref, "notifyUserStatus", "(Lcom/selrilia/selriliavideosdk/model/UserStatus;)V");
+				if (id_notifyUserStatus_Lcom_cloudroom_cloudroomvideosdk_model_UserStatus_ == IntPtr.Zero)
+					id_notifyUserStatus_Lcom_cloudroom_cloudroomvideosdk_model_UserStatus_ = JNIEnv.GetMethodID (class_ref, "notifyUserStatus", "(Lcom/cloudroom/cloudroomvideosdk/model/UserStatus;)V");
 				// The only argument is p0's own handle, so no local references are created here
 				// and none are deleted after the call.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				JNIEnv.CallVoidMethod (Handle, id_notifyUserStatus_Lcom_selrilia_selriliavideosdk_model_UserStatus_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_notifyUserStatus_Lcom_cloudroom_cloudroomvideosdk_model_UserStatus_, __args);
 			}
 			#endregion
 			#region rejectCallFail
 
-			static Delegate GetRejectCallFail_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler ()
+			static Delegate GetRejectCallFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler ()
 			{
-				if (cb_rejectCallFail_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
-					cb_rejectCallFail_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_V) n_RejectCallFail_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
-				return cb_rejectCallFail_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
+				if (cb_rejectCallFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
+					cb_rejectCallFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_V) n_RejectCallFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
+				return cb_rejectCallFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 			}
 
-			static void n_RejectCallFail_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+			static void n_RejectCallFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMgr.ISelriliaVideoMgrCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMgr.ISelriliaVideoMgrCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr.ICloudroomVideoMgrCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr.ICloudroomVideoMgrCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				string p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-				global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p1 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_p1, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_p1, JniHandleOwnership.DoNotTransfer);
 				string p2 = Android.Runtime.JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
 				__this.RejectCallFail (p0, p1, p2);
 			}
 
-			public unsafe void RejectCallFail (string p0, global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p1, string p2)
+			public unsafe void RejectCallFail (string p0, global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1, string p2)
 			{
-				if (id_rejectCallFail_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == IntPtr.Zero)
-					id_rejectCallFail_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "rejectCallFail", "(Ljava/lang/String;Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V");
+				if (id_rejectCallFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == IntPtr.Zero)
+					id_rejectCallFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "rejectCallFail", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V");
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				IntPtr native_p2 = JNIEnv.NewString (p2);
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				__args [2] = new JValue (native_p2);
-				JNIEnv.CallVoidMethod (Handle, id_rejectCallFail_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_rejectCallFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_, __args);
 				JNIEnv.DeleteLocalRef (native_p0);
 				JNIEnv.DeleteLocalRef (native_p2);
 			}
@@ -273,7 +273,7 @@ namespace Com.Selrilia.Selriliavideosdk {
 
 			static void n_RejectCallSuccess_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMgr.ISelriliaVideoMgrCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMgr.ISelriliaVideoMgrCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr.ICloudroomVideoMgrCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr.ICloudroomVideoMgrCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				string p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 				string p1 = Android.Runtime.JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 				__this.RejectCallSuccess (p0, p1);
@@ -295,33 +295,33 @@ namespace Com.Selrilia.Selriliavideosdk {
 			#endregion
 			#region rejectInviteFail
 
-			static Delegate GetRejectInviteFail_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler ()
+			static Delegate GetRejectInviteFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler ()
 			{
-				if (cb_rejectInviteFail_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
-					cb_rejectInviteFail_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_V) n_RejectInviteFail_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
-				return cb_rejectInviteFail_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
+				if (cb_rejectInviteFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
+					cb_rejectInviteFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_V) n_RejectInviteFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
+				return cb_rejectInviteFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 			}
 
-			static void n_RejectInviteFail_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+			static void n_RejectInviteFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMgr.ISelriliaVideoMgrCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMgr.ISelriliaVideoMgrCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr.ICloudroomVideoMgrCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr.ICloudroomVideoMgrCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				string p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-				global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p1 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_p1, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_p1, JniHandleOwnership.DoNotTransfer);
 				string p2 = Android.Runtime.JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
 				__this.RejectInviteFail (p0, p1, p2);
 			}
 
-			public unsafe void RejectInviteFail (string p0, global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p1, string p2)
+			public unsafe void RejectInviteFail (string p0, global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1, string p2)
 			{
-				if (id_rejectInviteFail_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == IntPtr.Zero)
-					id_rejectInviteFail_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "rejectInviteFail", "(Ljava/lang/String;Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V");
+				if (id_rejectInviteFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == IntPtr.Zero)
+					id_rejectInviteFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "rejectInviteFail", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V");
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				IntPtr native_p2 = JNIEnv.NewString (p2);
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				__args [2] = new JValue (native_p2);
-				JNIEnv.CallVoidMethod (Handle, id_rejectInviteFail_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_rejectInviteFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_, __args);
 				JNIEnv.DeleteLocalRef (native_p0);
 				JNIEnv.DeleteLocalRef (native_p2);
 			}
@@ -337,7 +337,7 @@ namespace Com.Selrilia.Selriliavideosdk {
 
 			static void n_RejectInviteSuccess_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMgr.ISelriliaVideoMgrCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMgr.ISelriliaVideoMgrCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr.ICloudroomVideoMgrCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr.ICloudroomVideoMgrCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				string p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 				string p1 = Android.Runtime.JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 				__this.RejectInviteSuccess (p0, p1);
@@ -359,11 +359,11 @@ namespace Com.Selrilia.Selriliavideosdk {
 			#endregion
 			#region sendBufferRlst
 
-			static Delegate GetSendBufferRlst_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler ()
+			static Delegate GetSendBufferRlst_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler ()
 			{
-				if (cb_sendBufferRlst_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
-					cb_sendBufferRlst_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_V) n_SendBufferRlst_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
-				return cb_sendBufferRlst_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
+				if (cb_sendBufferRlst_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
+					cb_sendBufferRlst_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_V) n_SendBufferRlst_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
+				return cb_sendBufferRlst_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 			}
 
 			/// <summary>
@@ -371,11 +371,11 @@ namespace Com.Selrilia.Selriliavideosdk {
 			/// object and a string, in that order, matching the three-reference PPLLL_V shape given
 			/// to CreateDelegate.
 			/// </summary>
-			static void n_SendBufferRlst_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+			static void n_SendBufferRlst_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMgr.ISelriliaVideoMgrCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMgr.ISelriliaVideoMgrCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr.ICloudroomVideoMgrCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr.ICloudroomVideoMgrCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				string p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-				global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p1 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_p1, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_p1, JniHandleOwnership.DoNotTransfer);
 				string p2 = Android.Runtime.JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
 				__this.SendBufferRlst (p0, p1, p2);
 			}

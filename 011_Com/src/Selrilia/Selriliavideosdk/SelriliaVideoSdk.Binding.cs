@@ -3,32 +3,29 @@ using System.Text;
 using Android.Runtime;
 
 
-namespace Com.Selrilia.Selriliavideosdk
+namespace Com.Selrilia.Cloudroomvideosdk
 {
-    // Metadata.xml XPath class reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']"
-    [global::Android.Runtime.Register("com/selrilia/selriliavideosdk/SelriliaVideoMeeting", DoNotGenerateAcw = true)]
-    public sealed partial class SelriliaVideoMeeting : global::Java.Lang.Object
+    // Metadata.xml XPath class reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']"
+    public sealed partial class CloudroomVideoMeeting : global::Java.Lang.Object
     {
-        // Metadata.xml XPath interface reference: path="/api/package[@name='com.selrilia.selriliavideosdk']/class[@name='SelriliaVideoMeeting']/interface[@name='SelriliaVideoCallback']"
-        [global::Android.Runtime.Register("com/selrilia/selriliavideosdk/SelriliaVideoMeeting$SelriliaVideoCallback", DoNotGenerateAcw = true)]
-        internal partial class ISelriliaVideoCallbackInvoker : global::Java.Lang.Object, ISelriliaVideoCallback
+        // Metadata.xml XPath interface reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk']/class[@name='CloudroomVideoMeeting']/interface[@name='CloudroomVideoCallback']"
+        internal partial class ICloudroomVideoCallbackInvoker : global::Java.Lang.Object, ICloudroomVideoCallback
         {
             /// <summary>
             /// The invoker lets managed code call a Java object that implements
-            /// SelriliaVideoCallback. DoNotGenerateAcw means no Java wrapper class is generated,
+            /// CloudroomVideoCallback. DoNotGenerateAcw means no Java wrapper class is generated,
             /// because the Java interface already exists.
             /// </summary>
-            static Delegate cb_addOrUpdateMeetingAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
             /// <summary>
             /// Returns the delegate the runtime registers as the JNI implementation of the Java
             /// callback method. Holding it in a static field keeps it reachable, so it cannot be
             /// collected while native code still points at it.
             /// </summary>
-            static Delegate GetAddOrUpdateMeetingAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler()
+            static Delegate GetAddOrUpdateMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler()
             {
-                if (cb_addOrUpdateMeetingAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
-                    cb_addOrUpdateMeetingAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate((_JniMarshal_PPLL_V) n_AddOrUpdateMeetingAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
-                return cb_addOrUpdateMeetingAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
+                if (cb_addOrUpdateMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
+                    cb_addOrUpdateMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate((_JniMarshal_PPLL_V) n_AddOrUpdateMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
+                return cb_addOrUpdateMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
             }
 
             /// <summary>
@@ -36,30 +33,29 @@ namespace Com.Selrilia.Selriliavideosdk
             /// object and converts each argument before forwarding to the interface method. A null
             /// Java reference comes through as a null managed value.
             /// </summary>
-            static void n_AddOrUpdateMeetingAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+            static void n_AddOrUpdateMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
             {
                 // native__this and every argument are local references owned by the JNI frame of
                 // this call, so each lookup uses DoNotTransfer. Taking ownership would delete
                 // references that the virtual machine releases itself when the native method
                 // returns.
-                global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-                global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_p0, JniHandleOwnership.DoNotTransfer);
+                global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_p0, JniHandleOwnership.DoNotTransfer);
                 string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
                 __this.AddOrUpdateMeetingAttrsRslt (p0, p1);
             }
 
-            static IntPtr id_addOrUpdateMeetingAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
             /// <summary>
             /// Calls the Java implementation of the callback on the wrapped object through Handle.
             /// Each call creates one new string reference and releases it afterwards.
             /// </summary>
-            public unsafe void AddOrUpdateMeetingAttrsRslt (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1)
+            public unsafe void AddOrUpdateMeetingAttrsRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1)
             {
                 // The method ID is looked up once on first use and then reused. The signature
                 // string must match the Java declaration exactly, including the nested model type
                 // names. Otherwise the lookup fails on the first call, not when the class loads.
-                if (id_addOrUpdateMeetingAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == IntPtr.Zero)
-                    id_addOrUpdateMeetingAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "addOrUpdateMeetingAttrsRslt", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V");
+                if (id_addOrUpdateMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == IntPtr.Zero)
+                    id_addOrUpdateMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "addOrUpdateMeetingAttrsRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V");
 				IntPtr native_p1 = JNIEnv.NewString (p1);
 				// The arguments live on the stack for this call only. Their order must follow the
 				// JNI signature: the error value first, then the string.
@@ -70,43 +66,40 @@ namespace Com.Selrilia.Selriliavideosdk
 				// returns.
 				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JValue (native_p1);
-				JNIEnv.CallVoidMethod  (Handle, id_addOrUpdateMeetingAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_addOrUpdateMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_, __args);
 				// The string local reference is released right after the call. If this method runs
 				// repeatedly on a thread that never returns to Java, undeleted local references
 				// pile up until the limited local reference table overflows.
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
 
-			static Delegate cb_addOrUpdateUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
-			static Delegate GetAddOrUpdateUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler()
+			static Delegate GetAddOrUpdateUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler()
 			{
-				if (cb_addOrUpdateUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
-					cb_addOrUpdateUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_AddOrUpdateUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
-				return cb_addOrUpdateUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
+				if (cb_addOrUpdateUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
+					cb_addOrUpdateUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_AddOrUpdateUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
+				return cb_addOrUpdateUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 			}
 
-			static void n_AddOrUpdateUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+			static void n_AddOrUpdateUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_p0, JniHandleOwnership.DoNotTransfer);
 				string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 				__this.AddOrUpdateUserAttrsRslt (p0, p1);
 			}
 
-			static IntPtr id_addOrUpdateUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
-			public unsafe void AddOrUpdateUserAttrsRslt (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1)
+			public unsafe void AddOrUpdateUserAttrsRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1)
 			{
-				if (id_addOrUpdateUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == IntPtr.Zero)
-					id_addOrUpdateUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "addOrUpdateUserAttrsRslt", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V");
+				if (id_addOrUpdateUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == IntPtr.Zero)
+					id_addOrUpdateUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "addOrUpdateUserAttrsRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V");
 				IntPtr native_p1 = JNIEnv.NewString (p1);
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JValue (native_p1);
-				JNIEnv.CallVoidMethod  (Handle, id_addOrUpdateUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_addOrUpdateUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_, __args);
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
 
-			static Delegate cb_audioDevChanged;
 			static Delegate GetAudioDevChangedHandler()
 			{
 				if (cb_audioDevChanged == null)
@@ -119,11 +112,10 @@ namespace Com.Selrilia.Selriliavideosdk
 			/// </summary>
 			static void n_AudioDevChanged(IntPtr jnienv, IntPtr native__this)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				__this.AudioDevChanged ();
 			}
 
-			static IntPtr id_audioDevChanged;
 			public void AudioDevChanged()
 			{
 				if (id_audioDevChanged == IntPtr.Zero)
@@ -132,31 +124,29 @@ namespace Com.Selrilia.Selriliavideosdk
 				JNIEnv.CallVoidMethod (Handle, id_audioDevChanged);
 			}
 
-			static Delegate cb_audioStatusChanged_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_ASTATUS_Lcom_selrilia_selriliavideosdk_model_ASTATUS_;
-			static Delegate GetAudioStatusChanged_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_ASTATUS_Lcom_selrilia_selriliavideosdk_model_ASTATUS_Handler()
+			static Delegate GetAudioStatusChanged_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_Handler()
 			{
-				if (cb_audioStatusChanged_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_ASTATUS_Lcom_selrilia_selriliavideosdk_model_ASTATUS_ == null)
-					cb_audioStatusChanged_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_ASTATUS_Lcom_selrilia_selriliavideosdk_model_ASTATUS_ = JNINativeWrapper.CreateDelegate((_JniMarshal_PPLLL_V) n_AudioStatusChanged_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_ASTATUS_Lcom_selrilia_selriliavideosdk_model_ASTATUS_);
-				return cb_audioStatusChanged_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_ASTATUS_Lcom_selrilia_selriliavideosdk_model_ASTATUS_;
+				if (cb_audioStatusChanged_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_ == null)
+					cb_audioStatusChanged_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_ = JNINativeWrapper.CreateDelegate((_JniMarshal_PPLLL_V) n_AudioStatusChanged_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_);
+				return cb_audioStatusChanged_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_;
 			}
 
-			static void n_AudioStatusChanged_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_ASTATUS_Lcom_selrilia_selriliavideosdk_model_ASTATUS_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+			static void n_AudioStatusChanged_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 				// Both ASTATUS values arrive as separate references and keep their position. Their
 				// types cannot tell them apart, so swapping p1 and p2 here or in __args would
 				// silently exchange their meaning.
-				global::Com.Selrilia.Selriliavideosdk.Model.ASTATUS p1 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.ASTATUS> (native_p1, JniHandleOwnership.DoNotTransfer);
-				global::Com.Selrilia.Selriliavideosdk.Model.ASTATUS p2 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.ASTATUS> (native_p2, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS p1 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS> (native_p1, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS p2 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS> (native_p2, JniHandleOwnership.DoNotTransfer);
 				__this.AudioStatusChanged (p0, p1, p2);
 			}
 
-			static IntPtr id_audioStatusChanged_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_ASTATUS_Lcom_selrilia_selriliavideosdk_model_ASTATUS_;
-			public unsafe void AudioStatusChanged (string p0, global::Com.Selrilia.Selriliavideosdk.Model.ASTATUS p1, global::Com.Selrilia.Selriliavideosdk.Model.ASTATUS p2)
+			public unsafe void AudioStatusChanged (string p0, global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS p1, global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS p2)
 			{
-				if (id_audioStatusChanged_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_ASTATUS_Lcom_selrilia_selriliavideosdk_model_ASTATUS_ == IntPtr.Zero)
-					id_audioStatusChanged_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_ASTATUS_Lcom_selrilia_selriliavideosdk_model_ASTATUS_ = JNIEnv.GetMethodID (class_ref, "audioStatusChanged", "(Ljava/lang/String;Lcom/selrilia/selriliavideosdk/model/ASTATUS;Lcom/selrilia/selriliavideosdk/model/ASTATUS;)V");
+				if (id_audioStatusChanged_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_ == IntPtr.Zero)
+					id_audioStatusChanged_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_ = JNIEnv.GetMethodID (class_ref, "audioStatusChanged", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;)V");
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (native_p0);
@@ -164,11 +154,10 @@ namespace Com.Selrilia.Selriliavideosdk
 				// string in slot 0.
 				__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				__args [2] = new JValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
-				JNIEnv.CallVoidMethod  (Handle, id_audioStatusChanged_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_ASTATUS_Lcom_selrilia_selriliavideosdk_model_ASTATUS_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_audioStatusChanged_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_, __args);
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 
-			static Delegate cb_cancelUploadRecordFileErr_I;
 			static Delegate GetCancelUploadRecordFileErr_IHandler()
 			{
 				if (cb_cancelUploadRecordFileErr_I == null)
@@ -182,11 +171,10 @@ namespace Com.Selrilia.Selriliavideosdk
 			/// </summary>
 			static void n_CancelUploadRecordFileErr_I(IntPtr jnienv, IntPtr native__this, int p0)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				__this.CancelUploadRecordFileErr (p0);
 			}
 
-			static IntPtr id_cancelUploadRecordFileErr_I;
 			public unsafe void CancelUploadRecordFileErr(int p0)
 			{
 				if (id_cancelUploadRecordFileErr_I == IntPtr.Zero)
@@ -198,7 +186,6 @@ namespace Com.Selrilia.Selriliavideosdk
 				JNIEnv.CallVoidMethod  (Handle, id_cancelUploadRecordFileErr_I, __args);
 			}
 
-			static Delegate cb_clearAllMarks;
 			static Delegate GetClearAllMarksHandler()
 			{
 				if (cb_clearAllMarks == null)
@@ -208,11 +195,10 @@ namespace Com.Selrilia.Selriliavideosdk
 
 			static void n_ClearAllMarks(IntPtr jnienv, IntPtr native__this)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				__this.ClearAllMarks ();
 			}
 
-			static IntPtr id_clearAllMarks;
 			public void ClearAllMarks()
 			{
 				if (id_clearAllMarks == IntPtr.Zero)
@@ -220,94 +206,87 @@ namespace Com.Selrilia.Selriliavideosdk
 				JNIEnv.CallVoidMethod (Handle, id_clearAllMarks);
 			}
 
-			static Delegate cb_clearAllUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
-			static Delegate GetClearAllUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler()
+			static Delegate GetClearAllUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler()
 			{
-				if (cb_clearAllUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
-					cb_clearAllUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_ClearAllUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
-				return cb_clearAllUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
+				if (cb_clearAllUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
+					cb_clearAllUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_ClearAllUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
+				return cb_clearAllUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 			}
 
-			static void n_ClearAllUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+			static void n_ClearAllUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_p0, JniHandleOwnership.DoNotTransfer);
 				string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 				__this.ClearAllUserAttrsRslt (p0, p1);
 			}
 
-			static IntPtr id_clearAllUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
-			public unsafe void ClearAllUserAttrsRslt (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1)
+			public unsafe void ClearAllUserAttrsRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1)
 			{
-				if (id_clearAllUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == IntPtr.Zero)
-					id_clearAllUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "clearAllUserAttrsRslt", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V");
+				if (id_clearAllUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == IntPtr.Zero)
+					id_clearAllUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "clearAllUserAttrsRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V");
 				IntPtr native_p1 = JNIEnv.NewString (p1);
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JValue (native_p1);
-				JNIEnv.CallVoidMethod  (Handle, id_clearAllUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_clearAllUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_, __args);
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
 
-			static Delegate cb_clearMeetingAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
-			static Delegate GetClearMeetingAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler()
+			static Delegate GetClearMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler()
 			{
-				if (cb_clearMeetingAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
-					cb_clearMeetingAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_ClearMeetingAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
-				return cb_clearMeetingAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
+				if (cb_clearMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
+					cb_clearMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_ClearMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
+				return cb_clearMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 			}
 
-			static void n_ClearMeetingAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+			static void n_ClearMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_p0, JniHandleOwnership.DoNotTransfer);
 				string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 				__this.ClearMeetingAttrsRslt (p0, p1);
 			}
 
-			static IntPtr id_clearMeetingAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
-			public unsafe void ClearMeetingAttrsRslt (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1)
+			public unsafe void ClearMeetingAttrsRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1)
 			{
-				if (id_clearMeetingAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == IntPtr.Zero)
-					id_clearMeetingAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "clearMeetingAttrsRslt", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V");
+				if (id_clearMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == IntPtr.Zero)
+					id_clearMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "clearMeetingAttrsRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V");
 				IntPtr native_p1 = JNIEnv.NewString (p1);
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JValue (native_p1);
-				JNIEnv.CallVoidMethod  (Handle, id_clearMeetingAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_clearMeetingAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_, __args);
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
 
-			static Delegate cb_clearUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
-			static Delegate GetClearUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler()
+			static Delegate GetClearUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler()
 			{
-				if (cb_clearUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
-					cb_clearUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_ClearUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
-				return cb_clearUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
+				if (cb_clearUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == null)
+					cb_clearUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_ClearUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_);
+				return cb_clearUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
 			}
 
-			static void n_ClearUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+			static void n_ClearUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (native_p0, JniHandleOwnership.DoNotTransfer);
 				string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 				__this.ClearUserAttrsRslt (p0, p1);
 			}
 
-			static IntPtr id_clearUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_;
-			public unsafe void ClearUserAttrsRslt (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1)
+			public unsafe void ClearUserAttrsRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1)
 			{
-				if (id_clearUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == IntPtr.Zero)
-					id_clearUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "clearUserAttrsRslt", "(Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V");
+				if (id_clearUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ == IntPtr.Zero)
+					id_clearUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "clearUserAttrsRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V");
 				IntPtr native_p1 = JNIEnv.NewString (p1);
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JValue (native_p1);
-				JNIEnv.CallVoidMethod  (Handle, id_clearUserAttrsRslt_Lcom_selrilia_selriliavideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_clearUserAttrsRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_, __args);
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
 
-			static Delegate cb_cloudMixerInfoChanged_Ljava_lang_String_;
 			static Delegate GetCloudMixerInfoChanged_Ljava_lang_String_Handler()
 			{
 				if (cb_cloudMixerInfoChanged_Ljava_lang_String_ == null)
@@ -317,12 +296,11 @@ namespace Com.Selrilia.Selriliavideosdk
 
 			static void n_CloudMixerInfoChanged_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.CloudMixerInfoChanged (p0);
 			}
 
-			static IntPtr id_cloudMixerInfoChanged_Ljava_lang_String_;
 			public unsafe void CloudMixerInfoChanged (string p0)
 			{
 				if (id_cloudMixerInfoChanged_Ljava_lang_String_ == IntPtr.Zero)
@@ -335,7 +313,6 @@ namespace Com.Selrilia.Selriliavideosdk
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 
-			static Delegate cb_cloudMixerOutputInfoChanged_Ljava_lang_String_Ljava_lang_String_;
 			static Delegate GetCloudMixerOutputInfoChanged_Ljava_lang_String_Ljava_lang_String_Handler()
 			{
 				// The marshal type only tells references from primitives. That is why
@@ -348,13 +325,12 @@ namespace Com.Selrilia.Selriliavideosdk
 
 			static void n_CloudMixerOutputInfoChanged_Ljava_lang_String_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 			{
-				global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.SelriliaVideoMeeting.ISelriliaVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMeeting.ICloudroomVideoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 				string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 				__this.CloudMixerOutputInfoChanged (p0, p1);
 			}
 
-			static IntPtr id_cloudMixerOutputInfoChanged_Ljava_lang_String_Ljava_lang_String_;
 			public unsafe void CloudMixerOutputInfoChanged (string p0, string p1)
 			{
 				if (id_cloudMixerOutputInfoChanged_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
@@ -376,12 +352,11 @@ namespace Com.Selrilia.Selriliavideosdk
 			/// Cached the same way as the other callbacks, so this delegate also stays reachable
 			/// while Java holds the registration.
 			/// </summary>
-			static Delegate cb_cloudMixerStateChanged_Ljava_lang_String_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_MIXER_STATE_Ljava_lang_String_;
-			static Delegate GetCloudMixerStateChanged_Ljava_lang_String_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_MIXER_STATE_Ljava_lang_String_Handler()
+			static Delegate GetCloudMixerStateChanged_Ljava_lang_String_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_MIXER_STATE_Ljava_lang_String_Handler()
 			{
-				if (cb_cloudMixerStateChanged_Ljava_lang_String_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_MIXER_STATE_Ljava_lang_String_ == null)
-					cb_cloudMixerStateChanged_Ljava_lang_String_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_MIXER_STATE_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate((_JniMarshal_PPLLLL_V) n_CloudMixerStateChanged_Ljava_lang_String_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_MIXER_STATE_Ljava_lang_String_);
-				return cb_cloudMixerStateChanged_Ljava_lang_String_Ljava_lang_String_Lcom_selrilia_selriliavideosdk_model_MIXER_STATE_Ljava_lang_String_;
+				if (cb_cloudMixerStateChanged_Ljava_lang_String_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_MIXER_STATE_Ljava_lang_String_ == null)
+					cb_cloudMixerStateChanged_Ljava_lang_String_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_MIXER_STATE_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate((_JniMarshal_PPLLLL_V) n_CloudMixerStateChanged_Ljava_lang_String_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_MIXER_STATE_Ljava_lang_String_);
+				return cb_cloudMixerStateChanged_Ljava_lang_String_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_MIXER_STATE_Ljava_lang_String_;
 			}
 
 

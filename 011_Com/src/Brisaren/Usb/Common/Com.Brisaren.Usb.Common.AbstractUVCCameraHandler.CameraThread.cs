@@ -49,7 +49,6 @@ namespace Com.Brisaren.Usb.Common {
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Naming", "CA1707:Identifiers should not contain underscores", Justification = "For consistency with other platforms, the acronym should be ignored.")]
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0060:Remove unused parameter", Justification = "Fixing this warning will break API compatibility.")]
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 			internal CameraThread (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 			{
@@ -126,7 +125,7 @@ namespace Com.Brisaren.Usb.Common {
 				}
 			}
 
-			public unsafe global::System.Collections.Generic.IList<global::Com.Brisaren.Usb.Common.Size?>? SupportedSizes {
+			public unsafe global::System.Collections.Generic.IList<global::Com.Brisaren.Usb.Size?>? SupportedSizes {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.brisaren.usb.common']/class[@name='AbstractUVCCameraHandler.CameraThread']/method[@name='getSupportedSizes' and count(parameter)=0]"
 				[Register ("getSupportedSizes", "()Ljava/util/List;", "")]
 				get {
@@ -134,7 +133,7 @@ namespace Com.Brisaren.Usb.Common {
 						var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("getSupportedSizes.()Ljava/util/List;", this, null);
 						// The list wrapper takes over the local reference and reads through to the
 						// Java list. A Java null becomes null.
-						return global::Android.Runtime.JavaList<global::Com.Brisaren.Usb.Common.Size?>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+						return global::Android.Runtime.JavaList<global::Com.Brisaren.Usb.Size?>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 					} finally {
 					}
 				}

@@ -63,7 +63,6 @@ namespace Com.Brisaren.Usb.Common
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Naming", "CA1707:Identifiers should not contain underscores", Justification = "For consistency with other platforms, the acronym should be ignored.")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0060:Remove unused parameter", Justification = "Fixing this warning will break API compatibility.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		protected AbstractUVCCameraHandler (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
@@ -327,11 +326,11 @@ namespace Com.Brisaren.Usb.Common
 			global::Com.Brisaren.Usb.Common.AbstractUVCCameraHandler __this = global::Java.Lang.Object.GetObject<global::Com.Brisaren.Usb.Common.AbstractUVCCameraHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Turns the managed list into a new Java list local reference and returns it to the
 			// Java caller. A null list becomes Java null.
-			return global::Android.Runtime.JavaList<global::Com.Brisaren.Usb.Common.Size?>.ToLocalJniHandle (__this.SupportedPreviewSizes);
+			return global::Android.Runtime.JavaList<global::Com.Brisaren.Usb.Size?>.ToLocalJniHandle (__this.SupportedPreviewSizes);
 		}
 #pragma warning restore 0169
 
-		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Brisaren.Usb.Common.Size?>? SupportedPreviewSizes {
+		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Brisaren.Usb.Size?>? SupportedPreviewSizes {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.brisaren.usb.common']/class[@name='AbstractUVCCameraHandler']/method[@name='getSupportedPreviewSizes' and count(parameter)=0]"
 			[Register ("getSupportedPreviewSizes", "()Ljava/util/List;", "GetGetSupportedPreviewSizesHandler")]
 			get {
@@ -340,7 +339,7 @@ namespace Com.Brisaren.Usb.Common
 					// TransferLocalRef hands the returned reference to the list wrapper, which
 					// frees it. The wrapper reads through to the Java list rather than copying it.
 					// A Java null yields null.
-					return global::Android.Runtime.JavaList<global::Com.Brisaren.Usb.Common.Size?>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JavaList<global::Com.Brisaren.Usb.Size?>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

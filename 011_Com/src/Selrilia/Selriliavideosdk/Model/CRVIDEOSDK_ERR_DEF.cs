@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Selrilia.Selriliavideosdk.Model {
+namespace Com.Selrilia.Cloudroomvideosdk.Model {
 	/// <summary>
 	/// Managed peer of the SDK's Java enum of the same name. DoNotGenerateAcw=true means no Java
 	/// wrapper class is generated, because the Java class already ships with the SDK. Every
@@ -10,7 +10,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 	/// built in .NET. The registered name must equal the Java class's JNI name exactly. A mismatch
 	/// builds without error and fails only on first use.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF", DoNotGenerateAcw=true)]
 	public sealed class CRVIDEOSDK_ERR_DEF : global::Java.Lang.Enum {
 		/// <summary>
 		/// Single per-type cache of the JNI class reference and the method and field IDs. Every
@@ -19,7 +19,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 		/// first use and reused after that. A wrong entry therefore fails only when that member is
 		/// first called, not when the type loads.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF", typeof (CRVIDEOSDK_ERR_DEF));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF", typeof (CRVIDEOSDK_ERR_DEF));
 
 		/// <summary>
 		/// Hides the base class's class_ref so code in this assembly gets this enum's Java class,
@@ -93,12 +93,12 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 		/// name throws IllegalArgumentException and a null name throws NullPointerException. Both
 		/// surface here as Java exceptions rather than a null return.
 		/// </summary>
-		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;", "")]
-		public static unsafe global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF ValueOf (string name)
+		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;", "")]
+		public static unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF ValueOf (string name)
 		{
 			// The return descriptor in this signature must name this enum class, or the static
 			// method lookup fails on first call.
-			const string __id = "valueOf.(Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+			const string __id = "valueOf.(Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 			// NewString copies name into a new Java string held as a JNI local reference. Local
 			// references pile up against a per-thread limit until they are freed. That is why the
 			// finally block below deletes it even when valueOf throws.
@@ -115,7 +115,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 				// TransferLocalRef hands the local reference returned by valueOf to the wrapper,
 				// which releases it once wrapped. This method must not delete it again. Only
 				// native_name stays this method's to free.
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Runs whether or not valueOf throws. native_name is the only reference this
 				// method creates and does not hand on, so it is the only one freed here.
@@ -130,19 +130,19 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 		/// each call and GetArray copies it into a new managed array, so changing the returned
 		/// array leaves the enum untouched.
 		/// </summary>
-		[global::Android.Runtime.Register ("values", "()[Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;", "")]
-		public static unsafe global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF[] Values ()
+		[global::Android.Runtime.Register ("values", "()[Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;", "")]
+		public static unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF[] Values ()
 		{
 			// The return type "[L...;" is an array of this enum. The descriptor has to stay in
 			// step with the Register attribute above.
-			const string __id = "values.()[Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+			const string __id = "values.()[Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 			try {
 				// values() takes no parameters, so no argument buffer is passed.
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
 				// GetArray wraps each element and then releases the array's local reference
 				// because of TransferLocalRef, so no delete follows. It returns System.Array,
 				// hence the cast to the element type named in its last argument.
-				return (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF[]) global::Android.Runtime.JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF));
+				return (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF[]) global::Android.Runtime.JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF));
 			} finally {
 			}
 		}
@@ -154,19 +154,19 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 			/// repeated reads refer to one instance.
 			/// </summary>
 			[global::Android.Runtime.Register("CRVIDEOSDK_ACCOUNT_EXPIRED")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkAccountExpired {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkAccountExpired {
 			get {
 				// Field ID format: Java field name, a dot, then the field's type descriptor in
 				// "L<class>;" form. Both parts must match the Java declaration. A mismatch
 				// compiles and fails on first read.
-				const string __id = "CRVIDEOSDK_ACCOUNT_EXPIRED.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_ACCOUNT_EXPIRED.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				// The field ID is resolved once and then taken from _members. The value comes back
 				// as a fresh local reference on every read.
 				var __v = _members.StaticFields.GetObjectValue (__id);
 				// GetObject takes over the local reference from the field read because of
 				// TransferLocalRef, so no delete follows.
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
@@ -175,62 +175,62 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 			/// CRVIDEOSDK_ALREADYLOGIN maps to CrvideosdkAlreadylogin, not CrvideosdkAlreadyLogin.
 			/// </summary>
 			[global::Android.Runtime.Register("CRVIDEOSDK_ALREADYLOGIN")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkAlreadylogin {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkAlreadylogin {
 			get {
-				const string __id = "CRVIDEOSDK_ALREADYLOGIN.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_ALREADYLOGIN.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_ALREADY_OTHERQUE")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkAlreadyOtherque {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkAlreadyOtherque {
 			get {
-				const string __id = "CRVIDEOSDK_ALREADY_OTHERQUE.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_ALREADY_OTHERQUE.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_ANCTPSWD_ERR")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkAnctpswdErr {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkAnctpswdErr {
 			get {
-				const string __id = "CRVIDEOSDK_ANCTPSWD_ERR.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_ANCTPSWD_ERR.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_API_NO_PERMISSION")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkApiNoPermission {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkApiNoPermission {
 			get {
-				const string __id = "CRVIDEOSDK_API_NO_PERMISSION.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_API_NO_PERMISSION.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_AUTHERROR")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkAutherror {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkAutherror {
 			get {
-				const string __id = "CRVIDEOSDK_AUTHERROR.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_AUTHERROR.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_BALANCELESSERROR")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkBalancelesserror {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkBalancelesserror {
 			get {
-				const string __id = "CRVIDEOSDK_BALANCELESSERROR.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_BALANCELESSERROR.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
@@ -239,192 +239,192 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 			/// in the property name.
 			/// </summary>
 			[global::Android.Runtime.Register("CRVIDEOSDK_BASE64_COV_ERR")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkBase64CovErr {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkBase64CovErr {
 			get {
-				const string __id = "CRVIDEOSDK_BASE64_COV_ERR.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_BASE64_COV_ERR.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_CATCH_SCREEN_ERR")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkCatchScreenErr {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkCatchScreenErr {
 			get {
-				const string __id = "CRVIDEOSDK_CATCH_SCREEN_ERR.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_CATCH_SCREEN_ERR.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_CFG_RESTRICTED")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkCfgRestricted {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkCfgRestricted {
 			get {
-				const string __id = "CRVIDEOSDK_CFG_RESTRICTED.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_CFG_RESTRICTED.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_CONNECTIONLOST")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkConnectionlost {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkConnectionlost {
 			get {
-				const string __id = "CRVIDEOSDK_CONNECTIONLOST.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_CONNECTIONLOST.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_CONTAIN_SENSITIVEWORDS")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkContainSensitivewords {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkContainSensitivewords {
 			get {
-				const string __id = "CRVIDEOSDK_CONTAIN_SENSITIVEWORDS.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_CONTAIN_SENSITIVEWORDS.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_CREATE_CONN_FAILED")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkCreateConnFailed {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkCreateConnFailed {
 			get {
-				const string __id = "CRVIDEOSDK_CREATE_CONN_FAILED.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_CREATE_CONN_FAILED.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_CUSTOMAUTH_EXCEPTION")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkCustomauthException {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkCustomauthException {
 			get {
-				const string __id = "CRVIDEOSDK_CUSTOMAUTH_EXCEPTION.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_CUSTOMAUTH_EXCEPTION.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_CUSTOMAUTH_FAILED")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkCustomauthFailed {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkCustomauthFailed {
 			get {
-				const string __id = "CRVIDEOSDK_CUSTOMAUTH_FAILED.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_CUSTOMAUTH_FAILED.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_CUSTOMAUTH_NOINFO")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkCustomauthNoinfo {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkCustomauthNoinfo {
 			get {
-				const string __id = "CRVIDEOSDK_CUSTOMAUTH_NOINFO.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_CUSTOMAUTH_NOINFO.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_CUSTOMAUTH_NOTSUPPORT")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkCustomauthNotsupport {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkCustomauthNotsupport {
 			get {
-				const string __id = "CRVIDEOSDK_CUSTOMAUTH_NOTSUPPORT.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_CUSTOMAUTH_NOTSUPPORT.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_DATADECRYPT_ERR")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkDatadecryptErr {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkDatadecryptErr {
 			get {
-				const string __id = "CRVIDEOSDK_DATADECRYPT_ERR.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_DATADECRYPT_ERR.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_DATAENCRYPT_ERR")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkDataencryptErr {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkDataencryptErr {
 			get {
-				const string __id = "CRVIDEOSDK_DATAENCRYPT_ERR.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_DATAENCRYPT_ERR.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_DEV_NOTEXIST")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkDevNotexist {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkDevNotexist {
 			get {
-				const string __id = "CRVIDEOSDK_DEV_NOTEXIST.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_DEV_NOTEXIST.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_ERR_BUSY")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkErrBusy {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkErrBusy {
 			get {
-				const string __id = "CRVIDEOSDK_ERR_BUSY.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_ERR_BUSY.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_ERR_CALL_EXIST")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkErrCallExist {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkErrCallExist {
 			get {
-				const string __id = "CRVIDEOSDK_ERR_CALL_EXIST.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_ERR_CALL_EXIST.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_ERR_DATA")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkErrData {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkErrData {
 			get {
-				const string __id = "CRVIDEOSDK_ERR_DATA.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_ERR_DATA.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_ERR_NOANSWER")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkErrNoanswer {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkErrNoanswer {
 			get {
-				const string __id = "CRVIDEOSDK_ERR_NOANSWER.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_ERR_NOANSWER.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_ERR_OFFLINE")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkErrOffline {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkErrOffline {
 			get {
-				const string __id = "CRVIDEOSDK_ERR_OFFLINE.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_ERR_OFFLINE.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_ERR_REFUSE")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkErrRefuse {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkErrRefuse {
 			get {
-				const string __id = "CRVIDEOSDK_ERR_REFUSE.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_ERR_REFUSE.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
@@ -434,12 +434,12 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 			/// Not Found joined together. ValueOf still needs the underscored form.
 			/// </summary>
 			[global::Android.Runtime.Register("CRVIDEOSDK_ERR_USER_NOT_FOUND")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkErrUserNotFound {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkErrUserNotFound {
 			get {
-				const string __id = "CRVIDEOSDK_ERR_USER_NOT_FOUND.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_ERR_USER_NOT_FOUND.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
@@ -449,232 +449,232 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 			/// distinct values with distinct IDs.
 			/// </summary>
 			[global::Android.Runtime.Register("CRVIDEOSDK_FILE_ALREADY_EXIST")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkFileAlreadyExist {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkFileAlreadyExist {
 			get {
-				const string __id = "CRVIDEOSDK_FILE_ALREADY_EXIST.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_FILE_ALREADY_EXIST.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_FILE_ERR")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkFileErr {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkFileErr {
 			get {
-				const string __id = "CRVIDEOSDK_FILE_ERR.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_FILE_ERR.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_FILE_NOT_EXIST")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkFileNotExist {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkFileNotExist {
 			get {
-				const string __id = "CRVIDEOSDK_FILE_NOT_EXIST.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_FILE_NOT_EXIST.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_FILE_OPERATOR_ERR")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkFileOperatorErr {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkFileOperatorErr {
 			get {
-				const string __id = "CRVIDEOSDK_FILE_OPERATOR_ERR.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_FILE_OPERATOR_ERR.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_FILE_READ_ERR")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkFileReadErr {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkFileReadErr {
 			get {
-				const string __id = "CRVIDEOSDK_FILE_READ_ERR.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_FILE_READ_ERR.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_FILE_SIZE_UNSUPPORT")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkFileSizeUnsupport {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkFileSizeUnsupport {
 			get {
-				const string __id = "CRVIDEOSDK_FILE_SIZE_UNSUPPORT.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_FILE_SIZE_UNSUPPORT.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_FILE_WRITE_ERR")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkFileWriteErr {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkFileWriteErr {
 			get {
-				const string __id = "CRVIDEOSDK_FILE_WRITE_ERR.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_FILE_WRITE_ERR.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_FORCEDCLOSECONNECTION")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkForcedcloseconnection {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkForcedcloseconnection {
 			get {
-				const string __id = "CRVIDEOSDK_FORCEDCLOSECONNECTION.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_FORCEDCLOSECONNECTION.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_INNER_ERR")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkInnerErr {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkInnerErr {
 			get {
-				const string __id = "CRVIDEOSDK_INNER_ERR.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_INNER_ERR.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_INVALID_CALLID")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkInvalidCallid {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkInvalidCallid {
 			get {
-				const string __id = "CRVIDEOSDK_INVALID_CALLID.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_INVALID_CALLID.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_IPCAM_ALREADYEXIST")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkIpcamAlreadyexist {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkIpcamAlreadyexist {
 			get {
-				const string __id = "CRVIDEOSDK_IPCAM_ALREADYEXIST.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_IPCAM_ALREADYEXIST.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_IPCAM_TOOMANYCAM")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkIpcamToomanycam {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkIpcamToomanycam {
 			get {
-				const string __id = "CRVIDEOSDK_IPCAM_TOOMANYCAM.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_IPCAM_TOOMANYCAM.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_IPCAM_URLERR")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkIpcamUrlerr {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkIpcamUrlerr {
 			get {
-				const string __id = "CRVIDEOSDK_IPCAM_URLERR.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_IPCAM_URLERR.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_KICKOUT_BY_RELOGIN")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkKickoutByRelogin {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkKickoutByRelogin {
 			get {
-				const string __id = "CRVIDEOSDK_KICKOUT_BY_RELOGIN.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_KICKOUT_BY_RELOGIN.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_LOGINSTATE_ERROR")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkLoginstateError {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkLoginstateError {
 			get {
-				const string __id = "CRVIDEOSDK_LOGINSTATE_ERROR.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_LOGINSTATE_ERROR.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_MEETNOTEXIST")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkMeetnotexist {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkMeetnotexist {
 			get {
-				const string __id = "CRVIDEOSDK_MEETNOTEXIST.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_MEETNOTEXIST.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_MEETROOMLOCKED")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkMeetroomlocked {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkMeetroomlocked {
 			get {
-				const string __id = "CRVIDEOSDK_MEETROOMLOCKED.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_MEETROOMLOCKED.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_MEMBEROVERFLOWERROR")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkMemberoverflowerror {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkMemberoverflowerror {
 			get {
-				const string __id = "CRVIDEOSDK_MEMBEROVERFLOWERROR.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_MEMBEROVERFLOWERROR.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_MIC_BEING_USED")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkMicBeingUsed {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkMicBeingUsed {
 			get {
-				const string __id = "CRVIDEOSDK_MIC_BEING_USED.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_MIC_BEING_USED.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_MIC_NORIGHT")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkMicNoright {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkMicNoright {
 			get {
-				const string __id = "CRVIDEOSDK_MIC_NORIGHT.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_MIC_NORIGHT.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_MIC_OPENTOOMUCH")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkMicOpentoomuch {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkMicOpentoomuch {
 			get {
-				const string __id = "CRVIDEOSDK_MIC_OPENTOOMUCH.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_MIC_OPENTOOMUCH.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_MIC_UNKNOWERR")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkMicUnknowerr {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkMicUnknowerr {
 			get {
-				const string __id = "CRVIDEOSDK_MIC_UNKNOWERR.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_MIC_UNKNOWERR.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_MISMATCHCLIENTVER")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkMismatchclientver {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkMismatchclientver {
 			get {
-				const string __id = "CRVIDEOSDK_MISMATCHCLIENTVER.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_MISMATCHCLIENTVER.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
@@ -683,92 +683,92 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 			/// must be passed to ValueOf as "CRVIDEOSDK_NETDISK_FILEALREADYEXISTS".
 			/// </summary>
 			[global::Android.Runtime.Register("CRVIDEOSDK_NETDISK_FILEALREADYEXISTS")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNetdiskFilealreadyexists {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNetdiskFilealreadyexists {
 			get {
-				const string __id = "CRVIDEOSDK_NETDISK_FILEALREADYEXISTS.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_NETDISK_FILEALREADYEXISTS.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_NETDISK_FILENOTTRANSFORM")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNetdiskFilenottransform {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNetdiskFilenottransform {
 			get {
-				const string __id = "CRVIDEOSDK_NETDISK_FILENOTTRANSFORM.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_NETDISK_FILENOTTRANSFORM.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_NETDISK_FILEORDIRECTORYNOTEXISTS")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNetdiskFileordirectorynotexists {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNetdiskFileordirectorynotexists {
 			get {
-				const string __id = "CRVIDEOSDK_NETDISK_FILEORDIRECTORYNOTEXISTS.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_NETDISK_FILEORDIRECTORYNOTEXISTS.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_NETDISK_INVALIDFILENAME")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNetdiskInvalidfilename {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNetdiskInvalidfilename {
 			get {
-				const string __id = "CRVIDEOSDK_NETDISK_INVALIDFILENAME.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_NETDISK_INVALIDFILENAME.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_NETDISK_NOSPACE")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNetdiskNospace {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNetdiskNospace {
 			get {
-				const string __id = "CRVIDEOSDK_NETDISK_NOSPACE.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_NETDISK_NOSPACE.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_NETDISK_NOT_EXIST")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNetdiskNotExist {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNetdiskNotExist {
 			get {
-				const string __id = "CRVIDEOSDK_NETDISK_NOT_EXIST.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_NETDISK_NOT_EXIST.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_NETDISK_PERMISSIONDENIED")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNetdiskPermissiondenied {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNetdiskPermissiondenied {
 			get {
-				const string __id = "CRVIDEOSDK_NETDISK_PERMISSIONDENIED.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_NETDISK_PERMISSIONDENIED.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_NETDISK_TRANSFORMFAILED")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNetdiskTransformfailed {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNetdiskTransformfailed {
 			get {
-				const string __id = "CRVIDEOSDK_NETDISK_TRANSFORMFAILED.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_NETDISK_TRANSFORMFAILED.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_NETWORK_INITFAILED")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNetworkInitfailed {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNetworkInitfailed {
 			get {
-				const string __id = "CRVIDEOSDK_NETWORK_INITFAILED.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_NETWORK_INITFAILED.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
@@ -777,292 +777,292 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 			/// Code that treats every listed value as a failure has to check for it explicitly.
 			/// </summary>
 			[global::Android.Runtime.Register("CRVIDEOSDK_NOERR")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNoerr {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNoerr {
 			get {
-				const string __id = "CRVIDEOSDK_NOERR.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_NOERR.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_NOMORE_MCU")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNomoreMcu {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNomoreMcu {
 			get {
-				const string __id = "CRVIDEOSDK_NOMORE_MCU.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_NOMORE_MCU.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_NOSERVER_RSP")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNoserverRsp {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNoserverRsp {
 			get {
-				const string __id = "CRVIDEOSDK_NOSERVER_RSP.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_NOSERVER_RSP.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_NOT_INIT")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNotInit {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNotInit {
 			get {
-				const string __id = "CRVIDEOSDK_NOT_INIT.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_NOT_INIT.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_NOT_LOGIN")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNotLogin {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNotLogin {
 			get {
-				const string __id = "CRVIDEOSDK_NOT_LOGIN.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_NOT_LOGIN.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_NO_SERVERINFO")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNoServerinfo {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkNoServerinfo {
 			get {
-				const string __id = "CRVIDEOSDK_NO_SERVERINFO.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_NO_SERVERINFO.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_OUTOF_MEM")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkOutofMem {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkOutofMem {
 			get {
-				const string __id = "CRVIDEOSDK_OUTOF_MEM.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_OUTOF_MEM.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_PARAM_ERR")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkParamErr {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkParamErr {
 			get {
-				const string __id = "CRVIDEOSDK_PARAM_ERR.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_PARAM_ERR.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_PIC_ISNULL")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkPicIsnull {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkPicIsnull {
 			get {
-				const string __id = "CRVIDEOSDK_PIC_ISNULL.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_PIC_ISNULL.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_QUE_ID_INVALID")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkQueIdInvalid {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkQueIdInvalid {
 			get {
-				const string __id = "CRVIDEOSDK_QUE_ID_INVALID.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_QUE_ID_INVALID.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_QUE_NOUSER")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkQueNouser {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkQueNouser {
 			get {
-				const string __id = "CRVIDEOSDK_QUE_NOUSER.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_QUE_NOUSER.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_QUE_SERVICE_NOT_START")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkQueServiceNotStart {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkQueServiceNotStart {
 			get {
-				const string __id = "CRVIDEOSDK_QUE_SERVICE_NOT_START.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_QUE_SERVICE_NOT_START.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_QUE_USER_CANCELLED")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkQueUserCancelled {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkQueUserCancelled {
 			get {
-				const string __id = "CRVIDEOSDK_QUE_USER_CANCELLED.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_QUE_USER_CANCELLED.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_RECORDFILE_DEL_FAILED")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkRecordfileDelFailed {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkRecordfileDelFailed {
 			get {
-				const string __id = "CRVIDEOSDK_RECORDFILE_DEL_FAILED.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_RECORDFILE_DEL_FAILED.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_RECORDFILE_NOT_EXIST")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkRecordfileNotExist {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkRecordfileNotExist {
 			get {
-				const string __id = "CRVIDEOSDK_RECORDFILE_NOT_EXIST.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_RECORDFILE_NOT_EXIST.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_RECORDFILE_STATE_ERR")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkRecordfileStateErr {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkRecordfileStateErr {
 			get {
-				const string __id = "CRVIDEOSDK_RECORDFILE_STATE_ERR.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_RECORDFILE_STATE_ERR.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_RECORDFILE_UPLOAD_FAILED")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkRecordfileUploadFailed {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkRecordfileUploadFailed {
 			get {
-				const string __id = "CRVIDEOSDK_RECORDFILE_UPLOAD_FAILED.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_RECORDFILE_UPLOAD_FAILED.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_RECORDSTARTED")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkRecordstarted {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkRecordstarted {
 			get {
-				const string __id = "CRVIDEOSDK_RECORDSTARTED.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_RECORDSTARTED.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_RECORD_MAX")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkRecordMax {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkRecordMax {
 			get {
-				const string __id = "CRVIDEOSDK_RECORD_MAX.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_RECORD_MAX.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_RECORD_NO_DISK")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkRecordNoDisk {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkRecordNoDisk {
 			get {
-				const string __id = "CRVIDEOSDK_RECORD_NO_DISK.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_RECORD_NO_DISK.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_RECORD_SIZE_ERR")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkRecordSizeErr {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkRecordSizeErr {
 			get {
-				const string __id = "CRVIDEOSDK_RECORD_SIZE_ERR.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_RECORD_SIZE_ERR.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_RESOURCEALLOCATEERROR")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkResourceallocateerror {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkResourceallocateerror {
 			get {
-				const string __id = "CRVIDEOSDK_RESOURCEALLOCATEERROR.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_RESOURCEALLOCATEERROR.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_RSPDAT_ERR")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkRspdatErr {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkRspdatErr {
 			get {
-				const string __id = "CRVIDEOSDK_RSPDAT_ERR.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_RSPDAT_ERR.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_SENDBUFFER_LARGE")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkSendbufferLarge {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkSendbufferLarge {
 			get {
-				const string __id = "CRVIDEOSDK_SENDBUFFER_LARGE.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_SENDBUFFER_LARGE.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_SENDCMD_LARGE")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkSendcmdLarge {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkSendcmdLarge {
 			get {
-				const string __id = "CRVIDEOSDK_SENDCMD_LARGE.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_SENDCMD_LARGE.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_SENDDATA_TARGETINVALID")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkSenddataTargetinvalid {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkSenddataTargetinvalid {
 			get {
-				const string __id = "CRVIDEOSDK_SENDDATA_TARGETINVALID.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_SENDDATA_TARGETINVALID.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_SENDFAIL")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkSendfail {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkSendfail {
 			get {
-				const string __id = "CRVIDEOSDK_SENDFAIL.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_SENDFAIL.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_SENDFILE_FILEINERROR")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkSendfileFileinerror {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkSendfileFileinerror {
 			get {
-				const string __id = "CRVIDEOSDK_SENDFILE_FILEINERROR.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_SENDFILE_FILEINERROR.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_SERVER_EXCEPTION")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkServerException {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkServerException {
 			get {
-				const string __id = "CRVIDEOSDK_SERVER_EXCEPTION.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_SERVER_EXCEPTION.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
@@ -1071,142 +1071,142 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 			/// use that spelling exactly. A ValueOf call with any other spelling throws.
 			/// </summary>
 			[global::Android.Runtime.Register("CRVIDEOSDK_SEVICE_NOTENABLED")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkSeviceNotenabled {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkSeviceNotenabled {
 			get {
-				const string __id = "CRVIDEOSDK_SEVICE_NOTENABLED.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_SEVICE_NOTENABLED.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_SOCKETEXCEPTION")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkSocketexception {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkSocketexception {
 			get {
-				const string __id = "CRVIDEOSDK_SOCKETEXCEPTION.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_SOCKETEXCEPTION.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_SOCKETTIMEOUT")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkSockettimeout {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkSockettimeout {
 			get {
-				const string __id = "CRVIDEOSDK_SOCKETTIMEOUT.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_SOCKETTIMEOUT.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_SPK_BEING_USED")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkSpkBeingUsed {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkSpkBeingUsed {
 			get {
-				const string __id = "CRVIDEOSDK_SPK_BEING_USED.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_SPK_BEING_USED.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_SPK_NORIGHT")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkSpkNoright {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkSpkNoright {
 			get {
-				const string __id = "CRVIDEOSDK_SPK_NORIGHT.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_SPK_NORIGHT.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_SPK_UNKNOWERR")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkSpkUnknowerr {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkSpkUnknowerr {
 			get {
-				const string __id = "CRVIDEOSDK_SPK_UNKNOWERR.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_SPK_UNKNOWERR.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_SSL_ERR")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkSslErr {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkSslErr {
 			get {
-				const string __id = "CRVIDEOSDK_SSL_ERR.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_SSL_ERR.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_SVRRECORD_SPACE_FULL")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkSvrrecordSpaceFull {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkSvrrecordSpaceFull {
 			get {
-				const string __id = "CRVIDEOSDK_SVRRECORD_SPACE_FULL.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_SVRRECORD_SPACE_FULL.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_TOKEN_APPIDNOTEXIST")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkTokenAppidnotexist {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkTokenAppidnotexist {
 			get {
-				const string __id = "CRVIDEOSDK_TOKEN_APPIDNOTEXIST.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_TOKEN_APPIDNOTEXIST.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_TOKEN_AUTHINFOERR")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkTokenAuthinfoerr {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkTokenAuthinfoerr {
 			get {
-				const string __id = "CRVIDEOSDK_TOKEN_AUTHINFOERR.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_TOKEN_AUTHINFOERR.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_TOKEN_AUTH_FAILED")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkTokenAuthFailed {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkTokenAuthFailed {
 			get {
-				const string __id = "CRVIDEOSDK_TOKEN_AUTH_FAILED.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_TOKEN_AUTH_FAILED.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_TOKEN_NOTTOKENTYPE")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkTokenNottokentype {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkTokenNottokentype {
 			get {
-				const string __id = "CRVIDEOSDK_TOKEN_NOTTOKENTYPE.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_TOKEN_NOTTOKENTYPE.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_TOKEN_TIMEOUT")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkTokenTimeout {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkTokenTimeout {
 			get {
-				const string __id = "CRVIDEOSDK_TOKEN_TIMEOUT.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_TOKEN_TIMEOUT.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
 			[global::Android.Runtime.Register("CRVIDEOSDK_TRANSID_INVALID")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkTransidInvalid {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkTransidInvalid {
 			get {
-				const string __id = "CRVIDEOSDK_TRANSID_INVALID.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_TRANSID_INVALID.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
@@ -1215,12 +1215,12 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 			/// place in Values() or its Ordinal(), which follow Java declaration order.
 			/// </summary>
 			[global::Android.Runtime.Register("CRVIDEOSDK_UNKNOWERR")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkUnknowerr {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkUnknowerr {
 			get {
-				const string __id = "CRVIDEOSDK_UNKNOWERR.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_UNKNOWERR.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
@@ -1229,12 +1229,12 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 			/// still appears in Values() and can be found with ValueOf by its Java name.
 			/// </summary>
 			[global::Android.Runtime.Register("CRVIDEOSDK_VOICEENG_INITFAILED")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkVoiceengInitfailed {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF CrvideosdkVoiceengInitfailed {
 			get {
-				const string __id = "CRVIDEOSDK_VOICEENG_INITFAILED.Lcom/selrilia/selriliavideosdk/model/CRVIDEOSDK_ERR_DEF;";
+				const string __id = "CRVIDEOSDK_VOICEENG_INITFAILED.Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;";
 				
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		

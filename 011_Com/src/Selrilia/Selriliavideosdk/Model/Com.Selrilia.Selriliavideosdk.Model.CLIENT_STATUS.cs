@@ -2,9 +2,9 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Selrilia.Selriliavideosdk.Model {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='CLIENT_STATUS']"
-	[global::Android.Runtime.Register ("com/selrilia/selriliavideosdk/model/CLIENT_STATUS", DoNotGenerateAcw=true)]
+namespace Com.Selrilia.Cloudroomvideosdk.Model {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='CLIENT_STATUS']"
+	[global::Android.Runtime.Register ("com/cloudroom/cloudroomvideosdk/model/CLIENT_STATUS", DoNotGenerateAcw=true)]
 	public sealed class CLIENT_STATUS : global::Java.Lang.Enum {
 
 
@@ -12,7 +12,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 		/// Binds to the Java class by its JNI name. The string must match the Java package and
 		/// class exactly, because a mismatch only shows up as a failed lookup at runtime.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrilia/selriliavideosdk/model/CLIENT_STATUS", typeof (CLIENT_STATUS));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cloudroom/cloudroomvideosdk/model/CLIENT_STATUS", typeof (CLIENT_STATUS));
 
 		/// <summary>
 		/// Each getter reads the Java static field named by the key, which is the constant's name
@@ -20,30 +20,30 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 		/// GetObject, which releases it, so nothing is freed here.
 		/// </summary>
 		[Register ("BUSY")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CLIENT_STATUS Busy {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CLIENT_STATUS Busy {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CLIENT_STATUS> (_members.StaticFields.GetObjectValue ("BUSY.Lcom/selrilia/selriliavideosdk/model/CLIENT_STATUS;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CLIENT_STATUS> (_members.StaticFields.GetObjectValue ("BUSY.Lcom/cloudroom/cloudroomvideosdk/model/CLIENT_STATUS;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		[Register ("MEETING")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CLIENT_STATUS Meeting {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CLIENT_STATUS Meeting {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CLIENT_STATUS> (_members.StaticFields.GetObjectValue ("MEETING.Lcom/selrilia/selriliavideosdk/model/CLIENT_STATUS;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CLIENT_STATUS> (_members.StaticFields.GetObjectValue ("MEETING.Lcom/cloudroom/cloudroomvideosdk/model/CLIENT_STATUS;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		[Register ("OFFLINE")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CLIENT_STATUS Offline {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CLIENT_STATUS Offline {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CLIENT_STATUS> (_members.StaticFields.GetObjectValue ("OFFLINE.Lcom/selrilia/selriliavideosdk/model/CLIENT_STATUS;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CLIENT_STATUS> (_members.StaticFields.GetObjectValue ("OFFLINE.Lcom/cloudroom/cloudroomvideosdk/model/CLIENT_STATUS;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		[Register ("ONLINE")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CLIENT_STATUS Online {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CLIENT_STATUS Online {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CLIENT_STATUS> (_members.StaticFields.GetObjectValue ("ONLINE.Lcom/selrilia/selriliavideosdk/model/CLIENT_STATUS;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CLIENT_STATUS> (_members.StaticFields.GetObjectValue ("ONLINE.Lcom/cloudroom/cloudroomvideosdk/model/CLIENT_STATUS;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -86,9 +86,9 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 		{
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='CLIENT_STATUS']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("valueOf", "(Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/CLIENT_STATUS;", "")]
-		public static unsafe global::Com.Selrilia.Selriliavideosdk.Model.CLIENT_STATUS ValueOf (string name)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='CLIENT_STATUS']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/CLIENT_STATUS;", "")]
+		public static unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.CLIENT_STATUS ValueOf (string name)
 		{
 			// This local reference must be freed in the finally block below, even when valueOf
 			// throws.
@@ -98,22 +98,22 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 				__args [0] = new JniArgumentValue (native_name);
 				// Names are matched exactly, as in Java's Enum.valueOf. "ONLINE" returns Online,
 				// while "Online" makes Java throw IllegalArgumentException.
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/CLIENT_STATUS;", __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CLIENT_STATUS> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/CLIENT_STATUS;", __args);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CLIENT_STATUS> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_name);
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='CLIENT_STATUS']/method[@name='values' and count(parameter)=0]"
-		[Register ("values", "()[Lcom/selrilia/selriliavideosdk/model/CLIENT_STATUS;", "")]
-		public static unsafe global::Com.Selrilia.Selriliavideosdk.Model.CLIENT_STATUS[] Values ()
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='CLIENT_STATUS']/method[@name='values' and count(parameter)=0]"
+		[Register ("values", "()[Lcom/cloudroom/cloudroomvideosdk/model/CLIENT_STATUS;", "")]
+		public static unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.CLIENT_STATUS[] Values ()
 		{
 			// The returned array follows the Java declaration order, which need not match the
 			// order of the properties above.
 			try {
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/selrilia/selriliavideosdk/model/CLIENT_STATUS;", null);
-				return (global::Com.Selrilia.Selriliavideosdk.Model.CLIENT_STATUS[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Selrilia.Selriliavideosdk.Model.CLIENT_STATUS));
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/cloudroom/cloudroomvideosdk/model/CLIENT_STATUS;", null);
+				return (global::Com.Selrilia.Cloudroomvideosdk.Model.CLIENT_STATUS[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Selrilia.Cloudroomvideosdk.Model.CLIENT_STATUS));
 			} finally {
 			}
 		}

@@ -2,9 +2,9 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Selrilia.Selriliavideosdk.Model {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='CLOUDMIXER_OUTPUT_STATE']"
-	[global::Android.Runtime.Register ("com/selrilia/selriliavideosdk/model/CLOUDMIXER_OUTPUT_STATE", DoNotGenerateAcw=true)]
+namespace Com.Selrilia.Cloudroomvideosdk.Model {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='CLOUDMIXER_OUTPUT_STATE']"
+	[global::Android.Runtime.Register ("com/cloudroom/cloudroomvideosdk/model/CLOUDMIXER_OUTPUT_STATE", DoNotGenerateAcw=true)]
 	public sealed class CLOUDMIXER_OUTPUT_STATE : global::Java.Lang.Enum {
 
 
@@ -12,16 +12,16 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 		/// Every member key below repeats this class path, so a rename on the Java side has to be
 		/// made in all of them. The compiler cannot catch a stale key.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrilia/selriliavideosdk/model/CLOUDMIXER_OUTPUT_STATE", typeof (CLOUDMIXER_OUTPUT_STATE));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cloudroom/cloudroomvideosdk/model/CLOUDMIXER_OUTPUT_STATE", typeof (CLOUDMIXER_OUTPUT_STATE));
 
 		/// <summary>
 		/// Each read makes a fresh JNI field lookup. Code that reads a state in a tight loop can
 		/// hold the result in a local.
 		/// </summary>
 		[Register ("CLOUDMO_FAIL")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CLOUDMIXER_OUTPUT_STATE CloudmoFail {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CLOUDMIXER_OUTPUT_STATE CloudmoFail {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CLOUDMIXER_OUTPUT_STATE> (_members.StaticFields.GetObjectValue ("CLOUDMO_FAIL.Lcom/selrilia/selriliavideosdk/model/CLOUDMIXER_OUTPUT_STATE;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CLOUDMIXER_OUTPUT_STATE> (_members.StaticFields.GetObjectValue ("CLOUDMO_FAIL.Lcom/cloudroom/cloudroomvideosdk/model/CLOUDMIXER_OUTPUT_STATE;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -30,44 +30,44 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 		/// wrapper for it, not a null reference.
 		/// </summary>
 		[Register ("CLOUDMO_NULL")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CLOUDMIXER_OUTPUT_STATE CloudmoNull {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CLOUDMIXER_OUTPUT_STATE CloudmoNull {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CLOUDMIXER_OUTPUT_STATE> (_members.StaticFields.GetObjectValue ("CLOUDMO_NULL.Lcom/selrilia/selriliavideosdk/model/CLOUDMIXER_OUTPUT_STATE;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CLOUDMIXER_OUTPUT_STATE> (_members.StaticFields.GetObjectValue ("CLOUDMO_NULL.Lcom/cloudroom/cloudroomvideosdk/model/CLOUDMIXER_OUTPUT_STATE;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		[Register ("CLOUDMO_RUNNING")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CLOUDMIXER_OUTPUT_STATE CloudmoRunning {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CLOUDMIXER_OUTPUT_STATE CloudmoRunning {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CLOUDMIXER_OUTPUT_STATE> (_members.StaticFields.GetObjectValue ("CLOUDMO_RUNNING.Lcom/selrilia/selriliavideosdk/model/CLOUDMIXER_OUTPUT_STATE;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CLOUDMIXER_OUTPUT_STATE> (_members.StaticFields.GetObjectValue ("CLOUDMO_RUNNING.Lcom/cloudroom/cloudroomvideosdk/model/CLOUDMIXER_OUTPUT_STATE;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		[Register ("CLOUDMO_STOPPED")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CLOUDMIXER_OUTPUT_STATE CloudmoStopped {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CLOUDMIXER_OUTPUT_STATE CloudmoStopped {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CLOUDMIXER_OUTPUT_STATE> (_members.StaticFields.GetObjectValue ("CLOUDMO_STOPPED.Lcom/selrilia/selriliavideosdk/model/CLOUDMIXER_OUTPUT_STATE;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CLOUDMIXER_OUTPUT_STATE> (_members.StaticFields.GetObjectValue ("CLOUDMO_STOPPED.Lcom/cloudroom/cloudroomvideosdk/model/CLOUDMIXER_OUTPUT_STATE;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		[Register ("CLOUDMO_UPLOADED")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CLOUDMIXER_OUTPUT_STATE CloudmoUploaded {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CLOUDMIXER_OUTPUT_STATE CloudmoUploaded {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CLOUDMIXER_OUTPUT_STATE> (_members.StaticFields.GetObjectValue ("CLOUDMO_UPLOADED.Lcom/selrilia/selriliavideosdk/model/CLOUDMIXER_OUTPUT_STATE;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CLOUDMIXER_OUTPUT_STATE> (_members.StaticFields.GetObjectValue ("CLOUDMO_UPLOADED.Lcom/cloudroom/cloudroomvideosdk/model/CLOUDMIXER_OUTPUT_STATE;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		[Register ("CLOUDMO_UPLOADFAIL")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CLOUDMIXER_OUTPUT_STATE CloudmoUploadfail {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CLOUDMIXER_OUTPUT_STATE CloudmoUploadfail {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CLOUDMIXER_OUTPUT_STATE> (_members.StaticFields.GetObjectValue ("CLOUDMO_UPLOADFAIL.Lcom/selrilia/selriliavideosdk/model/CLOUDMIXER_OUTPUT_STATE;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CLOUDMIXER_OUTPUT_STATE> (_members.StaticFields.GetObjectValue ("CLOUDMO_UPLOADFAIL.Lcom/cloudroom/cloudroomvideosdk/model/CLOUDMIXER_OUTPUT_STATE;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		[Register ("CLOUDMO_UPLOADING")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.CLOUDMIXER_OUTPUT_STATE CloudmoUploading {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.CLOUDMIXER_OUTPUT_STATE CloudmoUploading {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CLOUDMIXER_OUTPUT_STATE> (_members.StaticFields.GetObjectValue ("CLOUDMO_UPLOADING.Lcom/selrilia/selriliavideosdk/model/CLOUDMIXER_OUTPUT_STATE;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CLOUDMIXER_OUTPUT_STATE> (_members.StaticFields.GetObjectValue ("CLOUDMO_UPLOADING.Lcom/cloudroom/cloudroomvideosdk/model/CLOUDMIXER_OUTPUT_STATE;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -115,7 +115,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 		{
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='CLOUDMIXER_OUTPUT_STATE']/method[@name='value' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='CLOUDMIXER_OUTPUT_STATE']/method[@name='value' and count(parameter)=0]"
 		[Register ("value", "()I", "")]
 		public unsafe int Value ()
 		{
@@ -129,9 +129,9 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='CLOUDMIXER_OUTPUT_STATE']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='int']]"
-		[Register ("valueOf", "(I)Lcom/selrilia/selriliavideosdk/model/CLOUDMIXER_OUTPUT_STATE;", "")]
-		static unsafe global::Com.Selrilia.Selriliavideosdk.Model.CLOUDMIXER_OUTPUT_STATE ValueOf (int value)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='CLOUDMIXER_OUTPUT_STATE']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("valueOf", "(I)Lcom/cloudroom/cloudroomvideosdk/model/CLOUDMIXER_OUTPUT_STATE;", "")]
+		static unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.CLOUDMIXER_OUTPUT_STATE ValueOf (int value)
 		{
 			// This method is private. Outside this class, an SDK code is matched to a state by
 			// scanning Values() and comparing each Value().
@@ -140,15 +140,15 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 				// The argument block lives on the stack only for this call. An int needs no
 				// release, unlike the string overload.
 				__args [0] = new JniArgumentValue (value);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(I)Lcom/selrilia/selriliavideosdk/model/CLOUDMIXER_OUTPUT_STATE;", __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CLOUDMIXER_OUTPUT_STATE> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(I)Lcom/cloudroom/cloudroomvideosdk/model/CLOUDMIXER_OUTPUT_STATE;", __args);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CLOUDMIXER_OUTPUT_STATE> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='CLOUDMIXER_OUTPUT_STATE']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("valueOf", "(Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/CLOUDMIXER_OUTPUT_STATE;", "")]
-		public static unsafe global::Com.Selrilia.Selriliavideosdk.Model.CLOUDMIXER_OUTPUT_STATE ValueOf (string name)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='CLOUDMIXER_OUTPUT_STATE']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/CLOUDMIXER_OUTPUT_STATE;", "")]
+		public static unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.CLOUDMIXER_OUTPUT_STATE ValueOf (string name)
 		{
 			// The string is copied into a Java local reference that is deleted in the finally
 			// block.
@@ -156,8 +156,8 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_name);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/CLOUDMIXER_OUTPUT_STATE;", __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.CLOUDMIXER_OUTPUT_STATE> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/CLOUDMIXER_OUTPUT_STATE;", __args);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.CLOUDMIXER_OUTPUT_STATE> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Runs even when Java throws for an unknown name, so a failed lookup does not
 				// leave the local reference behind.
@@ -165,15 +165,15 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='CLOUDMIXER_OUTPUT_STATE']/method[@name='values' and count(parameter)=0]"
-		[Register ("values", "()[Lcom/selrilia/selriliavideosdk/model/CLOUDMIXER_OUTPUT_STATE;", "")]
-		public static unsafe global::Com.Selrilia.Selriliavideosdk.Model.CLOUDMIXER_OUTPUT_STATE[] Values ()
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='CLOUDMIXER_OUTPUT_STATE']/method[@name='values' and count(parameter)=0]"
+		[Register ("values", "()[Lcom/cloudroom/cloudroomvideosdk/model/CLOUDMIXER_OUTPUT_STATE;", "")]
+		public static unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.CLOUDMIXER_OUTPUT_STATE[] Values ()
 		{
 			try {
 				// Java's values() builds a new array on each call, so changing the returned array
 				// does not affect later calls.
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/selrilia/selriliavideosdk/model/CLOUDMIXER_OUTPUT_STATE;", null);
-				return (global::Com.Selrilia.Selriliavideosdk.Model.CLOUDMIXER_OUTPUT_STATE[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Selrilia.Selriliavideosdk.Model.CLOUDMIXER_OUTPUT_STATE));
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/cloudroom/cloudroomvideosdk/model/CLOUDMIXER_OUTPUT_STATE;", null);
+				return (global::Com.Selrilia.Cloudroomvideosdk.Model.CLOUDMIXER_OUTPUT_STATE[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Selrilia.Cloudroomvideosdk.Model.CLOUDMIXER_OUTPUT_STATE));
 			} finally {
 			}
 		}

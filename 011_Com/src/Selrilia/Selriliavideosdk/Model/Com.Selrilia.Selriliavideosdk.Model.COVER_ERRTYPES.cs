@@ -2,9 +2,9 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Selrilia.Selriliavideosdk.Model {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='COVER_ERRTYPES']"
-	[global::Android.Runtime.Register ("com/selrilia/selriliavideosdk/model/COVER_ERRTYPES", DoNotGenerateAcw=true)]
+namespace Com.Selrilia.Cloudroomvideosdk.Model {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='COVER_ERRTYPES']"
+	[global::Android.Runtime.Register ("com/cloudroom/cloudroomvideosdk/model/COVER_ERRTYPES", DoNotGenerateAcw=true)]
 	public sealed class COVER_ERRTYPES : global::Java.Lang.Enum {
 
 
@@ -12,16 +12,16 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 		/// Peer members for the Java error-kind enum. All field and method keys below are resolved
 		/// against this class path.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrilia/selriliavideosdk/model/COVER_ERRTYPES", typeof (COVER_ERRTYPES));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cloudroom/cloudroomvideosdk/model/COVER_ERRTYPES", typeof (COVER_ERRTYPES));
 
 		/// <summary>
 		/// Reads the Java constant on every access. TransferLocalRef lets GetObject own and release
 		/// the local reference it receives.
 		/// </summary>
 		[Register ("COVER_ERR")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.COVER_ERRTYPES CoverErr {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.COVER_ERRTYPES CoverErr {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.COVER_ERRTYPES> (_members.StaticFields.GetObjectValue ("COVER_ERR.Lcom/selrilia/selriliavideosdk/model/COVER_ERRTYPES;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.COVER_ERRTYPES> (_members.StaticFields.GetObjectValue ("COVER_ERR.Lcom/cloudroom/cloudroomvideosdk/model/COVER_ERRTYPES;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -30,9 +30,9 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 		/// Java constant exactly.
 		/// </summary>
 		[Register ("TRANS_ERR")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.COVER_ERRTYPES TransErr {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.COVER_ERRTYPES TransErr {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.COVER_ERRTYPES> (_members.StaticFields.GetObjectValue ("TRANS_ERR.Lcom/selrilia/selriliavideosdk/model/COVER_ERRTYPES;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.COVER_ERRTYPES> (_members.StaticFields.GetObjectValue ("TRANS_ERR.Lcom/cloudroom/cloudroomvideosdk/model/COVER_ERRTYPES;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -75,7 +75,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 		{
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='COVER_ERRTYPES']/method[@name='value' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='COVER_ERRTYPES']/method[@name='value' and count(parameter)=0]"
 		[Register ("value", "()I", "")]
 		public unsafe int Value ()
 		{
@@ -88,24 +88,24 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='COVER_ERRTYPES']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='int']]"
-		[Register ("valueOf", "(I)Lcom/selrilia/selriliavideosdk/model/COVER_ERRTYPES;", "")]
-		static unsafe global::Com.Selrilia.Selriliavideosdk.Model.COVER_ERRTYPES ValueOf (int value)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='COVER_ERRTYPES']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("valueOf", "(I)Lcom/cloudroom/cloudroomvideosdk/model/COVER_ERRTYPES;", "")]
+		static unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.COVER_ERRTYPES ValueOf (int value)
 		{
 			// Private lookup from a numeric code back to a kind. The result for a code with no
 			// match is whatever the Java method returns.
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(I)Lcom/selrilia/selriliavideosdk/model/COVER_ERRTYPES;", __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.COVER_ERRTYPES> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(I)Lcom/cloudroom/cloudroomvideosdk/model/COVER_ERRTYPES;", __args);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.COVER_ERRTYPES> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='COVER_ERRTYPES']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("valueOf", "(Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/COVER_ERRTYPES;", "")]
-		public static unsafe global::Com.Selrilia.Selriliavideosdk.Model.COVER_ERRTYPES ValueOf (string name)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='COVER_ERRTYPES']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/COVER_ERRTYPES;", "")]
+		public static unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.COVER_ERRTYPES ValueOf (string name)
 		{
 			// A local reference that outlives the call unless it is deleted in the finally block.
 			IntPtr native_name = JNIEnv.NewString (name);
@@ -114,22 +114,22 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 				__args [0] = new JniArgumentValue (native_name);
 				// Matching is by exact constant name, so "COVER_ERR" finds CoverErr but "CoverErr"
 				// does not.
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/COVER_ERRTYPES;", __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.COVER_ERRTYPES> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/COVER_ERRTYPES;", __args);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.COVER_ERRTYPES> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_name);
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='COVER_ERRTYPES']/method[@name='values' and count(parameter)=0]"
-		[Register ("values", "()[Lcom/selrilia/selriliavideosdk/model/COVER_ERRTYPES;", "")]
-		public static unsafe global::Com.Selrilia.Selriliavideosdk.Model.COVER_ERRTYPES[] Values ()
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='COVER_ERRTYPES']/method[@name='values' and count(parameter)=0]"
+		[Register ("values", "()[Lcom/cloudroom/cloudroomvideosdk/model/COVER_ERRTYPES;", "")]
+		public static unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.COVER_ERRTYPES[] Values ()
 		{
 			try {
 				// There is no local reference to release here, because GetArray takes ownership of
 				// the returned array through TransferLocalRef.
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/selrilia/selriliavideosdk/model/COVER_ERRTYPES;", null);
-				return (global::Com.Selrilia.Selriliavideosdk.Model.COVER_ERRTYPES[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Selrilia.Selriliavideosdk.Model.COVER_ERRTYPES));
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/cloudroom/cloudroomvideosdk/model/COVER_ERRTYPES;", null);
+				return (global::Com.Selrilia.Cloudroomvideosdk.Model.COVER_ERRTYPES[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Selrilia.Cloudroomvideosdk.Model.COVER_ERRTYPES));
 			} finally {
 			}
 		}

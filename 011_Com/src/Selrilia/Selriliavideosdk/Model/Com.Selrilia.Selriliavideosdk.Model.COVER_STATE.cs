@@ -2,9 +2,9 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Selrilia.Selriliavideosdk.Model {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='COVER_STATE']"
-	[global::Android.Runtime.Register ("com/selrilia/selriliavideosdk/model/COVER_STATE", DoNotGenerateAcw=true)]
+namespace Com.Selrilia.Cloudroomvideosdk.Model {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='COVER_STATE']"
+	[global::Android.Runtime.Register ("com/cloudroom/cloudroomvideosdk/model/COVER_STATE", DoNotGenerateAcw=true)]
 	public sealed class COVER_STATE : global::Java.Lang.Enum {
 
 
@@ -12,16 +12,16 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 		/// Peer members for the Java conversion-progress enum. The class path here must stay in
 		/// step with every key below.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrilia/selriliavideosdk/model/COVER_STATE", typeof (COVER_STATE));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cloudroom/cloudroomvideosdk/model/COVER_STATE", typeof (COVER_STATE));
 
 		/// <summary>
 		/// Each access asks Java for the constant again. GetObject takes over and frees the local
 		/// reference.
 		/// </summary>
 		[Register ("CS_CONVERTING")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.COVER_STATE CsConverting {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.COVER_STATE CsConverting {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.COVER_STATE> (_members.StaticFields.GetObjectValue ("CS_CONVERTING.Lcom/selrilia/selriliavideosdk/model/COVER_STATE;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.COVER_STATE> (_members.StaticFields.GetObjectValue ("CS_CONVERTING.Lcom/cloudroom/cloudroomvideosdk/model/COVER_STATE;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -30,9 +30,9 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 		/// property is read.
 		/// </summary>
 		[Register ("CS_PENDING")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.COVER_STATE CsPending {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.COVER_STATE CsPending {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.COVER_STATE> (_members.StaticFields.GetObjectValue ("CS_PENDING.Lcom/selrilia/selriliavideosdk/model/COVER_STATE;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.COVER_STATE> (_members.StaticFields.GetObjectValue ("CS_PENDING.Lcom/cloudroom/cloudroomvideosdk/model/COVER_STATE;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -40,9 +40,9 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 		/// Reads the CS_UPLOADING field through the same static-field lookup as the other states.
 		/// </summary>
 		[Register ("CS_UPLOADING")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.COVER_STATE CsUploading {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.COVER_STATE CsUploading {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.COVER_STATE> (_members.StaticFields.GetObjectValue ("CS_UPLOADING.Lcom/selrilia/selriliavideosdk/model/COVER_STATE;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.COVER_STATE> (_members.StaticFields.GetObjectValue ("CS_UPLOADING.Lcom/cloudroom/cloudroomvideosdk/model/COVER_STATE;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -90,7 +90,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 		{
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='COVER_STATE']/method[@name='value' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='COVER_STATE']/method[@name='value' and count(parameter)=0]"
 		[Register ("value", "()I", "")]
 		public unsafe int Value ()
 		{
@@ -103,24 +103,24 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='COVER_STATE']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='int']]"
-		[Register ("valueOf", "(I)Lcom/selrilia/selriliavideosdk/model/COVER_STATE;", "")]
-		static unsafe global::Com.Selrilia.Selriliavideosdk.Model.COVER_STATE ValueOf (int value)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='COVER_STATE']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("valueOf", "(I)Lcom/cloudroom/cloudroomvideosdk/model/COVER_STATE;", "")]
+		static unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.COVER_STATE ValueOf (int value)
 		{
 			// This integer-to-state lookup is private to this class. Callers holding only a code
 			// can find the state by comparing Value() across Values().
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(I)Lcom/selrilia/selriliavideosdk/model/COVER_STATE;", __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.COVER_STATE> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(I)Lcom/cloudroom/cloudroomvideosdk/model/COVER_STATE;", __args);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.COVER_STATE> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='COVER_STATE']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("valueOf", "(Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/COVER_STATE;", "")]
-		public static unsafe global::Com.Selrilia.Selriliavideosdk.Model.COVER_STATE ValueOf (string name)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='COVER_STATE']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/COVER_STATE;", "")]
+		public static unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.COVER_STATE ValueOf (string name)
 		{
 			// The Java string made here is a local reference. The finally block deletes it on both
 			// success and failure.
@@ -130,22 +130,22 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 				__args [0] = new JniArgumentValue (native_name);
 				// An unknown or differently cased name makes Java's valueOf throw instead of
 				// returning a state. For example, "CS_PENDING" works and "CsPending" does not.
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/COVER_STATE;", __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.COVER_STATE> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/COVER_STATE;", __args);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.COVER_STATE> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_name);
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='COVER_STATE']/method[@name='values' and count(parameter)=0]"
-		[Register ("values", "()[Lcom/selrilia/selriliavideosdk/model/COVER_STATE;", "")]
-		public static unsafe global::Com.Selrilia.Selriliavideosdk.Model.COVER_STATE[] Values ()
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='COVER_STATE']/method[@name='values' and count(parameter)=0]"
+		[Register ("values", "()[Lcom/cloudroom/cloudroomvideosdk/model/COVER_STATE;", "")]
+		public static unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.COVER_STATE[] Values ()
 		{
 			try {
 				// Returns a new array in Java declaration order. Callers may keep or change it
 				// without affecting the enum.
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/selrilia/selriliavideosdk/model/COVER_STATE;", null);
-				return (global::Com.Selrilia.Selriliavideosdk.Model.COVER_STATE[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Selrilia.Selriliavideosdk.Model.COVER_STATE));
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/cloudroom/cloudroomvideosdk/model/COVER_STATE;", null);
+				return (global::Com.Selrilia.Cloudroomvideosdk.Model.COVER_STATE[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Selrilia.Cloudroomvideosdk.Model.COVER_STATE));
 			} finally {
 			}
 		}

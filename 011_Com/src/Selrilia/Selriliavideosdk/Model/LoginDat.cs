@@ -2,15 +2,15 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Selrilia.Selriliavideosdk.Model {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='LoginDat']"
-	[global::Android.Runtime.Register ("com/selrilia/selriliavideosdk/model/LoginDat", DoNotGenerateAcw=true)]
+namespace Com.Selrilia.Cloudroomvideosdk.Model {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='LoginDat']"
+	[global::Android.Runtime.Register ("com/cloudroom/cloudroomvideosdk/model/LoginDat", DoNotGenerateAcw=true)]
 	public partial class LoginDat : global::Java.Lang.Object {
 		/// <summary>
 		/// Binds to the Java class by path. The field names and signatures in the property strings
 		/// below must match the Java fields exactly.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrilia/selriliavideosdk/model/LoginDat", typeof (LoginDat));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cloudroom/cloudroomvideosdk/model/LoginDat", typeof (LoginDat));
 
 		internal static new IntPtr class_ref {
 			get {
@@ -42,7 +42,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 		/// </summary>
 		protected LoginDat (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='LoginDat']/field[@name='authAcnt']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='LoginDat']/field[@name='authAcnt']"
 		[Register ("authAcnt")]
 		public string AuthAcnt {
 			get {
@@ -63,7 +63,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 			}
 		}
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='LoginDat']/field[@name='authPswd']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='LoginDat']/field[@name='authPswd']"
 		[Register ("authPswd")]
 		public string AuthPswd {
 			get {
@@ -79,7 +79,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 			}
 		}
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='LoginDat']/field[@name='nickName']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='LoginDat']/field[@name='nickName']"
 		[Register ("nickName")]
 		public string NickName {
 			get {
@@ -95,7 +95,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 			}
 		}
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='LoginDat']/field[@name='privAcnt']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='LoginDat']/field[@name='privAcnt']"
 		[Register ("privAcnt")]
 		public string PrivAcnt {
 			get {
@@ -111,7 +111,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 			}
 		}
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='LoginDat']/field[@name='privAuthCode']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='LoginDat']/field[@name='privAuthCode']"
 		[Register ("privAuthCode")]
 		public string PrivAuthCode {
 			get {
@@ -127,7 +127,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 			}
 		}
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='LoginDat']/constructor[@name='LoginDat' and count(parameter)=0]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='LoginDat']/constructor[@name='LoginDat' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
 		public unsafe LoginDat () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{

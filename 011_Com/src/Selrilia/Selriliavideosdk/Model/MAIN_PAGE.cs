@@ -2,9 +2,9 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Selrilia.Selriliavideosdk.Model {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='MAIN_PAGE']"
-	[global::Android.Runtime.Register ("com/selrilia/selriliavideosdk/model/MAIN_PAGE", DoNotGenerateAcw=true)]
+namespace Com.Selrilia.Cloudroomvideosdk.Model {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='MAIN_PAGE']"
+	[global::Android.Runtime.Register ("com/cloudroom/cloudroomvideosdk/model/MAIN_PAGE", DoNotGenerateAcw=true)]
 	public sealed partial class MAIN_PAGE : global::Java.Lang.Enum {
 
 
@@ -13,39 +13,39 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 		/// not the C# one, is what must match Java.
 		/// </summary>
 		[global::Android.Runtime.Register ("MAINPAGE_MEDIASHARE")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.MAIN_PAGE MainpageMediashare {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.MAIN_PAGE MainpageMediashare {
 			get {
 				// TransferLocalRef gives the local reference to the returned wrapper, so nothing
 				// is freed here.
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MAIN_PAGE> (_members.StaticFields.GetObjectValue ("MAINPAGE_MEDIASHARE.Lcom/selrilia/selriliavideosdk/model/MAIN_PAGE;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MAIN_PAGE> (_members.StaticFields.GetObjectValue ("MAINPAGE_MEDIASHARE.Lcom/cloudroom/cloudroomvideosdk/model/MAIN_PAGE;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		[global::Android.Runtime.Register ("MAINPAGE_SCREENSHARE")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.MAIN_PAGE MainpageScreenshare {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.MAIN_PAGE MainpageScreenshare {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MAIN_PAGE> (_members.StaticFields.GetObjectValue ("MAINPAGE_SCREENSHARE.Lcom/selrilia/selriliavideosdk/model/MAIN_PAGE;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MAIN_PAGE> (_members.StaticFields.GetObjectValue ("MAINPAGE_SCREENSHARE.Lcom/cloudroom/cloudroomvideosdk/model/MAIN_PAGE;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		[global::Android.Runtime.Register ("MAINPAGE_UNKNOW")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.MAIN_PAGE MainpageUnknow {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.MAIN_PAGE MainpageUnknow {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MAIN_PAGE> (_members.StaticFields.GetObjectValue ("MAINPAGE_UNKNOW.Lcom/selrilia/selriliavideosdk/model/MAIN_PAGE;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MAIN_PAGE> (_members.StaticFields.GetObjectValue ("MAINPAGE_UNKNOW.Lcom/cloudroom/cloudroomvideosdk/model/MAIN_PAGE;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		[global::Android.Runtime.Register ("MAINPAGE_VIDEOWALL")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.MAIN_PAGE MainpageVideowall {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.MAIN_PAGE MainpageVideowall {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MAIN_PAGE> (_members.StaticFields.GetObjectValue ("MAINPAGE_VIDEOWALL.Lcom/selrilia/selriliavideosdk/model/MAIN_PAGE;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MAIN_PAGE> (_members.StaticFields.GetObjectValue ("MAINPAGE_VIDEOWALL.Lcom/cloudroom/cloudroomvideosdk/model/MAIN_PAGE;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		[global::Android.Runtime.Register ("MAINPAGE_WHITEBOARD")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.MAIN_PAGE MainpageWhiteboard {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.MAIN_PAGE MainpageWhiteboard {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MAIN_PAGE> (_members.StaticFields.GetObjectValue ("MAINPAGE_WHITEBOARD.Lcom/selrilia/selriliavideosdk/model/MAIN_PAGE;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MAIN_PAGE> (_members.StaticFields.GetObjectValue ("MAINPAGE_WHITEBOARD.Lcom/cloudroom/cloudroomvideosdk/model/MAIN_PAGE;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		/// <summary>
@@ -88,7 +88,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 		{
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='MAIN_PAGE']/method[@name='value' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='MAIN_PAGE']/method[@name='value' and count(parameter)=0]"
 		[Register ("value", "()I", "")]
 		public unsafe int Value ()
 		{
@@ -108,35 +108,35 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='MAIN_PAGE']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("valueOf", "(Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/MAIN_PAGE;", "")]
-		public static unsafe global::Com.Selrilia.Selriliavideosdk.Model.MAIN_PAGE ValueOf (string name)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='MAIN_PAGE']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/MAIN_PAGE;", "")]
+		public static unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.MAIN_PAGE ValueOf (string name)
 		{
 			// Takes the Java name, such as "MAINPAGE_WHITEBOARD", not "MainpageWhiteboard". An
 			// unknown name makes Java throw.
 			IntPtr native_name = JNIEnv.NewString (name);
-			const string __id = "valueOf.(Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/MAIN_PAGE;";
+			const string __id = "valueOf.(Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/MAIN_PAGE;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_name);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MAIN_PAGE> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MAIN_PAGE> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Freed on every path, including when Java throws.
 				JNIEnv.DeleteLocalRef (native_name);
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='MAIN_PAGE']/method[@name='values' and count(parameter)=0]"
-		[Register ("values", "()[Lcom/selrilia/selriliavideosdk/model/MAIN_PAGE;", "")]
-		public static unsafe global::Com.Selrilia.Selriliavideosdk.Model.MAIN_PAGE[] Values ()
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='MAIN_PAGE']/method[@name='values' and count(parameter)=0]"
+		[Register ("values", "()[Lcom/cloudroom/cloudroomvideosdk/model/MAIN_PAGE;", "")]
+		public static unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.MAIN_PAGE[] Values ()
 		{
 			// This class has no int overload of ValueOf. To map an int back to a constant, scan
 			// this array and compare Value().
-			const string __id = "values.()[Lcom/selrilia/selriliavideosdk/model/MAIN_PAGE;";
+			const string __id = "values.()[Lcom/cloudroom/cloudroomvideosdk/model/MAIN_PAGE;";
 			try {
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-				return (global::Com.Selrilia.Selriliavideosdk.Model.MAIN_PAGE[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Selrilia.Selriliavideosdk.Model.MAIN_PAGE));
+				return (global::Com.Selrilia.Cloudroomvideosdk.Model.MAIN_PAGE[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Selrilia.Cloudroomvideosdk.Model.MAIN_PAGE));
 			} finally {
 			}
 		}
@@ -145,6 +145,6 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 		/// The path must match the Java class exactly, because every lookup in this class goes
 		/// through it.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrilia/selriliavideosdk/model/MAIN_PAGE", typeof (MAIN_PAGE));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cloudroom/cloudroomvideosdk/model/MAIN_PAGE", typeof (MAIN_PAGE));
 	}
 }

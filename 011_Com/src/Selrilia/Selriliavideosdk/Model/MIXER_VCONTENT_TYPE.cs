@@ -6,13 +6,13 @@ using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
 
-namespace Com.Selrilia.Selriliavideosdk.Model
+namespace Com.Selrilia.Cloudroomvideosdk.Model
 {
 	/// <summary>
 	/// Binds the Java enum of mixer content kinds. DoNotGenerateAcw means no Java wrapper class is
 	/// produced, so the Java class must already exist under exactly this name.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/selrilia/selriliavideosdk/model/MIXER_VCONTENT_TYPE", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/cloudroom/cloudroomvideosdk/model/MIXER_VCONTENT_TYPE", DoNotGenerateAcw=true)]
 	public sealed class MIXER_VCONTENT_TYPE : global::Java.Lang.Enum {
 		/// <summary>
 		/// Every read looks the static field up again and wraps it. TransferLocalRef hands the JNI
@@ -21,54 +21,54 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 		/// </summary>
 		[Register ("MIXVTP_HTMLTEXT")]
 		[Obsolete ("deprecated")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE MixvtpHtmltext {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE MixvtpHtmltext {
 			get {
-				global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE __ret = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE> (_members.StaticFields.GetObjectValue ("MIXVTP_HTMLTEXT.Lcom/selrilia/selriliavideosdk/model/MIXER_VCONTENT_TYPE;").Handle, JniHandleOwnership.TransferLocalRef);
+				global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE __ret = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE> (_members.StaticFields.GetObjectValue ("MIXVTP_HTMLTEXT.Lcom/cloudroom/cloudroomvideosdk/model/MIXER_VCONTENT_TYPE;").Handle, JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 		}
 
 
 		[Register ("MIXVTP_MEDIA")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE MixvtpMedia {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE MixvtpMedia {
 			get {
-				global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE __ret = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE> (_members.StaticFields.GetObjectValue ("MIXVTP_MEDIA.Lcom/selrilia/selriliavideosdk/model/MIXER_VCONTENT_TYPE;").Handle, JniHandleOwnership.TransferLocalRef);
+				global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE __ret = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE> (_members.StaticFields.GetObjectValue ("MIXVTP_MEDIA.Lcom/cloudroom/cloudroomvideosdk/model/MIXER_VCONTENT_TYPE;").Handle, JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 		}
 
 
 		[Register ("MIXVTP_PIC")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE MixvtpPic {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE MixvtpPic {
 			get {
-				global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE __ret = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE> (_members.StaticFields.GetObjectValue ("MIXVTP_PIC.Lcom/selrilia/selriliavideosdk/model/MIXER_VCONTENT_TYPE;").Handle, JniHandleOwnership.TransferLocalRef);
+				global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE __ret = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE> (_members.StaticFields.GetObjectValue ("MIXVTP_PIC.Lcom/cloudroom/cloudroomvideosdk/model/MIXER_VCONTENT_TYPE;").Handle, JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 		}
 
 
 		[Register ("MIXVTP_REMOTE_SCREEN")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE MixvtpRemoteScreen {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE MixvtpRemoteScreen {
 			get {
-				global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE __ret = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE> (_members.StaticFields.GetObjectValue ("MIXVTP_REMOTE_SCREEN.Lcom/selrilia/selriliavideosdk/model/MIXER_VCONTENT_TYPE;").Handle, JniHandleOwnership.TransferLocalRef);
+				global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE __ret = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE> (_members.StaticFields.GetObjectValue ("MIXVTP_REMOTE_SCREEN.Lcom/cloudroom/cloudroomvideosdk/model/MIXER_VCONTENT_TYPE;").Handle, JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 		}
 
 
 		[Register ("MIXVTP_SCREEN")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE MixvtpScreen {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE MixvtpScreen {
 			get {
-				global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE __ret = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE> (_members.StaticFields.GetObjectValue ("MIXVTP_SCREEN.Lcom/selrilia/selriliavideosdk/model/MIXER_VCONTENT_TYPE;").Handle, JniHandleOwnership.TransferLocalRef);
+				global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE __ret = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE> (_members.StaticFields.GetObjectValue ("MIXVTP_SCREEN.Lcom/cloudroom/cloudroomvideosdk/model/MIXER_VCONTENT_TYPE;").Handle, JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 		}
 
 
 		[Register ("MIXVTP_TEXT")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE MixvtpText {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE MixvtpText {
 			get {
-				global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE __ret = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE> (_members.StaticFields.GetObjectValue ("MIXVTP_TEXT.Lcom/selrilia/selriliavideosdk/model/MIXER_VCONTENT_TYPE;").Handle, JniHandleOwnership.TransferLocalRef);
+				global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE __ret = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE> (_members.StaticFields.GetObjectValue ("MIXVTP_TEXT.Lcom/cloudroom/cloudroomvideosdk/model/MIXER_VCONTENT_TYPE;").Handle, JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 		}
@@ -80,27 +80,27 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 		/// </summary>
 		[Register ("MIXVTP_TIMESTAMP")]
 		[Obsolete ("deprecated")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE MixvtpTimestamp {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE MixvtpTimestamp {
 			get {
-				global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE __ret = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE> (_members.StaticFields.GetObjectValue ("MIXVTP_TIMESTAMP.Lcom/selrilia/selriliavideosdk/model/MIXER_VCONTENT_TYPE;").Handle, JniHandleOwnership.TransferLocalRef);
+				global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE __ret = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE> (_members.StaticFields.GetObjectValue ("MIXVTP_TIMESTAMP.Lcom/cloudroom/cloudroomvideosdk/model/MIXER_VCONTENT_TYPE;").Handle, JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 		}
 
 
 		[Register ("MIXVTP_VIDEO")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE MixvtpVideo {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE MixvtpVideo {
 			get {
-				global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE __ret = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE> (_members.StaticFields.GetObjectValue ("MIXVTP_VIDEO.Lcom/selrilia/selriliavideosdk/model/MIXER_VCONTENT_TYPE;").Handle, JniHandleOwnership.TransferLocalRef);
+				global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE __ret = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE> (_members.StaticFields.GetObjectValue ("MIXVTP_VIDEO.Lcom/cloudroom/cloudroomvideosdk/model/MIXER_VCONTENT_TYPE;").Handle, JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 		}
 
 
 		[Register ("MIXVTP_WBOARD")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE MixvtpWboard {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE MixvtpWboard {
 			get {
-				global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE __ret = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE> (_members.StaticFields.GetObjectValue ("MIXVTP_WBOARD.Lcom/selrilia/selriliavideosdk/model/MIXER_VCONTENT_TYPE;").Handle, JniHandleOwnership.TransferLocalRef);
+				global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE __ret = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE> (_members.StaticFields.GetObjectValue ("MIXVTP_WBOARD.Lcom/cloudroom/cloudroomvideosdk/model/MIXER_VCONTENT_TYPE;").Handle, JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 		}
@@ -136,7 +136,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 		/// Built once per type. Every name and descriptor string in this class is resolved against
 		/// this Java class name, so it must match the Register attribute.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrilia/selriliavideosdk/model/MIXER_VCONTENT_TYPE", typeof (MIXER_VCONTENT_TYPE));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cloudroom/cloudroomvideosdk/model/MIXER_VCONTENT_TYPE", typeof (MIXER_VCONTENT_TYPE));
 
 		/// <summary>
 		/// Internal because Java enum constants cannot be constructed. Instances only wrap handles
@@ -161,8 +161,8 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 			}
 		}
 
-		[Register ("valueOf", "(Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/MIXER_VCONTENT_TYPE;", "")]
-		public static unsafe global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE ValueOf (string name)
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/MIXER_VCONTENT_TYPE;", "")]
+		public static unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE ValueOf (string name)
 		{
 			// The Java string is a local reference. The finally deletes it even when valueOf
 			// throws, which Java does for a name that matches no constant.
@@ -171,8 +171,8 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 				// One slot, for the single String parameter in the signature.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_name);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/MIXER_VCONTENT_TYPE;", __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/MIXER_VCONTENT_TYPE;", __args);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_name);
 			}
@@ -182,13 +182,13 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 		/// The result is a managed array built from the Java one. Changing its elements does not
 		/// change the enum.
 		/// </summary>
-		[Register ("values", "()[Lcom/selrilia/selriliavideosdk/model/MIXER_VCONTENT_TYPE;", "")]
-		public static unsafe global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE[] Values ()
+		[Register ("values", "()[Lcom/cloudroom/cloudroomvideosdk/model/MIXER_VCONTENT_TYPE;", "")]
+		public static unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE[] Values ()
 		{
 
 			try {
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/selrilia/selriliavideosdk/model/MIXER_VCONTENT_TYPE;", null);
-				return (MIXER_VCONTENT_TYPE[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE));
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/cloudroom/cloudroomvideosdk/model/MIXER_VCONTENT_TYPE;", null);
+				return (MIXER_VCONTENT_TYPE[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE));
 			} finally {
 			}
 		}

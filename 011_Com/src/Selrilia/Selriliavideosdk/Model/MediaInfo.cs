@@ -2,15 +2,15 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Selrilia.Selriliavideosdk.Model {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='MediaInfo']"
-	[global::Android.Runtime.Register ("com/selrilia/selriliavideosdk/model/MediaInfo", DoNotGenerateAcw=true)]
+namespace Com.Selrilia.Cloudroomvideosdk.Model {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='MediaInfo']"
+	[global::Android.Runtime.Register ("com/cloudroom/cloudroomvideosdk/model/MediaInfo", DoNotGenerateAcw=true)]
 	public partial class MediaInfo : global::Java.Lang.Object {
 		/// <summary>
 		/// All three fields are read and written live on the Java object. The names and type
 		/// signatures in the strings below must match Java exactly.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrilia/selriliavideosdk/model/MediaInfo", typeof (MediaInfo));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cloudroom/cloudroomvideosdk/model/MediaInfo", typeof (MediaInfo));
 
 		internal static new IntPtr class_ref {
 			get {
@@ -42,7 +42,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 		/// </summary>
 		protected MediaInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='MediaInfo']/field[@name='mediaName']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='MediaInfo']/field[@name='mediaName']"
 		[Register ("mediaName")]
 		public string MediaName {
 			get {
@@ -58,26 +58,26 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 			}
 		}
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='MediaInfo']/field[@name='state']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='MediaInfo']/field[@name='state']"
 		[Register ("state")]
-		public global::Com.Selrilia.Selriliavideosdk.Model.MEDIA_STATE State {
+		public global::Com.Selrilia.Cloudroomvideosdk.Model.MEDIA_STATE State {
 			get {
 				// The enum wrapper is fetched again on each read, and a null field returns null.
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MEDIA_STATE> (_members.InstanceFields.GetObjectValue ("state.Lcom/selrilia/selriliavideosdk/model/MEDIA_STATE;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MEDIA_STATE> (_members.InstanceFields.GetObjectValue ("state.Lcom/cloudroom/cloudroomvideosdk/model/MEDIA_STATE;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// A null value becomes a null Java reference and clears the field. The field holds
 				// its own reference, so the local one is freed in finally.
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("state.Lcom/selrilia/selriliavideosdk/model/MEDIA_STATE;", this, new JniObjectReference (native_value));
+					_members.InstanceFields.SetValue ("state.Lcom/cloudroom/cloudroomvideosdk/model/MEDIA_STATE;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='MediaInfo']/field[@name='userID']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='MediaInfo']/field[@name='userID']"
 		[Register ("userID")]
 		public string UserID {
 			get {
@@ -93,7 +93,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model {
 			}
 		}
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='MediaInfo']/constructor[@name='MediaInfo' and count(parameter)=0]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='MediaInfo']/constructor[@name='MediaInfo' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
 		public unsafe MediaInfo () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{

@@ -3,22 +3,22 @@ using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
 
-// Metadata.xml XPath class reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='MixerCfg']"
-namespace Com.Selrilia.Selriliavideosdk.Model
+// Metadata.xml XPath class reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='MixerCfg']"
+namespace Com.Selrilia.Cloudroomvideosdk.Model
 {
     /// <summary>
-    /// Managed view of the Java class com/selrilia/selriliavideosdk/model/MixerCfg. Each property
+    /// Managed view of the Java class com/cloudroom/cloudroomvideosdk/model/MixerCfg. Each property
     /// reads or writes the Java field directly, so the managed side caches no values and changes
     /// made from Java show up at once.
     /// </summary>
-    [global::Android.Runtime.Register ("com/selrilia/selriliavideosdk/model/MixerCfg", DoNotGenerateAcw=true)]
+    [global::Android.Runtime.Register ("com/cloudroom/cloudroomvideosdk/model/MixerCfg", DoNotGenerateAcw=true)]
 	public class MixerCfg : global::Java.Lang.Object {
 
 		/// <summary>
 		/// Every field and constructor lookup uses this class name. It must match the Java class
 		/// exactly, or the first access fails at run time.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrilia/selriliavideosdk/model/MixerCfg", typeof (MixerCfg));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cloudroom/cloudroomvideosdk/model/MixerCfg", typeof (MixerCfg));
 
 		internal static IntPtr class_ref {
 			get {
@@ -117,17 +117,17 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 		static IntPtr dstResolution_jfieldId;
 
 		[Register ("dstResolution")]
-		public unsafe global::Com.Selrilia.Selriliavideosdk.Model.Size DstResolution {
+		public unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.Size DstResolution {
 			get {
 				if (dstResolution_jfieldId == IntPtr.Zero)
-					dstResolution_jfieldId = JNIEnv.GetFieldID (class_ref, "dstResolution", "Lcom/selrilia/selriliavideosdk/model/Size;");
+					dstResolution_jfieldId = JNIEnv.GetFieldID (class_ref, "dstResolution", "Lcom/cloudroom/cloudroomvideosdk/model/Size;");
 				// The wrapper takes over the local reference returned here. A null Java field
 				// comes back as null.
 				IntPtr __ret = JNIEnv.GetObjectField (Handle, dstResolution_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.Size> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.Size> (__ret, JniHandleOwnership.TransferLocalRef);
 			} set {
 				if (dstResolution_jfieldId == IntPtr.Zero)
-					dstResolution_jfieldId = JNIEnv.GetFieldID (class_ref, "dstResolution", "Lcom/selrilia/selriliavideosdk/model/Size;");
+					dstResolution_jfieldId = JNIEnv.GetFieldID (class_ref, "dstResolution", "Lcom/cloudroom/cloudroomvideosdk/model/Size;");
 				// A null value stores a Java null. The local reference is deleted in finally, so
 				// it is freed even if SetField throws.
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);

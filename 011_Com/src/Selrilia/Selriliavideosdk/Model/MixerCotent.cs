@@ -4,18 +4,18 @@ using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
 
-// Metadata.xml XPath class reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='MixerCotent']"
-namespace Com.Selrilia.Selriliavideosdk.Model
+// Metadata.xml XPath class reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='MixerCotent']"
+namespace Com.Selrilia.Cloudroomvideosdk.Model
 {
     /// <summary>
     /// One item placed on the mixed picture: its content type, target rectangle, aspect-ratio flag
     /// and extra key/value settings. It is built with the two-argument constructor or with one of
     /// the static create methods.
     /// </summary>
-    [global::Android.Runtime.Register ("com/selrilia/selriliavideosdk/model/MixerCotent", DoNotGenerateAcw=true)]
+    [global::Android.Runtime.Register ("com/cloudroom/cloudroomvideosdk/model/MixerCotent", DoNotGenerateAcw=true)]
 	public class MixerCotent : global::Java.Lang.Object {
 
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrilia/selriliavideosdk/model/MixerCotent", typeof (MixerCotent));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cloudroom/cloudroomvideosdk/model/MixerCotent", typeof (MixerCotent));
 
 		internal static IntPtr class_ref {
 			get {
@@ -49,10 +49,10 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 		{
 		}
 
-		[Register (".ctor", "(Lcom/selrilia/selriliavideosdk/model/MIXER_VCONTENT_TYPE;Landroid/graphics/Rect;)V", "")]
-		public unsafe MixerCotent (global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE itemType, global::Android.Graphics.Rect rect) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		[Register (".ctor", "(Lcom/cloudroom/cloudroomvideosdk/model/MIXER_VCONTENT_TYPE;Landroid/graphics/Rect;)V", "")]
+		public unsafe MixerCotent (global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE itemType, global::Android.Graphics.Rect rect) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			const string __id = "(Lcom/selrilia/selriliavideosdk/model/MIXER_VCONTENT_TYPE;Landroid/graphics/Rect;)V";
+			const string __id = "(Lcom/cloudroom/cloudroomvideosdk/model/MIXER_VCONTENT_TYPE;Landroid/graphics/Rect;)V";
 
 			// A handle is already set when Java created the object and is only attaching this
 			// wrapper. Returning here avoids making a second Java object.
@@ -119,7 +119,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 		/// </summary>
 		static void n_AddCotent_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_key, IntPtr native_val)
 		{
-			global::Com.Selrilia.Selriliavideosdk.Model.MixerCotent __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MixerCotent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Model.MixerCotent __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MixerCotent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string key = JNIEnv.GetString (native_key, JniHandleOwnership.DoNotTransfer);
 			string val = JNIEnv.GetString (native_val, JniHandleOwnership.DoNotTransfer);
 			__this.AddCotent (key, val);
@@ -179,15 +179,15 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 		static IntPtr type_jfieldId;
 
 		[Register ("type")]
-		public unsafe global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE Type {
+		public unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE Type {
 			get {
 				if (type_jfieldId == IntPtr.Zero)
-					type_jfieldId = JNIEnv.GetFieldID (class_ref, "type", "Lcom/selrilia/selriliavideosdk/model/MIXER_VCONTENT_TYPE;");
+					type_jfieldId = JNIEnv.GetFieldID (class_ref, "type", "Lcom/cloudroom/cloudroomvideosdk/model/MIXER_VCONTENT_TYPE;");
 				IntPtr __ret = JNIEnv.GetObjectField (Handle, type_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MIXER_VCONTENT_TYPE> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_VCONTENT_TYPE> (__ret, JniHandleOwnership.TransferLocalRef);
 			} set {
 				if (type_jfieldId == IntPtr.Zero)
-					type_jfieldId = JNIEnv.GetFieldID (class_ref, "type", "Lcom/selrilia/selriliavideosdk/model/MIXER_VCONTENT_TYPE;");
+					type_jfieldId = JNIEnv.GetFieldID (class_ref, "type", "Lcom/cloudroom/cloudroomvideosdk/model/MIXER_VCONTENT_TYPE;");
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
 					JNIEnv.SetField (Handle, type_jfieldId, native_value);
@@ -197,9 +197,9 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='MixerCotent']/method[@name='createMediaContent' and count(parameter)=1 and parameter[1][@type='android.graphics.Rect']]"
-		[Register ("createMediaContent", "(Landroid/graphics/Rect;)Lcom/selrilia/selriliavideosdk/model/MixerCotent;", "")]
-		public static unsafe global::Com.Selrilia.Selriliavideosdk.Model.MixerCotent CreateMediaContent (global::Android.Graphics.Rect rect)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='MixerCotent']/method[@name='createMediaContent' and count(parameter)=1 and parameter[1][@type='android.graphics.Rect']]"
+		[Register ("createMediaContent", "(Landroid/graphics/Rect;)Lcom/cloudroom/cloudroomvideosdk/model/MixerCotent;", "")]
+		public static unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.MixerCotent CreateMediaContent (global::Android.Graphics.Rect rect)
 		{
 			// The create methods are static Java calls. A null rect reaches Java as null. The
 			// wrapper takes over the returned local reference, and a null result from Java comes
@@ -207,16 +207,16 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((rect == null) ? IntPtr.Zero : ((global::Java.Lang.Object) rect).Handle);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("createMediaContent.(Landroid/graphics/Rect;)Lcom/selrilia/selriliavideosdk/model/MixerCotent;", __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MixerCotent> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("createMediaContent.(Landroid/graphics/Rect;)Lcom/cloudroom/cloudroomvideosdk/model/MixerCotent;", __args);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MixerCotent> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (rect);
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='MixerCotent']/method[@name='createPicContent' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.graphics.Rect']]"
-		[Register ("createPicContent", "(Ljava/lang/String;Landroid/graphics/Rect;)Lcom/selrilia/selriliavideosdk/model/MixerCotent;", "")]
-		public static unsafe global::Com.Selrilia.Selriliavideosdk.Model.MixerCotent CreatePicContent (string resID, global::Android.Graphics.Rect rect)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='MixerCotent']/method[@name='createPicContent' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.graphics.Rect']]"
+		[Register ("createPicContent", "(Ljava/lang/String;Landroid/graphics/Rect;)Lcom/cloudroom/cloudroomvideosdk/model/MixerCotent;", "")]
+		public static unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.MixerCotent CreatePicContent (string resID, global::Android.Graphics.Rect rect)
 		{
 			// resID is copied into a new Java string, which is deleted in finally after the call
 			// whether or not it succeeds.
@@ -225,46 +225,46 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_resID);
 				__args [1] = new JniArgumentValue ((rect == null) ? IntPtr.Zero : ((global::Java.Lang.Object) rect).Handle);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("createPicContent.(Ljava/lang/String;Landroid/graphics/Rect;)Lcom/selrilia/selriliavideosdk/model/MixerCotent;", __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MixerCotent> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("createPicContent.(Ljava/lang/String;Landroid/graphics/Rect;)Lcom/cloudroom/cloudroomvideosdk/model/MixerCotent;", __args);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MixerCotent> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_resID);
 				GC.KeepAlive (rect);
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='MixerCotent']/method[@name='createRemoteScreenContent' and count(parameter)=1 and parameter[1][@type='android.graphics.Rect']]"
-		[Register ("createRemoteScreenContent", "(Landroid/graphics/Rect;)Lcom/selrilia/selriliavideosdk/model/MixerCotent;", "")]
-		public static unsafe global::Com.Selrilia.Selriliavideosdk.Model.MixerCotent CreateRemoteScreenContent (global::Android.Graphics.Rect rect)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='MixerCotent']/method[@name='createRemoteScreenContent' and count(parameter)=1 and parameter[1][@type='android.graphics.Rect']]"
+		[Register ("createRemoteScreenContent", "(Landroid/graphics/Rect;)Lcom/cloudroom/cloudroomvideosdk/model/MixerCotent;", "")]
+		public static unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.MixerCotent CreateRemoteScreenContent (global::Android.Graphics.Rect rect)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((rect == null) ? IntPtr.Zero : ((global::Java.Lang.Object) rect).Handle);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("createRemoteScreenContent.(Landroid/graphics/Rect;)Lcom/selrilia/selriliavideosdk/model/MixerCotent;", __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MixerCotent> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("createRemoteScreenContent.(Landroid/graphics/Rect;)Lcom/cloudroom/cloudroomvideosdk/model/MixerCotent;", __args);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MixerCotent> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (rect);
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='MixerCotent']/method[@name='createScreenContent' and count(parameter)=1 and parameter[1][@type='android.graphics.Rect']]"
-		[Register ("createScreenContent", "(Landroid/graphics/Rect;)Lcom/selrilia/selriliavideosdk/model/MixerCotent;", "")]
-		public static unsafe global::Com.Selrilia.Selriliavideosdk.Model.MixerCotent CreateScreenContent (global::Android.Graphics.Rect rect)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='MixerCotent']/method[@name='createScreenContent' and count(parameter)=1 and parameter[1][@type='android.graphics.Rect']]"
+		[Register ("createScreenContent", "(Landroid/graphics/Rect;)Lcom/cloudroom/cloudroomvideosdk/model/MixerCotent;", "")]
+		public static unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.MixerCotent CreateScreenContent (global::Android.Graphics.Rect rect)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((rect == null) ? IntPtr.Zero : ((global::Java.Lang.Object) rect).Handle);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("createScreenContent.(Landroid/graphics/Rect;)Lcom/selrilia/selriliavideosdk/model/MixerCotent;", __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MixerCotent> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("createScreenContent.(Landroid/graphics/Rect;)Lcom/cloudroom/cloudroomvideosdk/model/MixerCotent;", __args);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MixerCotent> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (rect);
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='MixerCotent']/method[@name='createTextContent' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.graphics.Rect']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='MixerCotent']/method[@name='createTextContent' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.graphics.Rect']]"
 [Obsolete ("deprecated")]
-		[Register ("createTextContent", "(Ljava/lang/String;Landroid/graphics/Rect;)Lcom/selrilia/selriliavideosdk/model/MixerCotent;", "")]
-		public static unsafe global::Com.Selrilia.Selriliavideosdk.Model.MixerCotent CreateTextContent (string text, global::Android.Graphics.Rect rect)
+		[Register ("createTextContent", "(Ljava/lang/String;Landroid/graphics/Rect;)Lcom/cloudroom/cloudroomvideosdk/model/MixerCotent;", "")]
+		public static unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.MixerCotent CreateTextContent (string text, global::Android.Graphics.Rect rect)
 		{
 			// Marked obsolete. The six-argument overload below is not, and it also takes the
 			// color, background color, font size and margin.
@@ -273,17 +273,17 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_text);
 				__args [1] = new JniArgumentValue ((rect == null) ? IntPtr.Zero : ((global::Java.Lang.Object) rect).Handle);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("createTextContent.(Ljava/lang/String;Landroid/graphics/Rect;)Lcom/selrilia/selriliavideosdk/model/MixerCotent;", __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MixerCotent> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("createTextContent.(Ljava/lang/String;Landroid/graphics/Rect;)Lcom/cloudroom/cloudroomvideosdk/model/MixerCotent;", __args);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MixerCotent> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_text);
 				GC.KeepAlive (rect);
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='MixerCotent']/method[@name='createTextContent' and count(parameter)=6 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.graphics.Rect'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='int'] and parameter[6][@type='int']]"
-		[Register ("createTextContent", "(Ljava/lang/String;Landroid/graphics/Rect;IIII)Lcom/selrilia/selriliavideosdk/model/MixerCotent;", "")]
-		public static unsafe global::Com.Selrilia.Selriliavideosdk.Model.MixerCotent CreateTextContent (string text, global::Android.Graphics.Rect rect, int color, int backgroundColor, int fontSize, int textMargin)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='MixerCotent']/method[@name='createTextContent' and count(parameter)=6 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.graphics.Rect'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='int'] and parameter[6][@type='int']]"
+		[Register ("createTextContent", "(Ljava/lang/String;Landroid/graphics/Rect;IIII)Lcom/cloudroom/cloudroomvideosdk/model/MixerCotent;", "")]
+		public static unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.MixerCotent CreateTextContent (string text, global::Android.Graphics.Rect rect, int color, int backgroundColor, int fontSize, int textMargin)
 		{
 			IntPtr native_text = JNIEnv.NewString (text);
 			try {
@@ -296,33 +296,33 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 				__args [3] = new JniArgumentValue (backgroundColor);
 				__args [4] = new JniArgumentValue (fontSize);
 				__args [5] = new JniArgumentValue (textMargin);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("createTextContent.(Ljava/lang/String;Landroid/graphics/Rect;IIII)Lcom/selrilia/selriliavideosdk/model/MixerCotent;", __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MixerCotent> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("createTextContent.(Ljava/lang/String;Landroid/graphics/Rect;IIII)Lcom/cloudroom/cloudroomvideosdk/model/MixerCotent;", __args);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MixerCotent> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_text);
 				GC.KeepAlive (rect);
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='MixerCotent']/method[@name='createTimeStampContent' and count(parameter)=1 and parameter[1][@type='android.graphics.Rect']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='MixerCotent']/method[@name='createTimeStampContent' and count(parameter)=1 and parameter[1][@type='android.graphics.Rect']]"
 		[Obsolete ("deprecated")]
-		[Register ("createTimeStampContent", "(Landroid/graphics/Rect;)Lcom/selrilia/selriliavideosdk/model/MixerCotent;", "")]
-		public static unsafe global::Com.Selrilia.Selriliavideosdk.Model.MixerCotent CreateTimeStampContent (global::Android.Graphics.Rect rect)
+		[Register ("createTimeStampContent", "(Landroid/graphics/Rect;)Lcom/cloudroom/cloudroomvideosdk/model/MixerCotent;", "")]
+		public static unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.MixerCotent CreateTimeStampContent (global::Android.Graphics.Rect rect)
 		{
 			// Marked obsolete, so calls still work but raise an obsolete warning.
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((rect == null) ? IntPtr.Zero : ((global::Java.Lang.Object) rect).Handle);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("createTimeStampContent.(Landroid/graphics/Rect;)Lcom/selrilia/selriliavideosdk/model/MixerCotent;", __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MixerCotent> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("createTimeStampContent.(Landroid/graphics/Rect;)Lcom/cloudroom/cloudroomvideosdk/model/MixerCotent;", __args);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MixerCotent> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (rect);
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='MixerCotent']/method[@name='createVideoContent' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='short'] and parameter[3][@type='android.graphics.Rect']]"
-		[Register ("createVideoContent", "(Ljava/lang/String;SLandroid/graphics/Rect;)Lcom/selrilia/selriliavideosdk/model/MixerCotent;", "")]
-		public static unsafe global::Com.Selrilia.Selriliavideosdk.Model.MixerCotent CreateVideoContent (string userID, short camID, global::Android.Graphics.Rect rect)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='MixerCotent']/method[@name='createVideoContent' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='short'] and parameter[3][@type='android.graphics.Rect']]"
+		[Register ("createVideoContent", "(Ljava/lang/String;SLandroid/graphics/Rect;)Lcom/cloudroom/cloudroomvideosdk/model/MixerCotent;", "")]
+		public static unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.MixerCotent CreateVideoContent (string userID, short camID, global::Android.Graphics.Rect rect)
 		{
 			IntPtr native_userID = JNIEnv.NewString (userID);
 			try {
@@ -332,8 +332,8 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 				// require changing both this signature and the Java method.
 				__args [1] = new JniArgumentValue (camID);
 				__args [2] = new JniArgumentValue ((rect == null) ? IntPtr.Zero : ((global::Java.Lang.Object) rect).Handle);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("createVideoContent.(Ljava/lang/String;SLandroid/graphics/Rect;)Lcom/selrilia/selriliavideosdk/model/MixerCotent;", __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MixerCotent> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("createVideoContent.(Ljava/lang/String;SLandroid/graphics/Rect;)Lcom/cloudroom/cloudroomvideosdk/model/MixerCotent;", __args);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MixerCotent> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_userID);
 				GC.KeepAlive (rect);

@@ -4,22 +4,22 @@ using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
 
-// Metadata.xml XPath class reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='MixerOutPutCfg']"
-namespace Com.Selrilia.Selriliavideosdk.Model
+// Metadata.xml XPath class reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='MixerOutPutCfg']"
+namespace Com.Selrilia.Cloudroomvideosdk.Model
 {
     /// <summary>
     /// Says where the mixed result goes and how: output type, local file name, server path, live
     /// address, retry count, upload-while-recording flag and encrypt type. All values live in the
     /// Java object's fields.
     /// </summary>
-    [global::Android.Runtime.Register ("com/selrilia/selriliavideosdk/model/MixerOutPutCfg", DoNotGenerateAcw=true)]
+    [global::Android.Runtime.Register ("com/cloudroom/cloudroomvideosdk/model/MixerOutPutCfg", DoNotGenerateAcw=true)]
 	public class MixerOutPutCfg : global::Java.Lang.Object {
 
 		/// <summary>
 		/// All lookups use this class name, which must match the Java class exactly, or the first
 		/// access fails at run time.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrilia/selriliavideosdk/model/MixerOutPutCfg", typeof (MixerOutPutCfg));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cloudroom/cloudroomvideosdk/model/MixerOutPutCfg", typeof (MixerOutPutCfg));
 
 		internal static IntPtr class_ref {
 			get {
@@ -212,15 +212,15 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 		static IntPtr type_jfieldId;
 
 		[Register ("type")]
-		public unsafe global::Com.Selrilia.Selriliavideosdk.Model.MIXER_OUTPUT_TYPE Type {
+		public unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_OUTPUT_TYPE Type {
 			get {
 				if (type_jfieldId == IntPtr.Zero)
-					type_jfieldId = JNIEnv.GetFieldID (class_ref, "type", "Lcom/selrilia/selriliavideosdk/model/MIXER_OUTPUT_TYPE;");
+					type_jfieldId = JNIEnv.GetFieldID (class_ref, "type", "Lcom/cloudroom/cloudroomvideosdk/model/MIXER_OUTPUT_TYPE;");
 				IntPtr __ret = JNIEnv.GetObjectField (Handle, type_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.MIXER_OUTPUT_TYPE> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MIXER_OUTPUT_TYPE> (__ret, JniHandleOwnership.TransferLocalRef);
 			} set {
 				if (type_jfieldId == IntPtr.Zero)
-					type_jfieldId = JNIEnv.GetFieldID (class_ref, "type", "Lcom/selrilia/selriliavideosdk/model/MIXER_OUTPUT_TYPE;");
+					type_jfieldId = JNIEnv.GetFieldID (class_ref, "type", "Lcom/cloudroom/cloudroomvideosdk/model/MIXER_OUTPUT_TYPE;");
 				// A null value stores a Java null. The local reference is freed in finally, even
 				// if SetField throws.
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);

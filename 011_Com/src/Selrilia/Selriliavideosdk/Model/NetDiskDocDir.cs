@@ -8,13 +8,13 @@ using Java.Interop;
 using Java.Lang;
 using System.Collections;
 
-namespace Com.Selrilia.Selriliavideosdk.Model
+namespace Com.Selrilia.Cloudroomvideosdk.Model
 {
 	/// <summary>
 	/// Binds a cloud-disk document folder. The field descriptors name only ArrayList with no
 	/// element type, so Files and SubDirs are untyped IList here.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/selrilia/selriliavideosdk/model/NetDiskDocDir", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/cloudroom/cloudroomvideosdk/model/NetDiskDocDir", DoNotGenerateAcw=true)]
 	public class NetDiskDocDir : global::Java.Lang.Object {
 
 		[Register ("files")]
@@ -86,7 +86,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 			get { return _members.ManagedPeerType; }
 		}
 
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrilia/selriliavideosdk/model/NetDiskDocDir", typeof (NetDiskDocDir));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cloudroom/cloudroomvideosdk/model/NetDiskDocDir", typeof (NetDiskDocDir));
 
 		protected NetDiskDocDir (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{

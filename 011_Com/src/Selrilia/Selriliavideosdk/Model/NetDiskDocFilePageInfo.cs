@@ -8,13 +8,13 @@ using Java.Interop;
 using Java.Lang;
 using System.Collections;
 
-namespace Com.Selrilia.Selriliavideosdk.Model
+namespace Com.Selrilia.Cloudroomvideosdk.Model
 {
 	/// <summary>
 	/// Binds the page details of a cloud-disk document. No Java wrapper class is generated, so the
 	/// Java class must exist under this exact name.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/selrilia/selriliavideosdk/model/NetDiskDocFilePageInfo", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/cloudroom/cloudroomvideosdk/model/NetDiskDocFilePageInfo", DoNotGenerateAcw=true)]
 	public class NetDiskDocFilePageInfo : global::Java.Lang.Object {
 
 		[Register ("fileList")]
@@ -88,7 +88,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 			get { return _members.ManagedPeerType; }
 		}
 
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrilia/selriliavideosdk/model/NetDiskDocFilePageInfo", typeof (NetDiskDocFilePageInfo));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cloudroom/cloudroomvideosdk/model/NetDiskDocFilePageInfo", typeof (NetDiskDocFilePageInfo));
 
 		protected NetDiskDocFilePageInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{

@@ -6,13 +6,13 @@ using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
 
-namespace Com.Selrilia.Selriliavideosdk.Model
+namespace Com.Selrilia.Cloudroomvideosdk.Model
 {
 	/// <summary>
 	/// Binds a service-queue description. The strings in the lookups are the Java field names;
 	/// renaming a C# property is harmless, but changing a string breaks the lookup.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/selrilia/selriliavideosdk/model/QueueInfo", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/cloudroom/cloudroomvideosdk/model/QueueInfo", DoNotGenerateAcw=true)]
 	public class QueueInfo : global::Java.Lang.Object {
 		[Register ("desc")]
 		public string Desc {
@@ -101,7 +101,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 			get { return _members.ManagedPeerType; }
 		}
 
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrilia/selriliavideosdk/model/QueueInfo", typeof (QueueInfo));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cloudroom/cloudroomvideosdk/model/QueueInfo", typeof (QueueInfo));
 
 		protected QueueInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{

@@ -6,13 +6,13 @@ using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
 
-namespace Com.Selrilia.Selriliavideosdk.Model
+namespace Com.Selrilia.Cloudroomvideosdk.Model
 {
 	/// <summary>
 	/// Binds a queue's status. Its queID is resolved against this class, separately from the
 	/// same-named fields in QueueInfo and QueuingInfo.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/selrilia/selriliavideosdk/model/QueueStatus", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/cloudroom/cloudroomvideosdk/model/QueueStatus", DoNotGenerateAcw=true)]
 	public class QueueStatus : global::Java.Lang.Object {
 		[Register ("agent_num")]
 		public int AgentNum {
@@ -90,7 +90,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 			get { return _members.ManagedPeerType; }
 		}
 
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrilia/selriliavideosdk/model/QueueStatus", typeof (QueueStatus));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cloudroom/cloudroomvideosdk/model/QueueStatus", typeof (QueueStatus));
 
 		protected QueueStatus (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{

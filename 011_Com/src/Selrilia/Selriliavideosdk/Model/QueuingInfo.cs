@@ -6,13 +6,13 @@ using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
 
-namespace Com.Selrilia.Selriliavideosdk.Model
+namespace Com.Selrilia.Cloudroomvideosdk.Model
 {
 	/// <summary>
 	/// Binds a caller's place in a queue. All three values are Java ints, read and written through
 	/// JNI on every access with no caching.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/selrilia/selriliavideosdk/model/QueuingInfo", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/cloudroom/cloudroomvideosdk/model/QueuingInfo", DoNotGenerateAcw=true)]
 	public class QueuingInfo : global::Java.Lang.Object {
 		/// <summary>
 		/// A set lands on the Java object at once, and the next get reads it back through a new JNI
@@ -81,7 +81,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 			get { return _members.ManagedPeerType; }
 		}
 
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrilia/selriliavideosdk/model/QueuingInfo", typeof (QueuingInfo));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cloudroom/cloudroomvideosdk/model/QueuingInfo", typeof (QueuingInfo));
 
 		protected QueuingInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{

@@ -2,9 +2,9 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.selrilia.selriliavideosdk.whiteboard']/class[@name='WhiteBoardHelper']"
-	[global::Android.Runtime.Register ("com/selrilia/selriliavideosdk/whiteboard/WhiteBoardHelper", DoNotGenerateAcw=true)]
+namespace Com.Selrilia.Cloudroomvideosdk.Whiteboard {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.whiteboard']/class[@name='WhiteBoardHelper']"
+	[global::Android.Runtime.Register ("com/cloudroom/cloudroomvideosdk/whiteboard/WhiteBoardHelper", DoNotGenerateAcw=true)]
 	public class WhiteBoardHelper : global::Java.Lang.Object {
 		/// <summary>
 		/// Every member id below is a Java method name plus its JNI signature, such as
@@ -12,7 +12,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 		/// here. A name or signature that doesn't match the Java class exactly fails only at run
 		/// time, when the member is first used.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrilia/selriliavideosdk/whiteboard/WhiteBoardHelper", typeof (WhiteBoardHelper));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cloudroom/cloudroomvideosdk/whiteboard/WhiteBoardHelper", typeof (WhiteBoardHelper));
 
 		internal static IntPtr class_ref {
 			get {
@@ -65,7 +65,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 		{
 			// DoNotTransfer because the JNI reference belongs to the Java caller for the length of
 			// the callback. Taking ownership would release a reference Java still holds.
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.ElementColor;
 		}
 #pragma warning restore 0169
@@ -81,13 +81,13 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 
 		static void n_SetElementColor_I (IntPtr jnienv, IntPtr native__this, int elementColor)
 		{
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.ElementColor = elementColor;
 		}
 #pragma warning restore 0169
 
 		public unsafe virtual int ElementColor {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.whiteboard']/class[@name='WhiteBoardHelper']/method[@name='getElementColor' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.whiteboard']/class[@name='WhiteBoardHelper']/method[@name='getElementColor' and count(parameter)=0]"
 			[Register ("getElementColor", "()I", "GetGetElementColorHandler")]
 			get {
 				const string __id = "getElementColor.()I";
@@ -100,7 +100,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 			} finally {
 			}
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.whiteboard']/class[@name='WhiteBoardHelper']/method[@name='setElementColor' and count(parameter)=1 and parameter[1][@type='int']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.whiteboard']/class[@name='WhiteBoardHelper']/method[@name='setElementColor' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setElementColor", "(I)V", "GetSetElementColor_IHandler")]
 			set {
 				const string __id = "setElementColor.(I)V";
@@ -126,7 +126,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 
 		static int n_GetElementPixel (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.ElementPixel;
 		}
 #pragma warning restore 0169
@@ -142,13 +142,13 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 
 		static void n_SetElementPixel_I (IntPtr jnienv, IntPtr native__this, int elementPixel)
 		{
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.ElementPixel = elementPixel;
 		}
 #pragma warning restore 0169
 
 		public unsafe virtual int ElementPixel {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.whiteboard']/class[@name='WhiteBoardHelper']/method[@name='getElementPixel' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.whiteboard']/class[@name='WhiteBoardHelper']/method[@name='getElementPixel' and count(parameter)=0]"
 			[Register ("getElementPixel", "()I", "GetGetElementPixelHandler")]
 			get {
 				const string __id = "getElementPixel.()I";
@@ -158,7 +158,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 			} finally {
 			}
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.whiteboard']/class[@name='WhiteBoardHelper']/method[@name='setElementPixel' and count(parameter)=1 and parameter[1][@type='int']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.whiteboard']/class[@name='WhiteBoardHelper']/method[@name='setElementPixel' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setElementPixel", "(I)V", "GetSetElementPixel_IHandler")]
 			set {
 				const string __id = "setElementPixel.(I)V";
@@ -175,50 +175,50 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 		/// The empty connector in Register means there is no managed override hook, because a
 		/// static getter cannot be overridden.
 		/// </summary>
-		public static unsafe global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper Instance {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.whiteboard']/class[@name='WhiteBoardHelper']/method[@name='getInstance' and count(parameter)=0]"
-			[Register ("getInstance", "()Lcom/selrilia/selriliavideosdk/whiteboard/WhiteBoardHelper;", "")]
+		public static unsafe global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper Instance {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.whiteboard']/class[@name='WhiteBoardHelper']/method[@name='getInstance' and count(parameter)=0]"
+			[Register ("getInstance", "()Lcom/cloudroom/cloudroomvideosdk/whiteboard/WhiteBoardHelper;", "")]
 			get {
-				const string __id = "getInstance.()Lcom/selrilia/selriliavideosdk/whiteboard/WhiteBoardHelper;";
+				const string __id = "getInstance.()Lcom/cloudroom/cloudroomvideosdk/whiteboard/WhiteBoardHelper;";
 			try {
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
 				// TransferLocalRef makes the wrapper take over the local reference returned by
 				// Java and release it. A null Java result gives a null wrapper.
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 			}
 		}
 
-		static Delegate cb_getWhiteBoardData_Lcom_selrilia_selriliavideosdk_model_SubPage_I;
+		static Delegate cb_getWhiteBoardData_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_I;
 #pragma warning disable 0169
-		static Delegate GetGetWhiteBoardData_Lcom_selrilia_selriliavideosdk_model_SubPage_IHandler ()
+		static Delegate GetGetWhiteBoardData_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_IHandler ()
 		{
-			if (cb_getWhiteBoardData_Lcom_selrilia_selriliavideosdk_model_SubPage_I == null)
-				cb_getWhiteBoardData_Lcom_selrilia_selriliavideosdk_model_SubPage_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLI_L) n_GetWhiteBoardData_Lcom_selrilia_selriliavideosdk_model_SubPage_I);
-			return cb_getWhiteBoardData_Lcom_selrilia_selriliavideosdk_model_SubPage_I;
+			if (cb_getWhiteBoardData_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_I == null)
+				cb_getWhiteBoardData_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLI_L) n_GetWhiteBoardData_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_I);
+			return cb_getWhiteBoardData_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_I;
 		}
 
 		/// <summary>
 		/// This path runs only for managed subclasses that override GetWhiteBoardData and are
 		/// invoked from Java.
 		/// </summary>
-		static IntPtr n_GetWhiteBoardData_Lcom_selrilia_selriliavideosdk_model_SubPage_I (IntPtr jnienv, IntPtr native__this, IntPtr native_page, int boardPageNo)
+		static IntPtr n_GetWhiteBoardData_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_I (IntPtr jnienv, IntPtr native__this, IntPtr native_page, int boardPageNo)
 		{
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Selrilia.Selriliavideosdk.Model.SubPage page = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.SubPage> (native_page, JniHandleOwnership.DoNotTransfer);
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardData __ret = __this.GetWhiteBoardData (page, boardPageNo);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage page = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage> (native_page, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardData __ret = __this.GetWhiteBoardData (page, boardPageNo);
 			// Java expects a fresh local reference that it owns. A null return reaches Java as
 			// null.
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.whiteboard']/class[@name='WhiteBoardHelper']/method[@name='getWhiteBoardData' and count(parameter)=2 and parameter[1][@type='com.selrilia.selriliavideosdk.model.SubPage'] and parameter[2][@type='int']]"
-		[Register ("getWhiteBoardData", "(Lcom/selrilia/selriliavideosdk/model/SubPage;I)Lcom/selrilia/selriliavideosdk/whiteboard/WhiteBoardData;", "GetGetWhiteBoardData_Lcom_selrilia_selriliavideosdk_model_SubPage_IHandler")]
-		public virtual unsafe global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardData GetWhiteBoardData (global::Com.Selrilia.Selriliavideosdk.Model.SubPage page, int boardPageNo)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.whiteboard']/class[@name='WhiteBoardHelper']/method[@name='getWhiteBoardData' and count(parameter)=2 and parameter[1][@type='com.cloudroom.cloudroomvideosdk.model.SubPage'] and parameter[2][@type='int']]"
+		[Register ("getWhiteBoardData", "(Lcom/cloudroom/cloudroomvideosdk/model/SubPage;I)Lcom/cloudroom/cloudroomvideosdk/whiteboard/WhiteBoardData;", "GetGetWhiteBoardData_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_IHandler")]
+		public virtual unsafe global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardData GetWhiteBoardData (global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage page, int boardPageNo)
 		{
-			const string __id = "getWhiteBoardData.(Lcom/selrilia/selriliavideosdk/model/SubPage;I)Lcom/selrilia/selriliavideosdk/whiteboard/WhiteBoardData;";
+			const string __id = "getWhiteBoardData.(Lcom/cloudroom/cloudroomvideosdk/model/SubPage;I)Lcom/cloudroom/cloudroomvideosdk/whiteboard/WhiteBoardData;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null page is sent to Java as a null reference, so how null is handled is
@@ -226,7 +226,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 				__args [0] = new JniArgumentValue ((page == null) ? IntPtr.Zero : ((global::Java.Lang.Object) page).Handle);
 				__args [1] = new JniArgumentValue (boardPageNo);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardData> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardData> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// This keeps page reachable until the Java call has finished. Without it, the
 				// managed wrapper could be collected and its handle released while Java is still
@@ -235,28 +235,28 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 			}
 		}
 
-		static Delegate cb_setWhiteBoardUIView_Lcom_selrilia_selriliavideosdk_whiteboard_WhiteBoardUIView_;
+		static Delegate cb_setWhiteBoardUIView_Lcom_cloudroom_cloudroomvideosdk_whiteboard_WhiteBoardUIView_;
 #pragma warning disable 0169
-		static Delegate GetSetWhiteBoardUIView_Lcom_selrilia_selriliavideosdk_whiteboard_WhiteBoardUIView_Handler ()
+		static Delegate GetSetWhiteBoardUIView_Lcom_cloudroom_cloudroomvideosdk_whiteboard_WhiteBoardUIView_Handler ()
 		{
-			if (cb_setWhiteBoardUIView_Lcom_selrilia_selriliavideosdk_whiteboard_WhiteBoardUIView_ == null)
-				cb_setWhiteBoardUIView_Lcom_selrilia_selriliavideosdk_whiteboard_WhiteBoardUIView_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetWhiteBoardUIView_Lcom_selrilia_selriliavideosdk_whiteboard_WhiteBoardUIView_);
-			return cb_setWhiteBoardUIView_Lcom_selrilia_selriliavideosdk_whiteboard_WhiteBoardUIView_;
+			if (cb_setWhiteBoardUIView_Lcom_cloudroom_cloudroomvideosdk_whiteboard_WhiteBoardUIView_ == null)
+				cb_setWhiteBoardUIView_Lcom_cloudroom_cloudroomvideosdk_whiteboard_WhiteBoardUIView_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetWhiteBoardUIView_Lcom_cloudroom_cloudroomvideosdk_whiteboard_WhiteBoardUIView_);
+			return cb_setWhiteBoardUIView_Lcom_cloudroom_cloudroomvideosdk_whiteboard_WhiteBoardUIView_;
 		}
 
-		static void n_SetWhiteBoardUIView_Lcom_selrilia_selriliavideosdk_whiteboard_WhiteBoardUIView_ (IntPtr jnienv, IntPtr native__this, IntPtr native_whiteBoardUIView)
+		static void n_SetWhiteBoardUIView_Lcom_cloudroom_cloudroomvideosdk_whiteboard_WhiteBoardUIView_ (IntPtr jnienv, IntPtr native__this, IntPtr native_whiteBoardUIView)
 		{
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardUIView whiteBoardUIView = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardUIView> (native_whiteBoardUIView, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardUIView whiteBoardUIView = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardUIView> (native_whiteBoardUIView, JniHandleOwnership.DoNotTransfer);
 			__this.SetWhiteBoardUIView (whiteBoardUIView);
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.whiteboard']/class[@name='WhiteBoardHelper']/method[@name='setWhiteBoardUIView' and count(parameter)=1 and parameter[1][@type='com.selrilia.selriliavideosdk.whiteboard.WhiteBoardUIView']]"
-		[Register ("setWhiteBoardUIView", "(Lcom/selrilia/selriliavideosdk/whiteboard/WhiteBoardUIView;)V", "GetSetWhiteBoardUIView_Lcom_selrilia_selriliavideosdk_whiteboard_WhiteBoardUIView_Handler")]
-		public virtual unsafe void SetWhiteBoardUIView (global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardUIView whiteBoardUIView)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.whiteboard']/class[@name='WhiteBoardHelper']/method[@name='setWhiteBoardUIView' and count(parameter)=1 and parameter[1][@type='com.cloudroom.cloudroomvideosdk.whiteboard.WhiteBoardUIView']]"
+		[Register ("setWhiteBoardUIView", "(Lcom/cloudroom/cloudroomvideosdk/whiteboard/WhiteBoardUIView;)V", "GetSetWhiteBoardUIView_Lcom_cloudroom_cloudroomvideosdk_whiteboard_WhiteBoardUIView_Handler")]
+		public virtual unsafe void SetWhiteBoardUIView (global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardUIView whiteBoardUIView)
 		{
-			const string __id = "setWhiteBoardUIView.(Lcom/selrilia/selriliavideosdk/whiteboard/WhiteBoardUIView;)V";
+			const string __id = "setWhiteBoardUIView.(Lcom/cloudroom/cloudroomvideosdk/whiteboard/WhiteBoardUIView;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null view is passed through as a Java null rather than rejected here.
@@ -280,7 +280,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 
 		static int n_Sp2px_Landroid_content_Context_F (IntPtr jnienv, IntPtr native__this, IntPtr native_context, float spValue)
 		{
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The context reference is borrowed from the Java caller, not owned, hence
 			// DoNotTransfer.
 			global::Android.Content.Context context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer);
@@ -289,7 +289,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.whiteboard']/class[@name='WhiteBoardHelper']/method[@name='sp2px' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='float']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.whiteboard']/class[@name='WhiteBoardHelper']/method[@name='sp2px' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='float']]"
 		[Register ("sp2px", "(Landroid/content/Context;F)I", "GetSp2px_Landroid_content_Context_FHandler")]
 		public virtual unsafe int Sp2px (global::Android.Content.Context context, float spValue)
 		{

@@ -2,11 +2,11 @@ using Android.Runtime;
 using Java.Interop;
 using System;
 
-namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
+namespace Com.Selrilia.Cloudroomvideosdk.Whiteboard {
 	/// <java-name>
-	/// com/selrilia/selriliavideosdk/whiteboard/WhiteBoardHelper2
+	/// com/cloudroom/cloudroomvideosdk/whiteboard/WhiteBoardHelper2
 	/// </java-name>
-	[global::Android.Runtime.Register ("com/selrilia/selriliavideosdk/whiteboard/WhiteBoardHelper2", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/cloudroom/cloudroomvideosdk/whiteboard/WhiteBoardHelper2", DoNotGenerateAcw=true)]
 	public class WhiteBoardHelper2 : global::Java.Lang.Object {
 
 		/// <summary>
@@ -21,9 +21,9 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 		static Delegate cb_appendShapeDat_III;
 		static Delegate cb_fillData_Ljava_io_DataOutputStream_;
 		static Delegate cb_getData;
-		static Delegate cb_getWhiteBoardData_Lcom_selrilia_selriliavideosdk_model_SubPage_I;
+		static Delegate cb_getWhiteBoardData_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_I;
 		static Delegate cb_setCreateMeet_Z;
-		static Delegate cb_setWhiteBoardUIView_Lcom_selrilia_selriliavideosdk_whiteboard_WhiteBoardUIView2_;
+		static Delegate cb_setWhiteBoardUIView_Lcom_cloudroom_cloudroomvideosdk_whiteboard_WhiteBoardUIView2_;
 		static Delegate cb_sp2px_Landroid_content_Context_F;
 
 		/// <summary>
@@ -81,7 +81,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 		/// </summary>
 		static int n_GetElementColor (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// This goes through the virtual property so a managed override runs.
 			return __this.ElementColor;
 		}
@@ -95,7 +95,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 
 		static void n_SetElementColor_I (IntPtr jnienv, IntPtr native__this, int elementColor)
 		{
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.ElementColor = elementColor;
 		}
 
@@ -135,7 +135,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 
 		static int n_GetElementPixel (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.ElementPixel;
 		}
 
@@ -148,7 +148,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 
 		static void n_SetElementPixel_I (IntPtr jnienv, IntPtr native__this, int elementPixel)
 		{
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.ElementPixel = elementPixel;
 		}
 
@@ -181,15 +181,15 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 		/// <summary>
 		/// This calls the static Java getInstance, so it has no connector and cannot be overridden.
 		/// </summary>
-		public static unsafe global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper2 Instance {
-			[global::Android.Runtime.Register ("getInstance", "()Lcom/selrilia/selriliavideosdk/whiteboard/WhiteBoardHelper2;", "")]
+		public static unsafe global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper2 Instance {
+			[global::Android.Runtime.Register ("getInstance", "()Lcom/cloudroom/cloudroomvideosdk/whiteboard/WhiteBoardHelper2;", "")]
 			get {
-				const string __id = "getInstance.()Lcom/selrilia/selriliavideosdk/whiteboard/WhiteBoardHelper2;";
+				const string __id = "getInstance.()Lcom/cloudroom/cloudroomvideosdk/whiteboard/WhiteBoardHelper2;";
 				try {
 					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
 					// TransferLocalRef hands the returned local reference to the wrapper, which
 					// releases it. A null Java result gives null.
-					return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper2> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper2> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -204,7 +204,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 
 		static void n_AddShape_III (IntPtr jnienv, IntPtr native__this, int page, int x, int y)
 		{
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.AddShape (page, x, y);
 		}
 
@@ -236,7 +236,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 
 		static void n_AppendShapeDat_III (IntPtr jnienv, IntPtr native__this, int page, int x, int y)
 		{
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.AppendShapeDat (page, x, y);
 		}
 
@@ -266,7 +266,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 
 		static bool n_FillData_Ljava_io_DataOutputStream_ (IntPtr jnienv, IntPtr native__this, IntPtr native_dos)
 		{
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The stream wrapper is borrowed from the Java caller and not owned here.
 			global::Java.IO.DataOutputStream dos = global::Java.Lang.Object.GetObject<global::Java.IO.DataOutputStream> (native_dos, JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.FillData (dos);
@@ -303,7 +303,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 
 		static IntPtr n_GetData (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// JNIEnv.NewArray builds a Java byte[] from the managed array and returns it as a
 			// local reference for the Java caller.
 			return JNIEnv.NewArray (__this.GetData ());
@@ -322,27 +322,27 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 			}
 		}
 
-		static Delegate GetGetWhiteBoardData_Lcom_selrilia_selriliavideosdk_model_SubPage_IHandler ()
+		static Delegate GetGetWhiteBoardData_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_IHandler ()
 		{
-			if (cb_getWhiteBoardData_Lcom_selrilia_selriliavideosdk_model_SubPage_I == null)
-				cb_getWhiteBoardData_Lcom_selrilia_selriliavideosdk_model_SubPage_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLI_L) n_GetWhiteBoardData_Lcom_selrilia_selriliavideosdk_model_SubPage_I);
-			return cb_getWhiteBoardData_Lcom_selrilia_selriliavideosdk_model_SubPage_I;
+			if (cb_getWhiteBoardData_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_I == null)
+				cb_getWhiteBoardData_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLI_L) n_GetWhiteBoardData_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_I);
+			return cb_getWhiteBoardData_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_I;
 		}
 
-		static IntPtr n_GetWhiteBoardData_Lcom_selrilia_selriliavideosdk_model_SubPage_I (IntPtr jnienv, IntPtr native__this, IntPtr native_page, int boardPageNo)
+		static IntPtr n_GetWhiteBoardData_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_I (IntPtr jnienv, IntPtr native__this, IntPtr native_page, int boardPageNo)
 		{
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Selrilia.Selriliavideosdk.Model.SubPage page = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.SubPage> (native_page, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage page = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage> (native_page, JniHandleOwnership.DoNotTransfer);
 			// ToLocalJniHandle gives the Java caller a new local reference. The managed wrapper
 			// keeps its own.
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetWhiteBoardData (page, boardPageNo));
 			return __ret;
 		}
 
-		[global::Android.Runtime.Register ("getWhiteBoardData", "(Lcom/selrilia/selriliavideosdk/model/SubPage;I)Lcom/selrilia/selriliavideosdk/whiteboard/WhiteBoardData;", "GetGetWhiteBoardData_Lcom_selrilia_selriliavideosdk_model_SubPage_IHandler")]
-		public unsafe virtual global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardData GetWhiteBoardData (global::Com.Selrilia.Selriliavideosdk.Model.SubPage page, int boardPageNo)
+		[global::Android.Runtime.Register ("getWhiteBoardData", "(Lcom/cloudroom/cloudroomvideosdk/model/SubPage;I)Lcom/cloudroom/cloudroomvideosdk/whiteboard/WhiteBoardData;", "GetGetWhiteBoardData_Lcom_cloudroom_cloudroomvideosdk_model_SubPage_IHandler")]
+		public unsafe virtual global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardData GetWhiteBoardData (global::Com.Selrilia.Cloudroomvideosdk.Model.SubPage page, int boardPageNo)
 		{
-			const string __id = "getWhiteBoardData.(Lcom/selrilia/selriliavideosdk/model/SubPage;I)Lcom/selrilia/selriliavideosdk/whiteboard/WhiteBoardData;";
+			const string __id = "getWhiteBoardData.(Lcom/cloudroom/cloudroomvideosdk/model/SubPage;I)Lcom/cloudroom/cloudroomvideosdk/whiteboard/WhiteBoardData;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null page is passed to Java as a null reference. boardPageNo is forwarded
@@ -350,7 +350,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 				__args [0] = new JniArgumentValue ((page == null) ? IntPtr.Zero : ((global::Java.Lang.Object) page).Handle);
 				__args [1] = new JniArgumentValue (boardPageNo);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardData> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardData> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// This keeps page reachable until the Java call returns.
 				GC.KeepAlive (page);
@@ -366,7 +366,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 
 		static void n_SetCreateMeet_Z (IntPtr jnienv, IntPtr native__this, bool create)
 		{
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetCreateMeet (create);
 		}
 
@@ -383,24 +383,24 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 			}
 		}
 
-		static Delegate GetSetWhiteBoardUIView_Lcom_selrilia_selriliavideosdk_whiteboard_WhiteBoardUIView2_Handler ()
+		static Delegate GetSetWhiteBoardUIView_Lcom_cloudroom_cloudroomvideosdk_whiteboard_WhiteBoardUIView2_Handler ()
 		{
-			if (cb_setWhiteBoardUIView_Lcom_selrilia_selriliavideosdk_whiteboard_WhiteBoardUIView2_ == null)
-				cb_setWhiteBoardUIView_Lcom_selrilia_selriliavideosdk_whiteboard_WhiteBoardUIView2_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetWhiteBoardUIView_Lcom_selrilia_selriliavideosdk_whiteboard_WhiteBoardUIView2_);
-			return cb_setWhiteBoardUIView_Lcom_selrilia_selriliavideosdk_whiteboard_WhiteBoardUIView2_;
+			if (cb_setWhiteBoardUIView_Lcom_cloudroom_cloudroomvideosdk_whiteboard_WhiteBoardUIView2_ == null)
+				cb_setWhiteBoardUIView_Lcom_cloudroom_cloudroomvideosdk_whiteboard_WhiteBoardUIView2_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetWhiteBoardUIView_Lcom_cloudroom_cloudroomvideosdk_whiteboard_WhiteBoardUIView2_);
+			return cb_setWhiteBoardUIView_Lcom_cloudroom_cloudroomvideosdk_whiteboard_WhiteBoardUIView2_;
 		}
 
-		static void n_SetWhiteBoardUIView_Lcom_selrilia_selriliavideosdk_whiteboard_WhiteBoardUIView2_ (IntPtr jnienv, IntPtr native__this, IntPtr native_whiteBoardUIView)
+		static void n_SetWhiteBoardUIView_Lcom_cloudroom_cloudroomvideosdk_whiteboard_WhiteBoardUIView2_ (IntPtr jnienv, IntPtr native__this, IntPtr native_whiteBoardUIView)
 		{
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardUIView2 whiteBoardUIView = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardUIView2> (native_whiteBoardUIView, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardUIView2 whiteBoardUIView = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardUIView2> (native_whiteBoardUIView, JniHandleOwnership.DoNotTransfer);
 			__this.SetWhiteBoardUIView (whiteBoardUIView);
 		}
 
-		[global::Android.Runtime.Register ("setWhiteBoardUIView", "(Lcom/selrilia/selriliavideosdk/whiteboard/WhiteBoardUIView2;)V", "GetSetWhiteBoardUIView_Lcom_selrilia_selriliavideosdk_whiteboard_WhiteBoardUIView2_Handler")]
-		public unsafe virtual void SetWhiteBoardUIView (global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardUIView2 whiteBoardUIView)
+		[global::Android.Runtime.Register ("setWhiteBoardUIView", "(Lcom/cloudroom/cloudroomvideosdk/whiteboard/WhiteBoardUIView2;)V", "GetSetWhiteBoardUIView_Lcom_cloudroom_cloudroomvideosdk_whiteboard_WhiteBoardUIView2_Handler")]
+		public unsafe virtual void SetWhiteBoardUIView (global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardUIView2 whiteBoardUIView)
 		{
-			const string __id = "setWhiteBoardUIView.(Lcom/selrilia/selriliavideosdk/whiteboard/WhiteBoardUIView2;)V";
+			const string __id = "setWhiteBoardUIView.(Lcom/cloudroom/cloudroomvideosdk/whiteboard/WhiteBoardUIView2;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null view is passed to Java as a null reference.
@@ -421,7 +421,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 
 		static int n_Sp2px_Landroid_content_Context_F (IntPtr jnienv, IntPtr native__this, IntPtr native_context, float spValue)
 		{
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardHelper2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardHelper2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer);
 			int __ret = __this.Sp2px (context, spValue);
 			return __ret;
@@ -447,6 +447,6 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 		/// The class path here must match the Register attribute on this type, because every method
 		/// id above is resolved through this object.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrilia/selriliavideosdk/whiteboard/WhiteBoardHelper2", typeof (WhiteBoardHelper2));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cloudroom/cloudroomvideosdk/whiteboard/WhiteBoardHelper2", typeof (WhiteBoardHelper2));
 	}
 }

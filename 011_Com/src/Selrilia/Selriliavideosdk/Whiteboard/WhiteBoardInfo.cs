@@ -2,11 +2,11 @@ using Android.Runtime;
 using Java.Interop;
 using System;
 
-namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
+namespace Com.Selrilia.Cloudroomvideosdk.Whiteboard {
 	/// <java-name>
-	/// com/selrilia/selriliavideosdk/whiteboard/WhiteBoardInfo
+	/// com/cloudroom/cloudroomvideosdk/whiteboard/WhiteBoardInfo
 	/// </java-name>
-	[global::Android.Runtime.Register ("com/selrilia/selriliavideosdk/whiteboard/WhiteBoardInfo", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/cloudroom/cloudroomvideosdk/whiteboard/WhiteBoardInfo", DoNotGenerateAcw=true)]
 	public class WhiteBoardInfo : global::Java.Lang.Object {
 
 		/// <summary>
@@ -38,16 +38,16 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 		}
 
 		[global::Android.Runtime.Register ("mSubPageInfo")]
-		public global::Com.Selrilia.Selriliavideosdk.Model.SubPageInfo MSubPageInfo {
+		public global::Com.Selrilia.Cloudroomvideosdk.Model.SubPageInfo MSubPageInfo {
 			get {
-				const string __id = "mSubPageInfo.Lcom/selrilia/selriliavideosdk/model/SubPageInfo;";
+				const string __id = "mSubPageInfo.Lcom/cloudroom/cloudroomvideosdk/model/SubPageInfo;";
 		
 				var __v = _members.InstanceFields.GetObjectValue (__id, this);
 				// TransferLocalRef passes the field's local reference to the returned wrapper.
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.SubPageInfo> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.SubPageInfo> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				const string __id = "mSubPageInfo.Lcom/selrilia/selriliavideosdk/model/SubPageInfo;";
+				const string __id = "mSubPageInfo.Lcom/cloudroom/cloudroomvideosdk/model/SubPageInfo;";
 				// The local reference is only needed until SetValue stores it in the field.
 				IntPtr native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);try {
 					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (native_value));
@@ -106,8 +106,8 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 			}
 		}
 
-		[global::Android.Runtime.Register (".ctor", "(Lcom/selrilia/selriliavideosdk/model/SubPageInfo;)V", "")]
-		public unsafe WhiteBoardInfo (global::Com.Selrilia.Selriliavideosdk.Model.SubPageInfo subPageInfo) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		[global::Android.Runtime.Register (".ctor", "(Lcom/cloudroom/cloudroomvideosdk/model/SubPageInfo;)V", "")]
+		public unsafe WhiteBoardInfo (global::Com.Selrilia.Cloudroomvideosdk.Model.SubPageInfo subPageInfo) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -117,15 +117,15 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard {
 				// A null subPageInfo is passed to the Java constructor as a null reference.
 				__args [0] = new JniArgumentValue ((subPageInfo == null) ? IntPtr.Zero : ((global::Java.Lang.Object) subPageInfo).Handle);
 				JniObjectReference o;
-				o = _members.InstanceMethods.StartCreateInstance ("(Lcom/selrilia/selriliavideosdk/model/SubPageInfo;)V", GetType (), __args);
+				o = _members.InstanceMethods.StartCreateInstance ("(Lcom/cloudroom/cloudroomvideosdk/model/SubPageInfo;)V", GetType (), __args);
 				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("(Lcom/selrilia/selriliavideosdk/model/SubPageInfo;)V", this, __args);
+				_members.InstanceMethods.FinishCreateInstance ("(Lcom/cloudroom/cloudroomvideosdk/model/SubPageInfo;)V", this, __args);
 			} finally {
 				// This keeps subPageInfo reachable until the Java constructor finishes.
 				GC.KeepAlive (subPageInfo);
 			}
 		}
 
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrilia/selriliavideosdk/whiteboard/WhiteBoardInfo", typeof (WhiteBoardInfo));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cloudroom/cloudroomvideosdk/whiteboard/WhiteBoardInfo", typeof (WhiteBoardInfo));
 	}
 }

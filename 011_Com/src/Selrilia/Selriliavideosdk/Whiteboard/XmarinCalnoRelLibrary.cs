@@ -2,18 +2,18 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Selrilia.Selriliavideosdk.Whiteboard
+namespace Com.Selrilia.Cloudroomvideosdk.Whiteboard
 {
 
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.selrilia.selriliavideosdk.whiteboard']/class[@name='WhiteBoardUIView2']"
-	[global::Android.Runtime.Register("com/selrilia/selriliavideosdk/whiteboard/WhiteBoardUIView2", DoNotGenerateAcw = true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.whiteboard']/class[@name='WhiteBoardUIView2']"
+	[global::Android.Runtime.Register("com/cloudroom/cloudroomvideosdk/whiteboard/WhiteBoardUIView2", DoNotGenerateAcw = true)]
 	public class WhiteBoardUIView2 : global::Android.Views.View
 	{
 		/// <summary>
 		/// One JniPeerMembers per type caches the class and the member lookups keyed by the id
 		/// strings below. The JNI class name here must match the Java class exactly.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrilia/selriliavideosdk/whiteboard/WhiteBoardUIView2", typeof (WhiteBoardUIView2));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cloudroom/cloudroomvideosdk/whiteboard/WhiteBoardUIView2", typeof (WhiteBoardUIView2));
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -54,7 +54,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard
 		}
 
 		static Delegate cb_getSubPageInfo;
-		static Delegate cb_setSubPageInfo_Lcom_selrilia_selriliavideosdk_model_SubPageInfo_;
+		static Delegate cb_setSubPageInfo_Lcom_cloudroom_cloudroomvideosdk_model_SubPageInfo_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This method is found by name through the third argument of the Register attribute on the
@@ -74,38 +74,38 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard
 		{
 			// DoNotTransfer applies because these references belong to the calling Java frame and
 			// are released there. The wrapper must not delete them.
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardUIView2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardUIView2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardUIView2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardUIView2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// Java receives a new local reference that it owns. A null property value becomes a
 			// zero handle, which is Java null.
 			return JNIEnv.ToLocalJniHandle (__this.SubPageInfo);
 		}
 
-		static Delegate GetSetSubPageInfo_Lcom_selrilia_selriliavideosdk_model_SubPageInfo_Handler ()
+		static Delegate GetSetSubPageInfo_Lcom_cloudroom_cloudroomvideosdk_model_SubPageInfo_Handler ()
 		{
-			if (cb_setSubPageInfo_Lcom_selrilia_selriliavideosdk_model_SubPageInfo_ == null)
-				cb_setSubPageInfo_Lcom_selrilia_selriliavideosdk_model_SubPageInfo_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetSubPageInfo_Lcom_selrilia_selriliavideosdk_model_SubPageInfo_);
-			return cb_setSubPageInfo_Lcom_selrilia_selriliavideosdk_model_SubPageInfo_;
+			if (cb_setSubPageInfo_Lcom_cloudroom_cloudroomvideosdk_model_SubPageInfo_ == null)
+				cb_setSubPageInfo_Lcom_cloudroom_cloudroomvideosdk_model_SubPageInfo_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetSubPageInfo_Lcom_cloudroom_cloudroomvideosdk_model_SubPageInfo_);
+			return cb_setSubPageInfo_Lcom_cloudroom_cloudroomvideosdk_model_SubPageInfo_;
 		}
 
 		/// <summary>
 		/// Runs when Java calls setSubPageInfo on a managed subclass and forwards the call to the
 		/// managed setter. A Java null arrives as a zero handle and becomes null.
 		/// </summary>
-		static void n_SetSubPageInfo_Lcom_selrilia_selriliavideosdk_model_SubPageInfo_ (IntPtr jnienv, IntPtr native__this, IntPtr native_subPageInfo)
+		static void n_SetSubPageInfo_Lcom_cloudroom_cloudroomvideosdk_model_SubPageInfo_ (IntPtr jnienv, IntPtr native__this, IntPtr native_subPageInfo)
 		{
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardUIView2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardUIView2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Selrilia.Selriliavideosdk.Model.SubPageInfo subPageInfo = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.SubPageInfo> (native_subPageInfo, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardUIView2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardUIView2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Model.SubPageInfo subPageInfo = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.SubPageInfo> (native_subPageInfo, JniHandleOwnership.DoNotTransfer);
 			__this.SubPageInfo = subPageInfo;
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.whiteboard']/class[@name='WhiteBoardUIView2']/method[@name='getSubPageInfo' and count(parameter)=0]"
-		public virtual unsafe global::Com.Selrilia.Selriliavideosdk.Model.SubPageInfo SubPageInfo {
-			[Register ("getSubPageInfo", "()Lcom/selrilia/selriliavideosdk/model/SubPageInfo;", "GetGetSubPageInfoHandler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.whiteboard']/class[@name='WhiteBoardUIView2']/method[@name='getSubPageInfo' and count(parameter)=0]"
+		public virtual unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.SubPageInfo SubPageInfo {
+			[Register ("getSubPageInfo", "()Lcom/cloudroom/cloudroomvideosdk/model/SubPageInfo;", "GetGetSubPageInfoHandler")]
 			get {
 				// The id has the form "name.signature" and must match the Java declaration
 				// exactly. A mismatch only shows up as a Java NoSuchMethodError on the first call.
-				const string __id = "getSubPageInfo.()Lcom/selrilia/selriliavideosdk/model/SubPageInfo;";
+				const string __id = "getSubPageInfo.()Lcom/cloudroom/cloudroomvideosdk/model/SubPageInfo;";
 				try {
 					// InvokeVirtual calls through Java dispatch when this object is exactly the
 					// bound type, and non-virtually when it is a managed subclass. This keeps a
@@ -114,13 +114,13 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 					// TransferLocalRef gives the returned local reference to the wrapper, which
 					// releases it. A Java null comes back as null.
-					return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.SubPageInfo> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.SubPageInfo> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
-			[Register ("setSubPageInfo", "(Lcom/selrilia/selriliavideosdk/model/SubPageInfo;)V", "GetSetSubPageInfo_Lcom_selrilia_selriliavideosdk_model_SubPageInfo_Handler")]
+			[Register ("setSubPageInfo", "(Lcom/cloudroom/cloudroomvideosdk/model/SubPageInfo;)V", "GetSetSubPageInfo_Lcom_cloudroom_cloudroomvideosdk_model_SubPageInfo_Handler")]
 			set {
-				const string __id = "setSubPageInfo.(Lcom/selrilia/selriliavideosdk/model/SubPageInfo;)V";
+				const string __id = "setSubPageInfo.(Lcom/cloudroom/cloudroomvideosdk/model/SubPageInfo;)V";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// A null value is passed to Java as null.
@@ -135,7 +135,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard
 		}
 
 		static Delegate cb_getWhiteBoardData;
-		static Delegate cb_addElement_Lcom_selrilia_selriliavideosdk_whiteboard_BaseElement_;
+		static Delegate cb_addElement_Lcom_cloudroom_cloudroomvideosdk_whiteboard_BaseElement_;
 		static Delegate cb_emptyElement;
 		static Delegate cb_recoverElement;
 		static Delegate cb_revokeElement;
@@ -151,25 +151,25 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard
 
 		static IntPtr n_GetWhiteBoardData (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardUIView2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardUIView2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardUIView2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardUIView2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.WhiteBoardData);
 		}
 
-		static Delegate GetAddElement_Lcom_selrilia_selriliavideosdk_whiteboard_BaseElement_Handler ()
+		static Delegate GetAddElement_Lcom_cloudroom_cloudroomvideosdk_whiteboard_BaseElement_Handler ()
 		{
-			if (cb_addElement_Lcom_selrilia_selriliavideosdk_whiteboard_BaseElement_ == null)
-				cb_addElement_Lcom_selrilia_selriliavideosdk_whiteboard_BaseElement_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_AddElement_Lcom_selrilia_selriliavideosdk_whiteboard_BaseElement_);
-			return cb_addElement_Lcom_selrilia_selriliavideosdk_whiteboard_BaseElement_;
+			if (cb_addElement_Lcom_cloudroom_cloudroomvideosdk_whiteboard_BaseElement_ == null)
+				cb_addElement_Lcom_cloudroom_cloudroomvideosdk_whiteboard_BaseElement_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_AddElement_Lcom_cloudroom_cloudroomvideosdk_whiteboard_BaseElement_);
+			return cb_addElement_Lcom_cloudroom_cloudroomvideosdk_whiteboard_BaseElement_;
 		}
 
 		/// <summary>
 		/// Forwards a Java call to addElement into the managed AddElement, so a managed override
 		/// sees the element. The element is wrapped without taking over its reference.
 		/// </summary>
-		static void n_AddElement_Lcom_selrilia_selriliavideosdk_whiteboard_BaseElement_ (IntPtr jnienv, IntPtr native__this, IntPtr native_element)
+		static void n_AddElement_Lcom_cloudroom_cloudroomvideosdk_whiteboard_BaseElement_ (IntPtr jnienv, IntPtr native__this, IntPtr native_element)
 		{
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardUIView2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardUIView2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.BaseElement element = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.BaseElement> (native_element, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardUIView2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardUIView2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.BaseElement element = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.BaseElement> (native_element, JniHandleOwnership.DoNotTransfer);
 			__this.AddElement (element);
 		}
 
@@ -182,7 +182,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard
 
 		static void n_EmptyElement (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardUIView2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardUIView2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardUIView2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardUIView2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.EmptyElement ();
 		}
 
@@ -195,7 +195,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard
 
 		static void n_RecoverElement (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardUIView2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardUIView2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardUIView2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardUIView2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.RecoverElement ();
 		}
 
@@ -208,7 +208,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard
 
 		static void n_RevokeElement (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardUIView2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardUIView2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardUIView2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardUIView2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.RevokeElement ();
 		}
 
@@ -221,7 +221,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard
 
 		static void n_UpdateBackPercent (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardUIView2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardUIView2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardUIView2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardUIView2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.UpdateBackPercent ();
 		}
 
@@ -234,31 +234,31 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard
 
 		static void n_UpdateWhiteBoardData (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardUIView2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardUIView2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardUIView2 __this = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardUIView2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.UpdateWhiteBoardData ();
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.whiteboard']/class[@name='WhiteBoardUIView2']/method[@name='getWhiteBoardData' and count(parameter)=0]"
-		public virtual unsafe global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardData WhiteBoardData {
-			[Register ("getWhiteBoardData", "()Lcom/selrilia/selriliavideosdk/whiteboard/WhiteBoardData;", "GetGetWhiteBoardDataHandler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.whiteboard']/class[@name='WhiteBoardUIView2']/method[@name='getWhiteBoardData' and count(parameter)=0]"
+		public virtual unsafe global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardData WhiteBoardData {
+			[Register ("getWhiteBoardData", "()Lcom/cloudroom/cloudroomvideosdk/whiteboard/WhiteBoardData;", "GetGetWhiteBoardDataHandler")]
 			get {
-				const string __id = "getWhiteBoardData.()Lcom/selrilia/selriliavideosdk/whiteboard/WhiteBoardData;";
+				const string __id = "getWhiteBoardData.()Lcom/cloudroom/cloudroomvideosdk/whiteboard/WhiteBoardData;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 					// WhiteBoardData has only a getter, so a subclass cannot replace the value
 					// through this binding.
-					return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Whiteboard.WhiteBoardData> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.WhiteBoardData> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.whiteboard']/class[@name='WhiteBoardUIView2']/method[@name='addElement' and count(parameter)=1 and parameter[1][@type='com.selrilia.selriliavideosdk.whiteboard.BaseElement']]"
-		[Register ("addElement", "(Lcom/selrilia/selriliavideosdk/whiteboard/BaseElement;)V", "GetAddElement_Lcom_selrilia_selriliavideosdk_whiteboard_BaseElement_Handler")]
-		public virtual unsafe void AddElement (global::Com.Selrilia.Selriliavideosdk.Whiteboard.BaseElement element)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.whiteboard']/class[@name='WhiteBoardUIView2']/method[@name='addElement' and count(parameter)=1 and parameter[1][@type='com.cloudroom.cloudroomvideosdk.whiteboard.BaseElement']]"
+		[Register ("addElement", "(Lcom/cloudroom/cloudroomvideosdk/whiteboard/BaseElement;)V", "GetAddElement_Lcom_cloudroom_cloudroomvideosdk_whiteboard_BaseElement_Handler")]
+		public virtual unsafe void AddElement (global::Com.Selrilia.Cloudroomvideosdk.Whiteboard.BaseElement element)
 		{
-			const string __id = "addElement.(Lcom/selrilia/selriliavideosdk/whiteboard/BaseElement;)V";
+			const string __id = "addElement.(Lcom/cloudroom/cloudroomvideosdk/whiteboard/BaseElement;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null element is passed to Java as null, and the Java method decides what that
@@ -271,7 +271,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.whiteboard']/class[@name='WhiteBoardUIView2']/method[@name='emptyElement' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.whiteboard']/class[@name='WhiteBoardUIView2']/method[@name='emptyElement' and count(parameter)=0]"
 		[Register ("emptyElement", "()V", "GetEmptyElementHandler")]
 		public virtual unsafe void EmptyElement ()
 		{
@@ -283,7 +283,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.whiteboard']/class[@name='WhiteBoardUIView2']/method[@name='recoverElement' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.whiteboard']/class[@name='WhiteBoardUIView2']/method[@name='recoverElement' and count(parameter)=0]"
 		[Register ("recoverElement", "()V", "GetRecoverElementHandler")]
 		public virtual unsafe void RecoverElement ()
 		{
@@ -294,7 +294,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.whiteboard']/class[@name='WhiteBoardUIView2']/method[@name='revokeElement' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.whiteboard']/class[@name='WhiteBoardUIView2']/method[@name='revokeElement' and count(parameter)=0]"
 		[Register ("revokeElement", "()V", "GetRevokeElementHandler")]
 		public virtual unsafe void RevokeElement ()
 		{
@@ -305,7 +305,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.whiteboard']/class[@name='WhiteBoardUIView2']/method[@name='updateBackPercent' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.whiteboard']/class[@name='WhiteBoardUIView2']/method[@name='updateBackPercent' and count(parameter)=0]"
 		[Register ("updateBackPercent", "()V", "GetUpdateBackPercentHandler")]
 		public virtual unsafe void UpdateBackPercent ()
 		{
@@ -316,7 +316,7 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.whiteboard']/class[@name='WhiteBoardUIView2']/method[@name='updateWhiteBoardData' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.whiteboard']/class[@name='WhiteBoardUIView2']/method[@name='updateWhiteBoardData' and count(parameter)=0]"
 		[Register ("updateWhiteBoardData", "()V", "GetUpdateWhiteBoardDataHandler")]
 		public virtual unsafe void UpdateWhiteBoardData ()
 		{
@@ -404,65 +404,65 @@ namespace Com.Selrilia.Selriliavideosdk.Whiteboard
 	}
 }
 
-namespace Com.Selrilia.Selriliavideosdk.Model
+namespace Com.Selrilia.Cloudroomvideosdk.Model
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='ASTATUS']"
-	[global::Android.Runtime.Register ("com/selrilia/selriliavideosdk/model/ASTATUS", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='ASTATUS']"
+	[global::Android.Runtime.Register ("com/cloudroom/cloudroomvideosdk/model/ASTATUS", DoNotGenerateAcw=true)]
 	public sealed class ASTATUS : global::Java.Lang.Enum
 	{
 		/// <summary>
 		/// ASTATUS binds a Java enum. Each constant is a Java object reached through a static
 		/// field, and there is no managed constant value behind it.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrilia/selriliavideosdk/model/ASTATUS", typeof (ASTATUS));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cloudroom/cloudroomvideosdk/model/ASTATUS", typeof (ASTATUS));
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='ASTATUS']/field[@name='AACCEPTING']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='ASTATUS']/field[@name='AACCEPTING']"
 		[Register ("AACCEPTING")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.ASTATUS Aaccepting {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS Aaccepting {
 			get {
 				// Each read fetches the Java static field again and wraps the local reference that
 				// comes back. Nothing is cached on the managed side.
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.ASTATUS> (_members.StaticFields.GetObjectValue ("AACCEPTING.Lcom/selrilia/selriliavideosdk/model/ASTATUS;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS> (_members.StaticFields.GetObjectValue ("AACCEPTING.Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='ASTATUS']/field[@name='ACLOSE']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='ASTATUS']/field[@name='ACLOSE']"
 		[Register ("ACLOSE")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.ASTATUS Aclose {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS Aclose {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.ASTATUS> (_members.StaticFields.GetObjectValue ("ACLOSE.Lcom/selrilia/selriliavideosdk/model/ASTATUS;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS> (_members.StaticFields.GetObjectValue ("ACLOSE.Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='ASTATUS']/field[@name='ANULL']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='ASTATUS']/field[@name='ANULL']"
 		[Register ("ANULL")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.ASTATUS Anull {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS Anull {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.ASTATUS> (_members.StaticFields.GetObjectValue ("ANULL.Lcom/selrilia/selriliavideosdk/model/ASTATUS;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS> (_members.StaticFields.GetObjectValue ("ANULL.Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='ASTATUS']/field[@name='AOPEN']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='ASTATUS']/field[@name='AOPEN']"
 		[Register ("AOPEN")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.ASTATUS Aopen {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS Aopen {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.ASTATUS> (_members.StaticFields.GetObjectValue ("AOPEN.Lcom/selrilia/selriliavideosdk/model/ASTATUS;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS> (_members.StaticFields.GetObjectValue ("AOPEN.Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='ASTATUS']/field[@name='AOPENING']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='ASTATUS']/field[@name='AOPENING']"
 		[Register ("AOPENING")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.ASTATUS Aopening {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS Aopening {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.ASTATUS> (_members.StaticFields.GetObjectValue ("AOPENING.Lcom/selrilia/selriliavideosdk/model/ASTATUS;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS> (_members.StaticFields.GetObjectValue ("AOPENING.Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='ASTATUS']/field[@name='AUNKNOWN']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='ASTATUS']/field[@name='AUNKNOWN']"
 		[Register ("AUNKNOWN")]
-		public static global::Com.Selrilia.Selriliavideosdk.Model.ASTATUS Aunknown {
+		public static global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS Aunknown {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.ASTATUS> (_members.StaticFields.GetObjectValue ("AUNKNOWN.Lcom/selrilia/selriliavideosdk/model/ASTATUS;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS> (_members.StaticFields.GetObjectValue ("AUNKNOWN.Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
@@ -497,7 +497,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 		{
 		}
 		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='ASTATUS']/method[@name='value' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='ASTATUS']/method[@name='value' and count(parameter)=0]"
 		[Register ("value", "()I", "")]
 		public unsafe int Value ()
 		{
@@ -507,52 +507,52 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 				int __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 				return __rm;
 		}
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='ASTATUS']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("valueOf", "(Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/ASTATUS;", "")]
-		public static unsafe global::Com.Selrilia.Selriliavideosdk.Model.ASTATUS ValueOf (string name)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='ASTATUS']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;", "")]
+		public static unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS ValueOf (string name)
 		{
 			// The local string reference made for the call is deleted in finally, including when
 			// valueOf throws.
 			var native_name = global::Android.Runtime.JNIEnv.NewString (name);
 			try {
-				const string __id = "valueOf.(Ljava/lang/String;)Lcom/selrilia/selriliavideosdk/model/ASTATUS;";
+				const string __id = "valueOf.(Ljava/lang/String;)Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_name);
 				// A Java enum's valueOf matches names exactly and is case-sensitive. An unknown
 				// name throws IllegalArgumentException, which reaches the caller as a Java
 				// exception.
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Selriliavideosdk.Model.ASTATUS> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_name);
 			}
 		}
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='ASTATUS']/method[@name='values' and count(parameter)=0]"
-		[Register ("values", "()[Lcom/selrilia/selriliavideosdk/model/ASTATUS;", "")]
-		public static unsafe global::Com.Selrilia.Selriliavideosdk.Model.ASTATUS[] Values ()
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='ASTATUS']/method[@name='values' and count(parameter)=0]"
+		[Register ("values", "()[Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;", "")]
+		public static unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS[] Values ()
 		{
-			const string __id = "values.()[Lcom/selrilia/selriliavideosdk/model/ASTATUS;";
+			const string __id = "values.()[Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;";
 			try {
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
 				// Java builds a new array on each call. Its elements are copied into a managed
 				// array, and the local array reference is released.
-				return (global::Com.Selrilia.Selriliavideosdk.Model.ASTATUS[]) global::Android.Runtime.JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Selrilia.Selriliavideosdk.Model.ASTATUS));
+				return (global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS[]) global::Android.Runtime.JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS));
 			} finally {
 			}
 		}
 	}
 
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='AudioCfg']"
-	[global::Android.Runtime.Register ("com/selrilia/selriliavideosdk/model/AudioCfg", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='AudioCfg']"
+	[global::Android.Runtime.Register ("com/cloudroom/cloudroomvideosdk/model/AudioCfg", DoNotGenerateAcw=true)]
 	public class AudioCfg : global::Java.Lang.Object
 	{
 		/// <summary>
 		/// AudioCfg exposes the Java object's public fields as properties. Every get and set goes
 		/// across JNI, so nothing is buffered on the managed side.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrilia/selriliavideosdk/model/AudioCfg", typeof (AudioCfg));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cloudroom/cloudroomvideosdk/model/AudioCfg", typeof (AudioCfg));
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='AudioCfg']/field[@name='aec']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='AudioCfg']/field[@name='aec']"
 		[Register ("aec")]
 		public bool Aec {
 			get {
@@ -571,7 +571,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 			}
 		}
 		
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='AudioCfg']/field[@name='agc']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='AudioCfg']/field[@name='agc']"
 		[Register ("agc")]
 		public bool Agc {
 			get {
@@ -588,7 +588,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 			}
 		}
 		
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='AudioCfg']/field[@name='ans']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='AudioCfg']/field[@name='ans']"
 		[Register ("ans")]
 		public bool Ans {
 			get {
@@ -605,7 +605,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 			}
 		}
 		
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='AudioCfg']/field[@name='echoCancelDelay']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='AudioCfg']/field[@name='echoCancelDelay']"
 		[Obsolete ("deprecated")]
 		[Register ("echoCancelDelay")]
 		public int EchoCancelDelay {
@@ -625,7 +625,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 			}
 		}
 		
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='AudioCfg']/field[@name='echoSuppression']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='AudioCfg']/field[@name='echoSuppression']"
 		[Obsolete ("deprecated")]
 		[Register ("echoSuppression")]
 		public bool EchoSuppression {
@@ -643,7 +643,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 			}
 		}
 		
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='AudioCfg']/field[@name='_HILevelEC']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='AudioCfg']/field[@name='_HILevelEC']"
 		[Obsolete ("deprecated")]
 		[Register ("_HILevelEC")]
 		public bool HILevelEC {
@@ -663,7 +663,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 			}
 		}
 		
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='AudioCfg']/field[@name='_micName']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='AudioCfg']/field[@name='_micName']"
 		[Register ("_micName")]
 		public string MicName {
 			get {
@@ -687,7 +687,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 			}
 		}
 		
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='AudioCfg']/field[@name='_privAgc']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='AudioCfg']/field[@name='_privAgc']"
 		[Obsolete ("deprecated")]
 		[Register ("_privAgc")]
 		public bool PrivAgc {
@@ -705,7 +705,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 			}
 		}
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='AudioCfg']/field[@name='_privEC']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='AudioCfg']/field[@name='_privEC']"
 		[Obsolete ("deprecated")]
 		[Register ("_privEC")]
 		public bool PrivEC {
@@ -723,7 +723,7 @@ namespace Com.Selrilia.Selriliavideosdk.Model
 			}
 		}
 		
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.selrilia.selriliavideosdk.model']/class[@name='AudioCfg']/field[@name='_speakerName']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.cloudroom.cloudroomvideosdk.model']/class[@name='AudioCfg']/field[@name='_speakerName']"
 		[Register ("_speakerName")]
 		public string SpeakerName {
 			get {

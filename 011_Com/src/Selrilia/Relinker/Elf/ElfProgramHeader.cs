@@ -1,0 +1,56 @@
+// Binding written from its callers in this project: the Java library it binds is not in the repo.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Selrilia.Relinker.Elf {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.selrilia.relinker.elf']/class[@name='Elf$ProgramHeader']"
+	[global::Android.Runtime.Register ("com/selrilia/relinker/elf/Elf$ProgramHeader", DoNotGenerateAcw=true)]
+	public abstract partial class ElfProgramHeader : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrilia/relinker/elf/Elf$ProgramHeader", typeof (global::Com.Selrilia.Relinker.Elf.ElfProgramHeader));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected ElfProgramHeader (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+
+	[global::Android.Runtime.Register ("com/selrilia/relinker/elf/Elf$ProgramHeader", DoNotGenerateAcw=true)]
+	internal partial class ElfProgramHeaderInvoker : global::Com.Selrilia.Relinker.Elf.ElfProgramHeader {
+		public ElfProgramHeaderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrilia/relinker/elf/Elf$ProgramHeader", typeof (ElfProgramHeaderInvoker));
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+	}
+}

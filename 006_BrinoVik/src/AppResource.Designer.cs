@@ -419,9 +419,9 @@ namespace BrinoVik {
             }
         }
         
-        public static string QUAVORIX_WEBCONFERENCE_SERVER {
+        public static string MEDLINK_WEBCONFERENCE_SERVER {
             get {
-                return ResourceManager.GetString("QUAVORIX_WEBCONFERENCE_SERVER", resourceCulture);
+                return ResourceManager.GetString("MEDLINK_WEBCONFERENCE_SERVER", resourceCulture);
             }
         }
         

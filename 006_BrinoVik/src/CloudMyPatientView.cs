@@ -5,6 +5,7 @@ using BrinoVik.UserControls;
 using BrinoVik.MedService;
 using Xamarin.Forms.PlatformConfiguration;
 using BrinoVik.ViewModel;
+using BrinoVik.Model;
 using Newtonsoft.Json.Linq;
 
 namespace BrinoVik
@@ -195,7 +196,7 @@ namespace BrinoVik
                 if (AuthorizeResult != null)
                 {
                     string base64jid = Tools.StringtoBase64(UserAppVM.Instance.MyJid);
-                    if (App.CurrentCalnoDorVersion== CalnoDorVersion.calnodor)
+                    if (App.CurrentCalnoDorVersion== CalnoDorVersion.Standard)
                     {
                         MyPatientPath = PathHelper.MyPatientPath() + "?userJID=" + base64jid + "&key=" + AuthorizeResult;
                     }
@@ -206,7 +207,7 @@ namespace BrinoVik
                 }
                 else
                 {
-                    if (App.CurrentCalnoDorVersion == CalnoDorVersion.calnodor)
+                    if (App.CurrentCalnoDorVersion == CalnoDorVersion.Standard)
                     {
                         MyPatientPath = PathHelper.MyPatientPath();
                     }

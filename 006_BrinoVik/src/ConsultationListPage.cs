@@ -5,8 +5,6 @@ using BrinoVik.Service;
 using BrinoVik.UserControls;
 using BrinoVik.Utils;
 using BrinoVik.ViewModel;
-using ObdaTra.InterfaceMedWork;
-using ObdaTra.MedWork_Service.DataContracts;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;

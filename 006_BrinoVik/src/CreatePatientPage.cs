@@ -5,11 +5,9 @@ using static Xamarin.Forms.GridLength;
 using BrinoVik.UserControls;
 using Newtonsoft.Json;
 using BrinoVik.MedService;
-using BrinoVik.DB;
 using Plugin.Connectivity;
 using BrinoVik.Model;
 using BrinoVik.ViewModel;
-using BrinoVik.MedView;
 using BrinoVik.Http;
 
 namespace BrinoVik

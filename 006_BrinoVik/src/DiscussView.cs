@@ -6,9 +6,7 @@ using BrinoVik.UserControls;
 using BrinoVik.MedService;
 using BrinoVik.ViewModel;
 using BrinoVik.DataBase;
-using BrinoVik.Discuss;
 using BrinoVik.Model;
-using ObdaTra.MedWCF;
 using ObdaTra.IMService;
 
 namespace BrinoVik

@@ -1,4 +1,3 @@
-using BrinoVik.Basic;
 using BrinoVik.DataBase;
 using BrinoVik.Model;
 using BrinoVik.UserControls;

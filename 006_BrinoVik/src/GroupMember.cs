@@ -9,7 +9,6 @@ using XLabs.Forms.Controls;
 using BrinoVik.MedService;
 using ObdaTra.IMService;
 using System.ServiceModel;
-using MyControl;
 
 
 

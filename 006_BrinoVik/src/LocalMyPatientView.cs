@@ -4,7 +4,6 @@ using Xamarin.Forms;
 using BrinoVik.Model;
 using System.ServiceModel;
 using System.Collections.Generic;
-using Msn;
 using Newtonsoft.Json;
 using System.Text;
 using Newtonsoft.Json.Linq;
@@ -18,10 +17,8 @@ using System.Linq;
 using BrinoVik.Service;
 using BrinoVik.Socket;
 using Rg.Plugins.Popup.Extensions;
-using BrinoVik.PopView;
 using BrinoVik.Http;
 using BrinoVik.DataBase;
-using Services;
 using BrinoVik.UserControls;
 using BrinoVik.Utils;
 

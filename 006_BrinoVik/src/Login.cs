@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using BrinoVik.DataBase;
-using BrinoVik.DelegateCollection;
-using BrinoVik.Models;
 using BrinoVik.UserControls;
 using BrinoVik.ViewModel;
 using ObdaTra;

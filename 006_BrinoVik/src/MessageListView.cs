@@ -5,7 +5,6 @@ using System.Linq;
 using Xamarin.Forms;
 using BrinoVik.Model;
 using BrinoVik.DataBase;
-using BrinoVik.MedSignalR;
 using BrinoVik.UserControls;
 using BrinoVik.Service;
 using BrinoVik.MedService;

@@ -1,6 +1,7 @@
 using System;
 using Rg.Plugins.Popup.Pages;
 using Xamarin.Forms;
+using BrinoVik.Model;
 
 
 namespace BrinoVik
@@ -94,7 +95,7 @@ namespace BrinoVik
             AllStatckLayou.Spacing = 0;
             // The tab bar is added only in the local edition. Other editions never show it, so
             // title stays on the cloud label and only the cloud list appears.
-            if (App.CurrentCalnoDorVersion == App.CalnoDorVersion.LocalVersion)
+            if (App.CurrentCalnoDorVersion == CalnoDorVersion.LAN)
             {
                 AllStatckLayou.Children.Add(TopStackLayout);
                 AllStatckLayou.Children.Add(MainStackLayout);

@@ -1,6 +1,5 @@
 using BrinoVik.UserControls;
 using BrinoVik.Utils;
-using ObdaTra.AppService;
 using Rg.Plugins.Popup.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;
@@ -11,7 +10,6 @@ using BrinoVik.ViewModel;
 using BrinoVik.Service;
 using System;
 using BrinoVik.MedService;
-using VelteZa.Model.IMModel;
 using ObdaTra.IMService;
 using System.Threading.Tasks;
 

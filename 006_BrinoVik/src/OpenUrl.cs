@@ -9,7 +9,6 @@ using BrinoVik.MedService;
 using Xamarin.Forms;
 using System.Text;
 using Xamarin.Forms.Xaml;
-using BrinoVik.MedSDK;
 using BrinoVik.Model;
 using BrinoVik.DataBase;
 using System.Linq;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using BrinoVik.Model;
 using BrinoVik.UserControls;
-using BrinoVik.View;
 using BrinoVik.ViewModel;
 using Newtonsoft.Json.Linq;
 using Xamarin.Forms;

@@ -1,8 +1,4 @@
-using MedLinkModel;
-using VelteZa.Meeting;
-using VelteZa.Model.Common;
 using System;
-using XSystem.Net;
 
 namespace BrinoVik
 {

@@ -8,7 +8,6 @@ using Xamarin.Forms;
 using BrinoVik.UserControls;
 using BrinoVik.DataBase;
 using BrinoVik.ViewModel;
-using BrinoVik.Views;
 
 namespace BrinoVik {
     /// <summary>

@@ -1,4 +1,3 @@
-using BrinoVik.Common;
 using BrinoVik.MedService;
 using BrinoVik.Model;
 using BrinoVik.UserControls;

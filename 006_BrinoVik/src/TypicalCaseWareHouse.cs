@@ -16,7 +16,6 @@ using ObdaTra.IMService;
 using BrinoVik.Http;
 using Rg.Plugins.Popup.Services;
 using BrinoVik.MedService;
-using BrinoVik.AppDelegateIOS.Config;
 using BrinoVik.Utils;
 
 namespace BrinoVik
@@ -963,7 +962,7 @@ namespace BrinoVik
                                 CloudPatientInfo.Gender = JAPatientInfo[i]["Gender"].ToString();
                                 CloudPatientInfo.Age = JAPatientInfo[i]["Age"] + "岁";
                                 CloudPatientInfo.CrtDate = DateTime.Parse(JAPatientInfo[i]["CrtDate"].ToString());
-                                CloudPatientInfo.URL = PathHelper.QUAVORIX_WEBCONFERENCE_SERVER() + JAPatientInfo[i]["Url"].ToString();
+                                CloudPatientInfo.URL = PathHelper.MEDLINK_WEBCONFERENCE_SERVER() + JAPatientInfo[i]["Url"].ToString();
                                 CloudPatientInfo.CheckName = JAPatientInfo[i]["Device"].ToString();
                                 CloudPatientInfo.HealthOrgID = JAPatientInfo[i]["HealthOrgID"].ToString();
                                 CloudPatientInfo.PatientPIndex = JAPatientInfo[i]["PatientPIndex"].ToString();
@@ -1541,7 +1540,7 @@ namespace BrinoVik
                                             CloudPatientInfo.Gender = JAPatientInfo[i]["Gender"].ToString();
                                             CloudPatientInfo.Age = JAPatientInfo[i]["Age"] + "岁";
                                             CloudPatientInfo.CrtDate = DateTime.Parse(JAPatientInfo[i]["CrtDate"].ToString());
-                                            CloudPatientInfo.URL = PathHelper.QUAVORIX_WEBCONFERENCE_SERVER() + JAPatientInfo[i]["Url"].ToString();
+                                            CloudPatientInfo.URL = PathHelper.MEDLINK_WEBCONFERENCE_SERVER() + JAPatientInfo[i]["Url"].ToString();
                                             CloudPatientInfo.CheckName = JAPatientInfo[i]["Device"].ToString();
                                             CloudPatientInfo.HealthOrgID = JAPatientInfo[i]["HealthOrgID"].ToString();
                                             CloudPatientInfo.PatientPIndex = JAPatientInfo[i]["PatientPIndex"].ToString();
@@ -1643,7 +1642,7 @@ namespace BrinoVik
                                     CloudPatientInfo.Gender = JAPatientInfo[i]["Gender"].ToString();
                                     CloudPatientInfo.Age = JAPatientInfo[i]["Age"] + "岁";
                                     CloudPatientInfo.CrtDate = DateTime.Parse(JAPatientInfo[i]["CrtDate"].ToString());
-                                    CloudPatientInfo.URL = PathHelper.QUAVORIX_WEBCONFERENCE_SERVER() + JAPatientInfo[i]["Url"].ToString();
+                                    CloudPatientInfo.URL = PathHelper.MEDLINK_WEBCONFERENCE_SERVER() + JAPatientInfo[i]["Url"].ToString();
                                     CloudPatientInfo.CheckName = JAPatientInfo[i]["Device"].ToString();
                                     CloudPatientInfo.HealthOrgID = JAPatientInfo[i]["HealthOrgID"].ToString();
                                     CloudPatientInfo.PatientPIndex = JAPatientInfo[i]["PatientPIndex"].ToString();

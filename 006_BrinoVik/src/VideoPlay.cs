@@ -1,5 +1,4 @@
 using Xamarin.Forms;
-using BrinoVik.Handler;
 using BrinoVik.ViewModel;
 using BrinoVik.UserControls;
 using XLabs.Forms.Controls;

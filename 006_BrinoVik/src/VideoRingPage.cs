@@ -1,6 +1,5 @@
 using System;
 using Xamarin.Forms;
-using BrinoVik.Handler;
 using BrinoVik.ViewModel;
 using BrinoVik.UserControls;
 using Xamarin.Forms.Xaml;

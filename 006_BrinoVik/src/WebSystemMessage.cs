@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using Xamarin.Forms;
 using BrinoVik.Model;
-using BrinoVik.Common;
 using System.IO;
 using Newtonsoft.Json.Linq;
 using BrinoVik.Service;

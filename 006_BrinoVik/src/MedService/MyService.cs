@@ -1,4 +1,3 @@
-using BrinoVik.Common;
 using ObdaTra.IMService;
 using System;
 using System.Threading;

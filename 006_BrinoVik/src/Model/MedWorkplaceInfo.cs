@@ -46,5 +46,5 @@ namespace BrinoVik.Model
     /// <summary>
     /// Standard is zero, so an uninitialised field reads as Standard.
     /// </summary>
-    public enum CalnoDorVersion { Standard, LAN }
+    public enum CalnoDorVersion { Standard, LAN, Merge }
 }

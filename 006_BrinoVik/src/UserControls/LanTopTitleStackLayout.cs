@@ -9,7 +9,6 @@ using XLabs.Forms.Controls;
 using BrinoVik.MedService;
 using BrinoVik.Model;
 using BrinoVik.ViewModel;
-using BrinoVik.XmppIM;
 using BrinoVik.Utils;
 using Newtonsoft.Json;
 using BrinoVik.DataBase;

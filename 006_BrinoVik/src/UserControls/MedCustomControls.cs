@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using BrinoVik.DataBase;
-using BrinoVik.ViewModels;
 using Xamarin.Forms;
 
 namespace BrinoVik.UserControls

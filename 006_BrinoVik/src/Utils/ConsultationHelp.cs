@@ -2,7 +2,6 @@ using BrinoVik.Http;
 using BrinoVik.Model;
 using Newtonsoft.Json.Linq;
 using System;
-using BrinoVik.values;
 using System.Text;
 
 using Xamarin.Forms;

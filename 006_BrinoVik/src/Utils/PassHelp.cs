@@ -1,5 +1,5 @@
 using System;
-using agsXMPP.MedCare;
+using agsXMPP.LansaRen;
 namespace BrinoVik.Utils
 {
     public class PassHelp

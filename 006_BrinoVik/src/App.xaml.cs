@@ -1228,7 +1228,7 @@ namespace BrinoVik
         /// <summary>
         /// 发起云屋会议
         /// </summary>
-        public static void YunWuJoinMyRoom(string RoomNum, string RoomPwd, string IsOpenCamera, string IsConnectAudio, string HostJid, string TitleName, bool IsShowPatientInfo, string PatinetInfoTitle, string PatientUrl)
+        public static void YunWuJoinMyRoom(string RoomNum, string RoomPwd, string IsOpenCamera, string IsConnectAudio, string HostJid, string TitleName, bool IsShowPatientInfo = false, string PatinetInfoTitle = "", string PatientUrl = "")
         {
             if (YunWuJoinMyRoomEvent != null)
             {
@@ -1733,7 +1733,7 @@ namespace BrinoVik
             }
         }
 
-        public static void JoinYunWuMeet(string RoomNum, string RoomPwd, string MainVideoInfo, string IsOpenCamera, string IsConnectAudio, string HostJid, string TitleName, bool IsShowPatientInfo, string PatinetInfoTitle, string PatientUrl)
+        public static void JoinYunWuMeet(string RoomNum, string RoomPwd, string MainVideoInfo, string IsOpenCamera, string IsConnectAudio, string HostJid, string TitleName, bool IsShowPatientInfo = false, string PatinetInfoTitle = "", string PatientUrl = "")
         {
             if (JoinYunWuMeetEvent != null)
             {
@@ -1958,7 +1958,7 @@ namespace BrinoVik
         /// <summary>
         /// The voice flag is passed as the sender, boxed as a bool.
         /// </summary>
-        public static void CreateYunWuRoom(bool IsVoice)
+        public static void CreateYunWuRoom(bool IsVoice = false)
         {
             CreateYunWuRoomEvent?.Invoke(IsVoice, new EventArgs());
         }

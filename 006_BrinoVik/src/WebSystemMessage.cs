@@ -724,7 +724,7 @@ namespace BrinoVik
                         try
                         {
                             var ConsultationCMD = (JsScript["Parameters"])["ConsultationCMD"].ToString();
-                            App.SendMessageToJid((JsScript["Parameters"])["ToUserJid"].ToString(), AppResource.LansaRenMessageTag + ConsultationCMD, "1");
+                            App.SendMessageToJid((JsScript["Parameters"])["ToUserJid"].ToString(), AppResource.MedCareMessageTag + ConsultationCMD, "1");
                         }
                         catch (Exception )
                         {
@@ -756,11 +756,11 @@ namespace BrinoVik
                             var DispatcherJid = (JsCC.GetValue("DispatcherJid")).ToString();
                             if (string.IsNullOrWhiteSpace(DispatcherJid))
                             {
-                                App.SendMessageToJid(ApplyUserJid, AppResource.LansaRenMessageTag + ConsultationCMD, "1");
+                                App.SendMessageToJid(ApplyUserJid, AppResource.MedCareMessageTag + ConsultationCMD, "1");
                             }
                             else
                             {
-                                App.SendMessageToJid(DispatcherJid, AppResource.LansaRenMessageTag + ConsultationCMD, "1");
+                                App.SendMessageToJid(DispatcherJid, AppResource.MedCareMessageTag + ConsultationCMD, "1");
                             }
 
                         }

@@ -942,7 +942,7 @@ namespace BrinoVik.MedService
             return task.Task;
         }
 
-        public Task<IMGroup> GetGroupAndMembersTSByDeletedTag(string GroupJid, string sTimeSpan)
+        public Task<IMGroup> GetGroupAndMembersTSByDeletedTag(string GroupJid, string sTimeSpan = "")
         {
             // The time-span text is passed through unchanged. The result is null on error.
             App.SetImServicePath(service);

@@ -1,0 +1,588 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Text;
+using System.Threading.Tasks;
+using BrinoVik.DataBase;
+using BrinoVik.Http;
+using BrinoVik.MedService;
+using BrinoVik.Model;
+using Newtonsoft.Json.Linq;
+using ObdaTra.IMService;
+using Xamarin.Forms;
+
+namespace BrinoVik.ViewModel
+{
+    /// <summary>
+    /// The signed-in session of the app: the user, the contact, workstation, group and session
+    /// lists the pages bind to, the current conversation, and the helpers that keep the lists,
+    /// the local database and the IM service in step.
+    /// </summary>
+    public class UserAppVM : MedNotifyObject
+    {
+        private static UserAppVM instance;
+        public static UserAppVM Instance
+        {
+            get
+            {
+                if (instance == null)
+                    instance = new UserAppVM();
+                return instance;
+            }
+        }
+
+        private readonly MyService service = new MyService();
+
+        /// <summary>
+        /// Raised with the session as sender when its last message or unread count changed.
+        /// </summary>
+        public event EventHandler MedSessionMsgChangeEvent;
+
+        /// <summary>
+        /// Raised when the message log of the current session has to be shown again.
+        /// </summary>
+        public event EventHandler BindIMMsgLOGEvent;
+
+        #region the user
+        private string myJid;
+        public string MyJid { get => myJid; set => SetProperty(ref myJid, value); }
+
+        /// <summary>Account name or phone the user signed in with.</summary>
+        public string MyAccount { get; set; }
+        public string UserName { get; set; }
+        public string Password { get; set; }
+
+        private string nickName;
+        public string NickName { get => nickName; set => SetProperty(ref nickName, value); }
+
+        private ImageSource myPhoto;
+        public ImageSource MyPhoto { get => myPhoto; set => SetProperty(ref myPhoto, value); }
+
+        private bool loginState;
+        public bool LoginState { get => loginState; set => SetProperty(ref loginState, value); }
+
+        /// <summary>Whether the same user is signed in on a PC.</summary>
+        public bool PCLoginState { get; set; }
+
+        public string OrgCode { get; set; }
+
+        /// <summary>Share watermark of the user (vCard Reserve4).</summary>
+        public string WaterMark { get; set; }
+
+        public string ProjectionWorkStationJid { get; set; }
+
+        /// <summary>Admission (接诊) status: 1 available, 0 refusing.</summary>
+        public int AdmissionStatus { get; set; }
+
+        /// <summary>Minutes of one admission.</summary>
+        public int AdmissionTimeLength { get; set; }
+        #endregion
+
+        #region lists
+        public ObservableCollection<MedFriend> MedFriends { get; set; } = new ObservableCollection<MedFriend>();
+        public ObservableCollection<MedFriend> WorkStations { get; set; } = new ObservableCollection<MedFriend>();
+        public ObservableCollection<MedFriend> XmppMedFriends { get; set; } = new ObservableCollection<MedFriend>();
+
+        /// <summary>
+        /// MedFriends grouped by the pinyin letter of their names, A to Z then "#".
+        /// </summary>
+        public ObservableCollection<MedFriendGroupModel> MedFriendGroup { get; } = new ObservableCollection<MedFriendGroupModel>();
+
+        public ObservableCollection<IMGroup> IMGroups { get; set; } = new ObservableCollection<IMGroup>();
+        public ObservableCollection<IMGroup> ConsultationGroups { get; set; } = new ObservableCollection<IMGroup>();
+        public ObservableCollection<MedSession> MedSessions { get; set; } = new ObservableCollection<MedSession>();
+        public ObservableCollection<MyPatientCheckModel> MyPatientChecks { get; set; } = new ObservableCollection<MyPatientCheckModel>();
+        public ObservableCollection<object> IMWorkLOGs { get; set; } = new ObservableCollection<object>();
+        public ObservableCollection<FunctionalModule> FunctionalModules { get; set; } = new ObservableCollection<FunctionalModule>();
+        public ObservableCollection<IMSysMsgLOG> SysMessages { get; set; } = new ObservableCollection<IMSysMsgLOG>();
+        public ObservableCollection<CloudPatientInfoModel> MyCloudPatients { get; set; } = new ObservableCollection<CloudPatientInfoModel>();
+        #endregion
+
+        #region current
+        private MedSession currentMedSession;
+        public MedSession CurrentMedSession { get => currentMedSession; set => SetProperty(ref currentMedSession, value); }
+
+        public MedFriend CurrentFriend { get; set; }
+
+        public RegionalTeachingModel CurrentRegionalTeaching { get; set; }
+
+        /// <summary>The cloud case that is open (its images are filled when it opens).</summary>
+        public CloudPatientInfoModel CurrentShowCloudPatient { get; set; } = new CloudPatientInfoModel();
+
+        /// <summary>The last page of message history fetched from the IM service.</summary>
+        public MsgList HistoryMsg { get; set; }
+        #endregion
+
+        #region contacts
+        public MedFriend GetMedFriend(string UserJID)
+        {
+            return MedFriends.FirstOrDefault(p => p.UserJID == UserJID) ?? WorkStations.FirstOrDefault(p => p.UserJID == UserJID);
+        }
+
+        /// <summary>
+        /// The pinyin letter a contact is listed under: the first letter of its name (of the
+        /// first Chinese character's pinyin), "#" for anything else.
+        /// </summary>
+        public static string GetPYGroupName(string name)
+        {
+            if (string.IsNullOrEmpty(name))
+                return "#";
+            char c = char.ToUpperInvariant(name.Trim().FirstOrDefault());
+            if (c >= 'A' && c <= 'Z')
+                return c.ToString();
+            return PinYin.FirstLetter(c);
+        }
+
+        public void AddMedFriendInPYGroup(MedFriend friend)
+        {
+            string letter = GetPYGroupName(friend.ShowName);
+            MedFriendGroupModel group = MedFriendGroup.FirstOrDefault(p => p.ShortName == letter);
+            if (group == null)
+            {
+                group = new MedFriendGroupModel(letter);
+                int index = 0;
+                while (index < MedFriendGroup.Count && string.CompareOrdinal(SortKey(MedFriendGroup[index].ShortName), SortKey(letter)) < 0)
+                    index++;
+                MedFriendGroup.Insert(index, group);
+            }
+            if (!group.Contains(friend))
+                group.Add(friend);
+        }
+
+        private static string SortKey(string letter)
+        {
+            return letter == "#" ? "~" : letter;
+        }
+
+        public void DeleteMedFriendInPYGroup(MedFriend friend)
+        {
+            foreach (MedFriendGroupModel group in MedFriendGroup.ToList())
+            {
+                dynamic found = group.FirstOrDefault(p => ((MedFriend)p).UserJID == friend.UserJID);
+                if (found != null)
+                {
+                    group.Remove(found);
+                    if (group.Count == 0)
+                        MedFriendGroup.Remove(group);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Puts the contact under the letter of its current name.
+        /// </summary>
+        public void MoveMedFriendInPYGroup(MedFriend friend)
+        {
+            DeleteMedFriendInPYGroup(friend);
+            AddMedFriendInPYGroup(friend);
+        }
+
+        public void ClearMedFriendInPYGroup()
+        {
+            MedFriendGroup.Clear();
+        }
+
+        /// <summary>
+        /// Rebuilds the letter groups from MedFriends.
+        /// </summary>
+        public void GetAllFriend()
+        {
+            ClearMedFriendInPYGroup();
+            foreach (MedFriend friend in MedFriends)
+                AddMedFriendInPYGroup(friend);
+        }
+
+        /// <summary>
+        /// Takes a changed contact (IsUpdate) from the server sync into the list and its group.
+        /// </summary>
+        public void UpdateMedFriendOnServer(MedFriend friend)
+        {
+            MedFriend old = MedFriends.FirstOrDefault(p => p.UserJID == friend.UserJID);
+            if (old != null)
+            {
+                int index = MedFriends.IndexOf(old);
+                MedFriends[index] = friend;
+                DeleteMedFriendInPYGroup(old);
+            }
+            else
+            {
+                MedFriends.Add(friend);
+            }
+            AddMedFriendInPYGroup(friend);
+        }
+
+        /// <summary>
+        /// Writes the vCard into the local M_VcardInformation table (insert or update by user).
+        /// </summary>
+        public void UpdateLocalVcardInfor(VcardInformation vcard)
+        {
+            if (vcard == null || string.IsNullOrEmpty(vcard.UserJID))
+                return;
+            M_VcardInformation local = App.DBHelper.SelectTableData<M_VcardInformation>("select * from M_VcardInformation where UserJID=?", vcard.UserJID).FirstOrDefault();
+            if (local == null)
+                local = new M_VcardInformation();
+            local.ID = vcard.ID;
+            local.UserJID = vcard.UserJID;
+            local.NickName = vcard.NickName;
+            local.FullName = vcard.FullName;
+            local.Organization = vcard.Organization;
+            local.CurrentAddress = vcard.CurrentAddress;
+            local.UnitName = vcard.UnitName;
+            local.Telephone = vcard.Telephone;
+            local.DateTimeStamp = vcard.DateTimeStamp;
+            local.UpdDate = vcard.UpdDate.ToString("yyyy-MM-dd HH:mm:ss");
+            if (local.PhotoUrl != vcard.PhotoUrl)
+                local.LocalPhotoUrl = null;
+            local.PhotoUrl = vcard.PhotoUrl;
+            App.DBHelper.MedDelete("delete from M_VcardInformation where UserJID=? and ID<>?", local.UserJID, local.ID);
+            App.DBHelper.InsertOrReplaceTableData(local);
+        }
+
+        /// <summary>
+        /// The user's vCard from the local table, fetched from the IM service (and stored) when
+        /// it is not there.
+        /// </summary>
+        public async Task<M_VcardInformation> GetVcardInfo(string UserJID)
+        {
+            M_VcardInformation local = App.DBHelper.SelectTableData<M_VcardInformation>("select * from M_VcardInformation where UserJID=?", UserJID).FirstOrDefault();
+            if (local != null)
+                return local;
+            VcardInformation vcard = await service.GetVcardByJidTSByDeletedTag(UserJID, "");
+            if (vcard == null)
+                return null;
+            UpdateLocalVcardInfor(vcard);
+            return App.DBHelper.SelectTableData<M_VcardInformation>("select * from M_VcardInformation where UserJID=?", UserJID).FirstOrDefault();
+        }
+        #endregion
+
+        #region sessions
+        public MedSession GetMedSession(string JID)
+        {
+            return MedSessions.FirstOrDefault(p => p.MedSessionJID == JID || p.RoomJid == JID);
+        }
+
+        /// <summary>
+        /// Opens (on the IM service) the session between the user and JID and keeps it in the
+        /// local table; IsAddSession also lists it in MedSessions. An already known session is
+        /// returned as it is.
+        /// </summary>
+        public async Task<MedSession> StartP2pSessionBackModel(string JID, bool IsAddSession = false)
+        {
+            MedSession known = GetMedSession(JID);
+            if (known != null)
+                return known;
+            IMP2PSession p2p = await service.StartP2pSessionBackModel(MyJid, JID);
+            if (p2p == null)
+                return null;
+            if (p2p.MasterJID == MyJid)
+            {
+                p2p.MasterJID = p2p.SecondJID;
+                p2p.SecondJID = MyJid;
+            }
+            MedSession session = new MedSession
+            {
+                ID = p2p.ID,
+                MedSessionJID = p2p.MasterJID,
+                RoomJid = p2p.MasterJID,
+                MedSessionType = p2p.SessionType,
+                MedSessionName = p2p.SessionName,
+                ServerPhotoUrl = p2p.ServerPhotoUrl,
+                IsClinic = p2p.IsClinic,
+                LateMsgUser = MyJid,
+                MesBoy = "",
+                UpdDate = DateTime.Parse(p2p.UpdDate.ToString("yyyy-MM-dd HH:mm:ss")),
+                DateTimeStamp = p2p.DateTimeStamp
+            };
+            App.DBHelper.InsertOrReplaceTableData(new M_IMP2PSession
+            {
+                ID = p2p.ID,
+                MasterJID = p2p.MasterJID,
+                SecondJID = p2p.SecondJID,
+                SessionName = p2p.SessionName,
+                SessionType = p2p.SessionType,
+                MsgBody = "",
+                IsClinic = p2p.IsClinic.ToString(),
+                Deleted = p2p.Deleted,
+                DateTimeStamp = p2p.DateTimeStamp,
+                UpdDate = p2p.UpdDate.ToString("yyyy-MM-dd HH:mm:ss"),
+                OwnerJID = MyJid,
+                ServerPhotoUrl = p2p.ServerPhotoUrl
+            });
+            if (IsAddSession)
+                MedSessions.Insert(0, session);
+            return session;
+        }
+
+        /// <summary>
+        /// The session of a group chat (room RoomJid of group GroupJid), listed in MedSessions.
+        /// </summary>
+        public async Task<MedSession> StartGroupSessionBackModel(string GroupJid, string RoomJid, string GroupName, bool IsClinic)
+        {
+            MedSession session = await StartP2pSessionBackModel(GroupJid, true);
+            if (session == null)
+                return null;
+            session.MedSessionJID = GroupJid;
+            session.RoomJid = RoomJid;
+            session.MedSessionType = "groupchat";
+            session.MedSessionName = GroupName;
+            session.IsClinic = IsClinic;
+            MessUnDIsturbVM.Instance.SetSessionUnDIsturb(session);
+            return session;
+        }
+
+        /// <summary>
+        /// Drops the session of JID from the list and the local table.
+        /// </summary>
+        public void DeleteMedsession(string JID)
+        {
+            MedSession session = GetMedSession(JID);
+            if (session == null)
+                return;
+            MedSessions.Remove(session);
+            App.DBHelper.DeleteTableData<M_IMP2PSession>(session.ID);
+        }
+
+        /// <summary>
+        /// Sets the unread count of the session of JID (the room JID for a group).
+        /// </summary>
+        public void ChangeSessionNoReadCount(string JID, int Count, bool IsGroup)
+        {
+            MedSession session = IsGroup ? MedSessions.FirstOrDefault(p => p.RoomJid == JID) : MedSessions.FirstOrDefault(p => p.MedSessionJID == JID);
+            if (session == null)
+                return;
+            session.NoReadCount = Count;
+            MedSessionMsgChange(session);
+        }
+
+        public void MedSessionMsgChange(MedSession session)
+        {
+            MedSessionMsgChangeEvent?.Invoke(session, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Orders the session list newest first (after a sync changed it).
+        /// </summary>
+        public void GetNewMedsession()
+        {
+            List<MedSession> ordered = MedSessions.OrderByDescending(p => p.UpdDate).ToList();
+            for (int i = 0; i < ordered.Count; i++)
+            {
+                int index = MedSessions.IndexOf(ordered[i]);
+                if (index != i)
+                    MedSessions.Move(index, i);
+            }
+        }
+
+        /// <summary>
+        /// The newest change stamp of the user's local sessions, "" when there is none; the IM
+        /// service returns only what changed after it.
+        /// </summary>
+        public Task<string> GetLocalTimeStamp()
+        {
+            M_IMP2PSession newest = App.DBHelper.SelectTableData<M_IMP2PSession>("select * from M_IMP2PSession where OwnerJID=? and DateTimeStamp is not null order by DateTimeStamp desc limit 1", MyJid).FirstOrDefault();
+            return Task.FromResult(newest?.DateTimeStamp ?? "");
+        }
+
+        /// <summary>
+        /// The IM service's current time stamp, kept as the bookmark of the sessions: after the
+        /// history was cleared, later syncs start from now.
+        /// </summary>
+        public async Task GetServerCurrentTimeStamp()
+        {
+            string stamp = await service.GetServerCurrentTimeStamp();
+            if (string.IsNullOrEmpty(stamp))
+                return;
+            foreach (MedSession session in MedSessions)
+                session.DateTimeStamp = stamp;
+            App.DBHelper.MedUpdate("update M_IMP2PSession set DateTimeStamp=? where OwnerJID=?", stamp, MyJid);
+        }
+        #endregion
+
+        #region messages
+        /// <summary>
+        /// Message kinds a chat shows (the text before the first "_" of the body); everything
+        /// else is a command between the apps.
+        /// </summary>
+        public static readonly string[] ShowMessageTypes = { "MESSAGE", "PHOTO", "SOUND", "VIDEO", "FILE", "URL", "REPORT", "RegionalTeaching", "EMEBEDED" };
+
+        public bool ShowMessageType(string MessageBody)
+        {
+            if (string.IsNullOrEmpty(MessageBody) || MessageBody.IndexOf('_') <= 0)
+                return false;
+            return ShowMessageTypes.Contains(MessageBody.Substring(0, MessageBody.IndexOf('_')));
+        }
+
+        /// <summary>
+        /// Stores a message from the IM service in the local table of its kind ("groupchat" or
+        /// "chat"); false when it was stored already.
+        /// </summary>
+        public bool SaveMessage(IMGroupMsgLog GroupMsg, IMP2PMsgLOG P2PMsg, string ChatType)
+        {
+            if (ChatType == "groupchat" && GroupMsg != null)
+            {
+                if (App.DBHelper.SelectTableData<M_IMGroupMsgLOG>("select * from M_IMGroupMsgLOG where ID=?", GroupMsg.ID).Count > 0)
+                    return false;
+                App.DBHelper.InsertTableData(new M_IMGroupMsgLOG
+                {
+                    ID = GroupMsg.ID,
+                    GroupJID = GroupMsg.GroupJid,
+                    MemberJID = GroupMsg.MemberJid,
+                    MsgBody = GroupMsg.MsgBody,
+                    MsgTime = GroupMsg.MsgTime.ToString("yyyy-MM-dd HH:mm:ss"),
+                    DateTimeStamp = GroupMsg.DateTimeStamp,
+                    UpdDate = GroupMsg.UpdDate.ToString("yyyy-MM-dd HH:mm:ss"),
+                    Deleted = GroupMsg.Deleted ?? "F",
+                    GroupID = GroupMsg.GroupID,
+                    LocalUrl = GroupMsg.LocalUrl
+                });
+                return true;
+            }
+            if (ChatType == "chat" && P2PMsg != null)
+            {
+                if (App.DBHelper.SelectTableData<M_IMP2PMsgLOG>("select * from M_IMP2PMsgLOG where ID=?", P2PMsg.ID).Count > 0)
+                    return false;
+                App.DBHelper.InsertTableData(new M_IMP2PMsgLOG
+                {
+                    ID = P2PMsg.ID,
+                    FromJID = P2PMsg.FromJID,
+                    ToJID = P2PMsg.ToJID,
+                    MsgBody = P2PMsg.MsgBody,
+                    MsgTime = P2PMsg.MsgTime.ToString("yyyy-MM-dd HH:mm:ss"),
+                    DateTimeStamp = P2PMsg.DateTimeStamp,
+                    UpdDate = P2PMsg.UpdDate.ToString("yyyy-MM-dd HH:mm:ss"),
+                    Deleted = P2PMsg.Deleted ?? "F",
+                    SessionID = P2PMsg.SessionID,
+                    LocalUrl = P2PMsg.LocalUrl
+                });
+                return true;
+            }
+            return false;
+        }
+
+        public void FireBindIMMsgLOGEvent()
+        {
+            BindIMMsgLOGEvent?.Invoke(this, EventArgs.Empty);
+        }
+        #endregion
+
+        #region web services
+        /// <summary>
+        /// Reads the user's organisation (OrgCode) from the clinic-organisation service.
+        /// </summary>
+        public async void GetClinicOrg()
+        {
+            JObject org = await GetClinicOrgInfo();
+            if (org?["OrgCode"] != null)
+                OrgCode = org["OrgCode"].ToString();
+        }
+
+        /// <summary>
+        /// The ID of the region the user belongs to, "" when none.
+        /// </summary>
+        public async Task<string> GetRegionalInfo()
+        {
+            JObject org = await GetClinicOrgInfo();
+            return org?["RegionalID"]?.ToString() ?? "";
+        }
+
+        private async Task<JObject> GetClinicOrgInfo()
+        {
+            Dictionary<string, string> param = new Dictionary<string, string>();
+            param["UserJID"] = MyJid;
+            string ret = await new HttpHelper().PostWebRequest(PathHelper.GetClinicOrgPath(), param, Encoding.UTF8);
+            if (string.IsNullOrEmpty(ret))
+                return null;
+            try
+            {
+                return JObject.Parse(ret);
+            }
+            catch (Exception ex)
+            {
+                App.SaveLocallog(ex.ToString(), "GetClinicOrg");
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// The main-page modules of the region App.RegionalID (JSON array of ModuleName and
+        /// ModuleSort) become FunctionalModules; false when the service gave none.
+        /// </summary>
+        public async Task<bool> RegionalFunctionModele()
+        {
+            Dictionary<string, string> param = new Dictionary<string, string>();
+            param["RegionalID"] = App.RegionalID;
+            param["UserJID"] = MyJid;
+            string ret = await new HttpHelper().PostWebRequest(AppResource.Mobile_FunctionalModule, param, Encoding.UTF8);
+            if (string.IsNullOrEmpty(ret))
+                return false;
+            try
+            {
+                JArray modules = JArray.Parse(ret);
+                if (modules.Count == 0)
+                    return false;
+                FunctionalModules.Clear();
+                foreach (JToken module in modules.OrderBy(p => p["ModuleSort"].ToString()))
+                    FunctionalModules.Add(new FunctionalModule { ModuleName = module["ModuleName"].ToString(), ModuleSort = module["ModuleSort"].ToString(), UserJid = MyJid });
+                return true;
+            }
+            catch (Exception ex)
+            {
+                App.SaveLocallog(ex.ToString(), "RegionalFunctionModele");
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Address of the personal-space page: the region's own page when the user has a region.
+        /// </summary>
+        public Task<string> GetPersonSpacePath()
+        {
+            string path = PathHelper.PersonalSpace();
+            if (!string.IsNullOrEmpty(App.RegionalID))
+                path += (path.Contains("?") ? "&" : "?") + "RegionalID=" + Uri.EscapeDataString(App.RegionalID);
+            return Task.FromResult(path);
+        }
+
+        /// <summary>
+        /// Saves the admission status ("available" or not) and its length in minutes.
+        /// </summary>
+        public async Task<bool> ChangeDoctorStatus(string Status, int TimeLength)
+        {
+            Dictionary<string, string> param = new Dictionary<string, string>();
+            param["UserJID"] = MyJid;
+            param["Status"] = Status;
+            param["TimeLength"] = TimeLength.ToString();
+            string ret = await new HttpHelper().PostWebRequest(PathHelper.DoctorStatusPath(), param, Encoding.UTF8);
+            return ret != null && ret.Trim().Equals("true", StringComparison.OrdinalIgnoreCase);
+        }
+
+        /// <summary>
+        /// Saves the share watermark in the user's vCard (Reserve4).
+        /// </summary>
+        public async Task<bool> ChangeWaterMark(string Mark)
+        {
+            VcardInformation vcard = await service.GetVcardByJidTSByDeletedTag(MyJid, "");
+            if (vcard == null)
+                return false;
+            vcard.Reserve4 = Mark;
+            if (await service.SaveVcardInformationBackModel(vcard, false) == null)
+                return false;
+            WaterMark = Mark;
+            return true;
+        }
+
+        /// <summary>
+        /// Records a sign-in or sign-out ("Login", "Exit") of this device type on the web server.
+        /// </summary>
+        public async void AddCalnoDorOnlineRecord(string RecordType, string DeviceType)
+        {
+            Dictionary<string, string> param = new Dictionary<string, string>();
+            param["UserJID"] = MyJid;
+            param["RecordType"] = RecordType;
+            param["DeviceType"] = DeviceType;
+            await new HttpHelper().PostWebRequest(PathHelper.AddCalnoDorOnlineRecordPath(), param, Encoding.UTF8);
+        }
+        #endregion
+    }
+}

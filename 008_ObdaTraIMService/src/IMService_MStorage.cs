@@ -8,11 +8,13 @@ namespace ObdaTra.IMService {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://schemas.datacontract.org/2004/07/IMStore.Model")]
     [System.Xml.Serialization.XmlRootAttribute("IMSysMsgLOG", Namespace = "http://schemas.datacontract.org/2004/07/IMStore.Model", IsNullable = false)]
+    [System.Runtime.Serialization.DataContractAttribute(Name = "IMSysMsgLOG", Namespace = "http://schemas.datacontract.org/2004/07/IMStore.Model")]
     public partial class IMSysMsgLOG : object
     {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public System.DateTime AddedOn
         {
             get;
@@ -30,6 +32,7 @@ namespace ObdaTra.IMService {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Content
         {
             get;
@@ -38,6 +41,7 @@ namespace ObdaTra.IMService {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string CustomField
         {
             get;
@@ -46,6 +50,7 @@ namespace ObdaTra.IMService {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public int ID
         {
             get;
@@ -54,6 +59,7 @@ namespace ObdaTra.IMService {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public int IMType
         {
             get;
@@ -62,6 +68,7 @@ namespace ObdaTra.IMService {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public int IMetType
         {
             get;
@@ -70,6 +77,7 @@ namespace ObdaTra.IMService {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string MsgSeqNumber
         {
             get;
@@ -78,7 +86,53 @@ namespace ObdaTra.IMService {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string ReService
+        {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string FromJID
+        {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string MsgBody
+        {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime MsgTime
+        {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Remark
+        {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ToJID
         {
             get;
             set;

@@ -2,8 +2,6 @@ namespace ObdaTra.IMService {
     using System;
     
     
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MStorageContractClient : System.ServiceModel.ClientBase<IMStorageContract>, IMStorageContract {
         /// <summary>
         /// The End result becomes the only element of the array because ClientBase.InvokeAsync

@@ -1,7 +1,5 @@
 namespace ObdaTra.IMService {
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MStorageContractClient : System.ServiceModel.ClientBase<ObdaTra.IMService.IMStorageContract>, ObdaTra.IMService.IMStorageContract {
 
         private System.IAsyncResult OnBeginGetSessionsByPageTS(object[] inValues, System.AsyncCallback callback, object asyncState) {

@@ -1,8 +1,6 @@
 namespace ObdaTra.IMService {
     using System;
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MStorageContractClient : System.ServiceModel.ClientBase<IMStorageContract>, IMStorageContract {
         /// <summary>
         /// Implement this partial method to configure the service endpoint.

@@ -6,8 +6,6 @@ namespace ObdaTra.IMService {
     /// <summary>
     /// This class implements the <see cref="IMStorageContract"/> service contract as a client.
     /// </summary>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MStorageContractClient : System.ServiceModel.ClientBase<IMStorageContract>, IMStorageContract {
 
         public void CreateTalkGroupTransferDomainAsync(string ownerJid, string sGroupName, string sDescription, string sDomainName, object userState) {

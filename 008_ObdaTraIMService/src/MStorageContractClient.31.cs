@@ -3,8 +3,6 @@
 namespace ObdaTra.IMService {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MStorageContractClient : System.ServiceModel.ClientBase<ObdaTra.IMService.IMStorageContract>, ObdaTra.IMService.IMStorageContract {
         
         private partial class MStorageContractClientChannel : System.ServiceModel.ClientBase<ObdaTra.IMService.IMStorageContract>.ChannelBase<ObdaTra.IMService.IMStorageContract>, ObdaTra.IMService.IMStorageContract {

@@ -2,8 +2,6 @@ namespace ObdaTra.IMService {
     using System.Collections.ObjectModel;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MStorageContractClient : System.ServiceModel.ClientBase<ObdaTra.IMService.IMStorageContract>, ObdaTra.IMService.IMStorageContract {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         ObdaTra.IMService.IMDomain ObdaTra.IMService.IMStorageContract.EndGetIMDomainByHealthOrgID(System.IAsyncResult result) {

@@ -1,6 +1,4 @@
 namespace ObdaTra.IMService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MStorageContractClient : System.ServiceModel.ClientBase<ObdaTra.IMService.IMStorageContract>, ObdaTra.IMService.IMStorageContract {
         
         public void GetUsersVcardListByGroupJidTSByDeletedTagAsync(string GroupJid, string sTimeSpan) {

@@ -5,7 +5,7 @@ namespace ObdaTra.IMService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="IMWorkLOG", Namespace="http://schemas.datacontract.org/2004/07/LansaRen.Wcf.IMLib.Entities", IsReference=true)]
+    [System.Runtime.Serialization.DataContractAttribute(Name="IMWorkLOG", Namespace="http://schemas.datacontract.org/2004/07/IMStore.Model")]
     public partial class IMWorkLOG : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string AddIdIndentField;
@@ -269,7 +269,7 @@ namespace ObdaTra.IMService {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="IMP2PSession", Namespace="http://schemas.datacontract.org/2004/07/LansaRen.Wcf.IMLib.Entities", IsReference=true)]
+    [System.Runtime.Serialization.DataContractAttribute(Name="IMP2PSession", Namespace="http://schemas.datacontract.org/2004/07/IMStore.Model")]
     public partial class IMP2PSession : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string bareJidField;
@@ -442,6 +442,7 @@ namespace ObdaTra.IMService {
 namespace ObdaTra.IMService {
     
     
+#if false // Stale 11-operation copy of IMStorageContract (tempuri.org actions, no EndSaveLastGroupMsgLogID); IMStorageContract.cs holds the contract.
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="IMService.IMStorageContract")]
     public interface IMStorageContract {
@@ -499,9 +500,8 @@ namespace ObdaTra.IMService {
         
         System.Collections.ObjectModel.ObservableCollection<IMP2PSession> EndGetSessionsByPageTS(System.IAsyncResult result);
     }
+#endif
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class MStorageContractClient : System.ServiceModel.ClientBase<IMStorageContract>, IMStorageContract {
         
         public void SaveLastGroupMsgLogIDAsync(string ownerJid, string groupJid, int nLastLogID, object userState) {

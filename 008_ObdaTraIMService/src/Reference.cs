@@ -325,13 +325,24 @@ namespace ObdaTra.IMService {
     public enum FromType : int {
         
         /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
         FromDoctor,
         
         /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
         FromPatient,
         
         /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
         FromNurse,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        VelteZa,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        WebSiteUser,
     }
     
     /// <remarks/>

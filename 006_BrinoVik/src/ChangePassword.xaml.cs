@@ -3,6 +3,8 @@ using BrinoVik.ViewModel;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration.AndroidSpecific;
+using Button = Xamarin.Forms.Button;
+using Entry = Xamarin.Forms.Entry;
 
 namespace BrinoVik
 {

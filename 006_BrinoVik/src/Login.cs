@@ -8,6 +8,9 @@ using ObdaTra;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration.AndroidSpecific;
+using Button = Xamarin.Forms.Button;
+using Entry = Xamarin.Forms.Entry;
+using VisualElement = Xamarin.Forms.VisualElement;
 using XLabs;
 namespace BrinoVik
 {

@@ -33,14 +33,14 @@ namespace BrinoVik
 
 
 
-            MedCareImage cellImage = new MedCareImage()
+            LansaRenImage cellImage = new LansaRenImage()
             {
                 WidthRequest = App.ScreenHeight * 0.075,
                 HeightRequest = App.ScreenHeight * 0.075
             };
             // Both bindings resolve against the cell's binding context, which must expose a Vcard
             // with PhotoUrl and NickName.
-            cellImage.SetBinding(MedCareImage.ServerPathProperty,
+            cellImage.SetBinding(LansaRenImage.ServerPathProperty,
                                  "Vcard.PhotoUrl", BindingMode.Default);
             cellImage.ID = "0";
             cellImage.IsUpdate = false;

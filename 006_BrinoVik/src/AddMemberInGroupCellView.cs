@@ -62,11 +62,11 @@ namespace BrinoVik
             // rest for the avatar, padding and spacing.
             MlineStack.WidthRequest = App.ScreenWidth * 4.5 / 7;
 
-            MedCareImage im = new MedCareImage() { WidthRequest = App.ScreenHeight * 0.06, HeightRequest = App.ScreenHeight * 0.06 };
-            im.SetBinding(MedCareImage.ServerPathProperty, "PhotoUrl");
-            im.SetBinding(MedCareImage.LocalPathProperty, "LocalPhotoUrl");
-            im.SetBinding(MedCareImage.IDProperty, "VcardID");
-            im.SetBinding(MedCareImage.IsUpdateProperty, "IsUpdate");
+            LansaRenImage im = new LansaRenImage() { WidthRequest = App.ScreenHeight * 0.06, HeightRequest = App.ScreenHeight * 0.06 };
+            im.SetBinding(LansaRenImage.ServerPathProperty, "PhotoUrl");
+            im.SetBinding(LansaRenImage.LocalPathProperty, "LocalPhotoUrl");
+            im.SetBinding(LansaRenImage.IDProperty, "VcardID");
+            im.SetBinding(LansaRenImage.IsUpdateProperty, "IsUpdate");
             im.ImageType = MedCareImageType.FriendImage;
             im.RoundSize = 12;
             Label stTime = new Label() { FontSize = App.MinTextSize, TextColor = Color.FromHex(App.NormarTextColor) };

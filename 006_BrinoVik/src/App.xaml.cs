@@ -417,7 +417,7 @@ namespace BrinoVik
         {
             if (SetOrientationEvent != null)
             {
-                MedCareEventArgs e = new MedCareEventArgs(new List<string>() { Orientation });
+                LansaRenEventArgs e = new LansaRenEventArgs(new List<string>() { Orientation });
                 SetOrientationEvent(null, e);
             }
         }
@@ -452,7 +452,7 @@ namespace BrinoVik
         {
             if (SendMessageEvent != null)
             {
-                MedCareEventArgs e = new MedCareEventArgs(new List<string>() { Message, IsSaveMessage.ToString() });
+                LansaRenEventArgs e = new LansaRenEventArgs(new List<string>() { Message, IsSaveMessage.ToString() });
                 SendMessageEvent(null, e);
             }
         }
@@ -587,7 +587,7 @@ namespace BrinoVik
         {
             if (AddFriendEvent != null)
             {
-                MedCareEventArgs e = new MedCareEventArgs(new List<string>() { FriendJid });
+                LansaRenEventArgs e = new LansaRenEventArgs(new List<string>() { FriendJid });
                 AddFriendEvent(null, e);
             }
         }
@@ -704,7 +704,7 @@ namespace BrinoVik
         {
             if (LeaveRoomEvent != null)
             {
-                MedCareEventArgs e = new MedCareEventArgs(new List<string>() { roomjid, username });
+                LansaRenEventArgs e = new LansaRenEventArgs(new List<string>() { roomjid, username });
                 LeaveRoomEvent(null, e);
             }
         }
@@ -725,7 +725,7 @@ namespace BrinoVik
         {
             if (SendFileEvent != null)
             {
-                MedCareEventArgs e = new MedCareEventArgs(new List<string>() { type, path, TimeLong });
+                LansaRenEventArgs e = new LansaRenEventArgs(new List<string>() { type, path, TimeLong });
                 SendFileEvent(null, e);
             }
         }
@@ -740,7 +740,7 @@ namespace BrinoVik
         {
             if (StartMedVideoPlayEvent != null)
             {
-                MedCareEventArgs e = new MedCareEventArgs(new List<string>() { UID, UserName, Pass });
+                LansaRenEventArgs e = new LansaRenEventArgs(new List<string>() { UID, UserName, Pass });
                 StartMedVideoPlayEvent(null, e);
             }
         }
@@ -752,7 +752,7 @@ namespace BrinoVik
         {
             if (GetFriendVcardEvent != null)
             {
-                MedCareEventArgs e = new MedCareEventArgs(new List<string>() { FriendJid });
+                LansaRenEventArgs e = new LansaRenEventArgs(new List<string>() { FriendJid });
                 GetFriendVcardEvent(null, e);
             }
         }
@@ -1242,7 +1242,7 @@ namespace BrinoVik
                 // camera, audio, host, title, show-patient flag, patient title, patient URL.
                 // JoinYunWuMeet inserts the main video info as the third entry, shifting the rest
                 // by one.
-                MedCareEventArgs e = new MedCareEventArgs(new List<string>() { RoomNum, RoomPwd, IsOpenCamera, IsConnectAudio, HostJid, TitleName, IsShowPatientInfo.ToString(), PatinetInfoTitle, PatientUrl });
+                LansaRenEventArgs e = new LansaRenEventArgs(new List<string>() { RoomNum, RoomPwd, IsOpenCamera, IsConnectAudio, HostJid, TitleName, IsShowPatientInfo.ToString(), PatinetInfoTitle, PatientUrl });
                 YunWuJoinMyRoomEvent(null, e);
             }
         }
@@ -1265,7 +1265,7 @@ namespace BrinoVik
         {
             if (SaveWorkLogFileEvent != null)
             {
-                MedCareEventArgs e = new MedCareEventArgs(new List<string>() { type, path, TimeLong });
+                LansaRenEventArgs e = new LansaRenEventArgs(new List<string>() { type, path, TimeLong });
                 SaveWorkLogFileEvent(null, e);
             }
         }
@@ -1336,7 +1336,7 @@ namespace BrinoVik
             // thumbnail URL, which differs from the parameter order.
             if (ShareWebUrlEvent != null)
             {
-                MedCareEventArgs e = new MedCareEventArgs(new List<string>() { type, url, title, des, IsFriend, SharedThumbImageUrl });
+                LansaRenEventArgs e = new LansaRenEventArgs(new List<string>() { type, url, title, des, IsFriend, SharedThumbImageUrl });
                 ShareWebUrlEvent(null, e);
             }
         }
@@ -1352,7 +1352,7 @@ namespace BrinoVik
             {
                 // The type comes first and the message second, which is the reverse of the
                 // parameter order.
-                MedCareEventArgs e = new MedCareEventArgs(new List<string>() { type, message, IsFriend });
+                LansaRenEventArgs e = new LansaRenEventArgs(new List<string>() { type, message, IsFriend });
                 ShareMessageEvent(null, e);
             }
         }
@@ -1529,7 +1529,7 @@ namespace BrinoVik
         {
             if(UploadPatientEvent!=null)
             {
-                MedCareEventArgs e = new MedCareEventArgs(new List<string>() { Guid, UploadType });
+                LansaRenEventArgs e = new LansaRenEventArgs(new List<string>() { Guid, UploadType });
                 UploadPatientEvent(null, e);
             }
         }
@@ -1707,7 +1707,7 @@ namespace BrinoVik
         {
             if (RegisterCloudWorkStationEvent != null)
             {
-                MedCareEventArgs e = new MedCareEventArgs(new List<string>() { WorkStationJid, WorkStationName, SID });
+                LansaRenEventArgs e = new LansaRenEventArgs(new List<string>() { WorkStationJid, WorkStationName, SID });
                 RegisterCloudWorkStationEvent(null, e);
             }
         }
@@ -1718,7 +1718,7 @@ namespace BrinoVik
             if (BindCloudWorkStationEvent != null)
             {
                 // Handlers read the five values by position in the order given here.
-                MedCareEventArgs e = new MedCareEventArgs(new List<string>() { WorkStationJid, WorkStationName, AdminJid, AdminName,SID });
+                LansaRenEventArgs e = new LansaRenEventArgs(new List<string>() { WorkStationJid, WorkStationName, AdminJid, AdminName,SID });
                 BindCloudWorkStationEvent(null, e);
             }
         }
@@ -1728,7 +1728,7 @@ namespace BrinoVik
             if (JoinYunXinMeetEvent != null)
             {
                 // The camera flag travels as the string "True" or "False".
-                MedCareEventArgs e = new MedCareEventArgs(new List<string>() { RoomNum, IsCamera.ToString() });
+                LansaRenEventArgs e = new LansaRenEventArgs(new List<string>() { RoomNum, IsCamera.ToString() });
                 JoinYunXinMeetEvent(null, e);
             }
         }
@@ -1737,7 +1737,7 @@ namespace BrinoVik
         {
             if (JoinYunWuMeetEvent != null)
             {
-                MedCareEventArgs e = new MedCareEventArgs(new List<string>() { RoomNum, RoomPwd, MainVideoInfo, IsOpenCamera, IsConnectAudio, HostJid, TitleName, IsShowPatientInfo.ToString(), PatinetInfoTitle, PatientUrl });
+                LansaRenEventArgs e = new LansaRenEventArgs(new List<string>() { RoomNum, RoomPwd, MainVideoInfo, IsOpenCamera, IsConnectAudio, HostJid, TitleName, IsShowPatientInfo.ToString(), PatinetInfoTitle, PatientUrl });
                 JoinYunWuMeetEvent(null, e);
             }
         }
@@ -1783,7 +1783,7 @@ namespace BrinoVik
         {
             if (StartExpertRTEvent != null)
             {
-                MedCareEventArgs e = new MedCareEventArgs(new List<string>() { WorkStationJid, data });
+                LansaRenEventArgs e = new LansaRenEventArgs(new List<string>() { WorkStationJid, data });
                 StartExpertRTEvent(null, e);
             }
         }
@@ -1792,7 +1792,7 @@ namespace BrinoVik
         {
             if (TestEvent != null)
             {
-                MedCareEventArgs e = new MedCareEventArgs(new List<string>() { type, Data });
+                LansaRenEventArgs e = new LansaRenEventArgs(new List<string>() { type, Data });
                 TestEvent(null, e);
             }
         }
@@ -1804,7 +1804,7 @@ namespace BrinoVik
             {
                 // The flag is passed as a string, "True" or "False", so handlers must parse it
                 // back.
-                MedCareEventArgs e = new MedCareEventArgs(new List<string>() { Isabled.ToString() });
+                LansaRenEventArgs e = new LansaRenEventArgs(new List<string>() { Isabled.ToString() });
                 IdleTimerDisabledEvent(null, e);
             }
         }
@@ -1919,7 +1919,7 @@ namespace BrinoVik
         {
             if (StartTrainingWorkStationEvent != null)
             {
-                MedCareEventArgs e = new MedCareEventArgs(new List<string>() { WorkStationJid, data });
+                LansaRenEventArgs e = new LansaRenEventArgs(new List<string>() { WorkStationJid, data });
                 StartTrainingWorkStationEvent(null, e);
             }
         }
@@ -1934,7 +1934,7 @@ namespace BrinoVik
         {
             if (SendMessageToJidEvent != null)
             {
-                MedCareEventArgs e = new MedCareEventArgs(new List<string>() { ToJid, Message, Type });
+                LansaRenEventArgs e = new LansaRenEventArgs(new List<string>() { ToJid, Message, Type });
                 SendMessageToJidEvent(null, e);
             }
         }

@@ -53,12 +53,12 @@ namespace BrinoVik
             };
             HeadStack.Children.Add(TopLine);
             // 头像
-            MedCareImage ImgHead = new MedCareImage
+            LansaRenImage ImgHead = new LansaRenImage
             {
                 WidthRequest = App.ScreenHeight / 12.94,
                 HeightRequest = App.ScreenHeight / 12.94,
             };
-            ImgHead.SetBinding(MedCareImage.LocalPathProperty, "Photo");
+            ImgHead.SetBinding(LansaRenImage.LocalPathProperty, "Photo");
             // The avatar is loaded from the local Photo path only, and its image type is NotSave.
             ImgHead.ImageType = MedCareImageType.NotSave;
             ImgHead.RoundSize = 12;

@@ -25,17 +25,17 @@ namespace BrinoVik
                 Orientation = StackOrientation.Vertical,
                 Spacing = 0
             };
-            MedCareImage ImgHead = new MedCareImage()
+            LansaRenImage ImgHead = new LansaRenImage()
             {
               WidthRequest = 45,
               HeightRequest = 45,
             };
             // The avatar takes both a server and a local path plus an ID and an update flag, so
             // the image control can choose between them per row.
-            ImgHead.SetBinding(MedCareImage.ServerPathProperty, "PhotoUrl");
-            ImgHead.SetBinding(MedCareImage.LocalPathProperty, "LocalPhotoUrl");
-            ImgHead.SetBinding(MedCareImage.IDProperty, "VcardID");
-            ImgHead.SetBinding(MedCareImage.IsUpdateProperty, "IsUpdate");
+            ImgHead.SetBinding(LansaRenImage.ServerPathProperty, "PhotoUrl");
+            ImgHead.SetBinding(LansaRenImage.LocalPathProperty, "LocalPhotoUrl");
+            ImgHead.SetBinding(LansaRenImage.IDProperty, "VcardID");
+            ImgHead.SetBinding(LansaRenImage.IsUpdateProperty, "IsUpdate");
             ImgHead.ImageType = MedCareImageType.FriendImage;
 
             Label LblUserStatus = new Label()

@@ -79,15 +79,15 @@ namespace BrinoVik
             undisturb.SetBinding(IsVisibleProperty, new Binding("IsUnDIsturb"));
             // The photo is square, with its side equal to the row content height, so the name and
             // time column can subtract it as a width.
-            MedCareImage PhotoImg = new MedCareImage()
+            LansaRenImage PhotoImg = new LansaRenImage()
             {
                 WidthRequest = App.ScreenHeight / 12.94,
                 HeightRequest = App.ScreenHeight / 12.94,
             };
-            PhotoImg.SetBinding(MedCareImage.ServerPathProperty, new Binding("ServerPhotoUrl"));
-            PhotoImg.SetBinding(MedCareImage.LocalPathProperty, new Binding("LocalPhotoUrl"));
-            PhotoImg.SetBinding(MedCareImage.IDProperty, new Binding("ID"));
-            PhotoImg.SetBinding(MedCareImage.IsUpdateProperty, new Binding("IsUpdate"));
+            PhotoImg.SetBinding(LansaRenImage.ServerPathProperty, new Binding("ServerPhotoUrl"));
+            PhotoImg.SetBinding(LansaRenImage.LocalPathProperty, new Binding("LocalPhotoUrl"));
+            PhotoImg.SetBinding(LansaRenImage.IDProperty, new Binding("ID"));
+            PhotoImg.SetBinding(LansaRenImage.IsUpdateProperty, new Binding("IsUpdate"));
             PhotoImg.ImageType = Model.MedCareImageType.SessionImage;
             PhotoImg.VerticalOptions = LayoutOptions.CenterAndExpand;
             PhotoImg.RoundSize = 12;

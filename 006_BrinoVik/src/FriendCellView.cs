@@ -48,15 +48,15 @@ namespace BrinoVik
             LineStack.Children.Add(line);
             // The avatar is square, and both sides are taken from screen height so it keeps the
             // same proportion as the row height set on HeadImgStack.
-            MedCareImage HeadImage = new MedCareImage
+            LansaRenImage HeadImage = new LansaRenImage
             {
                 WidthRequest = App.ScreenHeight / 15.975308,
                 HeightRequest = App.ScreenHeight / 15.975308
             };
-            HeadImage.SetBinding(MedCareImage.ServerPathProperty, "PhotoUrl");
-            HeadImage.SetBinding(MedCareImage.LocalPathProperty, "LocalPhotoUrl");
-            HeadImage.SetBinding(MedCareImage.IDProperty, "VcardID");
-            HeadImage.SetBinding(MedCareImage.IsUpdateProperty, "IsUpdate");
+            HeadImage.SetBinding(LansaRenImage.ServerPathProperty, "PhotoUrl");
+            HeadImage.SetBinding(LansaRenImage.LocalPathProperty, "LocalPhotoUrl");
+            HeadImage.SetBinding(LansaRenImage.IDProperty, "VcardID");
+            HeadImage.SetBinding(LansaRenImage.IsUpdateProperty, "IsUpdate");
             HeadImage.ImageType = Model.MedCareImageType.FriendImage;
             HeadImage.RoundSize = 12f;
             //昵称

@@ -50,7 +50,7 @@ namespace BrinoVik
                 WidthRequest = App.ScreenWidth,
                 Spacing = App.ScreenWidth * 0.037,
             };
-            var imgfriend = new UserControls.MedCareImage
+            var imgfriend = new UserControls.LansaRenImage
             {
                 WidthRequest = App.ScreenHeight * 0.09,
                 HeightRequest = App.ScreenHeight * 0.09,
@@ -61,9 +61,9 @@ namespace BrinoVik
             };
             // The image control gets its server path, local path and ID separately, so any of them
             // may be empty on the bound object.
-            imgfriend.SetBinding(UserControls.MedCareImage.ServerPathProperty, "PhotoUrl");
-            imgfriend.SetBinding(UserControls.MedCareImage.LocalPathProperty, "LocalPhotoUrl");
-            imgfriend.SetBinding(UserControls.MedCareImage.IDProperty, "VcardID");
+            imgfriend.SetBinding(UserControls.LansaRenImage.ServerPathProperty, "PhotoUrl");
+            imgfriend.SetBinding(UserControls.LansaRenImage.LocalPathProperty, "LocalPhotoUrl");
+            imgfriend.SetBinding(UserControls.LansaRenImage.IDProperty, "VcardID");
 
             Label lbl_friendName = new Label
             {

@@ -161,12 +161,12 @@ namespace BrinoVik
             topstack.HeightRequest = App.ScreenHeight * 0.162;
             topstack.WidthRequest = App.ScreenWidth;
             topstack.Spacing = App.ScreenWidth * 0.037;
-            MedCareImage img = new MedCareImage();
+            LansaRenImage img = new LansaRenImage();
             img.WidthRequest = App.ScreenHeight * 0.09;
             img.HeightRequest = App.ScreenHeight * 0.09;
-            img.SetBinding(MedCareImage.ServerPathProperty, "PhotoUrl");
-            img.SetBinding(MedCareImage.LocalPathProperty, "LocalPhotoUrl");
-            img.SetBinding(MedCareImage.IDProperty, "VcardID");
+            img.SetBinding(LansaRenImage.ServerPathProperty, "PhotoUrl");
+            img.SetBinding(LansaRenImage.LocalPathProperty, "LocalPhotoUrl");
+            img.SetBinding(LansaRenImage.IDProperty, "VcardID");
             // Turning updates off means the image shows the bound paths without refreshing the
             // photo on its own.
             img.IsUpdate = false;

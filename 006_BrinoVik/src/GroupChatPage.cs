@@ -48,16 +48,16 @@ namespace BrinoVik
 
             HLineStack.Children.Add(HLine);
 
-            var imageView = new MedCareImage
+            var imageView = new LansaRenImage
             {
                 WidthRequest = App.ScreenHeight / 12.94,
                 HeightRequest = App.ScreenHeight / 12.94
             };
             //Binding
-            imageView.SetBinding(MedCareImage.ServerPathProperty, "PhotoUrl");
-            imageView.SetBinding(MedCareImage.LocalPathProperty, "LocalPhotoUrl");
-            imageView.SetBinding(MedCareImage.IDProperty, "ID");
-            imageView.SetBinding(MedCareImage.IsUpdateProperty, "IsUpdate");
+            imageView.SetBinding(LansaRenImage.ServerPathProperty, "PhotoUrl");
+            imageView.SetBinding(LansaRenImage.LocalPathProperty, "LocalPhotoUrl");
+            imageView.SetBinding(LansaRenImage.IDProperty, "ID");
+            imageView.SetBinding(LansaRenImage.IsUpdateProperty, "IsUpdate");
             // Group avatars are drawn with rounded corners of size 12.
             imageView.ImageType = MedCareImageType.GroupImage;
             imageView.RoundSize = 12;

@@ -35,7 +35,7 @@ namespace BrinoVik
             tapGestureRecognizer.NumberOfTapsRequired = 1;
             ViewStack.GestureRecognizers.Add(tapGestureRecognizer);
           
-            MedCareImage medCareImage = new MedCareImage()
+            LansaRenImage medCareImage = new LansaRenImage()
             {
                 WidthRequest = 45,
                 HeightRequest = 45,
@@ -43,9 +43,9 @@ namespace BrinoVik
                 VerticalOptions = LayoutOptions.CenterAndExpand,
 
             };
-            medCareImage.SetBinding(MedCareImage.ServerPathProperty, "PhotoUrl");
-            medCareImage.SetBinding(MedCareImage.LocalPathProperty, "LocalPhotoUrl");
-            medCareImage.SetBinding(MedCareImage.IDProperty, "VcardID");
+            medCareImage.SetBinding(LansaRenImage.ServerPathProperty, "PhotoUrl");
+            medCareImage.SetBinding(LansaRenImage.LocalPathProperty, "LocalPhotoUrl");
+            medCareImage.SetBinding(LansaRenImage.IDProperty, "VcardID");
             medCareImage.IsUpdate = false;
             medCareImage.ImageType = MedCareImageType.FriendImage;
 

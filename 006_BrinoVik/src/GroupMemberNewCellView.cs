@@ -53,7 +53,7 @@ namespace BrinoVik
             };
             // Avatar is square and uses the same ScreenHeight divisor as the content row's
             // HeightRequest, so it fills the row height.
-            MedCareImage headImage = new MedCareImage
+            LansaRenImage headImage = new LansaRenImage
             {
                 WidthRequest = App.ScreenHeight / 15.975308,
                 HeightRequest = App.ScreenHeight / 15.975308,
@@ -61,9 +61,9 @@ namespace BrinoVik
             };
             // The bindings resolve against the cell's BindingContext, which must expose PhotoUrl,
             // LocalPhotoUrl and VcardID; a missing property leaves that value unset.
-            headImage.SetBinding(MedCareImage.ServerPathProperty, "PhotoUrl");
-            headImage.SetBinding(MedCareImage.LocalPathProperty, "LocalPhotoUrl");
-            headImage.SetBinding(MedCareImage.IDProperty, "VcardID");
+            headImage.SetBinding(LansaRenImage.ServerPathProperty, "PhotoUrl");
+            headImage.SetBinding(LansaRenImage.LocalPathProperty, "LocalPhotoUrl");
+            headImage.SetBinding(LansaRenImage.IDProperty, "VcardID");
             headImage.IsUpdate = false;
             headImage.ImageType = MedCareImageType.FriendImage;
             headImage.RoundSize = 12;

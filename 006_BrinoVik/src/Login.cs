@@ -337,11 +337,11 @@ namespace BrinoVik
 			PrivacyLayout.HorizontalOptions = LayoutOptions.CenterAndExpand;
 			AgreePrivacyCheckbox.CheckedChanged += AgreeCheckbox_CheckedChanged;
 			AgreePrivacyCheckbox.SetBinding(MedCheckBox.CheckedProperty, "PrivacyChecked");
-			MedCarePrivacyLabel medCarePrivacyLabel = new MedCarePrivacyLabel();
+			LansaRenPrivacyLabel medCarePrivacyLabel = new LansaRenPrivacyLabel();
 			medCarePrivacyLabel.TextColor = Color.FromHex(App.NormarTextColor);
 			medCarePrivacyLabel.FontSize = App.MinTextSize;
 			// iOS shows the two policy links as tappable spans in a FormattedString; other
-			// platforms rely on MedCarePrivacyLabel raising MedLabelClickEvent with the tapped
+			// platforms rely on LansaRenPrivacyLabel raising MedLabelClickEvent with the tapped
 			// text as sender.
 			if (Device.RuntimePlatform == "iOS")
 			{

@@ -70,15 +70,15 @@ namespace BrinoVik
 
 
             //对象头像
-            MedCareImage HeadImage = new MedCareImage()
+            LansaRenImage HeadImage = new LansaRenImage()
             {
                 WidthRequest = App.ScreenHeight / ContentHeight,
                 HeightRequest = App.ScreenHeight / ContentHeight,
             };
-            HeadImage.SetBinding(MedCareImage.ServerPathProperty, "ServerPhotoUrl");
-            HeadImage.SetBinding(MedCareImage.LocalPathProperty, "LocalPhotoUrl");
-            HeadImage.SetBinding(MedCareImage.IDProperty, "ID");
-            HeadImage.SetBinding(MedCareImage.IsUpdateProperty, "IsUpdate");
+            HeadImage.SetBinding(LansaRenImage.ServerPathProperty, "ServerPhotoUrl");
+            HeadImage.SetBinding(LansaRenImage.LocalPathProperty, "LocalPhotoUrl");
+            HeadImage.SetBinding(LansaRenImage.IDProperty, "ID");
+            HeadImage.SetBinding(LansaRenImage.IsUpdateProperty, "IsUpdate");
             HeadImage.ImageType = MedCareImageType.SessionImage;
             HeadImage.VerticalOptions = LayoutOptions.CenterAndExpand;
             HeadImage.RoundSize = 12;

@@ -1405,7 +1405,7 @@ namespace BrinoVik
                 {
                     return;
                 }
-                MedCareEventArgs ClickEventArgs = e as MedCareEventArgs;
+                LansaRenEventArgs ClickEventArgs = e as LansaRenEventArgs;
                 switch (ClickEventArgs.Args[0].ToString())
                 {
                     case "Video":

@@ -14,7 +14,7 @@ using ObdaTra.IMService;
 
 namespace BrinoVik
 {
-    public class RegionalTeachingChatPage : BrinoVik.UserControls.MedCarePage
+    public class RegionalTeachingChatPage : BrinoVik.UserControls.LansaRenPage
     {
 
         #region 定义文件服务器
@@ -315,7 +315,7 @@ namespace BrinoVik
 
             TalkListview.Footer = Footer;
 
-            TalkListview.ItemTemplate = new DataTemplate(typeof(BrinoVik.UserControls.TalkDataTemple));
+            TalkListview.ItemTemplate = new DataTemplate(typeof(BrinoVik.UserControls.ChatDataTemple));
             TalkListview.SetBinding(ListView.ItemsSourceProperty, "Messages");
             TalkListview.WidthRequest = App.ScreenWidth;
             TalkListview.HeightRequest = App.ScreenHeight * 1 / 11;

@@ -55,7 +55,7 @@ namespace BrinoVik
             TalkListview = new MedListView();
             TalkListview.Header = new StackLayout() { HeightRequest = 0 };
             TalkListview.Footer = new StackLayout() { HeightRequest = 0 };
-            TalkListview.ItemTemplate = new DataTemplate(typeof(TalkDataTemple));
+            TalkListview.ItemTemplate = new DataTemplate(typeof(ChatDataTemple));
             // The binding path only resolves if a BindingContext with a Messages collection is
             // assigned from outside this class.
             TalkListview.SetBinding(ListView.ItemsSourceProperty, "Messages");

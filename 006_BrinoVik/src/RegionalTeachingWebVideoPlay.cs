@@ -51,7 +51,7 @@ namespace BrinoVik
             StackLayout Footer = new StackLayout() { HeightRequest = 0 };
             TalkListview.Header = Header;
             TalkListview.Footer = Footer;
-            TalkListview.ItemTemplate = new DataTemplate(typeof(BrinoVik.UserControls.TalkDataTemple));
+            TalkListview.ItemTemplate = new DataTemplate(typeof(BrinoVik.UserControls.ChatDataTemple));
             TalkListview.SetBinding(ItemsView<Cell>.ItemsSourceProperty, "Messages");
             TalkListview.SeparatorColor = Color.FromHex("f1f0ee");
             TalkListview.BackgroundColor = Color.FromHex("f1f0ee");

@@ -52,14 +52,14 @@ namespace BrinoVik
                 WidthRequest = App.ScreenWidth,
                 Spacing = App.ScreenWidth * 0.037
             };
-            MedCareImage medImage = new MedCareImage
+            LansaRenImage medImage = new LansaRenImage
             {
                 WidthRequest = (App.ScreenHeight * 0.090),
                 HeightRequest = (App.ScreenHeight * 0.090)
             };
-            medImage.SetBinding(MedCareImage.ServerPathProperty, new Binding("PhotoUrl"));
-            medImage.SetBinding(MedCareImage.LocalPathProperty, new Binding("LocalPhotoUrl"));
-            medImage.SetBinding(MedCareImage.IDProperty, new Binding("VcardID"));
+            medImage.SetBinding(LansaRenImage.ServerPathProperty, new Binding("PhotoUrl"));
+            medImage.SetBinding(LansaRenImage.LocalPathProperty, new Binding("LocalPhotoUrl"));
+            medImage.SetBinding(LansaRenImage.IDProperty, new Binding("VcardID"));
             // IsUpdate is false, so the searched user's photo is shown as bound and not edited
             // from this page.
             medImage.IsUpdate = false;

@@ -46,7 +46,7 @@ namespace BrinoVik
 				WidthRequest = App.ScreenWidth*4.5/7
 			};
 
-			var photo = new UserControls.MedCareImage
+			var photo = new UserControls.LansaRenImage
 			{
 				WidthRequest = App.ScreenHeight*0.06,
 				HeightRequest = App.ScreenHeight*0.06,
@@ -54,10 +54,10 @@ namespace BrinoVik
 			};
 			// The four bindings resolve against each contact's BindingContext; the property names
 			// must match the contact model or the photo stays blank with no error.
-			photo.SetBinding(UserControls.MedCareImage.ServerPathProperty, "PhotoUrl");
-			photo.SetBinding(UserControls.MedCareImage.LocalPathProperty, "LocalPhotoUrl");
-			photo.SetBinding(UserControls.MedCareImage.IDProperty, "VcardID");
-			photo.SetBinding(UserControls.MedCareImage.IsUpdateProperty, "IsUpdate");
+			photo.SetBinding(UserControls.LansaRenImage.ServerPathProperty, "PhotoUrl");
+			photo.SetBinding(UserControls.LansaRenImage.LocalPathProperty, "LocalPhotoUrl");
+			photo.SetBinding(UserControls.LansaRenImage.IDProperty, "VcardID");
+			photo.SetBinding(UserControls.LansaRenImage.IsUpdateProperty, "IsUpdate");
 			photo.ImageType = Model.MedCareImageType.FriendImage;
 			photo.RoundSize = 12;
 			var status = new Label

@@ -30,17 +30,17 @@ namespace BrinoVik
             #region
             // Fixed 45-unit square, while the padding and spacing scale with the screen, so the
             // photo is the same size on every device.
-            MedCareImage HeadImage = new MedCareImage()
+            LansaRenImage HeadImage = new LansaRenImage()
             {
                 WidthRequest = 45,
                 HeightRequest = 45,
             };
             // The server path, local path, ID and update flag all come from the same row item, so
             // the image control gets every source it needs.
-            HeadImage.SetBinding(MedCareImage.ServerPathProperty, "PhotoUrl");
-            HeadImage.SetBinding(MedCareImage.LocalPathProperty, "LocalPhotoUrl");
-            HeadImage.SetBinding(MedCareImage.IDProperty, "ID");
-            HeadImage.SetBinding(MedCareImage.IsUpdateProperty, "IsUpdate");
+            HeadImage.SetBinding(LansaRenImage.ServerPathProperty, "PhotoUrl");
+            HeadImage.SetBinding(LansaRenImage.LocalPathProperty, "LocalPhotoUrl");
+            HeadImage.SetBinding(LansaRenImage.IDProperty, "ID");
+            HeadImage.SetBinding(LansaRenImage.IsUpdateProperty, "IsUpdate");
             HeadImage.ImageType = Model.MedCareImageType.FriendImage;
             #endregion
             Label m_lblContent = new Label()

@@ -59,15 +59,15 @@ namespace BrinoVik
 
             // A square photo whose side equals the row height. IsUpdate is bound so the image can
             // refresh when the item changes.
-            MedCareImage FriendIcon = new MedCareImage()
+            LansaRenImage FriendIcon = new LansaRenImage()
             {
                 WidthRequest = App.ScreenHeight / 12.94,
                 HeightRequest = App.ScreenHeight / 12.94
             };
-            FriendIcon.SetBinding(MedCareImage.ServerPathProperty, "PhotoUrl");
-            FriendIcon.SetBinding(MedCareImage.LocalPathProperty, "LocalPhotoUrl");
-            FriendIcon.SetBinding(MedCareImage.IDProperty, "ID");
-            FriendIcon.SetBinding(MedCareImage.IsUpdateProperty, "IsUpdate");
+            FriendIcon.SetBinding(LansaRenImage.ServerPathProperty, "PhotoUrl");
+            FriendIcon.SetBinding(LansaRenImage.LocalPathProperty, "LocalPhotoUrl");
+            FriendIcon.SetBinding(LansaRenImage.IDProperty, "ID");
+            FriendIcon.SetBinding(LansaRenImage.IsUpdateProperty, "IsUpdate");
             FriendIcon.ImageType = MedCareImageType.FriendImage;
             FriendIcon.RoundSize = 12;
 

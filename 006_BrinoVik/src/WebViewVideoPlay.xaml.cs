@@ -108,7 +108,7 @@ namespace BrinoVik
             TalkListview.IsToBottom = true;
             TalkListview.Header = new StackLayout { HeightRequest = 0 };
             TalkListview.Footer = new StackLayout { HeightRequest = 0 };
-            TalkListview.ItemTemplate = new DataTemplate(typeof(TalkDataTemple));
+            TalkListview.ItemTemplate = new DataTemplate(typeof(ChatDataTemple));
             TalkListview.SetBinding(ItemsView<Cell>.ItemsSourceProperty, "Messages");
             TalkListview.BackgroundColor = Color.FromHex(MyColor.bgColor);
             TalkListview.ItemSelected += TalkListview_ItemSelected;

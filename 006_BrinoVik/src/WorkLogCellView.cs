@@ -45,14 +45,14 @@ namespace BrinoVik
                         messageFreame.Content = MsgBody;
                         break;
                     case "PHOTO":
-                        var MsgImage = new UserControls.MedCareImage();
+                        var MsgImage = new UserControls.LansaRenImage();
                         MsgImage.WidthRequest = 100;
                         MsgImage.HeightRequest = 100;
                         // The server path comes from the message body through a converter, while
                         // the local path is bound as it stands.
-                        MsgImage.SetBinding(UserControls.MedCareImage.ServerPathProperty, new Binding("MessageBody", BindingMode.OneWay, new UserControls.PathConverter()));
-                        MsgImage.SetBinding(UserControls.MedCareImage.LocalPathProperty, "LocalPath");
-                        MsgImage.SetBinding(UserControls.MedCareImage.IDProperty, "ID");
+                        MsgImage.SetBinding(UserControls.LansaRenImage.ServerPathProperty, new Binding("MessageBody", BindingMode.OneWay, new UserControls.PathConverter()));
+                        MsgImage.SetBinding(UserControls.LansaRenImage.LocalPathProperty, "LocalPath");
+                        MsgImage.SetBinding(UserControls.LansaRenImage.IDProperty, "ID");
                         MsgImage.IsUpdate = false;
                         MsgImage.ImageType = Model.MedCareImageType.WorkLogImage;
                         MsgImage.HorizontalOptions = LayoutOptions.CenterAndExpand;

@@ -16,7 +16,7 @@ using XLabs.Forms.Behaviors;
 
 namespace BrinoVik
 {
-    public class WorkLogPage : MedCarePage
+    public class WorkLogPage : LansaRenPage
     {
         #region ---Public Properties---
 

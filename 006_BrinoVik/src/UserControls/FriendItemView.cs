@@ -13,7 +13,7 @@ namespace BrinoVik.UserControls
             MainStack.Orientation = StackOrientation.Vertical;
             // Width and height share one value from screen height, so the photo stays square: on a
             // 1294-pixel-high screen both are about 81.
-            MedCareImage PhotoImg = new MedCareImage
+            LansaRenImage PhotoImg = new LansaRenImage
             {
                 WidthRequest = App.ScreenHeight / 15.975308,
                 HeightRequest = App.ScreenHeight / 15.975308,
@@ -23,9 +23,9 @@ namespace BrinoVik.UserControls
             PhotoImg.HorizontalOptions = LayoutOptions.CenterAndExpand;
             PhotoImg.VerticalOptions = LayoutOptions.CenterAndExpand;
             // Server path, local path and ID all come from the item bound to this tile.
-            PhotoImg.SetBinding(MedCareImage.ServerPathProperty, "PhotoUrl");
-            PhotoImg.SetBinding(MedCareImage.LocalPathProperty, "LocalPhotoUrl");
-            PhotoImg.SetBinding(MedCareImage.IDProperty, "VcardID");
+            PhotoImg.SetBinding(LansaRenImage.ServerPathProperty, "PhotoUrl");
+            PhotoImg.SetBinding(LansaRenImage.LocalPathProperty, "LocalPhotoUrl");
+            PhotoImg.SetBinding(LansaRenImage.IDProperty, "VcardID");
             // IsUpdate is set to false and the photo type to friend before the tile is shown.
             PhotoImg.IsUpdate = false;
             PhotoImg.ImageType = MedCareImageType.FriendImage;

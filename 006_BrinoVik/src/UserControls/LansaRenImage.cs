@@ -32,7 +32,7 @@ namespace BrinoVik.UserControls
 		/// <summary>
 		/// Plain property, not bindable; setting it raises no property change.
 		/// </summary>
-		public LansaRenImageType ImageType { get; set; }
+		public MedCareImageType ImageType { get; set; }
 
 		public static readonly BindableProperty IDProperty = BindableProperty.Create("ID", typeof(string), typeof(LansaRenImage), null, BindingMode.TwoWay, null, null, null, null, null);
 		public string ID

@@ -33,13 +33,13 @@ namespace BrinoVik.UserControls
                     WidthRequest = 45,
                     HorizontalOptions = LayoutOptions.Start
                 };
-                MedCareImage messageFriendImage = new MedCareImage()
+                LansaRenImage messageFriendImage = new LansaRenImage()
                 {
                     WidthRequest = App.ScreenHeight * 0.06,
                     HeightRequest = App.ScreenHeight * 0.06
                 };
-                messageFriendImage.SetBinding(MedCareImage.ServerPathProperty, "ServerFriendPhotoPath");
-                messageFriendImage.SetBinding(MedCareImage.LocalPathProperty, "LocalFriendPhotoPath");
+                messageFriendImage.SetBinding(LansaRenImage.ServerPathProperty, "ServerFriendPhotoPath");
+                messageFriendImage.SetBinding(LansaRenImage.LocalPathProperty, "LocalFriendPhotoPath");
                 messageFriendImage.IsUpdate = false;
                 messageFriendImage.ImageType = Model.MedCareImageType.TalkFriendImage;
                 messageFriendImage.RoundSize = 12;
@@ -75,12 +75,12 @@ namespace BrinoVik.UserControls
                         ; break;
                     case "PHOTO":
                         {
-                            MedCareImage medCareBodyImage = new MedCareImage();
+                            LansaRenImage medCareBodyImage = new LansaRenImage();
                             medCareBodyImage.WidthRequest = 70;
                             medCareBodyImage.HeightRequest = 70;
-                            medCareBodyImage.SetBinding(MedCareImage.ServerPathProperty, new Binding("MessageBody", BindingMode.TwoWay, new PathConverter()));
-                            medCareBodyImage.SetBinding(MedCareImage.LocalPathProperty, "LocalPath");
-                            medCareBodyImage.SetBinding(MedCareImage.IDProperty, "ID");
+                            medCareBodyImage.SetBinding(LansaRenImage.ServerPathProperty, new Binding("MessageBody", BindingMode.TwoWay, new PathConverter()));
+                            medCareBodyImage.SetBinding(LansaRenImage.LocalPathProperty, "LocalPath");
+                            medCareBodyImage.SetBinding(LansaRenImage.IDProperty, "ID");
                             medCareBodyImage.IsUpdate = false;
                             // Case-sensitive match. Only the exact value "groupchat" selects the
                             // group image type, and every other value falls back to TalkImage.

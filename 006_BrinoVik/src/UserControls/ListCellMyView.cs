@@ -75,14 +75,14 @@ namespace BrinoVik.UserControls
                         messagestack.Children.Add(MessageFrom);
                         break;
                     case "PHOTO":
-                        MedCareImage PhotoFrom = new MedCareImage();
+                        LansaRenImage PhotoFrom = new LansaRenImage();
                         PhotoFrom.WidthRequest = 70;
                         PhotoFrom.HeightRequest = 70;
                         // ServerPath, LocalPath and ID are all bound from the item. ServerPath is
                         // MessageBody passed through PathConverter.
-                        PhotoFrom.SetBinding(MedCareImage.ServerPathProperty, new Binding("MessageBody", BindingMode.OneWay, new PathConverter()));
-                        PhotoFrom.SetBinding(MedCareImage.LocalPathProperty, new Binding("LocalPath"));
-                        PhotoFrom.SetBinding(MedCareImage.IDProperty, new Binding("ID"));
+                        PhotoFrom.SetBinding(LansaRenImage.ServerPathProperty, new Binding("MessageBody", BindingMode.OneWay, new PathConverter()));
+                        PhotoFrom.SetBinding(LansaRenImage.LocalPathProperty, new Binding("LocalPath"));
+                        PhotoFrom.SetBinding(LansaRenImage.IDProperty, new Binding("ID"));
                         PhotoFrom.IsUpdate = false;
                         // TalkType is read only for photos. Only the exact value "groupchat"
                         // selects the group image type. A null TalkType throws here and is

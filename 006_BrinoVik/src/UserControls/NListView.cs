@@ -47,7 +47,7 @@ namespace BrinoVik.UserControls
             {
                 if (AddHistoryMessageRequested != null)
                 {
-                    MedCareEventArgs e = new MedCareEventArgs(new List<string>() { count.ToString() });
+                    LansaRenEventArgs e = new LansaRenEventArgs(new List<string>() { count.ToString() });
                     AddHistoryMessageRequested(MesgData, e);
                 }
             }
@@ -104,7 +104,7 @@ namespace BrinoVik.UserControls
             {
                 if (MedViewClickEvent != null)
                 {
-                    MedCareEventArgs e = new MedCareEventArgs(new List<string>() { ViewType, ViewData });
+                    LansaRenEventArgs e = new LansaRenEventArgs(new List<string>() { ViewType, ViewData });
                     this.MedViewClickEvent(null, e);
                 }
             }

@@ -8,6 +8,9 @@ using ObdaTra;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration.AndroidSpecific;
+using Button = Xamarin.Forms.Button;
+using Entry = Xamarin.Forms.Entry;
+using VisualElement = Xamarin.Forms.VisualElement;
 using XLabs;
 namespace BrinoVik
 {
@@ -334,11 +337,11 @@ namespace BrinoVik
 			PrivacyLayout.HorizontalOptions = LayoutOptions.CenterAndExpand;
 			AgreePrivacyCheckbox.CheckedChanged += AgreeCheckbox_CheckedChanged;
 			AgreePrivacyCheckbox.SetBinding(MedCheckBox.CheckedProperty, "PrivacyChecked");
-			MedCarePrivacyLabel medCarePrivacyLabel = new MedCarePrivacyLabel();
+			LansaRenPrivacyLabel medCarePrivacyLabel = new LansaRenPrivacyLabel();
 			medCarePrivacyLabel.TextColor = Color.FromHex(App.NormarTextColor);
 			medCarePrivacyLabel.FontSize = App.MinTextSize;
 			// iOS shows the two policy links as tappable spans in a FormattedString; other
-			// platforms rely on MedCarePrivacyLabel raising MedLabelClickEvent with the tapped
+			// platforms rely on LansaRenPrivacyLabel raising MedLabelClickEvent with the tapped
 			// text as sender.
 			if (Device.RuntimePlatform == "iOS")
 			{

@@ -213,12 +213,13 @@ namespace BrinoVik.ViewModel
         }
 
         /// <summary>
-        /// Writes the vCard into the local M_VcardInformation table (insert or update by user).
+        /// Writes the vCard into the local M_VcardInformation table (insert or update by user) and
+        /// returns the stored row; null for a vCard without user.
         /// </summary>
-        public void UpdateLocalVcardInfor(VcardInformation vcard)
+        public M_VcardInformation UpdateLocalVcardInfor(VcardInformation vcard)
         {
             if (vcard == null || string.IsNullOrEmpty(vcard.UserJID))
-                return;
+                return null;
             M_VcardInformation local = App.DBHelper.SelectTableData<M_VcardInformation>("select * from M_VcardInformation where UserJID=?", vcard.UserJID).FirstOrDefault();
             if (local == null)
                 local = new M_VcardInformation();
@@ -237,6 +238,7 @@ namespace BrinoVik.ViewModel
             local.PhotoUrl = vcard.PhotoUrl;
             App.DBHelper.MedDelete("delete from M_VcardInformation where UserJID=? and ID<>?", local.UserJID, local.ID);
             App.DBHelper.InsertOrReplaceTableData(local);
+            return local;
         }
 
         /// <summary>
@@ -251,8 +253,7 @@ namespace BrinoVik.ViewModel
             VcardInformation vcard = await service.GetVcardByJidTSByDeletedTag(UserJID, "");
             if (vcard == null)
                 return null;
-            UpdateLocalVcardInfor(vcard);
-            return App.DBHelper.SelectTableData<M_VcardInformation>("select * from M_VcardInformation where UserJID=?", UserJID).FirstOrDefault();
+            return UpdateLocalVcardInfor(vcard);
         }
         #endregion
 

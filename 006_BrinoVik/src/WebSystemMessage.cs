@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using Xamarin.Forms;
 using BrinoVik.Model;
-using BrinoVik.Common;
 using System.IO;
 using Newtonsoft.Json.Linq;
 using BrinoVik.Service;
@@ -725,7 +724,7 @@ namespace BrinoVik
                         try
                         {
                             var ConsultationCMD = (JsScript["Parameters"])["ConsultationCMD"].ToString();
-                            App.SendMessageToJid((JsScript["Parameters"])["ToUserJid"].ToString(), AppResource.LansaRenMessageTag + ConsultationCMD, "1");
+                            App.SendMessageToJid((JsScript["Parameters"])["ToUserJid"].ToString(), AppResource.MedCareMessageTag + ConsultationCMD, "1");
                         }
                         catch (Exception )
                         {
@@ -757,11 +756,11 @@ namespace BrinoVik
                             var DispatcherJid = (JsCC.GetValue("DispatcherJid")).ToString();
                             if (string.IsNullOrWhiteSpace(DispatcherJid))
                             {
-                                App.SendMessageToJid(ApplyUserJid, AppResource.LansaRenMessageTag + ConsultationCMD, "1");
+                                App.SendMessageToJid(ApplyUserJid, AppResource.MedCareMessageTag + ConsultationCMD, "1");
                             }
                             else
                             {
-                                App.SendMessageToJid(DispatcherJid, AppResource.LansaRenMessageTag + ConsultationCMD, "1");
+                                App.SendMessageToJid(DispatcherJid, AppResource.MedCareMessageTag + ConsultationCMD, "1");
                             }
 
                         }

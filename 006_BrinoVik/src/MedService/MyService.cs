@@ -1,4 +1,3 @@
-using BrinoVik.Common;
 using ObdaTra.IMService;
 using System;
 using System.Threading;
@@ -943,7 +942,7 @@ namespace BrinoVik.MedService
             return task.Task;
         }
 
-        public Task<IMGroup> GetGroupAndMembersTSByDeletedTag(string GroupJid, string sTimeSpan)
+        public Task<IMGroup> GetGroupAndMembersTSByDeletedTag(string GroupJid, string sTimeSpan = "")
         {
             // The time-span text is passed through unchanged. The result is null on error.
             App.SetImServicePath(service);

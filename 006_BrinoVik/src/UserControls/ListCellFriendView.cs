@@ -1,4 +1,3 @@
-using BrinoVik.Converter;
 using Xamarin.Forms;
 using BrinoVik.Service;
 namespace BrinoVik.UserControls

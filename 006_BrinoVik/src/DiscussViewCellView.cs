@@ -64,7 +64,7 @@ namespace BrinoVik
                 MinimumHeightRequest = 20
             };
             SessionReadCount.SetBinding(BadgeView.TextProperty, "NoReadCount");
-            SessionReadCount.SetBinding(IsVisibleProperty, new Binding("IsUnDIsturb", BindingMode.OneWay, new BoolConverter()));
+            SessionReadCount.SetBinding(VisualElement.IsVisibleProperty, new Binding("IsUnDIsturb", BindingMode.OneWay, new BoolConverter()));
             Image undisturb = new Image()
             {
                 HorizontalOptions = LayoutOptions.End,
@@ -76,7 +76,7 @@ namespace BrinoVik
                 Source = "SessionMessageRemind_Close.png"
             };
             // Bound straight to IsUnDIsturb, the opposite of the badge binding above.
-            undisturb.SetBinding(IsVisibleProperty, new Binding("IsUnDIsturb"));
+            undisturb.SetBinding(VisualElement.IsVisibleProperty, new Binding("IsUnDIsturb"));
             // The photo is square, with its side equal to the row content height, so the name and
             // time column can subtract it as a width.
             LansaRenImage PhotoImg = new LansaRenImage()

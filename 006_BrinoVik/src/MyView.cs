@@ -407,9 +407,9 @@ namespace BrinoVik
                 if (result)
                 {
                     // Meeting logs, cached data and web view caches are all cleared before the
-                    // toast. The toast shows whatever values the two services return.
-                    var Del1 = DependencyService.Get<InClearFiles>().DeleteMeetingLog();
-                    var Del2 = DependencyService.Get<InCacheDataService>().ClearCacheData();
+                    // toast.
+                    DependencyService.Get<InClearFiles>().DeleteMeetingLog();
+                    DependencyService.Get<InCacheDataService>().ClearCacheData();
                     App.RemoveWKWebViewAllCached();
                     System.GC.Collect();
                     App.ShowToast("清理完成！");
@@ -556,8 +556,8 @@ namespace BrinoVik
                     var effectedLog4 = App.DBHelper.MedDelete(DeleteSQL4);
 
 
-                    var Del1 = DependencyService.Get<InClearFiles>().DeleteMeetingLog();
-                    var Del2 = DependencyService.Get<InCacheDataService>().ClearCacheData();
+                    DependencyService.Get<InClearFiles>().DeleteMeetingLog();
+                    DependencyService.Get<InCacheDataService>().ClearCacheData();
 
                     // UserAppVM is a shared singleton, so its lists and current selections must be
                     // reset here too, or open screens would keep showing the deleted chats until

@@ -545,7 +545,7 @@ namespace BrinoVik
                                     // GroupMemberList_Refreshing ordering; see the note there.
                                     MedGroupMember.UpdDate = item.UpdDate.ToString("yyyy-MM-dd HH:mm:ss");
                                     App.DBHelper.UpdateTableData(MedGroupMember);
-                                    var Vcard = UserAppVM.Instance.UpdateLocalVcardInfor(item._Vcard);
+                                    UserAppVM.Instance.UpdateLocalVcardInfor(item._Vcard);
                                 }
                                 else
                                 {
@@ -559,7 +559,7 @@ namespace BrinoVik
                                     MedGroupMember.UpdDate = item.UpdDate.ToString("yyyy-MM-dd HH:mm:ss");
 
                                     App.DBHelper.InsertTableData(MedGroupMember);
-                                    var Vcard = UserAppVM.Instance.UpdateLocalVcardInfor(item._Vcard);
+                                    UserAppVM.Instance.UpdateLocalVcardInfor(item._Vcard);
                                 }
                                 var GroupAndM = UserAppVM.Instance.CurrentMedSession.GroupMembers.Where(p => p.MemberJID == item.MemberJID).FirstOrDefault();
                                 if (GroupAndM != null)

@@ -47,7 +47,7 @@ namespace BrinoVik
         public StackLayout MainStack = new StackLayout();
         NoWifiView NoWifi = new NoWifiView();
         string IOSKBHeight;
-        public OpenUrl(string path, string title, bool IsShowRight, string RightContent, string RightClick, bool IsShowLoad = false)
+        public OpenUrl(string path, string title, bool IsShowRight = false, string RightContent = "", string RightClick = "", bool IsShowLoad = false)
         {
             NavigationHelper.SetNavigation(this);
             ShowLoad = IsShowLoad;

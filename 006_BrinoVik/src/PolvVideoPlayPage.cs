@@ -35,7 +35,7 @@ namespace BrinoVik
         String ExecJs = "";
         String RightContent = "";
         string LastWebMethodName = "";
-        public PolvVideoPlayPage(String path, String title, Boolean IsShowRight, String RightContent, String RightClick,Boolean IsShowLoad = false) 
+        public PolvVideoPlayPage(String path, String title, Boolean IsShowRight = false, String RightContent = "", String RightClick = "",Boolean IsShowLoad = false) 
         {
             NavigationHelper.SetNavigation(this);
             this.path = path;

@@ -498,11 +498,11 @@ namespace BrinoVik
                         // report title; all other photos get the image title.
                         if (item.BaseMessageData.StartsWith("EMEBEDED_PHOTO_"))
                         {
-                            ShowImg = new ShowImagePage(typeof(ShowImagePage), photo, LanguageResource.GetKeyValues("ShowReportPageReport"));
+                            ShowImg = new ShowImagePage(photo, LanguageResource.GetKeyValues("ShowReportPageReport"));
                         }
                         else
                         {
-                            ShowImg = new ShowImagePage(typeof(ShowImagePage), photo, LanguageResource.GetKeyValues("ShowReportPageImage"));
+                            ShowImg = new ShowImagePage(photo, LanguageResource.GetKeyValues("ShowReportPageImage"));
                         }
 
                         Navigation.PushAsync(ShowImg);

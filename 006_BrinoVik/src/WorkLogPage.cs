@@ -572,7 +572,7 @@ namespace BrinoVik
                         // becomes "x.middle.jpg" under PathHelper.HttpFTP().
                         String relateIcon = obj.MessageBody.Replace(AppResource.HttpFTP, "");
                         //查看图片
-                        ShowImagePage ImageShow = new ShowImagePage(typeof(ShowImagePage), PathHelper.HttpFTP() + relateIcon.Replace(".small.", ".middle."),
+                        ShowImagePage ImageShow = new ShowImagePage(PathHelper.HttpFTP() + relateIcon.Replace(".small.", ".middle."),
                         LanguageResource.GetKeyValues("ShowReportPageImage"), false);
                         this.Navigation.PushAsync(ImageShow);
                     }

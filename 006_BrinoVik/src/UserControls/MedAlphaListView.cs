@@ -68,7 +68,7 @@ namespace BrinoVik.UserControls
 				// If no group matches the touched letter, nothing scrolls.
 				if (item.ShortName.Equals(sender.ToString()))
 				{
-					MedList.MedScrollTo(i + count, ScrollToPosition.Start);
+					MedList.MedScrollTo(i + count, ScrollToPosition.Start, false);
 					return;
 				}
 				else

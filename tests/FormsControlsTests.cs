@@ -33,5 +33,17 @@ namespace Tests
             box.Checked = false;
             Assert.Equal(new[] { true, false }, seen);
         }
+
+        [Fact]
+        public void RadioGroupReportsTheIndexPickedByCodeOrByTap()
+        {
+            var group = new BindableRadioGroup { ItemsSource = new[] { "可接诊", "不接诊" } };
+            var seen = new System.Collections.Generic.List<int>();
+            group.CheckedChanged += (sender, index) => seen.Add(index);
+            group.SelectedIndex = 1;
+            ((Xamarin.Forms.RadioButton)group.Children[0]).IsChecked = true;
+            Assert.Equal(new[] { 1, 0 }, seen);
+            Assert.Equal(0, group.SelectedIndex);
+        }
     }
 }

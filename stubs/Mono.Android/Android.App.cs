@@ -23,7 +23,7 @@ namespace Android.App
 		protected virtual void OnNewIntent (Intent intent) { }
 	}
 
-	public partial class Dialog : Java.Lang.Object, IDialogInterface
+	public partial class Dialog : Java.Lang.Object
 	{
 		public Dialog (Context context)
 		{
@@ -78,19 +78,5 @@ namespace Android.App
 		public virtual void OnLowMemory () { }
 		public virtual void OnTrimMemory ([GeneratedEnum] TrimMemory level) { }
 		public virtual void OnConfigurationChanged (Configuration newConfig) { }
-	}
-}
-
-namespace Android.Content
-{
-	public enum TrimMemory
-	{
-		Complete = 80,
-		Moderate = 60,
-		Background = 40,
-		UiHidden = 20,
-		RunningCritical = 15,
-		RunningLow = 10,
-		RunningModerate = 5,
 	}
 }

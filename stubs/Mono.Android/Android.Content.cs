@@ -24,14 +24,6 @@ namespace Android.Content
 		public Context BaseContext { get; private set; }
 	}
 
-	public partial interface IDialogInterface : IJavaObject, Java.Interop.IJavaPeerable
-	{
-	}
-
-	public partial interface IServiceConnection : IJavaObject, Java.Interop.IJavaPeerable
-	{
-	}
-
 	public partial class Intent : Java.Lang.Object
 	{
 		public Intent () { }
@@ -71,6 +63,17 @@ namespace Android.Content
 		public abstract Android.Net.Uri Insert (Android.Net.Uri uri, ContentValues values);
 		public abstract int Delete (Android.Net.Uri uri, string selection, string[] selectionArgs);
 		public abstract int Update (Android.Net.Uri uri, ContentValues values, string selection, string[] selectionArgs);
+	}
+
+	public enum TrimMemory
+	{
+		Complete = 80,
+		Moderate = 60,
+		Background = 40,
+		UiHidden = 20,
+		RunningCritical = 15,
+		RunningLow = 10,
+		RunningModerate = 5,
 	}
 
 	public abstract partial class BroadcastReceiver : Java.Lang.Object

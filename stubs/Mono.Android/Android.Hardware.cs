@@ -16,14 +16,6 @@ namespace Android.Hardware
 	}
 }
 
-namespace Android.Hardware.Display
-{
-	public sealed partial class DisplayManager : Java.Lang.Object
-	{
-		internal DisplayManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-}
-
 namespace Android.Hardware.Usb
 {
 	public partial class UsbDevice : Java.Lang.Object

@@ -20,11 +20,6 @@ namespace Android.OS
 	{
 	}
 
-	public sealed partial class Looper : Java.Lang.Object
-	{
-		internal Looper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
 	public sealed partial class Message : Java.Lang.Object
 	{
 		public Message () { }
@@ -39,15 +34,7 @@ namespace Android.OS
 	public partial class Handler : Java.Lang.Object
 	{
 		public Handler () { }
-
-		public Handler (Looper looper)
-		{
-			Looper = looper;
-		}
-
 		protected Handler (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public Looper Looper { get; }
 
 		public virtual void HandleMessage (Message msg) { }
 

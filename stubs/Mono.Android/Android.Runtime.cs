@@ -313,20 +313,6 @@ namespace Android.Runtime
 		public static IntPtr ToLocalJniHandle (IDictionary<K, V> dictionary) => IntPtr.Zero;
 	}
 
-	public partial class JavaCollection : Java.Lang.Object
-	{
-		public JavaCollection (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public static ICollection FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
-		public static IntPtr ToLocalJniHandle (ICollection items) => IntPtr.Zero;
-	}
-
-	public partial class JavaCollection<T> : JavaCollection
-	{
-		public JavaCollection (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public static new ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
-		public static IntPtr ToLocalJniHandle (ICollection<T> items) => IntPtr.Zero;
-	}
-
 	public partial class JavaSet : Java.Lang.Object
 	{
 		public JavaSet (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
@@ -375,11 +361,6 @@ namespace Android.Runtime
 
 		public Stream BaseStream { get; }
 		public static IntPtr ToLocalJniHandle (Stream value) => IntPtr.Zero;
-	}
-
-	public static partial class InputStreamInvoker
-	{
-		public static Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
 	}
 
 	public static partial class OutputStreamInvoker

@@ -4,11 +4,7 @@ using Android.Runtime;
 
 namespace Javax.Microedition.Khronos.Opengles
 {
-	public partial interface IGL : IJavaObject, Java.Interop.IJavaPeerable
-	{
-	}
-
-	public partial interface IGL10 : IGL
+	public partial interface IGL10 : IJavaObject, Java.Interop.IJavaPeerable
 	{
 	}
 }

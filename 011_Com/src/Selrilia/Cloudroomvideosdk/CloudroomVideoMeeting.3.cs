@@ -9,7 +9,6 @@ using Com.Selrilia.Cloudroomvideosdk.Model;
 using Java.Util;
 using Android.Content;
 using Com.Selrilia.Screencapture;
-using Android.Hardware.Display;
 
 namespace Com.Selrilia.Cloudroomvideosdk
 {

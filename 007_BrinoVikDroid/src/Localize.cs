@@ -6,6 +6,7 @@ using Java.Util;
 using Forms = Xamarin.Forms.Forms;
 using Appearance = Android.Content.Res.Configuration;
 
+[assembly: Xamarin.Forms.Dependency(typeof(BrinoVik.Droid.Localize))]
 namespace BrinoVik.Droid
 {
     public class Localize : ILocalize

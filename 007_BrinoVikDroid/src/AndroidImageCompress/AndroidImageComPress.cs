@@ -5,6 +5,7 @@ using Java.Lang;
 using BrinoVik.Service;
 
 
+[assembly: Xamarin.Forms.Dependency(typeof(BrinoVik.Droid.AndroidImageCompress.AndroidImageComPress))]
 namespace BrinoVik.Droid.AndroidImageCompress
 {
     /// <summary>

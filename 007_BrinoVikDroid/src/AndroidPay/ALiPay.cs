@@ -11,6 +11,7 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
 
+[assembly: Xamarin.Forms.Dependency(typeof(BrinoVik.Droid.AndroidPay.ALiPay))]
 namespace BrinoVik.Droid.AndroidPay
 {
     /// <summary>

@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
 
+[assembly: Xamarin.Forms.Dependency(typeof(BrinoVik.Droid.AndroidPay.WeiXinPay))]
 namespace BrinoVik.Droid.AndroidPay
 {
     /// <summary>

@@ -5,6 +5,7 @@ using BrinoVik.Service;
 using System;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(BrinoVik.Droid.AndroidService.AACService))]
 namespace BrinoVik.Droid.AndroidService
 {
     public class AACService : InAACService

@@ -2,6 +2,7 @@ using BrinoVik.Droid.UtilTool;
 using BrinoVik.Service;
 using System.Threading.Tasks;
 
+[assembly: Xamarin.Forms.Dependency(typeof(BrinoVik.Droid.AndroidService.AndroidDownloadFile))]
 namespace BrinoVik.Droid.AndroidService
 {
     public class AndroidDownloadFile : InDownloadFile

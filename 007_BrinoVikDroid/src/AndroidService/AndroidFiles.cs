@@ -3,6 +3,7 @@ using VelteZa.Model;
 using System;
 using BrinoVik.Droid.UtilTool;
 
+[assembly: Xamarin.Forms.Dependency(typeof(BrinoVik.Droid.AndroidService.AndroidFiles))]
 namespace BrinoVik.Droid.AndroidService
 {
     public class AndroidFiles : InFiles

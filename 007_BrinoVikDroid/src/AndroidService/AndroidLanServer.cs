@@ -11,6 +11,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
+[assembly: Xamarin.Forms.Dependency(typeof(BrinoVik.Droid.AndroidService.AndroidLanServer))]
 namespace BrinoVik.Droid.AndroidService
 {
     /// <summary>

@@ -13,6 +13,7 @@ using Newtonsoft.Json;
 using BrinoVik.Service;
 using Xamarin.Essentials;
 
+[assembly: Xamarin.Forms.Dependency(typeof(BrinoVik.Droid.AndroidService.AndroidLocationService))]
 namespace BrinoVik.Droid.AndroidService
 {
     /// <summary>

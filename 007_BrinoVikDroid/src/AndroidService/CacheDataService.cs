@@ -2,6 +2,7 @@ using BrinoVik.Droid.UtilTool;
 using BrinoVik.Service;
 using System;
 
+[assembly: Xamarin.Forms.Dependency(typeof(BrinoVik.Droid.AndroidService.CacheDataService))]
 namespace BrinoVik.Droid.AndroidService
 {
     public class CacheDataService : InCacheDataService

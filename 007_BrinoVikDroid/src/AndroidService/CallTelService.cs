@@ -7,6 +7,7 @@ using Android.Widget;
 using BrinoVik.Service;
 using System;
 
+[assembly: Xamarin.Forms.Dependency(typeof(BrinoVik.Droid.AndroidService.CallTelService))]
 namespace BrinoVik.Droid.AndroidService
 {
     public class CallTelService : InCallTelService

@@ -9,6 +9,7 @@ using BrinoVik.Service;
 using Java.IO;
 using System;
 
+[assembly: Xamarin.Forms.Dependency(typeof(BrinoVik.Droid.AndroidService.ClearFiles))]
 namespace BrinoVik.Droid.AndroidService
 {
     public class ClearFiles : InClearFiles

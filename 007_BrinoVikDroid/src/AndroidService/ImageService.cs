@@ -5,6 +5,7 @@ using BrinoVik.Service;
 using System.Threading;
 using System.Threading.Tasks;
 
+[assembly: Xamarin.Forms.Dependency(typeof(BrinoVik.Droid.AndroidService.ImageService))]
 namespace BrinoVik.Droid.AndroidService
 {
     public class ImageService : InImageService

@@ -13,6 +13,7 @@ using System.Threading.Tasks;
 using Java.IO;
 using Java.Lang;
 
+[assembly: Xamarin.Forms.Dependency(typeof(BrinoVik.Droid.AndroidService.KQTakePhotoService))]
 namespace BrinoVik.Droid.AndroidService
 {
     public class KQTakePhotoService : Java.Lang.Object, InMedKQTakePhoto, IOpenCameraListener

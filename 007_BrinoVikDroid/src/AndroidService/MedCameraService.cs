@@ -3,6 +3,7 @@ using BrinoVik.Service;
 using System.Threading;
 using System.Threading.Tasks;
 
+[assembly: Xamarin.Forms.Dependency(typeof(BrinoVik.Droid.AndroidService.MedCameraService))]
 namespace BrinoVik.Droid.AndroidService
 {
     public class MedCameraService : InMedCameraService

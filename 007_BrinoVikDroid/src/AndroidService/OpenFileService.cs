@@ -9,6 +9,7 @@ using System;
 using System.IO;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(BrinoVik.Droid.AndroidService.OpenFileService))]
 namespace BrinoVik.Droid.AndroidService
 {
     public class OpenFileService : InOpenFileService

@@ -5,7 +5,6 @@ using Android.Hardware.Camera2;
 using Android.OS;
 using AndroidX.Core.App;
 using BrinoVik.Droid.AndroidService;
-using BrinoVik.Droid.Renderer;
 using BrinoVik.Service;
 using System;
 using Xamarin.Forms;

@@ -1,4 +1,5 @@
 using System;
+using BrinoVik.Droid.AndroidService;
 using ObdaTra.MyPatientService;
 using MedService = BrinoVik.MedService;
 using Xamarin.Forms;

@@ -3,6 +3,7 @@ using BrinoVik.Droid.UtilTool;
 using System;
 using System.IO;
 
+[assembly: Xamarin.Forms.Dependency(typeof(BrinoVik.Droid.AndroidService.RecordAudioService))]
 namespace BrinoVik.Droid.AndroidService
 {
     /// <summary>

@@ -9,15 +9,13 @@ using BrinoVik.UserControls;
 using BrinoVik.ViewModel;
 using ObdaTra.MyPatientService;
 using VelteZa.Model;
+using TBFileContent = VelteZa.Model.TBFileContent;
 using Newtonsoft.Json.Linq;
-using ScanQRLibrary.Droid;
 using TaskScheduler = System.Threading.Tasks.TaskScheduler;
 using Xamarin.Forms;
 using XLabs;
 using XLabs.Platform.Device;
 using XLabs.Platform.Services;
-using BrinoVik.ViewModel.Manager;
-using BrinoVik.ViewModel.AppService;
 
 [assembly: Dependency(typeof(UploadPatientService))]
 

@@ -1,13 +1,11 @@
 using System;
 using BrinoVik.Droid.AndroidService;
 using BrinoVik.Service;
-using BrinoVik.ViewModel.Manager;
 using Xamarin.Forms;
 using XLabs;
 using XLabs.Platform.Device;
 using XLabs.Platform.Services;
 using BrinoVik.ViewModel;
-using BrinoVik.ViewModel.AppService;
 
 using Android.App;
 using Android.Content;

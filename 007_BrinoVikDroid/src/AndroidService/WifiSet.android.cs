@@ -11,9 +11,9 @@ using Android.Net.Wifi;
 using Java.Util;
 using Java.Lang;
 using BrinoVik.Service;
-using BrinoVik.ViewModel.Manager;
 using Android.App;
 
+[assembly: Xamarin.Forms.Dependency(typeof(BrinoVik.Droid.AndroidService.WifiSet))]
 namespace BrinoVik.Droid.AndroidService
 {
     /// <summary>

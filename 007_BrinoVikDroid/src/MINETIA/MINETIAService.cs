@@ -9,6 +9,7 @@ using System;
 using System.Threading;
 using System.Threading.Tasks;
 
+[assembly: Xamarin.Forms.Dependency(typeof(BrinoVik.Droid.MINETIA.MINETIAService))]
 namespace BrinoVik.Droid.MINETIA
 {
     /// <summary>

@@ -6,6 +6,7 @@ using BrinoVik.Service;
 using BrinoVik.Droid;
 using BrinoVik.Droid.MedTakePhoto;
 using BrinoVik.Droid.UtilTool;
+[assembly: Xamarin.Forms.Dependency(typeof(BrinoVik.Droid.MedTakePhoto.MedTakePhoto))]
 namespace BrinoVik.Droid.MedTakePhoto
 {
     public class MedTakePhoto :

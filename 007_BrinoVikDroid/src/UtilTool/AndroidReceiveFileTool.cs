@@ -6,7 +6,6 @@ using Android.Net;
 using Java.IO;
 using BrinoVik.Droid.UtilTool;
 using Rg.Plugins.Popup;
-using BrinoVik.Droid.UIDialog;
 using BrinoVik.Utils;
 
 namespace BrinoVik.Droid.UtilTool

@@ -2,13 +2,11 @@ using Android.Content;
 using Android.Database;
 using Android.Graphics;
 using Android.OS;
-using Com.Lansaren.Im.Voip.Packet;
 using System;
 using System.IO;
 using System.Security.Cryptography;
 using Xamarin.Essentials;
 using Rg.Plugins.Popup;
-using BrinoVik.Droid.UIDialog;
 
 namespace BrinoVik.Droid.UtilTool
 {

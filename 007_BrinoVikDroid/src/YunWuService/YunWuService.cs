@@ -1,17 +1,15 @@
 using System;
 using System.Collections.Generic;
 using Com.Lansaren.Yunwulibrary;
-using Com.Yuntongxun.Ecdemo.Voip;
-using Com.Lansaren.Ercp_medical_android_phone.GetMessInfo;
 using Java.Lang;
 using Java.Util;
 using Java.Net;
 using BrinoVik.ViewModel;
 using Xamarin.Forms;
 using BrinoVik.Service;
-using Com.Lansaren.Yunwulibrary.OpenCamera;
 using BrinoVik.Droid.UtilTool;
 using BrinoVik.Model;
+using MedCareYunWuHelper = Com.Lansaren.Yunwulibrary.LansaRenYunWuHelper;
 
 namespace BrinoVik.Droid.YunWuService
 {

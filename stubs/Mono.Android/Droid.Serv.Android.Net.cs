@@ -1,0 +1,187 @@
+// Stand-in for the Android host (Mono.Android): only the members the project calls.
+// The device has no network connection and no Wi-Fi: there is no active network, Wi-Fi is off
+// and no network is saved. Uris keep and parse the text handed in.
+using System;
+using System.Collections.Generic;
+using Android.Runtime;
+
+namespace Android.Net
+{
+	public abstract partial class Uri
+	{
+		protected Uri () { }
+
+		public abstract string Scheme { get; }
+		public abstract string Path { get; }
+
+		public static Uri Parse (string uriString) => new StringUri (uriString);
+
+		public static Uri FromParts (string scheme, string ssp, string fragment)
+			=> new StringUri (scheme + ":" + ssp + (fragment == null ? "" : "#" + fragment));
+
+		sealed class StringUri : Uri
+		{
+			readonly string text;
+
+			public StringUri (string text)
+			{
+				this.text = text ?? "";
+			}
+
+			public override string Scheme {
+				get {
+					int colon = text.IndexOf (':');
+					int slash = text.IndexOf ('/');
+					return colon > 0 && (slash < 0 || colon < slash) ? text.Substring (0, colon) : null;
+				}
+			}
+
+			// Hierarchical uris ("s://authority/path", "/path") have a path; opaque ones ("tel:1") not.
+			public override string Path {
+				get {
+					string rest = Scheme == null ? text : text.Substring (Scheme.Length + 1);
+					if (Scheme != null && !rest.StartsWith ("/"))
+						return null;
+					if (rest.StartsWith ("//")) {
+						int start = rest.IndexOf ('/', 2);
+						rest = start < 0 ? "" : rest.Substring (start);
+					}
+					int end = rest.IndexOfAny (new [] { '?', '#' });
+					return System.Uri.UnescapeDataString (end < 0 ? rest : rest.Substring (0, end));
+				}
+			}
+
+			public override string ToString () => text;
+		}
+	}
+
+	public enum ConnectivityType
+	{
+		Mobile = 0,
+		Wifi = 1,
+	}
+
+	public enum TransportType
+	{
+		Cellular = 0,
+		Wifi = 1,
+	}
+
+	public enum WifiState
+	{
+		Disabling = 0,
+		Disabled = 1,
+		Enabling = 2,
+		Enabled = 3,
+		Unknown = 4,
+	}
+
+	public partial class NetworkInfo : Java.Lang.Object
+	{
+		public bool IsConnected { get; set; }
+		public ConnectivityType Type { get; set; }
+	}
+
+	public partial class Network : Java.Lang.Object
+	{
+	}
+
+	public partial class ConnectivityManager : Java.Lang.Object
+	{
+		internal ConnectivityManager () { }
+
+		public NetworkInfo ActiveNetworkInfo => null;
+
+		public bool BindProcessToNetwork (Network network) => false;
+		public static bool SetProcessDefaultNetwork (Network network) => false;
+		public void UnregisterNetworkCallback (NetworkCallback networkCallback) { }
+
+		public partial class NetworkCallback : Java.Lang.Object
+		{
+			public NetworkCallback () { }
+			public virtual void OnAvailable (Network network) { }
+		}
+	}
+
+	public partial class NetworkRequest : Java.Lang.Object
+	{
+		public partial class Builder : Java.Lang.Object
+		{
+			readonly List<TransportType> transports = new List<TransportType> ();
+
+			public Builder AddTransportType (TransportType transportType)
+			{
+				transports.Add (transportType);
+				return this;
+			}
+
+			public NetworkRequest Build () => new NetworkRequest ();
+		}
+	}
+}
+
+namespace Android.Net.Wifi
+{
+	public enum WifiStatus
+	{
+		Current = 0,
+		Disabled = 1,
+		Enabled = 2,
+	}
+
+	public enum KeyManagementType { None = 0, WpaPsk = 1, WpaEap = 2 }
+	public enum AuthAlgorithmType { Open = 0, Shared = 1 }
+	public enum GroupCipherType { Wep40 = 1, Wep104 = 2, Tkip = 3, Ccmp = 4 }
+	public enum PairwiseCipherType { None = 0, Tkip = 1, Ccmp = 2 }
+	public enum ProtocolType { Wpa = 0, Rsn = 1 }
+
+	public partial class WifiConfiguration
+	{
+		public Java.Util.BitSet AllowedAuthAlgorithms { get; set; } = new Java.Util.BitSet ();
+		public Java.Util.BitSet AllowedGroupCiphers { get; set; } = new Java.Util.BitSet ();
+		public Java.Util.BitSet AllowedKeyManagement { get; set; } = new Java.Util.BitSet ();
+		public Java.Util.BitSet AllowedPairwiseCiphers { get; set; } = new Java.Util.BitSet ();
+		public Java.Util.BitSet AllowedProtocols { get; set; } = new Java.Util.BitSet ();
+		public string Ssid { get; set; }
+		public string PreSharedKey { get; set; }
+		public bool HiddenSSID { get; set; }
+		public WifiStatus StatusField { get; set; }
+		public int Priority { get; set; }
+		public int NetworkId { get; set; } = -1;
+	}
+
+	public partial class WifiInfo : Java.Lang.Object
+	{
+		public string SSID { get; set; } = "<unknown ssid>";
+		public int NetworkId { get; set; } = -1;
+	}
+
+	// Wi-Fi is off; adding or enabling a network fails.
+	public partial class WifiManager : Java.Lang.Object
+	{
+		internal WifiManager () { }
+
+		public bool IsWifiEnabled => false;
+		public Android.Net.WifiState WifiState => Android.Net.WifiState.Disabled;
+		public WifiInfo ConnectionInfo => new WifiInfo ();
+		public IList<WifiConfiguration> ConfiguredNetworks => new List<WifiConfiguration> ();
+
+		public int AddNetwork (WifiConfiguration config) => -1;
+		public bool EnableNetwork (int netId, bool attemptConnect) => false;
+		public bool RemoveNetwork (int netId) => false;
+	}
+}
+
+namespace Java.Util
+{
+	public partial class BitSet : Java.Lang.Object
+	{
+		readonly HashSet<int> bits = new HashSet<int> ();
+
+		public BitSet () { }
+
+		public void Set (int bitIndex) => bits.Add (bitIndex);
+		public bool Get (int bitIndex) => bits.Contains (bitIndex);
+		public void Clear () => bits.Clear ();
+	}
+}

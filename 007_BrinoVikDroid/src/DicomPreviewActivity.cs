@@ -4,11 +4,10 @@ using Android.App;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
-using Android.Graphics.Drawables;
 using Android.Runtime;
 using Android.Graphics;
 using AndroidX.ViewPager.Widget;
-using LansaRen.Image.Medimagepreview;
+using Com.Lansaren.Yunwulibrary;
 using BrinoVik.Model;
 using System.Net.Http;
 using Java.Net;
@@ -21,7 +20,6 @@ using Xamarin.Essentials;
 using Forms = Xamarin.Forms.Forms;
 using BrinoVik.Droid.UtilTool;
 using BrinoVik.ViewModel;
-using static Android.Provider.DocumentsContract;
 
 namespace BrinoVik.Droid
 {

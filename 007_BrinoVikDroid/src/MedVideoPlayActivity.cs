@@ -8,6 +8,7 @@ using Android.Views;
 using Android.Widget;
 using Com.Lansaren.Video;
 using Com.ZZ.Brinovik;
+using LansaRenAVHelper = Com.ZZ.Brinovik.MedCareAVHelper;
 using Java.Util;
 using BrinoVik.Droid;
 using BrinoVik.Droid.UtilTool;

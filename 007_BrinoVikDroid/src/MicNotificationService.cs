@@ -7,8 +7,8 @@ using Com.Lansaren.Yunwulibrary;
 
 namespace BrinoVik.Droid
 {
-    [Service]
-    public class MicNotificationService : Service
+    [Android.App.Service]
+    public class MicNotificationService : Android.App.Service
     {
         /// <summary>
         /// Static so that other code can tell whether the meeting notification is up. It is set

@@ -996,6 +996,7 @@ namespace BrinoVik.Droid
                             }
 
                             break;
+                        case "MedCareMessage":
                         case "LansaRenMessage":
 
                             JObject MessageCommanditem = JObject.Parse(chatitem.MessageBody);
@@ -1280,7 +1281,7 @@ namespace BrinoVik.Droid
                                     RunOnUiThread(
                                     () =>
                                     {
-                                        ApplyShowAlertBox();
+                                        ApplyShowAlertBox(MessageCommanditem, ApplyName, WorkStationName, PhotoUrl, SID);
                                     });
                                     break;
                                 case "ApplyBindCloudWorkStationReply":
@@ -1322,7 +1323,7 @@ namespace BrinoVik.Droid
                                     RunOnUiThread(
                                   () =>
                                   {
-                                      ApplyShowSuccessAlertBox();
+                                      ShowRemindMessage(ShowMessB);
                                   });
                                     break;
                                 case "ProductOMS":

@@ -1070,6 +1070,8 @@ namespace BrinoVik.Droid
             });
         }
 
+        // Older copy of the subscribed client_DeleteUser_DeletedCompleted (MainActivity.2.cs): left out.
+#if false
         //删除好友回调
         private void client_DeleteUserCompleted(object sender, DeleteUserCompletedEventArgs e)
         {
@@ -1120,11 +1122,12 @@ namespace BrinoVik.Droid
             }
 
         }
+#endif
 
         private async void App_DeleteFriendEvent(object sender, EventArgs e)
         {
             // The dictionary entry is removed first. The server-side delete is only requested once
-            // that succeeds, and its result arrives in client_DeleteUserCompleted.
+            // that succeeds, and its result arrives in client_DeleteUser_DeletedCompleted.
             bool ret = await MyService.DeleteUserDictionaryValueForMobile(UserAppVM.Instance.MyJid, AppResource.AddUserDictionaryKey, UserAppVM.Instance.CurrentFriend.UserJID);
             if (ret)
             {

@@ -543,8 +543,8 @@ namespace BrinoVik.Droid
                 if (MainPage.Instance.WareHouseView != null && !MainPage.Instance.WareHouseView.IsScanSetWifi)
                 {
 
-                    LoginVM.InstanceL.IsRuning = false;
-                    LoginVM.InstanceL.LoginIsEnabled = true;
+                    LoginVM.Instance.IsRuning = false;
+                    LoginVM.Instance.LoginIsEnabled = true;
                     Toast.MakeText(this, "网络无法连接，请检查设置！", ToastLength.Long).Show();
                 }
             }

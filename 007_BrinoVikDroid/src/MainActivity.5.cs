@@ -170,8 +170,8 @@ namespace BrinoVik.Droid
                 WorkSpace.Instance.IsFirstLogin = false;
             }
             agsXMPP.LansaRen.WorkSpace.Instance.CloseXmppConnect();
-            LoginVM.InstanceL.LoginIsEnabled = true;
-            LoginVM.InstanceL.IsRuning = false;
+            LoginVM.Instance.LoginIsEnabled = true;
+            LoginVM.Instance.IsRuning = false;
             this.IsAuthError = true;
             this.IsAutomaticLogin = false;
             // The sender is expected to be the error XML element; a "<conflict" child means the
@@ -243,8 +243,8 @@ namespace BrinoVik.Droid
                 {
                     WorkSpace.Instance.IsFirstLogin = false;
                 }
-                LoginVM.InstanceL.LoginIsEnabled = true;
-                LoginVM.InstanceL.IsRuning = false;
+                LoginVM.Instance.LoginIsEnabled = true;
+                LoginVM.Instance.IsRuning = false;
                 this.IsAuthError = true;
                 this.IsAutomaticLogin = false;
                 if (!IsReconnect)
@@ -254,11 +254,11 @@ namespace BrinoVik.Droid
                         // LoginType chooses the message: "PassWord" gets a localised
                         // wrong-password toast, "SMS" a generic failure; any other type shows
                         // nothing.
-                        if (BrinoVik.ViewModel.LoginVM.InstanceL.LoginType.Equals("PassWord"))
+                        if (BrinoVik.ViewModel.LoginVM.Instance.LoginType.Equals("PassWord"))
                         {
                             Toast.MakeText(this, DataBase.LanguageResource.GetKeyValues("ToastUserOrPasswordError"), ToastLength.Short).Show();
                         }
-                        else if (BrinoVik.ViewModel.LoginVM.InstanceL.LoginType.Equals("SMS"))
+                        else if (BrinoVik.ViewModel.LoginVM.Instance.LoginType.Equals("SMS"))
                         {
                             Toast.MakeText(this, "登录失败！", ToastLength.Short).Show();
                         }
@@ -453,6 +453,8 @@ namespace BrinoVik.Droid
                 UserAppVM.Instance.AddCalnoDorOnlineRecord("Login", "Android");
 
                 CheckIsQRLogin();
+                HandleShortcut(TargetAction);
+                HandleOpenAppByUrl();
             }
             catch (Java.Lang.Exception)
             {
@@ -523,8 +525,8 @@ namespace BrinoVik.Droid
             }
             else
             {
-                LoginVM.InstanceL.LoginIsEnabled = true;
-                LoginVM.InstanceL.IsRuning = false;
+                LoginVM.Instance.LoginIsEnabled = true;
+                LoginVM.Instance.IsRuning = false;
                 App.ShowToast("获取验证码失败！");
             }
         }

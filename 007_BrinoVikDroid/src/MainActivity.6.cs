@@ -143,7 +143,7 @@ namespace BrinoVik.Droid
                         client.CreateRandomAuthorizeCodeAsync(ThridInfo.UserJID.ToLower());
                         allDone.WaitOne();
                         allDone.Reset();
-                        agsXMPP.MedCare.WorkSpace.Instance.Login(App.IsLan, PathHelper.XmppServerIP(), PathHelper.XmppServerPort(), ThridInfo.UserJID, BrinoVik.Utils.PassHelp.CreatePass(AuthorizeCode, Password, ThridInfo.UserJID), PathHelper.OPenFireName(), AppResource.MobileResource, AppResource.MobileClientVer, 10);
+                        agsXMPP.LansaRen.WorkSpace.Instance.Login(App.IsLan, PathHelper.XmppServerIP(), PathHelper.XmppServerPort(), ThridInfo.UserJID, BrinoVik.Utils.PassHelp.CreatePass(AuthorizeCode, Password, ThridInfo.UserJID), PathHelper.OPenFireName(), AppResource.MobileResource, AppResource.MobileClientVer, 10);
                     }
                     else
                     {
@@ -155,7 +155,7 @@ namespace BrinoVik.Droid
                         client.CreateRandomAuthorizeCodeAsync(ThridInfo.UserJID.ToLower());
                         allDone.WaitOne();
                         allDone.Reset();
-                        agsXMPP.MedCare.WorkSpace.Instance.Register(App.IsLan, PathHelper.XmppServerIP(), PathHelper.XmppServerPort(), ThridInfo.UserJID, BrinoVik.Utils.PassHelp.CreatePass(AuthorizeCode, Password, ThridInfo.UserJID), PathHelper.OPenFireName(), AppResource.MobileResource, AppResource.MobileClientVer, 10);
+                        agsXMPP.LansaRen.WorkSpace.Instance.Register(App.IsLan, PathHelper.XmppServerIP(), PathHelper.XmppServerPort(), ThridInfo.UserJID, BrinoVik.Utils.PassHelp.CreatePass(AuthorizeCode, Password, ThridInfo.UserJID), PathHelper.OPenFireName(), AppResource.MobileResource, AppResource.MobileClientVer, 10);
                     }
                 }
                 else
@@ -285,7 +285,7 @@ namespace BrinoVik.Droid
                 if (AuthorizeCode != "" && AuthorizeCode != "Error")
                 {
                     mPassword = password;
-                    agsXMPP.MedCare.WorkSpace.Instance.Login(App.IsLan, PathHelper.XmppServerIP(), PathHelper.XmppServerPort(), name, BrinoVik.Utils.PassHelp.CreatePass(AuthorizeCode, password, name), PathHelper.OPenFireName(), AppResource.MobileResource, AppResource.MobileClientVer, 10);
+                    agsXMPP.LansaRen.WorkSpace.Instance.Login(App.IsLan, PathHelper.XmppServerIP(), PathHelper.XmppServerPort(), name, BrinoVik.Utils.PassHelp.CreatePass(AuthorizeCode, password, name), PathHelper.OPenFireName(), AppResource.MobileResource, AppResource.MobileClientVer, 10);
                 }
                 else
                 {
@@ -336,7 +336,7 @@ namespace BrinoVik.Droid
                     YunWuB.Append("\"StartUser\":");
                     YunWuB.Append("\"" + BrinoVik.ViewModel.UserAppVM.Instance.NickName + "\"");
                     YunWuB.Append("}");
-                    agsXMPP.MedCare.WorkSpace.Instance.SendMessage(userjid, YunWuB.ToString(), agsXMPP.protocol.client.MessageType.groupchat, "");
+                    agsXMPP.LansaRen.WorkSpace.Instance.SendMessage(userjid, YunWuB.ToString(), agsXMPP.protocol.client.MessageType.groupchat, "");
 
                     Android.Content.Intent aIntent = new Android.Content.Intent();
                     aIntent.PutExtra("HasOperation", true);
@@ -369,10 +369,11 @@ namespace BrinoVik.Droid
 
         }
 
-        public void SYSMessageHandler(agsXMPP.MedCare.MedChatItem chatitem, int MessageID)
+        public void SYSMessageHandler(agsXMPP.LansaRen.MedChatItem chatitem, int MessageID)
         {
             switch (chatitem.ChatType)
             {
+                case "LansaRenMessage":
                 case "MedCareMessage":
                     Newtonsoft.Json.Linq.JObject MessageCommanditem = Newtonsoft.Json.Linq.JObject.Parse(chatitem.MessageBody);
                     string Type = MessageCommanditem.GetValue("Type").ToString();
@@ -447,7 +448,7 @@ namespace BrinoVik.Droid
                                         MessToWorkStation.Append("\"" + Http.Tools.StringtoBase64(SendMessB.ToString()) + "\"");
                                         MessToWorkStation.Append(" }");
 
-                                        agsXMPP.MedCare.WorkSpace.Instance.SendMessage(MessageCommanditem.GetValue("WorkStationJid").ToString(), MessToWorkStation.ToString(), agsXMPP.protocol.client.MessageType.normal, "");
+                                        agsXMPP.LansaRen.WorkSpace.Instance.SendMessage(MessageCommanditem.GetValue("WorkStationJid").ToString(), MessToWorkStation.ToString(), agsXMPP.protocol.client.MessageType.normal, "");
                                     }
                                 });
                                 #endregion
@@ -509,7 +510,7 @@ namespace BrinoVik.Droid
                                         MessToApplyUser.Append("\"" + newid + "\"");
                                         MessToApplyUser.Append("}");
 
-                                        agsXMPP.MedCare.WorkSpace.Instance.SendMessage(MessageCommanditem.GetValue("ApplyJid").ToString(), MessToApplyUser.ToString(), agsXMPP.protocol.client.MessageType.chat, "");
+                                        agsXMPP.LansaRen.WorkSpace.Instance.SendMessage(MessageCommanditem.GetValue("ApplyJid").ToString(), MessToApplyUser.ToString(), agsXMPP.protocol.client.MessageType.chat, "");
                                     }
                                     else
                                     {
@@ -534,7 +535,7 @@ namespace BrinoVik.Droid
                             if (ApplyResult.Equals("T"))
                             {
                                 ShowMessB.Append("同意");
-                                agsXMPP.MedCare.WorkSpace.Instance.SendAddFriendMessage(WorkStationJid, true);
+                                agsXMPP.LansaRen.WorkSpace.Instance.SendAddFriendMessage(WorkStationJid, true);
                             }
                             else
                             {
@@ -606,7 +607,7 @@ namespace BrinoVik.Droid
                     YunWuB.Append("\"ConsultationID\":");
                     YunWuB.Append("\"" + UID + "\"");
                     YunWuB.Append("}");
-                    agsXMPP.MedCare.WorkSpace.Instance.SendMessage(ApplyUserJid, YunWuB.ToString(), agsXMPP.protocol.client.MessageType.chat, "");
+                    agsXMPP.LansaRen.WorkSpace.Instance.SendMessage(ApplyUserJid, YunWuB.ToString(), agsXMPP.protocol.client.MessageType.chat, "");
                 }
             }
             else if (p0.Equals("OpenPatientInfo"))

@@ -75,7 +75,7 @@ namespace BrinoVik.Droid
                 MessToApplyUser.Append("\"MessageID\":");
                 MessToApplyUser.Append("\"" + newid + "\"");
                 MessToApplyUser.Append("}");
-                LansaRen.WorkSpace.Instance.SendMessage(MessageCommanditem.GetValue("ApplyJid").ToString(), MessToApplyUser.ToString(), MessageType.chat, "");
+                agsXMPP.LansaRen.WorkSpace.Instance.SendMessage(MessageCommanditem.GetValue("ApplyJid").ToString(), MessToApplyUser.ToString(), MessageType.chat, "");
             }
             else
             {
@@ -112,7 +112,7 @@ namespace BrinoVik.Droid
             builder.SetTitle(LanguageResource.GetKeyValues("AlertDialogTitleRequestConsultation"));
             builder.SetMessage(MeetingApplyUser + LanguageResource.GetKeyValues("AlertDialogRequestConsultation"));
             // The dialog is not cancelable, so the user has to accept or refuse explicitly.
-            // HandleNo handles the refusal.
+            // RefuseConsultationRequest handles the refusal.
             builder.SetCancelable(false);
             builder.SetPositiveButton(LanguageResource.GetKeyValues("AlertDialogYes"), async (b, d) =>
             {
@@ -143,7 +143,7 @@ namespace BrinoVik.Droid
                     App.ShowToast("获取账号失败！");
                 }
             });
-            builder.SetNegativeButton(LanguageResource.GetKeyValues("AlertDialogNo"), HandleNo);
+            builder.SetNegativeButton(LanguageResource.GetKeyValues("AlertDialogNo"), RefuseConsultationRequest);
             builder.Show();
         }
 
@@ -180,7 +180,7 @@ namespace BrinoVik.Droid
                     App.ShowToast("获取账号失败！");
                 }
             });
-            builder.SetNegativeButton(LanguageResource.GetKeyValues("AlertDialogNo"), HandleRemoteGuideNo);
+            builder.SetNegativeButton(LanguageResource.GetKeyValues("AlertDialogNo"), RefuseConsultationRequest);
             builder.Show();
         }
 
@@ -218,8 +218,8 @@ namespace BrinoVik.Droid
             builder.SetTitle(LanguageResource.GetKeyValues("AlertDialogTitleRequestConsultation"));
             builder.SetMessage(CSLApplyUserName + LanguageResource.GetKeyValues("AlertDialogRequestConsultation"));
             builder.SetCancelable(false);
-            // The dialog has only one button, so closing it always runs HandleEnterCSLTask.
-            builder.SetPositiveButton("进入会诊任务", HandleEnterCSLTask);
+            // The dialog has only one button, so closing it always runs GoConsultationTask.
+            builder.SetPositiveButton("进入会诊任务", GoConsultationTask);
             builder.Show();
         }
 
@@ -255,7 +255,7 @@ namespace BrinoVik.Droid
                 MessageCommanditem.Add("ReplyUserName", UserAppVM.Instance.NickName);
                 MessageCommanditem.Add("ReplyUserJid", UserAppVM.Instance.MyJid);
                 MessToSender.Append(MessageCommanditem.ToString());
-                LansaRen.WorkSpace.Instance.SendMessage(CSLApplyUserJid, MessToSender.ToString(), MessageType.chat, "");
+                agsXMPP.LansaRen.WorkSpace.Instance.SendMessage(CSLApplyUserJid, MessToSender.ToString(), MessageType.chat, "");
             });
             builder.Show();
         }

@@ -177,7 +177,7 @@ namespace BrinoVik.Droid
             WorkSpace.Instance.XmppConnectionStateDisconnectedEvent += Instance_XmppConnectionStateDisconnectedEvent;
             WorkSpace.Instance.MyVcardOkEvent += Instance_MyVcardOkEvent;
             App.ShowToastEvent += App_ShowToastEvent;
-            WorkSpace.Instance.MessageArrived += Instance_MessageArrived;//获取消息
+            WorkSpace.Instance.MessageArrived += MyClient_OnMessage;//获取消息
             App.SendMessageEvent += App_SendMessageEvent;
             PersonVM.Instance.SwitchUserEvent += Instance_SwitchUserEvent;
             PersonVM.Instance.ClosAppEvent += Instance_ClosAppEvent;
@@ -470,8 +470,8 @@ namespace BrinoVik.Droid
             {
                 // On failure the login button is re-enabled and the busy state is cleared, so the
                 // user can retry.
-                LoginVM.InstanceL.LoginIsEnabled = true;
-                LoginVM.InstanceL.IsRuning = false;
+                LoginVM.Instance.LoginIsEnabled = true;
+                LoginVM.Instance.IsRuning = false;
                 App.ShowToast("获取验证码失败！");
             }
 

@@ -8,7 +8,6 @@ using Android.OS;
 using Android.Runtime;
 using AndroidX.Core.App;
 using AndroidX.Core.Content;
-using AndroidX.Core.Content.PM;
 using Android.Graphics;
 using Android.Widget;
 using Android.Provider;
@@ -21,7 +20,6 @@ using System.Threading;
 
 
 using Com.Lansaren.Yunwulibrary;
-using Android.Speech.Tts;
 
 using Point = Xamarin.Forms.Point;
 using Rectangle = Xamarin.Forms.Rectangle;
@@ -33,24 +31,18 @@ using agsXMPP.util;
 using agsXMPP.protocol.client;
 using agsXMPP.protocol.iq.roster;
 using agsXMPP.Xml.Dom;
-using agsXMPP.protocol.iq.agent;
 using agsXMPP.protocol.iq.muc;
 using agsXMPP.protocol.iq.disco;
-using agsXMPP.protocol.iq.nickname;
 using agsXMPP.protocol.iq.vcard;
 
 using ObdaTra.IMService;
-using BrinoVik.Models;
 using BrinoVik.DataBase;
 using BrinoVik.ViewModel;
 using BrinoVik.MedService;
-using BrinoVik.Droid.Log;
 using BrinoVik.Droid.UserInfo;
 using BrinoVik.Droid.JpushThirdPush;
 using BrinoVik.Utils;
 using BrinoVik.Http;
-using BrinoVik.Tools;
-using BrinoVik.Droid.AndroidShareForward;
 using BrinoVik.Droid.AndroidService;
 using BrinoVik.Droid.YunWuService;
 using BrinoVik.Droid.UtilTool;
@@ -60,15 +52,12 @@ using Java.Lang;
 using Java.IO;
 using Java.Net;
 using Java.Security;
-using Java.Security.Cert;
-using Java.Security.Spec;
 
 using Xamarin.Forms;
 using Xamarin.Essentials;
 using System.Threading.Tasks;
 
 using Xamarin.Forms.Platform.Android;
-using Android.Views.InputMethods;
 
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
@@ -86,7 +75,6 @@ using ZXing.Mobile;
 
 using Org.Json;
 
-using XmarinYunWuLibrary.Droid;
 
 namespace BrinoVik.Droid
 {

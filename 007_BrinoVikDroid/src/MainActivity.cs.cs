@@ -16,7 +16,6 @@ using Android.Util;
 using Android.Views;
 using Com.Lansaren.Yunwulibrary;
 using BrinoVik.Droid.AndroidService;
-using BrinoVik.Droid.CloudData;
 using BrinoVik.Droid.Renderers;
 using BrinoVik.Droid.UserInfo;
 using BrinoVik.Droid.UtilTool;

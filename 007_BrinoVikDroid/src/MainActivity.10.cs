@@ -18,14 +18,11 @@ using agsXMPP.Xml.Dom;
 using Java.Lang;
 using Com.Lansaren.Yunwulibrary;
 using BrinoVik.DataBase;
-using BrinoVik.Droid.AudioRecorder;
 using BrinoVik.Droid.AndroidService;
-using BrinoVik.Droid.Surface;
 using BrinoVik.Droid.YunWuService;
 using BrinoVik.Http;
 using BrinoVik.Model;
 using BrinoVik.Utils;
-using BrinoVik.View;
 using BrinoVik.ViewModel;
 using ObdaTra.IMService;
 using Newtonsoft.Json.Linq;
@@ -996,6 +993,7 @@ namespace BrinoVik.Droid
                             }
 
                             break;
+                        case "MedCareMessage":
                         case "LansaRenMessage":
 
                             JObject MessageCommanditem = JObject.Parse(chatitem.MessageBody);
@@ -1280,7 +1278,7 @@ namespace BrinoVik.Droid
                                     RunOnUiThread(
                                     () =>
                                     {
-                                        ApplyShowAlertBox();
+                                        ApplyShowAlertBox(MessageCommanditem, ApplyName, WorkStationName, PhotoUrl, SID);
                                     });
                                     break;
                                 case "ApplyBindCloudWorkStationReply":
@@ -1322,7 +1320,7 @@ namespace BrinoVik.Droid
                                     RunOnUiThread(
                                   () =>
                                   {
-                                      ApplyShowSuccessAlertBox();
+                                      ShowRemindMessage(ShowMessB);
                                   });
                                     break;
                                 case "ProductOMS":

@@ -11,22 +11,10 @@ using agsXMPP.LansaRen;
 using agsXMPP.protocol.client;
 using agsXMPP.protocol.iq.roster;
 using Com.Lansaren.Yunwulibrary;
-using LansaRenServiceReference;
-using BrinoVik.AbstractClass;
 using BrinoVik.DataBase;
-using BrinoVik.Exceptions;
-using BrinoVik.Extensions.Dialog;
-using BrinoVik.Extensions.Validator;
-using BrinoVik.Google.Zxing;
 using BrinoVik.Http;
-using BrinoVik.Interface;
 using BrinoVik.Model;
-using BrinoVik.Models.ViewModel;
-using BrinoVik.MySQLLITE;
-using BrinoVik.MyWebService;
-using BrinoVik.RealTimeVideo;
 using BrinoVik.UserControls;
-using BrinoVik.ViewController;
 using BrinoVik.ViewModel;
 using ObdaTra.IMService;
 using Newtonsoft.Json;
@@ -1070,6 +1058,8 @@ namespace BrinoVik.Droid
             });
         }
 
+        // Older copy of the subscribed client_DeleteUser_DeletedCompleted (MainActivity.2.cs): left out.
+#if false
         //删除好友回调
         private void client_DeleteUserCompleted(object sender, DeleteUserCompletedEventArgs e)
         {
@@ -1120,11 +1110,12 @@ namespace BrinoVik.Droid
             }
 
         }
+#endif
 
         private async void App_DeleteFriendEvent(object sender, EventArgs e)
         {
             // The dictionary entry is removed first. The server-side delete is only requested once
-            // that succeeds, and its result arrives in client_DeleteUserCompleted.
+            // that succeeds, and its result arrives in client_DeleteUser_DeletedCompleted.
             bool ret = await MyService.DeleteUserDictionaryValueForMobile(UserAppVM.Instance.MyJid, AppResource.AddUserDictionaryKey, UserAppVM.Instance.CurrentFriend.UserJID);
             if (ret)
             {

@@ -12,16 +12,9 @@ using Android.Runtime;
 using Android.Util;
 using Android.Views;
 using Aliyun.OSS;
-using Aliyun.OSS.Common;
-using Com.Cossacks.Imagepickerlibaray.Model;
-using BrinoVik.Droid.MediaRecorder;
 using BrinoVik.Droid.UserInfo;
 using BrinoVik.DataBase;
 using BrinoVik.Model;
-using BrinoVik.UWO;
-using BrinoVik.UWO.Droid;
-using BrinoVik.UWO.Droid.DroidRender;
-using BrinoVik.UWO.Droid.DroidRender.WebViewRender;
 using BrinoVik.ViewModel;
 using ObdaTra.IMService;
 using Newtonsoft.Json;
@@ -31,27 +24,17 @@ using XLabs.Ioc;
 using XLabs.Platform.Device;
 using XLabs.Platform.Services.Media;
 using Xamarin.Forms;
-using XmarinYunWuLibrary;
-using XmarinYunWuLibrary.YunwuModel;
 using agsXMPP;
 using agsXMPP.LansaRen;
 using agsXMPP.protocol.Base;
 using agsXMPP.protocol.client;
 using DesHelper;
-using PictureSelector;
-using HICore;
-using cn.jpush.android.api;
 using AndroidUri = Android.Net.Uri;
 using ObdaTra;
-using OSSCoss;
 using BrinoVik.MedService;
 using Com.Lansaren.Yunwulibrary;
-using static Com.Lansaren.Yunwulibrary.YunWuMeetingSdk;
-using BrinoVik.Droid.My;
-using Org.Json.Work;
 using Java.Net;
 using Android.Widget;
-using Com.Kingsoft.Pptpdfdemo;
 using Android.Graphics;
 using AndroidX.Core.Content;
 using AndroidX.Core.App;
@@ -543,8 +526,8 @@ namespace BrinoVik.Droid
                 if (MainPage.Instance.WareHouseView != null && !MainPage.Instance.WareHouseView.IsScanSetWifi)
                 {
 
-                    LoginVM.InstanceL.IsRuning = false;
-                    LoginVM.InstanceL.LoginIsEnabled = true;
+                    LoginVM.Instance.IsRuning = false;
+                    LoginVM.Instance.LoginIsEnabled = true;
                     Toast.MakeText(this, "网络无法连接，请检查设置！", ToastLength.Long).Show();
                 }
             }

@@ -1,5 +1,6 @@
 // Stand-in for the Android host (Mono.Android): only the members the project calls.
-// There is no activity manager: nothing is started, and notifications are not shown.
+// The application object is the running app's once the host makes it (an empty one before);
+// notifications count as allowed.
 using System;
 using Android.Content;
 using Android.Runtime;
@@ -20,24 +21,13 @@ namespace Android.App
 			context = this;
 		}
 
-		// The running application; an empty one until the host creates the app's own.
 		public static Context Context => context ?? new Application ();
 
 		public virtual void OnCreate () { }
 	}
 
-	public partial class Activity
+	public partial class NotificationManager
 	{
-		public virtual void StartActivityForResult (Intent intent, int requestCode) { }
-	}
-
-	public sealed partial class NotificationManager : Java.Lang.Object
-	{
-		internal NotificationManager () { }
-		internal NotificationManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
 		public bool AreNotificationsEnabled () => true;
-
-		public void CancelAll () { }
 	}
 }

@@ -19,7 +19,6 @@ namespace Java.IO
 		{
 		}
 
-		public string AbsolutePath => System.IO.Path.GetFullPath (Path);
 		public string CanonicalPath => System.IO.Path.GetFullPath (Path);
 		public string Name => System.IO.Path.GetFileName (Path);
 		public bool IsFile => System.IO.File.Exists (Path);

@@ -65,6 +65,12 @@ namespace BrinoVik {
             }
         }
         
+        public static string AlertCancel {
+            get {
+                return ResourceManager.GetString("AlertCancel", resourceCulture);
+            }
+        }
+        
         public static string AndroidUpdate {
             get {
                 return ResourceManager.GetString("AndroidUpdate", resourceCulture);
@@ -188,6 +194,24 @@ namespace BrinoVik {
         public static string ConsultationAssignPath {
             get {
                 return ResourceManager.GetString("ConsultationAssignPath", resourceCulture);
+            }
+        }
+        
+        public static string ConsultationHelpOpenConsultation {
+            get {
+                return ResourceManager.GetString("ConsultationHelpOpenConsultation", resourceCulture);
+            }
+        }
+        
+        public static string ConsultationHelpRequestConsultation {
+            get {
+                return ResourceManager.GetString("ConsultationHelpRequestConsultation", resourceCulture);
+            }
+        }
+        
+        public static string ConsultationHelpTitle {
+            get {
+                return ResourceManager.GetString("ConsultationHelpTitle", resourceCulture);
             }
         }
         
@@ -491,6 +515,12 @@ namespace BrinoVik {
             }
         }
         
+        public static string OfferMsg {
+            get {
+                return ResourceManager.GetString("OfferMsg", resourceCulture);
+            }
+        }
+        
         public static string OMSAPPID {
             get {
                 return ResourceManager.GetString("OMSAPPID", resourceCulture);
@@ -776,6 +806,30 @@ namespace BrinoVik {
         public static string UsingTutorialsPath {
             get {
                 return ResourceManager.GetString("UsingTutorialsPath", resourceCulture);
+            }
+        }
+        
+        public static string VideoOpenTitle {
+            get {
+                return ResourceManager.GetString("VideoOpenTitle", resourceCulture);
+            }
+        }
+        
+        public static string VideoOpenVoiceCall {
+            get {
+                return ResourceManager.GetString("VideoOpenVoiceCall", resourceCulture);
+            }
+        }
+        
+        public static string VideoOpenVoiceCallJoin {
+            get {
+                return ResourceManager.GetString("VideoOpenVoiceCallJoin", resourceCulture);
+            }
+        }
+        
+        public static string VideoOpenVoiceCallReject {
+            get {
+                return ResourceManager.GetString("VideoOpenVoiceCallReject", resourceCulture);
             }
         }
         

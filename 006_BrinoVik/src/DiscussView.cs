@@ -359,6 +359,11 @@ namespace BrinoVik
         /// </summary>
         /// <param name="Page"></param>
         /// <returns></returns>
+        /// <summary>
+        /// The view when one has been made, else null.
+        /// </summary>
+        public static DiscussView Current => m_instance;
+
         public static DiscussView Instance(ContentPage Page)
         {
             if (m_instance == null)

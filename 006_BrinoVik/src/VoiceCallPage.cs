@@ -23,6 +23,8 @@ namespace BrinoVik
         public StackLayout titlebgStack = new StackLayout { };
 
         public StackLayout EndStack = new StackLayout { };
+        /// <summary>The line under the name that tells how the call stands.</summary>
+        public Label ContecntMessageRemind;
         public RelativeLayout TopRelaMain = new RelativeLayout();
         Image TopImgbg = new Image { };
         #endregion
@@ -201,6 +203,7 @@ namespace BrinoVik
                 FontSize = 16,
                 HorizontalOptions = LayoutOptions.CenterAndExpand
             };
+            ContecntMessageRemind = LblText;
             HeadStack.Children.Add(head);
             HeadStack.Children.Add(DepartmentLbl);
             HeadStack.Children.Add(LblText);
@@ -323,6 +326,18 @@ namespace BrinoVik
             App.IsP2PVoice = false;
             // PopAsync is not awaited, so this returns before the page has left the stack.
             Navigation.PopAsync();
+        }
+
+        /// <summary>
+        /// The other side left the P2P call: the call is left and the page closed, when a call is
+        /// on.
+        /// </summary>
+        public void ForceEndP2PVoice()
+        {
+            if (!IsVoiceCall)
+                return;
+            App.ExitVoiceCall();
+            CloseVoiceCall();
         }
 
         /// <summary>

@@ -5,7 +5,7 @@ namespace BrinoVik
     /// <summary>
     /// A per-user setting row. USI2 names the kind of setting: "PrivacyPolicy" (consent),
     /// "PatientGuide" (PatientGuide "0" once the guide is dismissed), "MeetingNum" (SetInfo holds a
-    /// meeting number joined or created).
+    /// meeting number joined or created), "LocalTimeStamp" (SetInfo holds the history bookmark).
     /// </summary>
     public class UserSetInfo
     {

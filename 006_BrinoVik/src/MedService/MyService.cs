@@ -1115,7 +1115,7 @@ namespace BrinoVik.MedService
             return task.Task;
         }
 
-        public Task<int> SaveSysMsgLogByPhone(string fromJid, string toJid, string msgBody, ObdaTra.IMService.ChatType ct)
+        public Task<int> SaveSysMsgLogByPhone(string fromJid, string toJid, string msgBody, ObdaTra.IMService.ChatType ct = ObdaTra.IMService.ChatType.SYSMESSAGE)
         {
             // The result is -1 on a service error, otherwise the service's integer.
             App.SetImServicePath(service);

@@ -9,7 +9,8 @@ namespace BrinoVik.Model
     /// <summary>
     /// A chat session as the conversation list and the chat page use it. MedSessionType is
     /// "chat" for a private session (MedSessionJID is the other user) or "groupchat" for a group
-    /// (MedSessionJID and RoomJid are the room). Messages holds the loaded IMP2PMsgLOG or
+    /// (MedSessionJID and RoomJid are the room); it holds that text or the XMPP MessageType of
+    /// the same name, and is read through ToString(). Messages holds the loaded IMP2PMsgLOG or
     /// IMGroupMsgLog items.
     /// </summary>
     public class MedSession : MedNotifyObject
@@ -17,7 +18,7 @@ namespace BrinoVik.Model
         public int ID { get; set; }
         public string DateTimeStamp { get; set; }
         public string RoomJid { get; set; }
-        public string MedSessionType { get; set; }
+        public object MedSessionType { get; set; }
         public string MedSessionJID { get; set; }
         public bool IsClinic { get; set; }
         public bool IsSysMess { get; set; }
@@ -57,6 +58,12 @@ namespace BrinoVik.Model
 
         private bool isUpdate;
         public bool IsUpdate { get => isUpdate; set => SetProperty(ref isUpdate, value); }
+
+        /// <summary>
+        /// Picture of the other side (contact or workstation photo) when the session has one.
+        /// </summary>
+        private ImageSource medSessionIcon;
+        public ImageSource MedSessionIcon { get => medSessionIcon; set => SetProperty(ref medSessionIcon, value); }
 
         private bool isUnDIsturb;
         public bool IsUnDIsturb { get => isUnDIsturb; set => SetProperty(ref isUnDIsturb, value); }

@@ -32,6 +32,14 @@ namespace BrinoVik.ViewModel
             }
         }
 
+        /// <summary>
+        /// Drops the session (sign-out, switch of user, close): the next Instance starts empty.
+        /// </summary>
+        public static void InstanceNull()
+        {
+            instance = null;
+        }
+
         private readonly MyService service = new MyService();
 
         /// <summary>
@@ -118,6 +126,86 @@ namespace BrinoVik.ViewModel
         public MedFriend GetMedFriend(string UserJID)
         {
             return MedFriends.FirstOrDefault(p => p.UserJID == UserJID) ?? WorkStations.FirstOrDefault(p => p.UserJID == UserJID);
+        }
+
+        public MedFriend GetWorkStation(string UserJID)
+        {
+            return WorkStations.FirstOrDefault(p => p.UserJID == UserJID);
+        }
+
+        /// <summary>
+        /// A contact the IM service already has in the user's catalog: listed (and stored) unless
+        /// it is listed already.
+        /// </summary>
+        public void AddNewFriend(IMCatalogUser user)
+        {
+            if (GetMedFriend(user.UserJid) == null)
+                AddNewFriendInLocal(user);
+        }
+
+        /// <summary>
+        /// Takes a catalog entry of the IM service into the local M_IMCatalogUsers table (and its
+        /// vCard) and the lists: WorkStations for a workstation (type "W" or a "__workstation_"
+        /// JID), MedFriends and its letter group for anyone else.
+        /// </summary>
+        public void AddNewFriendInLocal(IMCatalogUser user)
+        {
+            App.DBHelper.InsertOrReplaceTableData(new M_IMCatalogUsers
+            {
+                ID = user.ID,
+                OwnerJID = user.OwnerJid,
+                UserJID = user.UserJid,
+                UserType = user.UserType,
+                NickName = user._Vcard?.NickName,
+                Memo = user.Memo,
+                DateTimeStamp = user.DateTimeStamp,
+                UpdDate = user.UpdDate.ToString(),
+                CatalogID = user.CatalogID,
+                Deleted = user.Deleted
+            });
+            UpdateLocalVcardInfor(user._Vcard);
+            MedFriend friend = new MedFriend
+            {
+                ID = user.ID,
+                UserJID = user.UserJid,
+                UserType = user.UserType,
+                OwnerJID = user.OwnerJid,
+                ShowName = user._Vcard?.NickName ?? user.UserJid,
+                Memo = user.Memo,
+                DateTimeStamp = user.DateTimeStamp,
+                UpdDate = user.UpdDate.ToString(),
+                CatalogID = user.CatalogID,
+                PhotoUrl = user._Vcard?.PhotoUrl,
+                VcardID = user._Vcard?.ID.ToString(),
+                UserStatus = XmppMedFriends.FirstOrDefault(p => p.UserJID == user.UserJid)?.UserStatus
+            };
+            if (user.UserType == "W" || user.UserJid.StartsWith("__workstation_"))
+            {
+                MedFriend old = GetWorkStation(user.UserJid);
+                if (old != null)
+                    WorkStations[WorkStations.IndexOf(old)] = friend;
+                else
+                    WorkStations.Add(friend);
+            }
+            else
+            {
+                UpdateMedFriendOnServer(friend);
+            }
+        }
+
+        /// <summary>
+        /// The other side ended the relation: the contact leaves the lists and the local catalog.
+        /// </summary>
+        public void DeleteFriend(string UserJID)
+        {
+            MedFriend friend = GetMedFriend(UserJID);
+            if (friend != null)
+            {
+                MedFriends.Remove(friend);
+                WorkStations.Remove(friend);
+                DeleteMedFriendInPYGroup(friend);
+            }
+            App.DBHelper.MedDelete("delete from M_IMCatalogUsers where OwnerJID=? and UserJID=?", MyJid, UserJID);
         }
 
         /// <summary>
@@ -257,6 +345,99 @@ namespace BrinoVik.ViewModel
         }
         #endregion
 
+        #region groups
+        /// <summary>
+        /// Loads the group list through the group view when it is shown; a view made later loads
+        /// it when it opens.
+        /// </summary>
+        public void GetAllGroup()
+        {
+            CircleView.m_instance?.GetRefreshGroup();
+        }
+
+        /// <summary>
+        /// Picture of the group GroupJid: from the list, the local table, else the IM service; ""
+        /// when it has none.
+        /// </summary>
+        public async Task<string> GetGroupPhotoUrl(string GroupJid)
+        {
+            string url = IMGroups.FirstOrDefault(p => p.Jid == GroupJid)?.PhotoUrl;
+            if (string.IsNullOrWhiteSpace(url))
+                url = App.DBHelper.SelectTableData<M_IMGroup>("select * from M_IMGroup where GroupJID=? and OwnerJID=?", GroupJid, MyJid).FirstOrDefault()?.PhotoUrl;
+            if (string.IsNullOrWhiteSpace(url))
+                url = (await service.GetSingleGroup(GroupJid))?.PhotoUrl;
+            return url ?? "";
+        }
+
+        /// <summary>
+        /// Someone joined the group: its members are read again from the IM service into the
+        /// local table and the member list of its session.
+        /// </summary>
+        public async void UpdateGroup(string GroupJid)
+        {
+            IMGroup group = await service.GetGroupAndMembersTSByDeletedTag(GroupJid, "");
+            if (group?.Members == null)
+                return;
+            MedSession session = GetMedSession(GroupJid);
+            foreach (IMGroupMember member in group.Members)
+            {
+                if (member.Deleted != "F")
+                {
+                    DeleteLocalGroupMember(GroupJid, member.MemberJID);
+                    continue;
+                }
+                App.DBHelper.InsertOrReplaceTableData(new M_IMGroupMember
+                {
+                    ID = member.ID,
+                    MemberJID = member.MemberJID,
+                    NickNameInGroup = member.NickNameInGroup,
+                    GroupID = member.GroupID,
+                    GroupJID = member.GroupJID,
+                    DateTimeStamp = member.DateTimeStamp,
+                    UpdDate = member.UpdDate.ToString("yyyy-MM-dd HH:mm:ss")
+                });
+                UpdateLocalVcardInfor(member._Vcard);
+                if (session != null && !session.GroupMembers.Any(p => p.MemberJID == member.MemberJID))
+                {
+                    session.GroupMembers.Add(new M_GroupAndM
+                    {
+                        MemberJID = member.MemberJID,
+                        NickName = member._Vcard?.NickName,
+                        PhotoUrl = member._Vcard?.PhotoUrl,
+                        VcardID = member._Vcard?.ID ?? 0,
+                        LocalPhotoUrl = "",
+                        DateTimeStamp = member.DateTimeStamp,
+                        UpdDate = member.UpdDate.ToString("yyyy-MM-dd HH:mm:ss")
+                    });
+                }
+            }
+        }
+
+        /// <summary>
+        /// A member left or was removed: drops it from the local table and the session's list.
+        /// </summary>
+        public void DeleteLocalGroupMember(string GroupJid, string MemberJid)
+        {
+            App.DBHelper.MedDelete("delete from M_IMGroupMember where GroupJID=? and MemberJID=?", GroupJid, MemberJid);
+            MedSession session = GetMedSession(GroupJid);
+            M_GroupAndM member = session?.GroupMembers.FirstOrDefault(p => p.MemberJID == MemberJid);
+            if (member != null)
+                session.GroupMembers.Remove(member);
+        }
+
+        /// <summary>
+        /// The group was dissolved or the user removed from it: it leaves the list and the local
+        /// tables (with its members). The caller drops its session.
+        /// </summary>
+        public void DeleteGroup(string GroupJid)
+        {
+            foreach (IMGroup group in IMGroups.Where(p => p.Jid == GroupJid).ToList())
+                IMGroups.Remove(group);
+            App.DBHelper.MedDelete("delete from M_IMGroup where GroupJID=? and OwnerJID=?", GroupJid, MyJid);
+            App.DBHelper.MedDelete("delete from M_IMGroupMember where GroupJID=?", GroupJid);
+        }
+        #endregion
+
         #region sessions
         public MedSession GetMedSession(string JID)
         {
@@ -333,6 +514,43 @@ namespace BrinoVik.ViewModel
         }
 
         /// <summary>
+        /// The session of the system messages (JID AppResource.SysUserJid); the caller lists it.
+        /// </summary>
+        public MedSession CreateSysSession()
+        {
+            return new MedSession
+            {
+                MedSessionJID = AppResource.SysUserJid,
+                RoomJid = AppResource.SysUserJid,
+                MedSessionName = "系统消息",
+                MedSessionType = "chat",
+                IsSysMess = true
+            };
+        }
+
+        /// <summary>
+        /// Loads the conversation list through the chat view when it is shown; a view made later
+        /// loads it when it opens.
+        /// </summary>
+        public void GetRefreshSession()
+        {
+            DiscussView.Current?.GetRefreshSession();
+        }
+
+        /// <summary>
+        /// A message of the session arrived: its local row takes the message as last message and
+        /// the session's change date and stamp that came with it (IMGroupMsgLog for "groupchat",
+        /// IMP2PMsgLOG for "chat").
+        /// </summary>
+        public void UpdateLocalSession(int SessionID, object Msg, string ChatType)
+        {
+            if (ChatType == "groupchat" && Msg is IMGroupMsgLog group)
+                App.DBHelper.MedUpdate("update M_IMP2PSession set MsgBody=?, UpdDate=?, DateTimeStamp=? where ID=?", group.MsgBody, group.SessionUpdDate.ToString("yyyy-MM-dd HH:mm:ss"), group.SessionDateTimeStamp, SessionID);
+            else if (ChatType == "chat" && Msg is IMP2PMsgLOG p2p)
+                App.DBHelper.MedUpdate("update M_IMP2PSession set MsgBody=?, UpdDate=?, DateTimeStamp=? where ID=?", p2p.MsgBody, p2p.SessionUpdDate.ToString("yyyy-MM-dd HH:mm:ss"), p2p.SessionDateTimeStamp, SessionID);
+        }
+
+        /// <summary>
         /// Drops the session of JID from the list and the local table.
         /// </summary>
         public void DeleteMedsession(string JID)
@@ -376,27 +594,37 @@ namespace BrinoVik.ViewModel
         }
 
         /// <summary>
-        /// The newest change stamp of the user's local sessions, "" when there is none; the IM
-        /// service returns only what changed after it.
+        /// The user's history bookmark (a UserSetInfo row of kind "LocalTimeStamp"), "" when there
+        /// is none: the pages show and fetch only sessions and messages changed after it, and
+        /// fetch nothing from the IM service while it is "".
         /// </summary>
         public Task<string> GetLocalTimeStamp()
         {
-            M_IMP2PSession newest = App.DBHelper.SelectTableData<M_IMP2PSession>("select * from M_IMP2PSession where OwnerJID=? and DateTimeStamp is not null order by DateTimeStamp desc limit 1", MyJid).FirstOrDefault();
-            return Task.FromResult(newest?.DateTimeStamp ?? "");
+            UserSetInfo mark = App.DBHelper.SelectTableData<UserSetInfo>("select * from UserSetInfo where UserJid=? and USI2='LocalTimeStamp'", MyJid).FirstOrDefault();
+            return Task.FromResult(mark?.SetInfo ?? "");
         }
 
         /// <summary>
-        /// The IM service's current time stamp, kept as the bookmark of the sessions: after the
-        /// history was cleared, later syncs start from now.
+        /// Makes the IM service's current time stamp the user's history bookmark: after the
+        /// history was cleared (or on the first sign-in here) only what changes from now on is
+        /// fetched.
         /// </summary>
         public async Task GetServerCurrentTimeStamp()
         {
             string stamp = await service.GetServerCurrentTimeStamp();
             if (string.IsNullOrEmpty(stamp))
                 return;
-            foreach (MedSession session in MedSessions)
-                session.DateTimeStamp = stamp;
-            App.DBHelper.MedUpdate("update M_IMP2PSession set DateTimeStamp=? where OwnerJID=?", stamp, MyJid);
+            App.DBHelper.MedDelete("delete from UserSetInfo where UserJid=? and USI2='LocalTimeStamp'", MyJid);
+            App.DBHelper.InsertTableData(new UserSetInfo { UserJid = MyJid, SetInfo = stamp, USI2 = "LocalTimeStamp" });
+        }
+
+        /// <summary>
+        /// After a sign-in: a user without history bookmark on this device gets one.
+        /// </summary>
+        public async void CheckLocalTimeStamp()
+        {
+            if (await GetLocalTimeStamp() == "")
+                await GetServerCurrentTimeStamp();
         }
         #endregion
 

@@ -1,6 +1,6 @@
 // Stand-in for the Android host (Mono.Android): only the members the project calls.
-// Plain host behaviour: a URI keeps its text, a URL connection has no network behind it (its
-// length is unknown), the timer and the clock are real, display metrics are zero until set.
+// Plain host behaviour: a URL connection has no network behind it (its length is unknown), the
+// timer and the clock are real, the display size is zero until set.
 using System;
 using System.Globalization;
 using System.Threading.Tasks;
@@ -15,36 +15,10 @@ namespace Android.Util
 		Sp = 2,
 	}
 
-	public partial class DisplayMetrics : Java.Lang.Object
+	public partial class DisplayMetrics
 	{
-		public DisplayMetrics () { }
-		protected DisplayMetrics (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
 		public int WidthPixels { get; set; }
 		public int HeightPixels { get; set; }
-		public float Density { get; set; }
-	}
-}
-
-namespace Android.Net
-{
-	public abstract partial class Uri
-	{
-		protected Uri () { }
-
-		public static Uri Parse (string uriString) => new StringUri (uriString);
-
-		sealed class StringUri : Uri
-		{
-			readonly string text;
-
-			public StringUri (string text)
-			{
-				this.text = text;
-			}
-
-			public override string ToString () => text;
-		}
 	}
 }
 
@@ -53,14 +27,6 @@ namespace Android.Provider
 	public sealed partial class Settings
 	{
 		public const string ActionManageUnknownAppSources = "android.settings.MANAGE_UNKNOWN_APP_SOURCES";
-	}
-}
-
-namespace Java.IO
-{
-	public partial class File
-	{
-		public string AbsolutePath => System.IO.Path.GetFullPath (Path);
 	}
 }
 
@@ -76,39 +42,16 @@ namespace Java.Lang
 
 namespace Java.Net
 {
-	public sealed partial class URL : Java.Lang.Object
+	public abstract partial class URLConnection
 	{
-		readonly string spec;
+		public Task ConnectAsync () => Task.Run (Connect);
 
-		public URL (string spec)
-		{
-			this.spec = spec;
-		}
-
-		public URLConnection OpenConnection () => new HttpURLConnection (this);
-
-		public override string ToString () => spec;
-	}
-
-	public abstract partial class URLConnection : Java.Lang.Object
-	{
-		protected URLConnection (URL url)
-		{
-			Url = url;
-		}
-
-		public URL Url { get; }
-
-		// No network behind it: connecting does nothing and the length stays unknown.
-		public Task ConnectAsync () => Task.CompletedTask;
-
+		// No reply, so no length.
 		public int ContentLength => -1;
 	}
 
-	public partial class HttpURLConnection : URLConnection
+	public partial class HttpURLConnection
 	{
-		internal HttpURLConnection (URL url) : base (url) { }
-
 		public void Disconnect () { }
 	}
 }

@@ -3,6 +3,7 @@ using System;
 using Android.App;
 using Android.Content;
 using CN.Jpush.Android;
+using CN.Jpush.Android.Api;
 
 
 namespace BrinoVik.Droid

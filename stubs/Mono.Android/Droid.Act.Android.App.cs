@@ -228,6 +228,20 @@ namespace Android.App
 		}
 	}
 
+	// No other app or task runs on the stand-in: the running tasks are none.
+	public partial class ActivityManager : Java.Lang.Object
+	{
+		internal ActivityManager () { }
+		protected ActivityManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public IList<RunningTaskInfo> GetRunningTasks (int maxNum) => new List<RunningTaskInfo> ();
+
+		public partial class RunningTaskInfo : Java.Lang.Object
+		{
+			public ComponentName TopActivity { get; set; }
+		}
+	}
+
 	public enum NotificationImportance
 	{
 		Unspecified = -1000,

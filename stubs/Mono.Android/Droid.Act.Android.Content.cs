@@ -10,10 +10,18 @@ namespace Android.Content
 {
 	public abstract partial class Context
 	{
+		public const string ActivityService = "activity";
+
 		public void StartActivity (Type type)
 		{
 			StartActivity (new Intent (this, type));
 		}
+	}
+
+	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+	public sealed partial class BroadcastReceiverAttribute : Attribute
+	{
+		public bool Enabled { get; set; }
 	}
 
 	public partial class DialogClickEventArgs : EventArgs

@@ -21,11 +21,8 @@ namespace Android.Graphics
 
 		public int Width { get; }
 		public int Height { get; }
-		public bool IsRecycled { get; private set; }
 
 		public Config GetConfig () => config;
-		public bool Compress (CompressFormat format, int quality, Stream stream) => false;
-		public void Recycle () => IsRecycled = true;
 		public Bitmap Copy (Config config, bool isMutable) => new Bitmap (Width, Height, config);
 
 		public static Bitmap CreateBitmap (int width, int height, Config config) => new Bitmap (width, height, config);
@@ -43,26 +40,16 @@ namespace Android.Graphics
 
 			public static Config Argb8888 { get; } = new Config ();
 		}
-
-		public sealed partial class CompressFormat : Java.Lang.Enum
-		{
-			CompressFormat () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
-			internal CompressFormat (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-			public static CompressFormat Jpeg { get; } = new CompressFormat ();
-		}
 	}
 
 	public partial class BitmapFactory : Java.Lang.Object
 	{
 		public static Bitmap DecodeFile (string pathName) => null;
-		public static Bitmap DecodeFile (string pathName, Options opts) => null;
 		public static Bitmap DecodeStream (Stream stream) => null;
 		public static Bitmap DecodeByteArray (byte[] data, int offset, int length) => null;
 
 		public partial class Options : Java.Lang.Object
 		{
-			public bool InJustDecodeBounds { get; set; }
 			public int InSampleSize { get; set; }
 			public int OutWidth { get; set; }
 			public int OutHeight { get; set; }
@@ -74,7 +61,6 @@ namespace Android.Graphics
 		public void DrawBitmap (Bitmap bitmap, float left, float top, Paint paint) { }
 		public void DrawText (string text, float x, float y, Paint paint) { }
 		public int Save (SaveFlags saveFlags) => 1;
-		public void Restore () { }
 	}
 
 	[Flags]
@@ -107,7 +93,6 @@ namespace Android.Graphics
 		public Color Color { get; set; }
 		public float TextSize { get; set; }
 		public int Alpha { get; set; }
-		public bool Dither { get; set; }
 		public bool FilterBitmap { get; set; }
 		public Typeface Typeface { get; private set; }
 

@@ -1,5 +1,5 @@
 // Stand-in for the Android host (Mono.Android): only the members the project calls.
-// Toasts are not shown, nothing is recorded or played, the device has no location provider; the
+// Nothing is recorded or played, the device has no location provider; the
 // locale is the host's current culture.
 using System;
 using System.Globalization;
@@ -17,30 +17,6 @@ namespace Android
 			public const string Camera = "android.permission.CAMERA";
 			public const string RecordAudio = "android.permission.RECORD_AUDIO";
 		}
-	}
-}
-
-namespace Android.Widget
-{
-	public enum ToastLength
-	{
-		Short = 0,
-		Long = 1,
-	}
-
-	public partial class Toast : Java.Lang.Object
-	{
-		public Toast (Context context)
-		{
-		}
-
-		public string Text { get; private set; }
-		public ToastLength Duration { get; private set; }
-
-		public static Toast MakeText (Context context, string text, ToastLength duration)
-			=> new Toast (context) { Text = text, Duration = duration };
-
-		public virtual void Show () { }
 	}
 }
 
@@ -87,6 +63,13 @@ namespace Android.Locations
 		public const string NetworkProvider = "network";
 
 		internal LocationManager () { }
+
+		[System.Runtime.CompilerServices.ModuleInitializer]
+		internal static void RegisterService ()
+		{
+			lock (Android.Content.Context.SystemServiceMakers)
+				Android.Content.Context.SystemServiceMakers [Android.Content.Context.LocationService] = context => new LocationManager ();
+		}
 
 		public bool IsProviderEnabled (string provider) => false;
 	}

@@ -1,6 +1,6 @@
 // Stand-in for the Android host (Mono.Android): only the members the project calls.
 // The device has no network connection and no Wi-Fi: there is no active network, Wi-Fi is off
-// and no network is saved. Uris keep and parse the text handed in.
+// and no network is saved. A uri's scheme and path are read from its text.
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
@@ -9,49 +9,32 @@ namespace Android.Net
 {
 	public abstract partial class Uri
 	{
-		protected Uri () { }
-
-		public abstract string Scheme { get; }
-		public abstract string Path { get; }
-
-		public static Uri Parse (string uriString) => new StringUri (uriString);
-
 		public static Uri FromParts (string scheme, string ssp, string fragment)
-			=> new StringUri (scheme + ":" + ssp + (fragment == null ? "" : "#" + fragment));
+			=> Parse (scheme + ":" + ssp + (fragment == null ? "" : "#" + fragment));
 
-		sealed class StringUri : Uri
-		{
-			readonly string text;
-
-			public StringUri (string text)
-			{
-				this.text = text ?? "";
+		public virtual string Scheme {
+			get {
+				string text = ToString () ?? "";
+				int colon = text.IndexOf (':');
+				int slash = text.IndexOf ('/');
+				return colon > 0 && (slash < 0 || colon < slash) ? text.Substring (0, colon) : null;
 			}
+		}
 
-			public override string Scheme {
-				get {
-					int colon = text.IndexOf (':');
-					int slash = text.IndexOf ('/');
-					return colon > 0 && (slash < 0 || colon < slash) ? text.Substring (0, colon) : null;
+		// Hierarchical uris ("s://authority/path", "/path") have a path; opaque ones ("tel:1") not.
+		public virtual string Path {
+			get {
+				string text = ToString () ?? "";
+				string rest = Scheme == null ? text : text.Substring (Scheme.Length + 1);
+				if (Scheme != null && !rest.StartsWith ("/"))
+					return null;
+				if (rest.StartsWith ("//")) {
+					int start = rest.IndexOf ('/', 2);
+					rest = start < 0 ? "" : rest.Substring (start);
 				}
+				int end = rest.IndexOfAny (new [] { '?', '#' });
+				return System.Uri.UnescapeDataString (end < 0 ? rest : rest.Substring (0, end));
 			}
-
-			// Hierarchical uris ("s://authority/path", "/path") have a path; opaque ones ("tel:1") not.
-			public override string Path {
-				get {
-					string rest = Scheme == null ? text : text.Substring (Scheme.Length + 1);
-					if (Scheme != null && !rest.StartsWith ("/"))
-						return null;
-					if (rest.StartsWith ("//")) {
-						int start = rest.IndexOf ('/', 2);
-						rest = start < 0 ? "" : rest.Substring (start);
-					}
-					int end = rest.IndexOfAny (new [] { '?', '#' });
-					return System.Uri.UnescapeDataString (end < 0 ? rest : rest.Substring (0, end));
-				}
-			}
-
-			public override string ToString () => text;
 		}
 	}
 
@@ -89,6 +72,13 @@ namespace Android.Net
 	public partial class ConnectivityManager : Java.Lang.Object
 	{
 		internal ConnectivityManager () { }
+
+		[System.Runtime.CompilerServices.ModuleInitializer]
+		internal static void RegisterService ()
+		{
+			lock (Android.Content.Context.SystemServiceMakers)
+				Android.Content.Context.SystemServiceMakers [Android.Content.Context.ConnectivityService] = context => new ConnectivityManager ();
+		}
 
 		public NetworkInfo ActiveNetworkInfo => null;
 
@@ -160,6 +150,13 @@ namespace Android.Net.Wifi
 	public partial class WifiManager : Java.Lang.Object
 	{
 		internal WifiManager () { }
+
+		[System.Runtime.CompilerServices.ModuleInitializer]
+		internal static void RegisterService ()
+		{
+			lock (Android.Content.Context.SystemServiceMakers)
+				Android.Content.Context.SystemServiceMakers [Android.Content.Context.WifiService] = context => new WifiManager ();
+		}
 
 		public bool IsWifiEnabled => false;
 		public Android.Net.WifiState WifiState => Android.Net.WifiState.Disabled;

@@ -98,6 +98,11 @@ namespace Android.App
 		public FragmentManager FragmentManager => fragmentManager ??= new FragmentManager ();
 		FragmentManager fragmentManager;
 
+		public virtual void StartActivityForResult (Intent intent, int requestCode)
+		{
+			StartActivity (intent);
+		}
+
 		protected virtual void OnActivityResult (int requestCode, [GeneratedEnum] Result resultCode, Intent data) { }
 
 		public virtual void OnConfigurationChanged (Configuration newConfig) { }
@@ -231,6 +236,13 @@ namespace Android.App
 	// No other app or task runs on the stand-in: the running tasks are none.
 	public partial class ActivityManager : Java.Lang.Object
 	{
+		[System.Runtime.CompilerServices.ModuleInitializer]
+		internal static void RegisterService ()
+		{
+			lock (Context.SystemServiceMakers)
+				Context.SystemServiceMakers [Context.ActivityService] = context => new ActivityManager ();
+		}
+
 		internal ActivityManager () { }
 		protected ActivityManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
@@ -268,8 +280,18 @@ namespace Android.App
 	}
 
 	// Keeps the channels and the notifications posted by id; nothing is shown.
-	public sealed partial class NotificationManager : Java.Lang.Object
+	public partial class NotificationManager : Java.Lang.Object
 	{
+		[System.Runtime.CompilerServices.ModuleInitializer]
+		internal static void RegisterService ()
+		{
+			lock (Context.SystemServiceMakers)
+				Context.SystemServiceMakers [Context.NotificationService] = context => new NotificationManager ();
+		}
+
+		internal NotificationManager () { }
+		protected NotificationManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
 		readonly Dictionary<string, NotificationChannel> channels = new Dictionary<string, NotificationChannel> ();
 		readonly Dictionary<int, Notification> posted = new Dictionary<int, Notification> ();
 
@@ -289,6 +311,11 @@ namespace Android.App
 		public void Cancel (int id)
 		{
 			posted.Remove (id);
+		}
+
+		public void CancelAll ()
+		{
+			posted.Clear ();
 		}
 	}
 

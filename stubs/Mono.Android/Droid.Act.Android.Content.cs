@@ -1,6 +1,6 @@
 // Stand-in for the Android host (Mono.Android): only the members the project calls.
-// There is no activity manager: starting an activity does nothing; intents read back the extras
-// put on them; resources hold no values.
+// There is no activity manager: starting an activity does nothing; intents keep their action,
+// data, flags and extras; system services are kept per context; resources hold no values.
 using System;
 using System.Collections.Generic;
 using Android.OS;
@@ -11,6 +11,34 @@ namespace Android.Content
 	public abstract partial class Context
 	{
 		public const string ActivityService = "activity";
+		public const string NotificationService = "notification";
+
+		Android.Content.Res.Resources resources;
+		Dictionary<string, Java.Lang.Object> services;
+
+		public virtual Android.Content.Res.Resources Resources => resources ??= new Android.Content.Res.Resources ();
+
+		public virtual string PackageName => "calnoDor.CalnoDor";
+
+		public virtual Android.Content.PM.PackageManager PackageManager => packageManager ??= new Android.Content.PM.PackageManager.Host ();
+		Android.Content.PM.PackageManager packageManager;
+
+		// How each stand-in system service is made, by service name; a file of the stand-in that
+		// brings a service registers it here (from a module initializer).
+		internal static readonly Dictionary<string, Func<Context, Java.Lang.Object>> SystemServiceMakers = new Dictionary<string, Func<Context, Java.Lang.Object>> ();
+
+		// One instance per service name and context; null for a service nobody registered.
+		public virtual Java.Lang.Object GetSystemService (string name)
+		{
+			lock (SystemServiceMakers) {
+				services ??= new Dictionary<string, Java.Lang.Object> ();
+				if (!services.TryGetValue (name, out var service) && SystemServiceMakers.TryGetValue (name, out var make))
+					services [name] = service = make (this);
+				return service;
+			}
+		}
+
+		public virtual void StartActivity (Intent intent) { }
 
 		public void StartActivity (Type type)
 		{
@@ -34,35 +62,82 @@ namespace Android.Content
 		public int Which { get; }
 	}
 
-	public partial class Intent
+	[Flags]
+	public enum ActivityFlags
 	{
-		public const string CategoryDefault = "android.intent.category.DEFAULT";
+		GrantReadUriPermission = 1,
+		SingleTop = 536870912,
+		NewTask = 268435456,
+		ClearWhenTaskReset = 524288,
+	}
 
-		// Null until an extra is put, as on Android; a copy of the extras put so far.
-		public Bundle Extras {
-			get {
-				if (extras.Count == 0)
-					return null;
-				var bundle = new Bundle ();
-				foreach (var e in extras)
-					bundle.Put (e.Key, e.Value);
-				return bundle;
-			}
+	public sealed partial class ComponentName : Java.Lang.Object
+	{
+		public ComponentName (string pkg, string cls)
+		{
+			PackageName = pkg;
+			ClassName = cls;
 		}
 
-		public Intent PutExtra (string name, bool value)
+		public string PackageName { get; }
+		public string ClassName { get; }
+	}
+
+	public partial class Intent
+	{
+		public const string ActionView = "android.intent.action.VIEW";
+		public const string CategoryDefault = "android.intent.category.DEFAULT";
+
+		Bundle extras;
+
+		public Intent (string action, Android.Net.Uri uri) : this (action)
 		{
-			extras [name] = value;
+			Data = uri;
+		}
+
+		public Android.Net.Uri Data { get; set; }
+		public string Type { get; set; }
+		public ActivityFlags Flags { get; set; }
+
+		// Null until an extra is put, as on Android.
+		public Bundle Extras => extras;
+
+		Intent Put (string name, object value)
+		{
+			(extras ??= new Bundle ()).Put (name, value);
 			return this;
 		}
 
-		public string GetStringExtra (string name) => extras.TryGetValue (name, out var v) ? v as string : null;
+		public Intent PutExtra (string name, string value) => Put (name, value);
+		public Intent PutExtra (string name, bool value) => Put (name, value);
+		public Intent PutExtra (string name, int value) => Put (name, value);
+
+		public string GetStringExtra (string name) => extras?.GetString (name);
 
 		public bool GetBooleanExtra (string name, bool defaultValue)
-			=> extras.TryGetValue (name, out var v) && v is bool b ? b : defaultValue;
+			=> extras != null && extras.TryGet (name, out var v) && v is bool b ? b : defaultValue;
 
 		public int GetIntExtra (string name, int defaultValue)
-			=> extras.TryGetValue (name, out var v) && v is int i ? i : defaultValue;
+			=> extras != null && extras.TryGet (name, out var v) && v is int i ? i : defaultValue;
+
+		public Intent SetFlags (ActivityFlags flags)
+		{
+			Flags = flags;
+			return this;
+		}
+
+		public Intent AddFlags (ActivityFlags flags)
+		{
+			Flags |= flags;
+			return this;
+		}
+
+		public Intent SetDataAndType (Android.Net.Uri data, string type)
+		{
+			Data = data;
+			Type = type;
+			return this;
+		}
 	}
 }
 
@@ -85,6 +160,18 @@ namespace Android.Content.PM
 		Orientation = 128,
 		ScreenSize = 1024,
 	}
+
+	public abstract partial class PackageManager
+	{
+		protected PackageManager () { }
+
+		// Nobody has granted installing unknown apps.
+		public virtual bool CanRequestPackageInstalls () => false;
+
+		internal sealed class Host : PackageManager
+		{
+		}
+	}
 }
 
 namespace Android.Content.Res
@@ -99,6 +186,11 @@ namespace Android.Content.Res
 
 	public partial class Resources
 	{
+		internal Resources () { }
+
+		public virtual Android.Util.DisplayMetrics DisplayMetrics => displayMetrics ??= new Android.Util.DisplayMetrics ();
+		Android.Util.DisplayMetrics displayMetrics;
+
 		// Resource values are not here: every colour reads as 0 (transparent).
 		public Android.Graphics.Color GetColor (int id) => new Android.Graphics.Color (0);
 	}

@@ -25,17 +25,44 @@ namespace Android.Graphics
 		}
 	}
 
-	public partial class BitmapFactory
+	public sealed partial class Bitmap
 	{
+		public bool Compress (CompressFormat format, int quality, System.IO.Stream stream) => false;
+
+		public void Recycle () { }
+
+		public sealed partial class CompressFormat : Java.Lang.Enum
+		{
+			internal CompressFormat (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+			public static CompressFormat Jpeg { get; } = new CompressFormat (IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+		}
+	}
+
+	public partial class BitmapFactory : Java.Lang.Object
+	{
+		protected BitmapFactory (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public static Bitmap DecodeFile (string pathName, Options opts) => null;
+
 		public static Bitmap DecodeStream (System.IO.Stream stream, Rect outPadding, Options opts) => null;
 
 		public static Bitmap DecodeResource (Android.Content.Res.Resources res, int id) => null;
+
+		public partial class Options : Java.Lang.Object
+		{
+			public Options () { }
+			protected Options (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+			public bool InJustDecodeBounds { get; set; }
+		}
 	}
 
 	public partial class Paint
 	{
 		public bool FakeBoldText { get; set; }
 		public bool AntiAlias { get; set; }
+		public bool Dither { get; set; }
 		public float StrokeWidth { get; set; }
 
 		public void SetStyle (Style style) { }
@@ -51,6 +78,8 @@ namespace Android.Graphics
 	public partial class Canvas
 	{
 		public int Save () => 1;
+
+		public void Restore () { }
 
 		public void DrawPath (Path path, Paint paint) { }
 	}

@@ -1,12 +1,31 @@
 // Stand-in for the Android host (Mono.Android): only the members the project calls.
 // A handler has no looper: a message sent is handed to its callback at once, on the sending
-// thread. A bundle keeps its values by key.
+// thread. The build reports the API level the code was written for; storage is a folder of the
+// user's profile.
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
 
 namespace Android.OS
 {
+	public enum BuildVersionCodes
+	{
+		Lollipop = 21,
+		N = 24,
+		O = 26,
+		P = 28,
+		Q = 29,
+		R = 30,
+	}
+
+	public partial class Build : Java.Lang.Object
+	{
+		public partial class VERSION : Java.Lang.Object
+		{
+			public static BuildVersionCodes SdkInt => BuildVersionCodes.R;
+		}
+	}
+
 	public sealed partial class Bundle
 	{
 		readonly Dictionary<string, object> values = new Dictionary<string, object> ();
@@ -15,6 +34,8 @@ namespace Android.OS
 		{
 			values [key] = value;
 		}
+
+		internal bool TryGet (string key, out object value) => values.TryGetValue (key, out value);
 
 		public void PutString (string key, string value)
 		{
@@ -39,5 +60,11 @@ namespace Android.OS
 				HandleMessage (msg);
 			return true;
 		}
+	}
+
+	public partial class Environment : Java.Lang.Object
+	{
+		public static Java.IO.File ExternalStorageDirectory
+			=> new Java.IO.File (System.Environment.GetFolderPath (System.Environment.SpecialFolder.UserProfile));
 	}
 }

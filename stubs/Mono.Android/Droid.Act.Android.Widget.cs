@@ -1,6 +1,6 @@
 // Stand-in for the Android host (Mono.Android): only the members the project calls.
 // Nothing is drawn: text views keep their text, layouts their orientation, layout parameters
-// their sizes; styling calls do nothing.
+// their sizes; styling calls do nothing and a toast shows nothing.
 using System;
 using Android.Content;
 using Android.Graphics;
@@ -14,6 +14,29 @@ namespace Android.Widget
 	{
 		Horizontal = 0,
 		Vertical = 1,
+	}
+
+	public enum ToastLength
+	{
+		Short = 0,
+		Long = 1,
+	}
+
+	public partial class Toast : Java.Lang.Object
+	{
+		Toast (Context context, string text, ToastLength duration)
+		{
+			Text = text;
+			Duration = duration;
+		}
+
+		public string Text { get; }
+		public ToastLength Duration { get; }
+
+		public static Toast MakeText (Context context, string text, [GeneratedEnum] ToastLength duration)
+			=> new Toast (context, text, duration);
+
+		public virtual void Show () { }
 	}
 
 	public partial class TextView

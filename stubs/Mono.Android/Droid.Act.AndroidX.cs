@@ -1,5 +1,6 @@
-// Stand-in for the AndroidX ViewPager binding (AndroidX.ViewPager.Widget): only the members the
-// project calls. A pager keeps its adapter and current page and reports a page change.
+// Stand-in for the AndroidX libraries the activities use (ViewPager, FileProvider): only the
+// members the project calls. A pager keeps its adapter and current page and reports a page
+// change; a file provider answers a content URI made of its authority and the file's path.
 using System;
 using Android.Content;
 using Android.Runtime;
@@ -53,5 +54,16 @@ namespace AndroidX.ViewPager.Widget
 		public abstract bool IsViewFromObject (View view, Java.Lang.Object @object);
 
 		public virtual void NotifyDataSetChanged () { }
+	}
+}
+
+namespace AndroidX.Core.Content
+{
+	public partial class FileProvider : Java.Lang.Object
+	{
+		protected FileProvider (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public static Android.Net.Uri GetUriForFile (Context context, string authority, Java.IO.File file)
+			=> Android.Net.Uri.Parse ("content://" + authority + "/" + file.Path.TrimStart ('/'));
 	}
 }

@@ -1,6 +1,6 @@
 // Stand-in for the Android host (Mono.Android): only the members the project calls.
-// Plain host behaviour: a URL connection has no network behind it (its length is unknown), the
-// timer and the clock are real, the display size is zero until set.
+// Plain host behaviour: a URI keeps its text, a URL connection has no network behind it (its
+// length is unknown), the timer and the clock are real, display metrics are zero until set.
 using System;
 using System.Globalization;
 using System.Threading.Tasks;
@@ -15,10 +15,36 @@ namespace Android.Util
 		Sp = 2,
 	}
 
-	public partial class DisplayMetrics
+	public partial class DisplayMetrics : Java.Lang.Object
 	{
+		public DisplayMetrics () { }
+		protected DisplayMetrics (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
 		public int WidthPixels { get; set; }
 		public int HeightPixels { get; set; }
+		public float Density { get; set; }
+	}
+}
+
+namespace Android.Net
+{
+	public abstract partial class Uri
+	{
+		protected Uri () { }
+
+		public static Uri Parse (string uriString) => new StringUri (uriString);
+
+		sealed class StringUri : Uri
+		{
+			readonly string text;
+
+			public StringUri (string text)
+			{
+				this.text = text;
+			}
+
+			public override string ToString () => text;
+		}
 	}
 }
 
@@ -27,6 +53,14 @@ namespace Android.Provider
 	public sealed partial class Settings
 	{
 		public const string ActionManageUnknownAppSources = "android.settings.MANAGE_UNKNOWN_APP_SOURCES";
+	}
+}
+
+namespace Java.IO
+{
+	public partial class File
+	{
+		public string AbsolutePath => System.IO.Path.GetFullPath (Path);
 	}
 }
 
@@ -42,16 +76,39 @@ namespace Java.Lang
 
 namespace Java.Net
 {
-	public abstract partial class URLConnection
+	public sealed partial class URL : Java.Lang.Object
 	{
-		public Task ConnectAsync () => Task.Run (Connect);
+		readonly string spec;
 
-		// No reply, so no length.
+		public URL (string spec)
+		{
+			this.spec = spec;
+		}
+
+		public URLConnection OpenConnection () => new HttpURLConnection (this);
+
+		public override string ToString () => spec;
+	}
+
+	public abstract partial class URLConnection : Java.Lang.Object
+	{
+		protected URLConnection (URL url)
+		{
+			Url = url;
+		}
+
+		public URL Url { get; }
+
+		// No network behind it: connecting does nothing and the length stays unknown.
+		public Task ConnectAsync () => Task.CompletedTask;
+
 		public int ContentLength => -1;
 	}
 
-	public partial class HttpURLConnection
+	public partial class HttpURLConnection : URLConnection
 	{
+		internal HttpURLConnection (URL url) : base (url) { }
+
 		public void Disconnect () { }
 	}
 }

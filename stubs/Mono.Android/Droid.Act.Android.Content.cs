@@ -10,6 +10,7 @@ namespace Android.Content
 {
 	public abstract partial class Context
 	{
+		public const string ActivityService = "activity";
 		public const string NotificationService = "notification";
 
 		Android.Content.Res.Resources resources;
@@ -43,6 +44,12 @@ namespace Android.Content
 		{
 			StartActivity (new Intent (this, type));
 		}
+	}
+
+	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+	public sealed partial class BroadcastReceiverAttribute : Attribute
+	{
+		public bool Enabled { get; set; }
 	}
 
 	public partial class DialogClickEventArgs : EventArgs

@@ -11,6 +11,13 @@ namespace CN.Jpush.Android.Api
 	{
 		public const string ExtraExtra = "cn.jpush.android.EXTRA";
 
+		public static void Init (Context context)
+		{
+		}
+
+		// The device never registers with the push service: its id stays empty.
+		public static string GetRegistrationID (Context context) => "";
+
 		public static void ClearAllNotifications (Context context)
 		{
 		}

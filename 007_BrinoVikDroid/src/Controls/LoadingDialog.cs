@@ -9,7 +9,6 @@ namespace BrinoVik.Droid.Controls
     using Xamarin.Forms;
     using Xamarin.Forms.Platform.Android;
 
-    using BrinoVik.Droid.OperateView;
     using Android.Content;
     using Android.Widget;
     using Android.Views;

@@ -6,6 +6,8 @@ using Android.Widget;
 using Android.Content;
 using Com.Example.Sortlistview;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BrinoVik.UserControls.AlphaSideBar), typeof(BrinoVik.Droid.Renderers.AlphaSideBarRenerer))]
+
 namespace BrinoVik.Droid.Renderers
 {
     /// <summary>

@@ -5,6 +5,8 @@ using Android.Widget;
 using Android.Content;
 using Java.Lang;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.Entry), typeof(BrinoVik.Droid.Renderers.AndroidEntryRender))]
+
 namespace BrinoVik.Droid.Renderers
 {
     /// <summary>

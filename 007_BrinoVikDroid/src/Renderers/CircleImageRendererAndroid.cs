@@ -9,6 +9,8 @@ using Android.Content;
 using Android.Views;
 using Android.OS;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BrinoVik.UserControls.CircleImage), typeof(BrinoVik.Droid.Renderers.CircleImageRendererAndroid))]
+
 namespace BrinoVik.Droid.Renderers
 {
     /// <summary>

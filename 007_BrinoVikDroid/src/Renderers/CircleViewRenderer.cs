@@ -12,6 +12,8 @@ using BrinoVik.UserControls;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BrinoVik.UserControls.CircleView), typeof(BrinoVik.Droid.Renderers.CircleViewRenderer))]
+
 namespace BrinoVik.Droid.Renderers
 {
     /// <summary>

@@ -6,6 +6,9 @@ using Xamarin.Forms;
 using Android.Graphics;
 using Android.Widget;
 using Android.Content;
+using Rect = Android.Graphics.Rect;
+
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BrinoVik.UserControls.CustomProgressBar), typeof(BrinoVik.Droid.Renderers.CustomProgressBarRenderAndroid))]
 
 namespace BrinoVik.Droid.Renderers
 {

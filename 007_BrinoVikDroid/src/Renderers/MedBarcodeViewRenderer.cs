@@ -8,6 +8,8 @@ using Xamarin.Forms.Platform.Android;
 using ZXing;
 using ZXing.Common;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BrinoVik.UserControls.MedBarcodeView), typeof(BrinoVik.Droid.Renderers.MedBarcodeViewRenderer))]
+
 namespace BrinoVik.Droid.Renderers
 {
     /// <summary>

@@ -7,13 +7,15 @@ using Android.Graphics;
 using Android.Widget;
 using Android.Content;
 using Android.Graphics.Drawables;
-using BrinoVik.CusEvent;
 using Android.Views;
 using BrinoVik.Model;
 using System.IO;
 using Android.OS;
 using Plugin.Connectivity;
 using BrinoVik.Droid.UtilTool;
+using MedCareImage = BrinoVik.UserControls.LansaRenImage;
+
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BrinoVik.UserControls.LansaRenImage), typeof(BrinoVik.Droid.Renderers.MedCareImageRenderer))]
 
 namespace BrinoVik.Droid.Renderers
 {
@@ -293,7 +295,7 @@ namespace BrinoVik.Droid.Renderers
                             // The renderer may have been reused for another element while the
                             // download ran. In that case the result is discarded so it isn't shown
                             // on the wrong item.
-                            if (((Xamarin.Forms.Platform.Android.VisualElementRenderer<BrinoVik.UserControls.MedCareImage>)mMedCareImageRenderer).Element != null && OElement.ID != ((Xamarin.Forms.Platform.Android.VisualElementRenderer<BrinoVik.UserControls.MedCareImage>)mMedCareImageRenderer).Element.ID)
+                            if (((Xamarin.Forms.Platform.Android.VisualElementRenderer<BrinoVik.UserControls.LansaRenImage>)mMedCareImageRenderer).Element != null && OElement.ID != ((Xamarin.Forms.Platform.Android.VisualElementRenderer<BrinoVik.UserControls.LansaRenImage>)mMedCareImageRenderer).Element.ID)
                             {
                                 return;
                             }
@@ -309,27 +311,27 @@ namespace BrinoVik.Droid.Renderers
                                 // keyed by the element's ID. Other types only show the image.
                                 switch (OElement.ImageType)
                                 {
-                                    case Model.MedCareImageType.User:
+                                    case Model.MedCareImageType.FriendImage:
                                         var sql = "update M_VcardInformation set LocalPhotoUrl='" + SqlFile + "' where ID=" + OElement.ID;
                                         App.DBHelper.MedUpdate(sql);
                                         break;
-                                    case Model.MedCareImageType.Friend:
+                                    case Model.MedCareImageType.SessionImage:
                                         var sql2 = "update M_IMP2PSession set LocalPhotoUrl='" + SqlFile + "' where ID=" + OElement.ID;
                                         App.DBHelper.MedUpdate(sql2);
                                         break;
-                                    case Model.MedCareImageType.M_IMP2PMsgLOG:
+                                    case Model.MedCareImageType.TalkImage:
                                         var sql3 = "update M_IMP2PMsgLOG set LocalUrl='" + SqlFile + "' where ID=" + OElement.ID;
                                         App.DBHelper.MedUpdate(sql3);
                                         break;
-                                    case Model.MedCareImageType.M_IMGroupMsgLOG:
+                                    case Model.MedCareImageType.GroupTalkImage:
                                         var sql4 = "update M_IMGroupMsgLOG set LocalUrl='" + SqlFile + "' where ID=" + OElement.ID;
                                         App.DBHelper.MedUpdate(sql4);
                                         break;
-                                    case Model.MedCareImageType.Group:
+                                    case Model.MedCareImageType.GroupImage:
                                         var sql5 = "update M_IMGroup set LocalPhotoUrl='" + SqlFile + "' where ID=" + OElement.ID;
                                         App.DBHelper.MedUpdate(sql5);
                                         break;
-                                    case Model.MedCareImageType.M_IMWorkLOG:
+                                    case Model.MedCareImageType.WorkLogImage:
                                         var sql6 = "update M_IMWorkLOG set LocalUrl='" + SqlFile + "' where ID=" + OElement.ID;
                                         App.DBHelper.MedUpdate(sql6);
                                         break;

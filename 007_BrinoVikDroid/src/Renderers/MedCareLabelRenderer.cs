@@ -10,6 +10,9 @@ using Android.Views;
 using Android.Text;
 using Android.Text.Method;
 using Android.Text.Style;
+using MedCareLabel = BrinoVik.UserControls.LansaRenLabel;
+
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BrinoVik.UserControls.LansaRenLabel), typeof(BrinoVik.Droid.Renderers.MedCareLabelRenderer))]
 
 namespace BrinoVik.Droid.Renderers
 {

@@ -4,6 +4,9 @@ using Xamarin.Forms;
 using Android.Graphics;
 using Android.Widget;
 using Android.Content;
+using MedCarePage = BrinoVik.UserControls.LansaRenPage;
+
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BrinoVik.UserControls.LansaRenPage), typeof(BrinoVik.Droid.Renderers.MedCarePageRenderer))]
 
 namespace BrinoVik.Droid.Renderers
 {

@@ -6,10 +6,13 @@ using Android.Text.Style;
 using Android.Views;
 using Android.Widget;
 using BrinoVik.UserControls;
+using MedCarePrivacyLabel = BrinoVik.UserControls.LansaRenPrivacyLabel;
 
 
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
+
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BrinoVik.UserControls.LansaRenPrivacyLabel), typeof(BrinoVik.Droid.Renderers.MedCarePrivacyLabelRenderer))]
 
 namespace BrinoVik.Droid.Renderers
 {

@@ -4,6 +4,9 @@ using Xamarin.Forms;
 using Android.Graphics;
 using Android.Widget;
 using Android.Content;
+using MedCareScrollView = BrinoVik.UserControls.LansaRenScrollView;
+
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BrinoVik.UserControls.LansaRenScrollView), typeof(BrinoVik.Droid.Renderers.MedCareScrollViewRenderer))]
 
 namespace BrinoVik.Droid.Renderers
 {

@@ -12,6 +12,8 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using View = Android.Views.View;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BrinoVik.UserControls.MedClipImageView), typeof(BrinoVik.Droid.Renderers.MedClipImageViewRenderer))]
+
 namespace BrinoVik.Droid.Renderers
 {
     /// <summary>

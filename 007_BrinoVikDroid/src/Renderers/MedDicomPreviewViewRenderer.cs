@@ -10,6 +10,8 @@ using Xamarin.Forms.Platform.Android;
 using Android.Views;
 using Color = Android.Graphics.Color;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BrinoVik.UserControls.MedDicomPreviewView), typeof(BrinoVik.Droid.Renderers.MedDicomPreviewViewRenderer))]
+
 namespace BrinoVik.Droid.Renderers
 {
     /// <summary>

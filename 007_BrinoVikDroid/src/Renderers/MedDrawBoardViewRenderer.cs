@@ -3,6 +3,8 @@ using BrinoVik.UserControls;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BrinoVik.UserControls.MedDrawBoardView), typeof(BrinoVik.Droid.Renderers.MedDrawBoardViewRenderer))]
+
 namespace BrinoVik.Droid.Renderers
 {
     /// <summary>

@@ -13,6 +13,8 @@ using String = Java.Lang.String;
 using Color = Android.Graphics.Color;
 using View = Android.Views.View;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BrinoVik.UserControls.MedEditor), typeof(BrinoVik.Droid.Renderers.MedEditorRenderer))]
+
 namespace BrinoVik.Droid.Renderers
 {
     /// <summary>

@@ -7,6 +7,8 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using View = Android.Views.View;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BrinoVik.UserControls.MedImage), typeof(BrinoVik.Droid.Renderers.MedImageRender))]
+
 namespace BrinoVik.Droid.Renderers
 {
     /// <summary>

@@ -3,6 +3,8 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Android.Views;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BrinoVik.UserControls.MedListCellView), typeof(BrinoVik.Droid.Renderers.MedListCellViewRenderer))]
+
 namespace BrinoVik.Droid.Renderers
 {
     /// <summary>

@@ -1,11 +1,9 @@
 using System;
-using Java.Lang.Reflect;
 using Android.Widget;
 using Xamarin.Forms.Platform.Android;
 using BrinoVik.UserControls;
 using Android.Content;
 using BrinoVik.Droid.Renderers;
-using BrinoVik.Resources;
 using Xamarin.Forms;
 using Android.Views;
 using Android.Views.InputMethods;

@@ -5,6 +5,7 @@ using BrinoVik.UserControls;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using AView = Android.Views.View;
+using IME_View = BrinoVik.UserControls.MedStackLayout;
 
 [assembly: ExportRenderer(
     typeof(IME_View),
@@ -12,9 +13,9 @@ using AView = Android.Views.View;
 namespace BrinoVik.Droid.Renderers
 {
     /// <summary>
-    /// Registered as the renderer for IME_View but has no renderer base or members.
+    /// Renderer registered for IME_View; it renders the layout as any other view.
     /// </summary>
-    public class MedStackLayoutRenderer 
+    public class MedStackLayoutRenderer : ViewRenderer
     { 
       
     }

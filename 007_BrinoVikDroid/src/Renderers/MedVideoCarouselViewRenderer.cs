@@ -7,6 +7,7 @@ using BrinoVik.UserControls;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using AView = Android.Views.View;
+using MedVideoCarouselView = BrinoVik.UserControls.MedCarouselView;
 
 [assembly: ExportRenderer(
     typeof(MedVideoCarouselView),

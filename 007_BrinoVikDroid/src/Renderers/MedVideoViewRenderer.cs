@@ -6,9 +6,7 @@ using Xamarin.Forms.Platform.Android;
 using BrinoVik.UserControls;
 using BrinoVik.Droid.Renderers;
 
-using AController = Android.Widget.MediaController;
 using AView = Android.Views.View;
-using BrinoVik.Resources;
 
 [assembly: ExportRenderer(
      typeof(MedVideoView),

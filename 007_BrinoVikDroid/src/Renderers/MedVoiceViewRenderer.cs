@@ -10,7 +10,6 @@ using FPlatForm = Xamarin.Forms.Platform.Android;
 using LansaRenResource = BrinoVik.Droid.Resource;
 using MedVoice = BrinoVik.UserControls.MedVoiceView;
 using MedService = BrinoVik.Droid.AndroidService.AACService;
-using Settings = BrinoVik.Common.Settings;
 using MVP = BrinoVik.UserControls.MedVoiceView;
 
 [assembly: Xamarin.Forms.ExportRenderer(typeof(MedVoice),typeof(BrinoVik.Droid.Renderers.MedVoiceViewRenderer))]
@@ -21,7 +20,7 @@ namespace BrinoVik.Droid.Renderers
     public class MedVoiceViewRenderer : FPlatForm.ViewRenderer<MedVoice, ImageView>
     {
         public MediaPlayer player;
-        public MedService MAACservice;
+        public BrinoVik.Droid.AndroidService.AACService MAACservice;
         AnimationDrawable animationDrawable;
         public MedVoiceViewRenderer(Context context):base(context)
         {
@@ -106,7 +105,7 @@ namespace BrinoVik.Droid.Renderers
 
                 if (MAACservice == null)
                 {
-                    MAACservice = new MedService();
+                    MAACservice = new BrinoVik.Droid.AndroidService.AACService();
                 }
 
                 if (string.IsNullOrEmpty(this.Element.LocalPath))

@@ -7,7 +7,6 @@ using Android.Views;
 using Android.Webkit;
 using Android.Widget;
 using Java.Interop;
-using BrinoVik.Common;
 using BrinoVik.Droid.Renderers;
 using BrinoVik.UserControls;
 using BrinoVik.Utils;

@@ -13,7 +13,6 @@ using Math = System.Math;
 using NativeEditor = Android.Widget.EditText;
 using Android.Views.InputMethods;
 using Rect = Xamarin.Forms.Rectangle;
-using MedCommon = BrinoVik.Common;
 using FForms = Xamarin.Forms.Forms;
 
 [assembly: Xamarin.Forms.ExportRenderer(typeof(BrinoVik.UserControls.NListView), typeof(BrinoVik.Droid.Renderers.NListViewRenderer))]

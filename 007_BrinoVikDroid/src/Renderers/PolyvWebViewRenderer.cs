@@ -17,7 +17,10 @@ using Xamarin.Forms.Platform.Android;
 using Application = Android.App.Application;
 using Debug = System.Diagnostics.Debug;
 using ListView = Android.Widget.ListView;
+using WebView = Android.Webkit.WebView;
 
+
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BrinoVik.UserControls.MedPolyvWebView), typeof(BrinoVik.Droid.Renderers.PolyvWebViewRenderer))]
 
 namespace BrinoVik.Droid.Renderers
 {

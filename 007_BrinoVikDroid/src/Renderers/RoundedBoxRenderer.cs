@@ -10,6 +10,8 @@ using AColor = Android.Graphics.Color;
 using XColor = Xamarin.Forms.Color;
 using Math = Java.Lang.Math;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BrinoVik.UserControls.RoundedBox), typeof(BrinoVik.Droid.Renderers.RoundedBoxRenderer))]
+
 namespace BrinoVik.Droid.Renderers
 {
     public class RoundedBoxRenderer : BoxRenderer

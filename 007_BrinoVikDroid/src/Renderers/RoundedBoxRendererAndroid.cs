@@ -10,6 +10,8 @@ using AColor = Android.Graphics.Color;
 using XColor = Xamarin.Forms.Color;
 using Math = Java.Lang.Math;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BrinoVik.UserControls.RoundedRadiusBox), typeof(BrinoVik.Droid.Renderers.RoundedBoxRendererAndroid))]
+
 namespace BrinoVik.Droid.Renderers
 {
     public class RoundedBoxRendererAndroid : BoxRenderer

@@ -11,6 +11,8 @@ using Xamarin.Forms.Platform.Android;
 using AColor = Android.Graphics.Color;
 using XColor = Xamarin.Forms.Color;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BrinoVik.UserControls.ShadowView), typeof(BrinoVik.Droid.Renderers.ShadowViewRenderer))]
+
 namespace BrinoVik.Droid.Renderers
 {
     public class ShadowViewRenderer : FrameRenderer

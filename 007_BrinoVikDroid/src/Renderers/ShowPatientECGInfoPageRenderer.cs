@@ -10,6 +10,8 @@ using Uri = Android.Net.Uri;
 using ActivityIndicator = Xamarin.Forms.ActivityIndicator;
 using Debug = System.Diagnostics.Debug;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BrinoVik.ShowPatientECGInfoPage), typeof(BrinoVik.Droid.Renderers.ShowPatientECGInfoPageRenderer))]
+
 namespace BrinoVik.Droid.Renderers
 {
     public class ShowPatientECGInfoPageRenderer : PageRenderer

@@ -8,6 +8,8 @@ using Xamarin.Forms.Platform.Android;
 using Android.OS;
 using BrinoVik.Droid.Renderers;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BrinoVik.UserControls.UnderLineEntry), typeof(BrinoVik.Droid.Renderers.UnderLineEntryRenderAndroid))]
+
 namespace BrinoVik.Droid.Renderers
 {
     public class UnderLineEntryRenderAndroid : EntryRenderer

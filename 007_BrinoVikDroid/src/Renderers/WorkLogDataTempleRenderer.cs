@@ -9,10 +9,11 @@ using Xamarin.Forms.Platform.Android;
 using Android.Graphics;
 using static System.Net.Mime.MediaTypeNames;
 using Math = System.Math;
-using Android.InputMethodServices;
 using Java.Security;
 using Android.Views.InputMethods;
 
+
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BrinoVik.WorkLogDataTemple), typeof(BrinoVik.Droid.Renderers.WorkLogDataTempleRenderer))]
 
 namespace BrinoVik.Droid.Renderers
 {

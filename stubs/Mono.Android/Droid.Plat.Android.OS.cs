@@ -1,0 +1,300 @@
+// Stand-in for the Android host (Mono.Android): only the members the project calls.
+// The main thread's message loop: Looper.MainLooper holds the one queue that Handler.Post,
+// View.Post, Activity.RunOnUiThread and Xamarin.Forms' BeginInvokeOnMainThread all post to.
+// The host's start program runs it on its main thread (Looper.PrepareMainLooper, then Looper.Loop
+// until MainLooper.Quit); RunPending runs the work that is due without waiting for more.
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Threading;
+
+namespace Android.OS
+{
+	public sealed partial class Looper : Java.Lang.Object
+	{
+		static readonly Looper mainLooper = new Looper ();
+		static readonly Stopwatch clock = Stopwatch.StartNew ();
+
+		readonly object gate = new object ();
+		readonly List<Entry> queue = new List<Entry> ();
+		long sequence;
+		bool quitting;
+
+		Looper ()
+		{
+		}
+
+		public static Looper MainLooper => mainLooper;
+
+		public Thread Thread { get; private set; }
+
+		public bool IsCurrentThread => Thread == Thread.CurrentThread;
+
+		public static Looper MyLooper () => mainLooper.IsCurrentThread ? mainLooper : null;
+
+		/// <summary>Makes the calling thread the main thread.</summary>
+		public static void PrepareMainLooper ()
+		{
+			mainLooper.Thread = Thread.CurrentThread;
+		}
+
+		/// <summary>Runs the main queue on the calling thread until Quit.</summary>
+		public static void Loop ()
+		{
+			Looper looper = mainLooper;
+			looper.Thread = Thread.CurrentThread;
+			while (true) {
+				Entry next;
+				lock (looper.gate) {
+					while (true) {
+						if (looper.quitting) {
+							looper.quitting = false;
+							return;
+						}
+						next = looper.Due ();
+						if (next != null)
+							break;
+						long wait = looper.queue.Count == 0 ? Timeout.Infinite : Math.Max (1, looper.NextTime () - Now);
+						Monitor.Wait (looper.gate, (int) Math.Min (wait, int.MaxValue));
+					}
+				}
+				next.Run ();
+			}
+		}
+
+		/// <summary>Ends Loop; work still queued stays for a later run.</summary>
+		public void Quit ()
+		{
+			lock (gate) {
+				quitting = true;
+				Monitor.PulseAll (gate);
+			}
+		}
+
+		/// <summary>Runs on the calling thread the queued work that is due now, including what that work
+		/// posts with no delay; returns how many items ran.</summary>
+		public int RunPending ()
+		{
+			int count = 0;
+			while (true) {
+				Entry next;
+				lock (gate)
+					next = Due ();
+				if (next == null)
+					return count;
+				next.Run ();
+				count++;
+			}
+		}
+
+		static long Now => clock.ElapsedMilliseconds;
+
+		internal void Enqueue (Handler target, Action action, Message message, long delayMillis)
+		{
+			lock (gate) {
+				queue.Add (new Entry { Target = target, Action = action, Message = message, When = Now + Math.Max (0, delayMillis), Sequence = sequence++ });
+				Monitor.PulseAll (gate);
+			}
+		}
+
+		internal void Remove (Handler target, Action action)
+		{
+			lock (gate)
+				queue.RemoveAll (e => e.Target == target && e.Action == action);
+		}
+
+		// Caller holds gate.
+		Entry Due ()
+		{
+			Entry best = null;
+			long now = Now;
+			foreach (Entry e in queue)
+				if (e.When <= now && (best == null || e.When < best.When || (e.When == best.When && e.Sequence < best.Sequence)))
+					best = e;
+			if (best != null)
+				queue.Remove (best);
+			return best;
+		}
+
+		long NextTime ()
+		{
+			long when = long.MaxValue;
+			foreach (Entry e in queue)
+				when = Math.Min (when, e.When);
+			return when;
+		}
+
+		class Entry
+		{
+			public Handler Target;
+			public Action Action;
+			public Message Message;
+			public long When;
+			public long Sequence;
+
+			public void Run ()
+			{
+				if (Action != null)
+					Action ();
+				else
+					Target.DispatchMessage (Message);
+			}
+		}
+	}
+
+	public partial class Handler
+	{
+		ICallback callback;
+
+		public Handler (Looper looper)
+		{
+			Looper = looper;
+		}
+
+		public Handler (ICallback callback)
+		{
+			this.callback = callback;
+		}
+
+		public Looper Looper { get; } = Looper.MyLooper () ?? Looper.MainLooper;
+
+		public bool Post (Action action)
+		{
+			Looper.Enqueue (this, action, null, 0);
+			return true;
+		}
+
+		public bool PostDelayed (Action action, long delayMillis)
+		{
+			Looper.Enqueue (this, action, null, delayMillis);
+			return true;
+		}
+
+		public void RemoveCallbacks (Action action)
+		{
+			Looper.Remove (this, action);
+		}
+
+		public Message ObtainMessage ()
+		{
+			return new Message { Target = this };
+		}
+
+		public bool SendMessage (Message msg)
+		{
+			msg.Target = this;
+			Looper.Enqueue (this, null, msg, 0);
+			return true;
+		}
+
+		public void DispatchMessage (Message msg)
+		{
+			if (callback != null && callback.HandleMessage (msg))
+				return;
+			HandleMessage (msg);
+		}
+	}
+
+	public sealed partial class Message
+	{
+		public Handler Target { get; set; }
+
+		public Bundle Data { get; set; } = new Bundle ();
+	}
+
+	public sealed partial class Bundle
+	{
+		readonly Dictionary<string, object> values = new Dictionary<string, object> ();
+
+		public void PutString (string key, string value)
+		{
+			values [key] = value;
+		}
+
+		public string GetString (string key)
+		{
+			return values.TryGetValue (key, out object value) ? value as string : null;
+		}
+
+		public void PutInt (string key, int value)
+		{
+			values [key] = value;
+		}
+
+		public int GetInt (string key)
+		{
+			return values.TryGetValue (key, out object value) && value is int i ? i : 0;
+		}
+	}
+
+	/// <summary>Runs RunInBackground on a worker thread, then OnPostExecute on the main queue.</summary>
+	public abstract partial class AsyncTask<TParams, TProgress, TResult> : Java.Lang.Object
+	{
+		protected AsyncTask () { }
+		protected AsyncTask (IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		protected abstract TResult RunInBackground (params TParams[] @params);
+
+		protected virtual void OnPostExecute (TResult result) { }
+
+		public AsyncTask<TParams, TProgress, TResult> Execute (params TParams[] @params)
+		{
+			var handler = new Handler (Looper.MainLooper);
+			System.Threading.Tasks.Task.Run (() => {
+				TResult result = RunInBackground (@params);
+				handler.Post (() => OnPostExecute (result));
+			});
+			return this;
+		}
+	}
+
+	public enum BuildVersionCodes
+	{
+		Base = 1,
+		Base11 = 2,
+		Cupcake = 3,
+		Donut = 4,
+		Eclair = 5,
+		Eclair01 = 6,
+		EclairMr1 = 7,
+		Froyo = 8,
+		Gingerbread = 9,
+		GingerbreadMr1 = 10,
+		Honeycomb = 11,
+		HoneycombMr1 = 12,
+		HoneycombMr2 = 13,
+		IceCreamSandwich = 14,
+		IceCreamSandwichMr1 = 15,
+		JellyBean = 16,
+		JellyBeanMr1 = 17,
+		JellyBeanMr2 = 18,
+		Kitkat = 19,
+		KitkatWatch = 20,
+		Lollipop = 21,
+		LollipopMr1 = 22,
+		M = 23,
+		N = 24,
+		NMr1 = 25,
+		O = 26,
+		OMr1 = 27,
+		P = 28,
+		Q = 29,
+		R = 30,
+		S = 31,
+		SV2 = 32,
+		Tiramisu = 33,
+	}
+
+	public partial class Build : Java.Lang.Object
+	{
+		public Build () { }
+
+		/// <summary>The host stands for Android 13 (API 33).</summary>
+		public partial class VERSION : Java.Lang.Object
+		{
+			public VERSION () { }
+
+			public static BuildVersionCodes SdkInt => BuildVersionCodes.Tiramisu;
+		}
+	}
+}

@@ -3,16 +3,6 @@ using Xamarin.Forms;
 namespace BrinoVik.UserControls
 {
     /// <summary>
-    /// Shared whiteboard of a case discussion. The Android renderer hosts the native signature
-    /// board and gives it ViewID as its native id, so the discussion activity finds the board by
-    /// that id.
-    /// </summary>
-    public class MedDrawBoardView : View
-    {
-        public int ViewID { get; set; }
-    }
-
-    /// <summary>
     /// Box drawn by the Android renderer as a rounded rectangle whose corner radius is its width;
     /// a change of CornerRadius redraws it.
     /// </summary>

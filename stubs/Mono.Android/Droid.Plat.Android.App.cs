@@ -1,10 +1,10 @@
 // Stand-in for the Android host (Mono.Android): only the members the project calls.
-// There is no window manager: dialogs keep their content and whether they are showing.
+// There is no window manager: dialogs keep their content; RunOnUiThread goes through the main
+// Looper queue (see Droid.Plat.Android.OS.cs).
 using System;
 using Android.Content;
 using Android.Content.PM;
 using Android.OS;
-using Android.Runtime;
 using Android.Views;
 
 namespace Android.App
@@ -23,33 +23,16 @@ namespace Android.App
 		}
 	}
 
-	public partial class Application : ContextWrapper
-	{
-		public Application () : base ((Context) null)
-		{
-			Context = this;
-		}
-
-		protected Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-			Context = this;
-		}
-
-		/// <summary>The application object last made.</summary>
-		public static Context Context { get; private set; }
-	}
-
 	public partial class Dialog
 	{
 		public Dialog (Context context, int themeResId) : this (context) { }
 
-		public Window Window { get; } = new DialogWindow ();
+		public Window Window => window ??= new Window (Context);
+		Window window;
 
 		public View ContentView { get; private set; }
 
 		public bool Cancelable { get; private set; } = true;
-
-		public bool IsShowing { get; private set; }
 
 		public void SetCancelable (bool flag) => Cancelable = flag;
 
@@ -58,28 +41,5 @@ namespace Android.App
 			view.LayoutParameters = @params;
 			ContentView = view;
 		}
-
-		public void Show () => IsShowing = true;
-
-		public void Dismiss () => IsShowing = false;
-
-		sealed class DialogWindow : Window
-		{
-			public DialogWindow () : base ((Context) null) { }
-		}
-	}
-}
-
-namespace Android.Content.PM
-{
-	public enum ScreenOrientation
-	{
-		Unspecified = -1,
-		Landscape = 0,
-		Portrait = 1,
-		User = 2,
-		Behind = 3,
-		Sensor = 4,
-		Nosensor = 5,
 	}
 }

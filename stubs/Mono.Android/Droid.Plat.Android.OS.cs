@@ -89,10 +89,10 @@ namespace Android.OS
 
 		static long Now => clock.ElapsedMilliseconds;
 
-		internal void Enqueue (Handler target, Action action, Message message, long delayMillis)
+		internal void Enqueue (Handler target, Action action, long delayMillis)
 		{
 			lock (gate) {
-				queue.Add (new Entry { Target = target, Action = action, Message = message, When = Now + Math.Max (0, delayMillis), Sequence = sequence++ });
+				queue.Add (new Entry { Target = target, Action = action, When = Now + Math.Max (0, delayMillis), Sequence = sequence++ });
 				Monitor.PulseAll (gate);
 			}
 		}
@@ -128,45 +128,31 @@ namespace Android.OS
 		{
 			public Handler Target;
 			public Action Action;
-			public Message Message;
 			public long When;
 			public long Sequence;
 
-			public void Run ()
-			{
-				if (Action != null)
-					Action ();
-				else
-					Target.DispatchMessage (Message);
-			}
+			public void Run () => Action ();
 		}
 	}
 
 	public partial class Handler
 	{
-		ICallback callback;
-
 		public Handler (Looper looper)
 		{
 			Looper = looper;
-		}
-
-		public Handler (ICallback callback)
-		{
-			this.callback = callback;
 		}
 
 		public Looper Looper { get; } = Looper.MyLooper () ?? Looper.MainLooper;
 
 		public bool Post (Action action)
 		{
-			Looper.Enqueue (this, action, null, 0);
+			Looper.Enqueue (this, action, 0);
 			return true;
 		}
 
 		public bool PostDelayed (Action action, long delayMillis)
 		{
-			Looper.Enqueue (this, action, null, delayMillis);
+			Looper.Enqueue (this, action, delayMillis);
 			return true;
 		}
 
@@ -179,20 +165,6 @@ namespace Android.OS
 		{
 			return new Message { Target = this };
 		}
-
-		public bool SendMessage (Message msg)
-		{
-			msg.Target = this;
-			Looper.Enqueue (this, null, msg, 0);
-			return true;
-		}
-
-		public void DispatchMessage (Message msg)
-		{
-			if (callback != null && callback.HandleMessage (msg))
-				return;
-			HandleMessage (msg);
-		}
 	}
 
 	public sealed partial class Message
@@ -200,31 +172,6 @@ namespace Android.OS
 		public Handler Target { get; set; }
 
 		public Bundle Data { get; set; } = new Bundle ();
-	}
-
-	public sealed partial class Bundle
-	{
-		readonly Dictionary<string, object> values = new Dictionary<string, object> ();
-
-		public void PutString (string key, string value)
-		{
-			values [key] = value;
-		}
-
-		public string GetString (string key)
-		{
-			return values.TryGetValue (key, out object value) ? value as string : null;
-		}
-
-		public void PutInt (string key, int value)
-		{
-			values [key] = value;
-		}
-
-		public int GetInt (string key)
-		{
-			return values.TryGetValue (key, out object value) && value is int i ? i : 0;
-		}
 	}
 
 	/// <summary>Runs RunInBackground on a worker thread, then OnPostExecute on the main queue.</summary>
@@ -245,56 +192,6 @@ namespace Android.OS
 				handler.Post (() => OnPostExecute (result));
 			});
 			return this;
-		}
-	}
-
-	public enum BuildVersionCodes
-	{
-		Base = 1,
-		Base11 = 2,
-		Cupcake = 3,
-		Donut = 4,
-		Eclair = 5,
-		Eclair01 = 6,
-		EclairMr1 = 7,
-		Froyo = 8,
-		Gingerbread = 9,
-		GingerbreadMr1 = 10,
-		Honeycomb = 11,
-		HoneycombMr1 = 12,
-		HoneycombMr2 = 13,
-		IceCreamSandwich = 14,
-		IceCreamSandwichMr1 = 15,
-		JellyBean = 16,
-		JellyBeanMr1 = 17,
-		JellyBeanMr2 = 18,
-		Kitkat = 19,
-		KitkatWatch = 20,
-		Lollipop = 21,
-		LollipopMr1 = 22,
-		M = 23,
-		N = 24,
-		NMr1 = 25,
-		O = 26,
-		OMr1 = 27,
-		P = 28,
-		Q = 29,
-		R = 30,
-		S = 31,
-		SV2 = 32,
-		Tiramisu = 33,
-	}
-
-	public partial class Build : Java.Lang.Object
-	{
-		public Build () { }
-
-		/// <summary>The host stands for Android 13 (API 33).</summary>
-		public partial class VERSION : Java.Lang.Object
-		{
-			public VERSION () { }
-
-			public static BuildVersionCodes SdkInt => BuildVersionCodes.Tiramisu;
 		}
 	}
 }

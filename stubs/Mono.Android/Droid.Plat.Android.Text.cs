@@ -44,12 +44,6 @@ namespace Android.Text
 		public override string ToString () => text.ToString ();
 	}
 
-	public partial class TextPaint : Android.Graphics.Paint
-	{
-		public TextPaint () { }
-		protected TextPaint (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
 	public partial class TextChangedEventArgs : EventArgs
 	{
 		public TextChangedEventArgs (IEnumerable<char> text, int start, int before, int after)

@@ -1,6 +1,6 @@
 // Stand-in for the Android host (Mono.Android): only the members the project calls.
-// Nothing is drawn, laid out or touched: views keep the values handed to them, view groups keep
-// their children, input events are declared but never raised.
+// Nothing is drawn, laid out or touched: views keep the values handed to them, input events are
+// declared but never raised. A view posts to the main Looper queue.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -19,15 +19,7 @@ namespace Android.Views
 
 		public Android.Content.Res.Resources Resources => Context?.Resources ?? Android.Content.Res.Resources.System;
 
-		public virtual int Id { get; set; }
-
-		public ViewGroup.LayoutParams LayoutParameters { get; set; }
-
 		public Drawable Background { get; set; }
-
-		public int Width { get; private set; }
-
-		public int Height { get; private set; }
 
 		public int ScrollX { get; private set; }
 
@@ -45,31 +37,15 @@ namespace Android.Views
 
 		public ViewTreeObserver ViewTreeObserver { get; } = new ViewTreeObserver ();
 
-		public event EventHandler Click;
-
-		public event EventHandler<TouchEventArgs> Touch;
-
 		public event EventHandler<KeyEventArgs> KeyPress;
 
 		public event EventHandler<FocusChangeEventArgs> FocusChange;
-
-		public virtual void SetBackgroundColor (Color color) => Background = new ColorDrawable (color);
-
-		public virtual void SetBackgroundResource (int resid) => Background = Resources.GetDrawable (resid);
-
-		public virtual void SetPadding (int left, int top, int right, int bottom)
-		{
-		}
 
 		public virtual void SetLayerType (LayerType layerType, Paint paint)
 		{
 		}
 
 		public void SetWillNotDraw (bool willNotDraw)
-		{
-		}
-
-		public void Invalidate ()
 		{
 		}
 
@@ -108,11 +84,7 @@ namespace Android.Views
 
 		public virtual View FindFocus () => IsFocused ? this : null;
 
-		public View FindViewById (int id) => FindViewTraversal (id);
-
 		public T FindViewById<T> (int id) where T : View => FindViewById (id) as T;
-
-		internal virtual View FindViewTraversal (int id) => Id == id ? this : null;
 
 		public virtual void Draw (Canvas canvas)
 		{
@@ -138,19 +110,6 @@ namespace Android.Views
 
 		protected virtual void OnWindowVisibilityChanged ([GeneratedEnum] ViewStates visibility)
 		{
-		}
-
-		public partial class TouchEventArgs : EventArgs
-		{
-			public TouchEventArgs (bool handled, MotionEvent e)
-			{
-				Handled = handled;
-				Event = e;
-			}
-
-			public bool Handled { get; set; }
-
-			public MotionEvent Event { get; private set; }
 		}
 
 		public partial class KeyEventArgs : EventArgs
@@ -182,70 +141,19 @@ namespace Android.Views
 
 	public abstract partial class ViewGroup
 	{
-		readonly List<View> children = new List<View> ();
-
-		public int ChildCount => children.Count;
-
-		public View GetChildAt (int index) => index >= 0 && index < children.Count ? children [index] : null;
-
-		public virtual void AddView (View child) => children.Add (child);
-
 		public virtual void AddView (View child, int index)
 		{
+			child.Parent = this;
 			if (index < 0 || index > children.Count)
 				children.Add (child);
 			else
 				children.Insert (index, child);
 		}
 
-		public virtual void AddView (View child, LayoutParams @params)
-		{
-			child.LayoutParameters = @params;
-			children.Add (child);
-		}
-
-		public virtual void RemoveView (View view) => children.Remove (view);
-
-		public virtual void RemoveAllViews () => children.Clear ();
-
-		internal override View FindViewTraversal (int id)
-		{
-			if (Id == id)
-				return this;
-			foreach (View child in children) {
-				View found = child.FindViewTraversal (id);
-				if (found != null)
-					return found;
-			}
-			return null;
-		}
-
 		protected virtual bool DrawChild (Canvas canvas, View child, long drawingTime) => false;
 
-		public partial class LayoutParams : Java.Lang.Object
+		public partial class MarginLayoutParams
 		{
-			public const int MatchParent = -1;
-			public const int WrapContent = -2;
-
-			public LayoutParams (int width, int height)
-			{
-				Width = width;
-				Height = height;
-			}
-
-			protected LayoutParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-			public int Width { get; set; }
-
-			public int Height { get; set; }
-		}
-
-		public partial class MarginLayoutParams : LayoutParams
-		{
-			public MarginLayoutParams (int width, int height) : base (width, height) { }
-
-			protected MarginLayoutParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
 			public int LeftMargin { get; set; }
 			public int TopMargin { get; set; }
 			public int RightMargin { get; set; }
@@ -261,18 +169,9 @@ namespace Android.Views
 		}
 	}
 
-	public sealed partial class MotionEvent
+	public partial class KeyEvent
 	{
-		public MotionEventActions Action { get; private set; }
-
-		public float GetX () => 0;
-
-		public float GetY () => 0;
-	}
-
-	public partial class KeyEvent : Java.Lang.Object
-	{
-		public KeyEvent (KeyEventActions action, Keycode code)
+		public KeyEvent ([GeneratedEnum] KeyEventActions action, [GeneratedEnum] Keycode code)
 		{
 			Action = action;
 			KeyCode = code;
@@ -281,8 +180,6 @@ namespace Android.Views
 		protected KeyEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public KeyEventActions Action { get; private set; }
-
-		public Keycode KeyCode { get; private set; }
 	}
 
 	public enum KeyEventActions
@@ -290,29 +187,6 @@ namespace Android.Views
 		Down = 0,
 		Up = 1,
 		Multiple = 2,
-	}
-
-	public enum Keycode
-	{
-		Back = 4,
-		Enter = 66,
-		Del = 67,
-	}
-
-	public enum MotionEventActions
-	{
-		Down = 0,
-		Up = 1,
-		Move = 2,
-		Cancel = 3,
-		Outside = 4,
-	}
-
-	public enum ViewStates
-	{
-		Visible = 0,
-		Invisible = 4,
-		Gone = 8,
 	}
 
 	public enum LayerType
@@ -327,21 +201,6 @@ namespace Android.Views
 		Always = 0,
 		IfContentScrolls = 1,
 		Never = 2,
-	}
-
-	[Flags]
-	public enum GravityFlags
-	{
-		NoGravity = 0,
-		CenterHorizontal = 1,
-		Left = 3,
-		Right = 5,
-		CenterVertical = 16,
-		Top = 48,
-		Bottom = 80,
-		Center = 17,
-		Start = 8388611,
-		End = 8388613,
 	}
 
 	public sealed partial class ViewTreeObserver : Java.Lang.Object
@@ -363,6 +222,13 @@ namespace Android.Views
 	// There are no layout files to read: inflating gives no view.
 	public abstract partial class LayoutInflater : Java.Lang.Object
 	{
+		[System.Runtime.CompilerServices.ModuleInitializer]
+		internal static void RegisterService ()
+		{
+			lock (Context.SystemServiceMakers)
+				Context.SystemServiceMakers [Context.LayoutInflaterService] = context => From (context);
+		}
+
 		protected LayoutInflater () { }
 		protected LayoutInflater (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
@@ -384,11 +250,8 @@ namespace Android.Views
 		protected WindowManagerLayoutParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
-	public abstract partial class Window : Java.Lang.Object
+	public partial class Window
 	{
-		protected Window (Context context) { }
-		protected Window (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
 		public WindowManagerLayoutParams Attributes { get; set; } = new WindowManagerLayoutParams ();
 	}
 
@@ -463,6 +326,13 @@ namespace Android.Views.InputMethods
 	// There is no soft keyboard: showing and hiding it report that nothing changed.
 	public sealed partial class InputMethodManager : Java.Lang.Object
 	{
+		[System.Runtime.CompilerServices.ModuleInitializer]
+		internal static void RegisterService ()
+		{
+			lock (Android.Content.Context.SystemServiceMakers)
+				Android.Content.Context.SystemServiceMakers [Android.Content.Context.InputMethodService] = context => new InputMethodManager ();
+		}
+
 		internal InputMethodManager () { }
 
 		public bool ShowSoftInput (View view, ShowFlags flags) => false;

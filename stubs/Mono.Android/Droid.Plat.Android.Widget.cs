@@ -16,33 +16,15 @@ namespace Android.Widget
 {
 	public partial class TextView
 	{
-		string text = "";
-
-		public virtual string Text {
-			get => text;
-			set {
-				string before = text;
-				text = value ?? "";
-				SelectionStart = Math.Min (SelectionStart, text.Length);
-				TextChanged?.Invoke (this, new TextChangedEventArgs (text, 0, before.Length, text.Length));
-			}
-		}
-
 		public Java.Lang.ICharSequence TextFormatted { get; private set; }
 
 		public string Hint { get; set; }
-
-		public GravityFlags Gravity { get; set; }
 
 		public ImeAction ImeOptions { get; set; }
 
 		public IMovementMethod MovementMethod { get; set; }
 
 		public bool ShowSoftInputOnFocus { get; set; } = true;
-
-		public float TextSize { get; private set; }
-
-		public Color CurrentTextColor { get; private set; }
 
 		public int SelectionStart { get; private set; }
 
@@ -55,10 +37,6 @@ namespace Android.Widget
 			TextFormatted = text;
 			Text = text?.ToString ();
 		}
-
-		public void SetTextSize (ComplexUnitType unit, float size) => TextSize = size;
-
-		public void SetTextColor (Color color) => CurrentTextColor = color;
 
 		public void SetHintTextColor (Color color)
 		{
@@ -88,7 +66,7 @@ namespace Android.Widget
 		{
 		}
 
-		internal void Select (int index) => SelectionStart = Math.Max (0, Math.Min (index, text.Length));
+		internal void Select (int index) => SelectionStart = Math.Max (0, Math.Min (index, Text?.Length ?? 0));
 
 		public sealed partial class BufferType : Java.Lang.Enum
 		{
@@ -141,17 +119,8 @@ namespace Android.Widget
 
 	public partial class ImageView
 	{
-		public Drawable Drawable { get; private set; }
-
-		public ScaleType GetScaleType () => scaleType;
-
-		ScaleType scaleType;
-
-		public void SetScaleType (ScaleType scaleType) => this.scaleType = scaleType;
-
-		public void SetImageBitmap (Bitmap bm) => Drawable = bm == null ? null : new BitmapDrawable (Resources, bm);
-
-		public void SetImageResource (int resId) => Drawable = resId == 0 ? null : Resources.GetDrawable (resId);
+		// Nothing is drawn: no drawable is made from an image.
+		public Drawable Drawable => null;
 
 		public sealed partial class ScaleType
 		{
@@ -159,43 +128,14 @@ namespace Android.Widget
 
 			public static ScaleType FitCenter { get; } = new ScaleType ();
 			public static ScaleType FitXy { get; } = new ScaleType ();
-			public static ScaleType CenterCrop { get; } = new ScaleType ();
 		}
-	}
-
-	public enum Orientation
-	{
-		Horizontal = 0,
-		Vertical = 1,
 	}
 
 	public partial class LinearLayout
 	{
-		public Orientation Orientation { get; set; }
+		public void SetVerticalGravity (GravityFlags verticalGravity) { }
 
-		public GravityFlags Gravity { get; private set; }
-
-		public void SetGravity (GravityFlags gravity) => Gravity = gravity;
-
-		public void SetVerticalGravity (GravityFlags verticalGravity) => Gravity = (Gravity & ~GravityFlags.Bottom & ~GravityFlags.Top) | verticalGravity;
-
-		public void SetHorizontalGravity (GravityFlags horizontalGravity) => Gravity = (Gravity & ~GravityFlags.End) | horizontalGravity;
-
-		public new partial class LayoutParams : ViewGroup.MarginLayoutParams
-		{
-			public LayoutParams (int width, int height) : base (width, height) { }
-
-			protected LayoutParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-			public GravityFlags Gravity { get; set; }
-		}
-	}
-
-	public partial class ScrollView : FrameLayout
-	{
-		public ScrollView (Context context) : base (context) { }
-		public ScrollView (Context context, IAttributeSet attrs) : base (context) { }
-		protected ScrollView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public void SetHorizontalGravity (GravityFlags horizontalGravity) { }
 	}
 
 	public partial class HorizontalScrollView

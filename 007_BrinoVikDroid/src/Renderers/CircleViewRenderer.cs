@@ -41,7 +41,7 @@ namespace BrinoVik.Droid.Renderers
                 return;
             }
 
-            var element = (CircleView)Element;
+            var element = (BrinoVik.UserControls.CircleView)Element;
             // BadgeCornerRadius is in dp, so a value of 8 on a density-2 screen becomes 16 px.
             _cornerRadius = TypedValue.ApplyDimension(ComplexUnitType.Dip, (float)element.BadgeCornerRadius, Context.Resources.DisplayMetrics);
         }

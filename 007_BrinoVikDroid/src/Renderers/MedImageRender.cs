@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using Android.Graphics;
 using BrinoVik.Droid.AndroidImageCompress;
+using CalnoDor.CalnoDor.ImageHelper;
 using BrinoVik.Droid;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;

@@ -31,12 +31,16 @@ namespace Android.Views
 	public enum GravityFlags
 	{
 		Center = 17,
+		CenterHorizontal = 1,
 		CenterVertical = 16,
+		Start = 8388611,
+		End = 8388613,
 	}
 
 	public enum Keycode
 	{
 		Back = 4,
+		Del = 67,
 	}
 
 	public enum ViewStates

@@ -12,6 +12,8 @@ using BrinoVik.UserControls;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BrinoVik.UserControls.CircleView), typeof(BrinoVik.Droid.Renderers.CircleViewRenderer))]
+
 namespace BrinoVik.Droid.Renderers
 {
     /// <summary>
@@ -39,7 +41,7 @@ namespace BrinoVik.Droid.Renderers
                 return;
             }
 
-            var element = (CircleView)Element;
+            var element = (BrinoVik.UserControls.CircleView)Element;
             // BadgeCornerRadius is in dp, so a value of 8 on a density-2 screen becomes 16 px.
             _cornerRadius = TypedValue.ApplyDimension(ComplexUnitType.Dip, (float)element.BadgeCornerRadius, Context.Resources.DisplayMetrics);
         }

@@ -211,8 +211,6 @@ namespace Android.Views
 
 		public void AddOnGlobalLayoutListener (IOnGlobalLayoutListener listener) => globalLayoutListeners.Add (listener);
 
-		public void RemoveOnGlobalLayoutListener (IOnGlobalLayoutListener victim) => globalLayoutListeners.Remove (victim);
-
 		public partial interface IOnGlobalLayoutListener : IJavaObject, Java.Interop.IJavaPeerable
 		{
 			void OnGlobalLayout ();

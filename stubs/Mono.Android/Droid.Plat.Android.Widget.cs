@@ -72,9 +72,7 @@ namespace Android.Widget
 		{
 			BufferType () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
 
-			public static BufferType Normal { get; } = new BufferType ();
 			public static BufferType Spannable { get; } = new BufferType ();
-			public static BufferType Editable { get; } = new BufferType ();
 		}
 
 		public partial class EditorActionEventArgs : EventArgs

@@ -89,12 +89,6 @@ namespace Android.App
 			IsFinishing = true;
 		}
 
-		// There is no separate UI thread: the action runs on the calling thread.
-		public void RunOnUiThread (Action action)
-		{
-			action ();
-		}
-
 		public FragmentManager FragmentManager => fragmentManager ??= new FragmentManager ();
 		FragmentManager fragmentManager;
 

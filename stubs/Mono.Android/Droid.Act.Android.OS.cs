@@ -11,6 +11,7 @@ namespace Android.OS
 	public enum BuildVersionCodes
 	{
 		Lollipop = 21,
+		M = 23,
 		N = 24,
 		O = 26,
 		P = 28,

@@ -2,10 +2,13 @@ using System;
 using System.Threading.Tasks;
 using Android.Graphics;
 using BrinoVik.Droid.AndroidImageCompress;
+using CalnoDor.CalnoDor.ImageHelper;
 using BrinoVik.Droid;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using View = Android.Views.View;
+
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BrinoVik.UserControls.MedImage), typeof(BrinoVik.Droid.Renderers.MedImageRender))]
 
 namespace BrinoVik.Droid.Renderers
 {

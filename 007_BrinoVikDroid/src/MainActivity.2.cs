@@ -3,6 +3,7 @@ using AndroidX.Core.App;
 using Com.Lansaren.Yunwulibrary;
 using BrinoVik.Model;
 using BrinoVik.ViewModel;
+using CalnoDor.CalnoDor.Helper;
 using Newtonsoft.Json;
 using System;
 using System.ServiceModel;
@@ -330,7 +331,7 @@ namespace BrinoVik.Droid
             if (e.Error == null)
             {
                 // The result is only read into a local variable and does not change any state.
-                string strResult = e.Result;
+                var strResult = e.Result;
             }
         }
 

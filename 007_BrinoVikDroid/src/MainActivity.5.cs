@@ -90,7 +90,7 @@ namespace BrinoVik.Droid
                 // Login on a first-time registration: the password is not sent as typed but
                 // combined with the fresh server code by PassHelp.CreatePass, so a code from an
                 // earlier request cannot be reused.
-                WorkSpace.Instance.Login(App.IsLan, PathHelper.XmppServerIP(), PathHelper.XmppServerPort(), UserRegisterVM.Instance.UserJid, BrinoVik.Utils.PassHelp.CreatePass(AuthorizeCode, UserRegisterVM.Instance.Password, UserRegisterVM.Instance.UserJid), PathHelper.OPenFireName(), BrinoVik.Utils.AppResource.MobileResource, BrinoVik.Utils.AppResource.MobileClientVer, 10);
+                WorkSpace.Instance.Login(App.IsLan, PathHelper.XmppServerIP(), PathHelper.XmppServerPort(), UserRegisterVM.Instance.UserJid, BrinoVik.Utils.PassHelp.CreatePass(AuthorizeCode, UserRegisterVM.Instance.Password, UserRegisterVM.Instance.UserJid), PathHelper.OPenFireName(), BrinoVik.AppResource.MobileResource, BrinoVik.AppResource.MobileClientVer, 10);
                 return;
             }
             else
@@ -212,7 +212,7 @@ namespace BrinoVik.Droid
             allDone.WaitOne();
             allDone.Reset();
             mPassword = mArgs.Args[1];
-            WorkSpace.Instance.Register(App.IsLan, PathHelper.XmppServerIP(), PathHelper.XmppServerPort(), mArgs.Args[0], BrinoVik.Utils.PassHelp.CreatePass(AuthorizeCode, mArgs.Args[1], mArgs.Args[0]), PathHelper.OPenFireName(), BrinoVik.Utils.AppResource.MobileResource, BrinoVik.Utils.AppResource.MobileClientVer, 10);
+            WorkSpace.Instance.Register(App.IsLan, PathHelper.XmppServerIP(), PathHelper.XmppServerPort(), mArgs.Args[0], BrinoVik.Utils.PassHelp.CreatePass(AuthorizeCode, mArgs.Args[1], mArgs.Args[0]), PathHelper.OPenFireName(), BrinoVik.AppResource.MobileResource, BrinoVik.AppResource.MobileClientVer, 10);
         }
 
         /// <summary>
@@ -521,7 +521,7 @@ namespace BrinoVik.Droid
 
             if (AuthorizeCode != null)
             {
-                agsXMPP.LansaRen.WorkSpace.Instance.Login(App.IsLan, PathHelper.XmppServerIP(), PathHelper.XmppServerPort(), mArgs.Args[0], BrinoVik.Utils.PassHelp.CreatePass(AuthorizeCode, mArgs.Args[1], mArgs.Args[0]), PathHelper.OPenFireName(), BrinoVik.Utils.AppResource.MobileResource, BrinoVik.Utils.AppResource.MobileClientVer, 10);
+                agsXMPP.LansaRen.WorkSpace.Instance.Login(App.IsLan, PathHelper.XmppServerIP(), PathHelper.XmppServerPort(), mArgs.Args[0], BrinoVik.Utils.PassHelp.CreatePass(AuthorizeCode, mArgs.Args[1], mArgs.Args[0]), PathHelper.OPenFireName(), BrinoVik.AppResource.MobileResource, BrinoVik.AppResource.MobileClientVer, 10);
             }
             else
             {

@@ -67,7 +67,6 @@ using Permission = Android.Content.PM.Permission;
 
 
 using CN.Jpush.Android.Api;
-using GpsListener = BrinoVik.Droid.AndroidService.GpsListener;
 
 using ZXing.Mobile;
 

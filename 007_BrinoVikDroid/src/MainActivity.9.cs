@@ -7,6 +7,7 @@ using Android.Widget;
 using BrinoVik.Model;
 using Newtonsoft.Json.Linq;
 using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
 using BrinoVik.ViewModel;
 using agsXMPP;
 using agsXMPP.LansaRen;

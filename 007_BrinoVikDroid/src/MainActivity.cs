@@ -21,6 +21,7 @@ using BrinoVik.Model;
 using BrinoVik.UserControls;
 using BrinoVik.ViewModel;
 using ObdaTra.IMService;
+using CalnoDor.CalnoDor.Helper;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Xamarin.Forms;
@@ -31,7 +32,7 @@ namespace BrinoVik.Droid
     {
         private void App_CheckXmppConnectEvent(object sender, EventArgs e)
         {
-            Socket lSocket = (((agsXMPP.Net.ClientSocket)((agsXMPP.XmppConnection)agsXMPP.LansaRen.WorkSpace.Instance.Con).ClientSocket))._socket;
+            System.Net.Sockets.Socket lSocket = (((agsXMPP.Net.ClientSocket)((agsXMPP.XmppConnection)agsXMPP.LansaRen.WorkSpace.Instance.Con).ClientSocket))._socket;
             if (lSocket != null)
             {
                 if (lSocket.Connected == false)

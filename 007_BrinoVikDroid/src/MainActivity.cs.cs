@@ -25,6 +25,7 @@ using BrinoVik.UserControls;
 using BrinoVik.Utils;
 using BrinoVik.ViewModel;
 using ObdaTra.IMService;
+using CalnoDor.CalnoDor.Helper;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Plugin.Connectivity;

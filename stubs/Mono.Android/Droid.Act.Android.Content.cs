@@ -158,7 +158,11 @@ namespace Android.Content.PM
 	public enum ConfigChanges
 	{
 		Orientation = 128,
+		KeyboardHidden = 32,
+		Navigation = 64,
 		ScreenSize = 1024,
+		ScreenLayout = 256,
+		SmallestScreenSize = 2048,
 	}
 
 	public abstract partial class PackageManager

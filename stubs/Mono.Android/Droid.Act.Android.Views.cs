@@ -24,6 +24,8 @@ namespace Android.Views
 	[Flags]
 	public enum SoftInput
 	{
+		StateHidden = 2,
+		AdjustPan = 32,
 		AdjustNothing = 48,
 	}
 

@@ -20,7 +20,7 @@ using static ObdaTra.IMService.MStorageContractClient;
 
 namespace BrinoVik
 {
-    public class App : Application
+    public partial class App : Application
     {
         public static double ScreenWidth;
 

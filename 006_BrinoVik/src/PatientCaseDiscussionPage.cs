@@ -10,7 +10,7 @@ namespace BrinoVik
     /// discussion screen shows this page and attaches the taps; the user who started the
     /// discussion (IsStartUser) has the control.
     /// </summary>
-    public class PatientCaseDiscussionPage : ContentPage
+    public partial class PatientCaseDiscussionPage : ContentPage
     {
         private static PatientCaseDiscussionPage m_instance;
 

@@ -1077,10 +1077,7 @@ namespace BrinoVik.Droid
                                                 (b, d) =>
                                                 {
 
-                                                    WorkStationHMainPage hp =
-                                                             new WorkStationHMainPage(false);
-
-                                                    AndroidApplication.MainPage.Navigation.PushAsync(hp);
+                                                    GoAssignTask(b, d);
 
                                                 });
                                             builder.SetNegativeButton(LanguageResource.GetKeyValues(AppResource.AlertCancel),
@@ -1141,8 +1138,7 @@ namespace BrinoVik.Droid
                                             RunOnUiThread(
                                           () =>
                                           {
-                                              joinconsaltition jp1 = new joinconsaltition(CSLApplyUserName, CSLApplyUserJid,CSLDispatcherJid, VideoStartId,CSLPatientInfo);
-                                              AndroidApplication.MainPage.Navigation.PushAsync(jp1);
+                                              StartMeetingInvitation(MessageCommanditem, CSLApplyUserName, CSLApplyUserJid, ConsultationPwd, VideoStartId, IsShowPatientInfo, PatinetInfoTitle, PatientUrl);
 
                                           });
                                         }
@@ -1151,8 +1147,7 @@ namespace BrinoVik.Droid
                                             RunOnUiThread(
                                            () =>
                                            {
-                                               jionrcilaboratorium jp = new jionrcilaboratorium(CSLApplyUserName, CSLApplyUserJid, UID, IsShowPatientInfo,CSLDispatcherJid);
-                                               AndroidApplication.MainPage.Navigation.PushAsync(jp);
+                                               StartMeetingInvitation(MessageCommanditem, CSLApplyUserName, CSLApplyUserJid, ConsultationPwd, VideoStartId, IsShowPatientInfo, PatinetInfoTitle, PatientUrl);
 
                                            });
                                         }
@@ -1162,7 +1157,7 @@ namespace BrinoVik.Droid
                                     RunOnUiThread(
                                         () =>
                                         {
-                                            ManageAppPageManager.AddMeetingManage(UID, CSLPatientInfo, TalkType.chat);
+                                            ManageAppPageManager.AddMeetingManage(UID, CSLPatientInfo, MessageType.chat);
                                         });
 
                                     break;
@@ -1197,7 +1192,7 @@ namespace BrinoVik.Droid
                                             RunOnUiThread(
                                                 () =>
                                                 {
-                                                    ApplyCaseManagerHelper.GetInstance(this).ShowOrCloseApplyWindow(AppResource.VideoOpenTitle, ShowMessCSLReply.ToString());
+                                                    CSLReply(ShowMessCSLReply);
                                                 });
                                         } 
                                     }

@@ -760,7 +760,7 @@ namespace BrinoVik.Droid
         {
            
             // The changed session is passed as the event sender.
-            LansaRenAperionTransferSessionItem session = sender as LansaRenAperionTransferSessionItem;
+            MedSession session = sender as MedSession;
             //找到未读取的消息 
             var lastmsg = session.Messages[1] as MedChatItem;
             // Only incoming messages that are still unread raise an alert. Our own echoes and
@@ -920,14 +920,14 @@ namespace BrinoVik.Droid
                             {
                                 str.ServerGroupPicUrl = picUrl;
                                 session.ServerPhotoUrl = picUrl;
-                                App.GroupCatalogHelper.UpdateDataValue(str);
+                                App.GroupCatalogHelper.UpdateTableData(str);
                                 //同时更新群聊组session头像
-                                var session1 = session as LansaRenAperionTransferSessionItem;
+                                var session1 = session as MedSession;
                                 session1.ServerPhotoUrl = str.ServerGroupPicUrl;
                                 session1.LocalPhotoUrl = str.GroupPicUrl;
                                 // The session row is saved with the new photo paths so they are
                                 // still there after a restart.
-                                App.DBHelper.UpdateDataValue(session1.GetLansaRenSession());
+                                App.DBHelper.UpdateTableData(session1.GetLansaRenSession());
                                 break;
                             }
                         }
@@ -940,7 +940,7 @@ namespace BrinoVik.Droid
 
                 // The unread badge is only re-raised when the count differs from the listed
                 // session.
-                if (existSession != null && existSession.UnReadCount != session.UnReadCount)
+                if (existSession != null && existSession.NoReadCount != session.NoReadCount)
                 {
                     MainThread.BeginInvokeOnMainThread(() =>
                     {
@@ -950,7 +950,7 @@ namespace BrinoVik.Droid
                 }
                 
 
-                App.DBHelper.InsertOrReplace<M_IMCatalogUserGroups>(model);
+                App.DBHelper.InsertOrReplaceTableData(model);
                 MainThread.BeginInvokeOnMainThread(() =>
                 {
                     // A group session not yet in the list is added on the UI thread, because
@@ -977,14 +977,14 @@ namespace BrinoVik.Droid
                 if (existSession != null)
                 {
 
-                    if (existSession.UnReadCount != session.UnReadCount)
+                    if (existSession.NoReadCount != session.NoReadCount)
                     {
                         var dbsession = App.DBHelper.GetDBSession(existSession.MedSessionJID);
                         if (dbsession != null)
                         {
                             // The unread count is reset to 0 in storage when the counts differ.
-                            dbsession.UnReadCount = 0;
-                            App.DBHelper.UpdateDataValue(dbsession);
+                            dbsession.NoReadCount = 0;
+                            App.DBHelper.UpdateTableData(dbsession);
                         }
                         MainThread.BeginInvokeOnMainThread(() =>
                         {
@@ -1031,17 +1031,17 @@ namespace BrinoVik.Droid
             {
                 if (existSession != null  )
                 {
-                    if (existSession.UnReadCount != session.UnReadCount)
+                    if (existSession.NoReadCount != session.NoReadCount)
                     {
                         var dbsession = App.DBHelper.GetDBSession(existSession.MedSessionJID);
                         if (dbsession != null)
                         {
-                            dbsession.UnReadCount = 0;
-                            App.DBHelper.UpdateDataValue(dbsession);
+                            dbsession.NoReadCount = 0;
+                            App.DBHelper.UpdateTableData(dbsession);
                         }
                         // The in-memory count is zeroed as well as the stored one, so the badge
                         // and the database agree.
-                        existSession.UnReadCount = 0;
+                        existSession.NoReadCount = 0;
                         App.MainVM.NotifyPropertyChanged("UnReadCount");
                     }
 

@@ -892,7 +892,7 @@ namespace BrinoVik.Droid
         }
         public async void OnClickOpenUrl(string MeetingUrl)
         {
-            string NetworkUrl = await UrlPathTools.MeetingUrlAddJidAndKey(MeetingUrl);
+            string NetworkUrl = await UrlPathTools.AddJidAndKey(MeetingUrl);
             YunWuService.YunWuService.StartMeetingUrl(NetworkUrl);
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Android.App;
@@ -6,6 +7,8 @@ using Android.Content;
 using Android.Media;
 using agsXMPP.LansaRen;
 using agsXMPP.protocol.client;
+using BrinoVik.DataBase;
+using BrinoVik.Droid.AndroidService;
 using BrinoVik.Model;
 using BrinoVik.ViewModel;
 using CN.Jpush.Android.Api;
@@ -360,6 +363,148 @@ namespace BrinoVik.Droid
             builder.SetAutoCancel(true);
             builder.SetContentIntent(PendingIntent.GetBroadcast(this, notificationId, click, PendingIntentFlags.UpdateCurrent));
             manager.Notify(notificationId++, builder.Build());
+        }
+
+        /// <summary>
+        /// The P2P video consultation on screen (MedVideoPlayActivity), which a close command from
+        /// the other side ends.
+        /// </summary>
+        private sealed class CasePageManager
+        {
+            public static CasePageManager Instance { get; } = new CasePageManager();
+
+            public P2PCasePage CurrentP2PCasePage => MedVideoPlayActivity.instance == null ? null : new P2PCasePage(MedVideoPlayActivity.instance);
+        }
+
+        private sealed class P2PCasePage
+        {
+            private readonly MedVideoPlayActivity page;
+
+            public P2PCasePage(MedVideoPlayActivity page)
+            {
+                this.page = page;
+            }
+
+            public void ForceQuitP2PVideo() => page.CloseConsultation();
+        }
+
+        /// <summary>
+        /// The notice of a new consultation offer: shown, or closed when it is open; it leads to
+        /// the consultation tasks.
+        /// </summary>
+        private sealed class OfferMessageHelper
+        {
+            private static OfferMessageHelper instance;
+            private readonly MainActivity activity;
+            private Dialog window;
+
+            private OfferMessageHelper(MainActivity activity)
+            {
+                this.activity = activity;
+            }
+
+            public static OfferMessageHelper GetInstance(MainActivity activity)
+            {
+                if (instance == null || instance.activity != activity)
+                    instance = new OfferMessageHelper(activity);
+                return instance;
+            }
+
+            public void ShowOrCloseOfferWindow(string message)
+            {
+                if (window != null && window.IsShowing)
+                {
+                    window.Dismiss();
+                    return;
+                }
+                AlertDialog.Builder builder = new AlertDialog.Builder(activity);
+                builder.SetTitle("提醒");
+                builder.SetMessage(message);
+                builder.SetCancelable(false);
+                builder.SetPositiveButton("进入会诊任务", activity.GoConsultationTask);
+                builder.SetNegativeButton("忽略", activity.IgnoreNoticeDialog);
+                window = builder.Show();
+            }
+        }
+
+        /// <summary>
+        /// Invitations to live video (MedLive), Zoom meetings and remote guidance, and the
+        /// meeting and remote-guidance invitations waiting to be shown.
+        /// </summary>
+        private static class ProgramPageManager
+        {
+            public static readonly List<string[]> showprogrambase = new List<string[]>();
+            public static readonly List<string[]> showprogramremote = new List<string[]>();
+
+            /// <summary>A live video consultation invitation: accepting joins its video (UID).</summary>
+            public static void ShowMedLiveQRCode(string userName, string code, string showName, string videoType, string requestUserJid)
+            {
+                AlertDialog.Builder builder = new AlertDialog.Builder(Instance);
+                builder.SetTitle(LanguageResource.GetKeyValues("AlertDialogTitleRequestConsultation"));
+                builder.SetMessage(showName + LanguageResource.GetKeyValues("AlertDialogRequestConsultation"));
+                builder.SetCancelable(false);
+                builder.SetPositiveButton(LanguageResource.GetKeyValues("AlertDialogYes"), (b, d) =>
+                {
+                    Instance.StopNotice();
+                    new PlayVideoService().StartMedVideoPlay(Instance.UID, userName, code);
+                });
+                builder.SetNegativeButton(LanguageResource.GetKeyValues("AlertDialogNo"), Instance.RefuseConsultationRequest);
+                builder.Show();
+            }
+
+            /// <summary>A Zoom meeting invitation: accepting joins the meeting as an attendee.</summary>
+            public static void ShowMyMedLiveQRCode(string zoomId, string startUser)
+            {
+                AlertDialog.Builder builder = new AlertDialog.Builder(Instance);
+                builder.SetTitle("会议提醒");
+                builder.SetMessage(startUser + "邀请您加入会议！");
+                builder.SetCancelable(false);
+                builder.SetPositiveButton("加入会议", (b, d) => new PlayVideoService().JoinZoomMeeting(zoomId, "attendee"));
+                builder.SetNegativeButton("拒绝", (b, d) => { });
+                builder.Show();
+            }
+
+            public static void ShowMeetRemote(string meetingId, string applyUser, string applyUserJid)
+            {
+                showprogramremote.Add(new[] { meetingId, applyUser, applyUserJid });
+            }
+
+            /// <summary>Each waiting remote-guidance invitation is shown once.</summary>
+            public static void InitMeetRemote(List<string[]> invitations)
+            {
+                foreach (string[] invitation in invitations)
+                    Instance.StartAppRemoteGuide(invitation[0], invitation[1]);
+                invitations.Clear();
+            }
+        }
+
+        private sealed class MeetCompereManage
+        {
+            public static MeetCompereManage Instance { get; } = new MeetCompereManage();
+
+            public void AddMeetCompereQRData(string meetingId, string applyUser, string applyUserJid)
+            {
+                ProgramPageManager.showprogrambase.Add(new[] { meetingId, applyUser, applyUserJid });
+            }
+
+            /// <summary>Each waiting meeting invitation is shown once.</summary>
+            public void InitMeetCompere(List<string[]> invitations)
+            {
+                foreach (string[] invitation in invitations)
+                    MainActivity.Instance.StartAppRemoteGuideMeeting(invitation[0], invitation[1]);
+                invitations.Clear();
+            }
+        }
+
+        /// <summary>The consultations the user was invited to: id, patient information, chat kind.</summary>
+        private static class ManageAppPageManager
+        {
+            public static readonly List<Tuple<string, string, MessageType>> Meetings = new List<Tuple<string, string, MessageType>>();
+
+            public static void AddMeetingManage(string consultationId, string patientInfo, MessageType type)
+            {
+                Meetings.Add(Tuple.Create(consultationId, patientInfo, type));
+            }
         }
     }
 }

@@ -13,7 +13,7 @@ namespace BrinoVik
     /// when one is registered, else from a file in the app's local data folder. Every table is
     /// created on open.
     /// </summary>
-    public class DataBaseHelper
+    public partial class DataBaseHelper
     {
         public const string DataBaseFileName = "BrinoVik.db3";
 
@@ -43,6 +43,7 @@ namespace BrinoVik
             connection.CreateTable<DataBase.M_MessageNotification>();
             connection.CreateTable<DataBase.M_MyPatientCheck>();
             connection.CreateTable<DataBase.M_PatientCheckFile>();
+            connection.CreateTable<DataBase.M_IMCatalogUserGroups>();
         }
 
         private static SQLiteConnection OpenConnection()

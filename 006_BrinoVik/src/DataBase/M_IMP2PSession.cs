@@ -6,7 +6,7 @@ namespace BrinoVik.DataBase
     /// Local copy of a chat session (IMP2PSession) of OwnerJID; IsClinic and Deleted are stored as text.
     /// ID is the server's ID of the entry.
     /// </summary>
-    public class M_IMP2PSession
+    public partial class M_IMP2PSession
     {
         [PrimaryKey]
         public int ID { get; set; }

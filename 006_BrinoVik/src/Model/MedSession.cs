@@ -13,7 +13,7 @@ namespace BrinoVik.Model
     /// the same name, and is read through ToString(). Messages holds the loaded IMP2PMsgLOG or
     /// IMGroupMsgLog items.
     /// </summary>
-    public class MedSession : MedNotifyObject
+    public partial class MedSession : MedNotifyObject
     {
         public int ID { get; set; }
         public string DateTimeStamp { get; set; }

@@ -19,7 +19,7 @@ namespace BrinoVik.ViewModel
     /// lists the pages bind to, the current conversation, and the helpers that keep the lists,
     /// the local database and the IM service in step.
     /// </summary>
-    public class UserAppVM : MedNotifyObject
+    public partial class UserAppVM : MedNotifyObject
     {
         private static UserAppVM instance;
         public static UserAppVM Instance

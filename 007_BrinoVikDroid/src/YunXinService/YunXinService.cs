@@ -2,6 +2,9 @@ namespace BrinoVik.Droid.YunXinService
 {
     public class YunXinService
     {
+        /// <summary>The button pressed on the last voice call prompt: "J" join, "R" reject.</summary>
+        public static string VoiceClickedButton;
+
         public static void StartYunXinApp(string user, string Password, string MeetId, string PatientInfo)
         {
         }

@@ -76,6 +76,7 @@ namespace Android.Content.Res
 namespace Android.Content.PM
 {
 	// The dynamic shortcuts an app set are kept.
+	[Register ("android/content/pm/ShortcutManager", DoNotGenerateAcw = true)]
 	public partial class ShortcutManager : Java.Lang.Object
 	{
 		[System.Runtime.CompilerServices.ModuleInitializer]

@@ -178,7 +178,12 @@ namespace Java.Interop
 		public JniPeerMembers Members { get; }
 
 		public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) { }
-		public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => default;
+		// A static getter answering its own class (a singleton such as Instance()) answers the one
+		// managed peer of that class; every other call answers the default.
+		public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters)
+			=> encodedMember.EndsWith (")L" + Members.JniPeerTypeName + ";", StringComparison.Ordinal)
+				? new JniObjectReference (Java.Lang.Object.SingletonHandle (Members.ManagedPeerType))
+				: default;
 		public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => default;
 		public sbyte InvokeSByteMethod (string encodedMember, JniArgumentValue* parameters) => default;
 		public char InvokeCharMethod (string encodedMember, JniArgumentValue* parameters) => default;

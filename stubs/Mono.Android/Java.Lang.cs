@@ -2,6 +2,8 @@
 // A managed peer never has a Java object behind it here (Handle is IntPtr.Zero); values given to
 // the peer types (strings, boxed numbers) are kept on the managed side.
 using System;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using Android.Runtime;
 using Java.Interop;
 
@@ -45,7 +47,13 @@ namespace Java.Lang
 			=> GetObject<T> (handle, transfer);
 
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class
-			=> null;
+			=> handle == IntPtr.Zero ? null : GCHandle.FromIntPtr (handle).Target as T;
+
+		static readonly System.Collections.Concurrent.ConcurrentDictionary<Type, IntPtr> singletons = new System.Collections.Concurrent.ConcurrentDictionary<Type, IntPtr> ();
+
+		// The handle of the one managed peer of a class whose Java side would hand out a singleton.
+		internal static IntPtr SingletonHandle (Type type)
+			=> singletons.GetOrAdd (type, t => GCHandle.ToIntPtr (GCHandle.Alloc (Activator.CreateInstance (t, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { IntPtr.Zero, JniHandleOwnership.DoNotTransfer }, null))));
 
 		public static IJavaObject GetObject (IntPtr handle, JniHandleOwnership transfer, Type type = null)
 			=> null;

@@ -16,6 +16,11 @@ namespace Xamarin.Forms.Platform.Android
 		{
 		}
 
+		// The page an activity shows without an application (the obsolete SetPage); it is kept.
+		public Page ShownPage { get; private set; }
+
+		public void SetPage (Page page) => ShownPage = page;
+
 		protected void LoadApplication (Application application)
 		{
 			if (application == null)

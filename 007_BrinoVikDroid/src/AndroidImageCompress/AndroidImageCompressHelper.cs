@@ -126,6 +126,16 @@ namespace CalnoDor.CalnoDor.ImageHelper
             return rotated;
         }
 
+        /// <summary>
+        /// The display copy of a loaded bitmap (MedImageRender): scaled to the plain compression's
+        /// longest side and re-encoded as JPEG. The bitmap passed in is used up.
+        /// </summary>
+        public Bitmap comp(Bitmap image)
+        {
+            byte[] data = Encode(Fit(image, DefaultMaxSide, DefaultMaxSide), DefaultQuality);
+            return data == null ? null : BitmapFactory.DecodeByteArray(data, 0, data.Length);
+        }
+
         private static Bitmap Fit(Bitmap bitmap, int Width, int Height)
         {
             if (bitmap == null || Width <= 0 || Height <= 0)

@@ -1,0 +1,70 @@
+// Stand-in for the IM storage service, written from the client's calls: the host. It serves
+// IMStorageContract as SOAP 1.2 with WS-Addressing (SoapCore, DataContractSerializer) at
+// /IMService/Storage/<guid> on the app's address (http://127.0.0.1:8018), the files it stores
+// at /IMService/Files/<id>/<name>, and to the XMPP server the account questions at /xmpp/.
+// Settings (command line --Name value, or environment): Urls, DataFolder (where the store and
+// files are kept), XmppDomain (localhost), Prosody (true: also start the XMPP server, see
+// ProsodyHost.cs) and ProsodyPort (5222).
+using System;
+using System.IO;
+using System.ServiceModel.Channels;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Hosting;
+using SoapCore;
+
+namespace IMStorageService
+{
+    public static class StorageHost
+    {
+        public const string ServicePath = "/IMService/Storage";
+
+        public static void Main(string[] args)
+        {
+            Build(args).Run();
+        }
+
+        public static WebApplication Build(string[] args)
+        {
+            var builder = WebApplication.CreateBuilder(args);
+            IConfiguration config = builder.Configuration;
+            if (string.IsNullOrEmpty(config["Urls"]))
+                builder.WebHost.UseUrls("http://127.0.0.1:8018");
+            string folder = config["DataFolder"];
+            if (string.IsNullOrEmpty(folder))
+                folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "IMStorageService");
+            var store = new Store(folder);
+            builder.Services.AddSingleton(store);
+            builder.Services.AddHttpContextAccessor();
+            builder.Services.AddSoapCore();
+            builder.Services.AddSingleton<IIMStorageContract>(sp => new StorageService(store, config["XmppDomain"] ?? "localhost", sp.GetRequiredService<IHttpContextAccessor>()));
+            if (bool.TryParse(config["Prosody"], out bool prosody) && prosody)
+                builder.Services.AddHostedService(sp => new ProsodyHost(folder, int.TryParse(config["ProsodyPort"], out int port) ? port : 5222, sp));
+
+            var app = builder.Build();
+            // The address ends in a service GUID; every one reaches the same service.
+            app.Use((context, next) =>
+            {
+                if (context.Request.Path.StartsWithSegments(ServicePath))
+                    context.Request.Path = ServicePath;
+                return next(context);
+            });
+            ((IApplicationBuilder)app).UseSoapEndpoint<IIMStorageContract>(options =>
+            {
+                options.Path = ServicePath;
+                options.EncoderOptions = new[] { new SoapEncoderOptions { MessageVersion = MessageVersion.Soap12WSAddressing10 } };
+                options.SoapSerializer = SoapSerializer.DataContractSerializer;
+            });
+            app.MapGet("/IMService/Files/{id}/{name}", (string id, string name) =>
+            {
+                string path = Path.Combine(store.Folder, "files", Path.GetFileName(id));
+                return File.Exists(path) ? Results.File(path, "application/octet-stream", name) : Results.NotFound();
+            });
+            XmppAccounts.Map(app, store);
+            return app;
+        }
+    }
+}

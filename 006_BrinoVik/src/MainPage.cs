@@ -423,6 +423,12 @@ namespace BrinoVik
         {
             if (UserAppVM.Instance.FunctionalModules.Count == 0)
             {
+                // With a remembered login this runs at start, maybe before InitDataBaseHelper's
+                // thread has opened the database.
+                if (App.DBHelper == null)
+                {
+                    App.DBHelper = new DataBaseHelper();
+                }
                 App.DBHelper.UpdateFunctionalModuleData();
                 List<FunctionalModule> fml = null;
                 // Single quotes in the Jid are doubled so the value stays inside the SQL literal.

@@ -1,6 +1,6 @@
 // Stand-in for the Android host (Mono.Android): only the members the project calls.
-// There is no activity manager: starting an activity does nothing; intents keep their action,
-// data, flags and extras; system services are kept per context; resources hold no values.
+// Starting an activity hands the intent to the host (Host.Android.App.cs); intents keep their
+// action, data, flags and extras; system services are kept per context; resources hold no values.
 using System;
 using System.Collections.Generic;
 using Android.OS;
@@ -38,7 +38,7 @@ namespace Android.Content
 			}
 		}
 
-		public virtual void StartActivity (Intent intent) { }
+		public virtual void StartActivity (Intent intent) => Android.App.Instrumentation.Host?.ExecStartActivity (this, intent);
 
 		public void StartActivity (Type type)
 		{

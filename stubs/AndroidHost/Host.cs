@@ -1,0 +1,95 @@
+// The Android host's start of the app, on the Android stand-in: what Android does when the app's
+// launcher icon is tapped, and no more. The main thread gets its Looper; the application the
+// manifest names ([Application] MyApplication) is made and created; the launcher activity
+// ([Activity(MainLauncher = true)] SplashScreen) is started with the launcher's intent. Each
+// activity the app starts (Context.StartActivity) is made on the main thread with its intent and
+// taken through OnCreate, OnStart and OnResume, or straight to OnDestroy when it finishes in
+// OnCreate. Run as a program, the main loop then runs until Ctrl+C or SIGTERM.
+using System;
+using System.IO;
+using System.Runtime.InteropServices;
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Runtime;
+using Environment = System.Environment;
+using BrinoVik.Droid;
+using Xamarin.Forms;
+using Application = Xamarin.Forms.Application;
+
+namespace AndroidHost
+{
+	public class Host : Instrumentation
+	{
+		readonly Handler main = new Handler (Looper.MainLooper);
+
+		/// <summary>Raised on the main thread after an activity is resumed.</summary>
+		public event Action<Activity> ActivityResumed;
+
+		/// <summary>Makes <paramref name="home"/> the device's storage (the user's home when null):
+		/// HOME points at it, so the app's documents, data and caches lie under it, and the app's
+		/// documents folder, which always exists on a device, is made. Returns that folder.</summary>
+		public static string UseHome (string home)
+		{
+			if (home != null)
+				Environment.SetEnvironmentVariable ("HOME", Path.GetFullPath (home));
+			string documents = Environment.GetFolderPath (Environment.SpecialFolder.MyDocuments, Environment.SpecialFolderOption.DoNotVerify);
+			Directory.CreateDirectory (documents);
+			return documents;
+		}
+
+		/// <summary>Starts the app on the storage <paramref name="home"/> (see UseHome). The
+		/// activities start when the main queue runs (Looper.Loop or RunPending).</summary>
+		public static Host Launch (string home)
+		{
+			UseHome (home);
+			Looper.PrepareMainLooper ();
+			var host = new Host ();
+			Instrumentation.Host = host;
+			var app = new MyApplication (IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+			host.CallApplicationOnCreate (app);
+			host.ExecStartActivity (app, new Intent (app, typeof (SplashScreen)) { Action = Intent.ActionMain });
+			return host;
+		}
+
+		public override void ExecStartActivity (Context who, Intent intent)
+		{
+			main.Post (() => {
+				var activity = (Activity) Activator.CreateInstance (intent.ComponentType ?? intent.ClassType);
+				activity.Intent = intent;
+				CallActivityOnCreate (activity, null);
+				if (activity.IsFinishing) {
+					CallActivityOnDestroy (activity);
+					return;
+				}
+				CallActivityOnStart (activity);
+				CallActivityOnResume (activity);
+				ActivityResumed?.Invoke (activity);
+			});
+		}
+
+		/// <summary>The page shown: a navigation page's current page.</summary>
+		public static Page ShownPage => Application.Current?.MainPage is NavigationPage nav ? nav.CurrentPage : Application.Current?.MainPage;
+
+		/// <summary>Usage: AndroidHost [home], home the device's storage (default: the user's home).</summary>
+		static void Main (string [] args)
+		{
+			Host host = Launch (args.Length > 0 ? args [0] : null);
+			host.ActivityResumed += activity => {
+				if (activity is MainActivity)
+					Console.WriteLine ("First page: " + ShownPage?.GetType ().FullName);
+			};
+			Console.CancelKeyPress += (s, e) => {
+				e.Cancel = true;
+				Looper.MainLooper.Quit ();
+			};
+			using var term = PosixSignalRegistration.Create (PosixSignal.SIGTERM, c => {
+				c.Cancel = true;
+				Looper.MainLooper.Quit ();
+			});
+			Looper.Loop ();
+			// Android ends the app's process; the threads the app started end with it.
+			Environment.Exit (0);
+		}
+	}
+}

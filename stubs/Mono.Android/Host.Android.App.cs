@@ -1,0 +1,35 @@
+// Stand-in for the Android host (Mono.Android): what the host's start program (stubs/AndroidHost)
+// drives the app's components with, as Android's system does through Instrumentation: it calls
+// the application's and the activities' lifecycle methods, and Context.StartActivity hands its
+// intent to the host's Instrumentation (Instrumentation.Host); with none set, nothing is started.
+using Android.Content;
+using Android.OS;
+
+namespace Android.App
+{
+	public partial class Instrumentation : Java.Lang.Object
+	{
+		/// <summary>The host's, which starts the activities the app asks for; null: none is started.</summary>
+		public static Instrumentation Host { get; set; }
+
+		public virtual void ExecStartActivity (Context who, Intent intent) { }
+
+		public void CallApplicationOnCreate (Application app) => app.OnCreate ();
+
+		public void CallActivityOnCreate (Activity activity, Bundle icicle) => activity.PerformCreate (icicle);
+
+		public void CallActivityOnStart (Activity activity) => activity.PerformStart ();
+
+		public void CallActivityOnResume (Activity activity) => activity.PerformResume ();
+
+		public void CallActivityOnDestroy (Activity activity) => activity.PerformDestroy ();
+	}
+
+	public partial class Activity
+	{
+		internal void PerformCreate (Bundle icicle) => OnCreate (icicle);
+		internal void PerformStart () => OnStart ();
+		internal void PerformResume () => OnResume ();
+		internal void PerformDestroy () => OnDestroy ();
+	}
+}

@@ -75,8 +75,11 @@ namespace Tests
             return args.Result;
         }
 
-        /// <summary>Registers (or logs in) with the credential; answers the event that came.</summary>
-        async Task<string> Xmpp(bool register, string user, string credential)
+        /// <summary>
+        /// Registers (or logs in) with the credential; answers the event that came. Then, when
+        /// logged in and given a new password, changes it as the app does and answers that event.
+        /// </summary>
+        async Task<string> Xmpp(bool register, string user, string credential, string newPassword = null)
         {
             // Its own connection, so the app's handlers on WorkSpace.Instance stay out of it.
             var space = new WorkSpace();
@@ -92,7 +95,15 @@ namespace Tests
                 space.Login(false, "127.0.0.1", server.XmppPort, user, credential, "localhost", "Android", "1", 10);
             try
             {
-                return await done.Task.WaitAsync(TimeSpan.FromSeconds(30));
+                string result = await done.Task.WaitAsync(TimeSpan.FromSeconds(30));
+                if (newPassword == null || result != "LoginSuccess")
+                    return result;
+                var changed = new TaskCompletionSource<string>();
+                space.ChangePasswordSuccessEvent += (s, e) => changed.TrySetResult("ChangePasswordSuccess");
+                space.ExceptionEvent += (s, e) => changed.TrySetResult(s as string);
+                // As MainActivity's change-password handler builds it.
+                space.Con.ChangePassword(await Code(user) + " " + DesHelper.Des.ToDESEncrypt(newPassword, user.ToLower()));
+                return await changed.Task.WaitAsync(TimeSpan.FromSeconds(30));
             }
             finally
             {
@@ -119,6 +130,17 @@ namespace Tests
             string credential = PassHelp.CreatePass(await Code(user), "pa55word", user);
             Assert.Equal("LoginSuccess", await Xmpp(false, user, credential));
             Assert.Equal("AuthError", await Xmpp(false, user, credential));
+        }
+
+        [ProsodyFact]
+        public async Task AChangedPasswordReplacesTheOldOne()
+        {
+            string user = "doctor" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Assert.Equal("RegisterOk", await Xmpp(true, user, PassHelp.CreatePass(await Code(user), "pa55word", user)));
+            Assert.Equal("ChangePasswordSuccess", await Xmpp(false, user, PassHelp.CreatePass(await Code(user), "pa55word", user), "n3wpass"));
+
+            Assert.Equal("AuthError", await Xmpp(false, user, PassHelp.CreatePass(await Code(user), "pa55word", user)));
+            Assert.Equal("LoginSuccess", await Xmpp(false, user, PassHelp.CreatePass(await Code(user), "n3wpass", user)));
         }
     }
 }

@@ -50,7 +50,9 @@ namespace Tests
         }
     }
 
-    [CollectionDefinition("IM storage service")]
+    /// <summary>Runs alone: the fake takes the app's address, and the upload reads the app's
+    /// UserAppVM, which other tests replace.</summary>
+    [CollectionDefinition("IM storage service", DisableParallelization = true)]
     public class DroidStorageServiceCollection
     {
     }

@@ -33,7 +33,7 @@ namespace Tests
         public ServerFixture()
         {
             Url = "http://127.0.0.1:" + FreePort();
-            app = StorageHost.Build(new[] { "--Urls", Url, "--DataFolder", folder, "--Prosody", File.Exists("/usr/bin/prosody").ToString(), "--ProsodyPort", XmppPort.ToString() });
+            app = StorageHost.Build(new[] { "--Urls", Url, "--WebUrl", "", "--DataFolder", folder, "--Prosody", File.Exists("/usr/bin/prosody").ToString(), "--ProsodyPort", XmppPort.ToString() });
             app.StartAsync().GetAwaiter().GetResult();
         }
 

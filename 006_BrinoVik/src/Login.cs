@@ -523,6 +523,12 @@ namespace BrinoVik
 		/// </summary>
 		public void CheckSHowPrivacyPolicy()
 		{
+			// The first page appears at start, maybe before InitDataBaseHelper's thread has opened
+			// the database.
+			if (App.DBHelper == null)
+			{
+				App.DBHelper = new DataBaseHelper();
+			}
 			string query = "select * from UserSetInfo where UserJid='gallabex' and USI2='PrivacyPolicy' ";
 			UserSetInfo userSetInfo = App.DBHelper.SelectTableData<UserSetInfo>(query).FirstOrDefault();
 			if (userSetInfo == null)

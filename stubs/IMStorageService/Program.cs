@@ -1,10 +1,11 @@
 // Stand-in for the IM storage service, written from the client's calls: the host. It serves
 // IMStorageContract as SOAP 1.2 with WS-Addressing (SoapCore, DataContractSerializer) at
 // /IMService/Storage/<guid> on the app's address (http://127.0.0.1:8018), the files it stores
-// at /IMService/Files/<id>/<name>, and to the XMPP server the account questions at /xmpp/.
-// Settings (command line --Name value, or environment): Urls, DataFolder (where the store and
-// files are kept), XmppDomain (localhost), Prosody (true: also start the XMPP server, see
-// ProsodyHost.cs) and ProsodyPort (5222).
+// at /IMService/Files/<id>/<name>, and to the XMPP server the account questions at /xmpp/; on a
+// second address (http://127.0.0.1:8080) it also stands in for the web portal (Web.cs).
+// Settings (command line --Name value, or environment): Urls, WebUrl (empty: none), DataFolder
+// (where the store and files are kept), XmppDomain (localhost), Prosody (true: also start the XMPP
+// server, see ProsodyHost.cs) and ProsodyPort (5222).
 using System;
 using System.IO;
 using System.ServiceModel.Channels;
@@ -31,8 +32,8 @@ namespace IMStorageService
         {
             var builder = WebApplication.CreateBuilder(args);
             IConfiguration config = builder.Configuration;
-            if (string.IsNullOrEmpty(config["Urls"]))
-                builder.WebHost.UseUrls("http://127.0.0.1:8018");
+            string web = WebUrl(config);
+            builder.WebHost.UseUrls((string.IsNullOrEmpty(config["Urls"]) ? StorageUrl(config) : config["Urls"]) + (web == "" ? "" : ";" + web));
             string folder = config["DataFolder"];
             if (string.IsNullOrEmpty(folder))
                 folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "IMStorageService");
@@ -64,7 +65,20 @@ namespace IMStorageService
                 return File.Exists(path) ? Results.File(path, "application/octet-stream", name) : Results.NotFound();
             });
             XmppAccounts.Map(app, store);
+            Web.Map(app, store);
             return app;
+        }
+
+        /// <summary>The storage service's address (the first of Urls).</summary>
+        public static string StorageUrl(IConfiguration config)
+        {
+            return string.IsNullOrEmpty(config["Urls"]) ? "http://127.0.0.1:8018" : config["Urls"].Split(';')[0];
+        }
+
+        /// <summary>The web portal's address, "" for none.</summary>
+        public static string WebUrl(IConfiguration config)
+        {
+            return config["WebUrl"] ?? "http://127.0.0.1:8080";
         }
     }
 }

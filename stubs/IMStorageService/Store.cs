@@ -66,8 +66,9 @@ namespace IMStorageService
         [DataMember] public string DateTimeStamp;
     }
 
+    /// <summary>The store's content; the web portal's pieces (Web*.cs) add their own lists to it.</summary>
     [DataContract(Namespace = Store.Ns)]
-    public class StoreData
+    public partial class StoreData
     {
         /// <summary>The last change stamp given out (DateTimeStamp values are this, 16 digits).</summary>
         [DataMember] public long Stamp;

@@ -36,7 +36,10 @@ namespace Android.Widget
 		public static Toast MakeText (Context context, string text, [GeneratedEnum] ToastLength duration)
 			=> new Toast (context, text, duration);
 
-		public virtual void Show () { }
+		/// <summary>The texts shown so far, oldest first.</summary>
+		public static readonly System.Collections.Concurrent.ConcurrentQueue<string> Shown = new System.Collections.Concurrent.ConcurrentQueue<string> ();
+
+		public virtual void Show () => Shown.Enqueue (Text);
 	}
 
 	public partial class TextView

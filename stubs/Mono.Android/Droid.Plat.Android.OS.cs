@@ -2,7 +2,9 @@
 // The main thread's message loop: Looper.MainLooper holds the one queue that Handler.Post,
 // View.Post, Activity.RunOnUiThread and Xamarin.Forms' BeginInvokeOnMainThread all post to.
 // The host's start program runs it on its main thread (Looper.PrepareMainLooper, then Looper.Loop
-// until MainLooper.Quit); RunPending runs the work that is due without waiting for more.
+// until MainLooper.Quit); RunPending runs the work that is due without waiting for more. As on
+// Android, the main thread's SynchronizationContext posts to this queue, so an await begun on the
+// main thread comes back to it.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -36,13 +38,21 @@ namespace Android.OS
 		public static void PrepareMainLooper ()
 		{
 			mainLooper.Thread = Thread.CurrentThread;
+			SynchronizationContext.SetSynchronizationContext (new MainContext ());
+		}
+
+		class MainContext : SynchronizationContext
+		{
+			public override void Post (SendOrPostCallback d, object state) => new Handler (mainLooper).Post (() => d (state));
+
+			public override SynchronizationContext CreateCopy () => this;
 		}
 
 		/// <summary>Runs the main queue on the calling thread until Quit.</summary>
 		public static void Loop ()
 		{
 			Looper looper = mainLooper;
-			looper.Thread = Thread.CurrentThread;
+			PrepareMainLooper ();
 			while (true) {
 				Entry next;
 				lock (looper.gate) {

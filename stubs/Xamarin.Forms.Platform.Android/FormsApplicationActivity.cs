@@ -1,5 +1,8 @@
 // Stand-in for Xamarin.Forms' Android platform (Xamarin.Forms.Platform.Android): the activity that
 // hosts a Forms application. LoadApplication makes the app current and starts it; nothing is drawn.
+// The pages shown get Appearing and Disappearing as the platform gives them, from the main queue
+// (as after a layout pass): the application's main page when it is set, and a navigation page's
+// page when it is pushed or popped back to.
 using System;
 using Android.App;
 using Android.Runtime;
@@ -26,7 +29,57 @@ namespace Xamarin.Forms.Platform.Android
 			if (application == null)
 				throw new ArgumentNullException (nameof (application));
 			Application.SetCurrentApplication (application);
+			application.PropertyChanged += (s, e) => {
+				if (e.PropertyName == nameof (Application.MainPage))
+					Show (application.MainPage);
+			};
+			Show (application.MainPage);
 			application.SendStart ();
+		}
+
+		Page shown;
+
+		void Show (Page page)
+		{
+			Page old = shown;
+			shown = page;
+			if (old is NavigationPage oldNavigation) {
+				oldNavigation.Pushed -= Pushed;
+				oldNavigation.Popped -= Popped;
+				oldNavigation.PoppedToRoot -= Popped;
+			}
+			if (page is NavigationPage navigation) {
+				navigation.Pushed += Pushed;
+				navigation.Popped += Popped;
+				navigation.PoppedToRoot += Popped;
+			}
+			Device.BeginInvokeOnMainThread (() => {
+				old?.SendDisappearing ();
+				page?.SendAppearing ();
+			});
+		}
+
+		void Pushed (object sender, NavigationEventArgs e)
+		{
+			var stack = ((NavigationPage) sender).Navigation.NavigationStack;
+			Page below = stack.Count > 1 ? stack [stack.Count - 2] : null;
+			Device.BeginInvokeOnMainThread (() => {
+				below?.SendDisappearing ();
+				e.Page.SendAppearing ();
+			});
+		}
+
+		void Popped (object sender, NavigationEventArgs e)
+		{
+			var navigation = (NavigationPage) sender;
+			Device.BeginInvokeOnMainThread (() => {
+				if (e is PoppedToRootEventArgs root)
+					foreach (Page page in root.PoppedPages)
+						page.SendDisappearing ();
+				else
+					e.Page.SendDisappearing ();
+				navigation.CurrentPage?.SendAppearing ();
+			});
 		}
 	}
 }

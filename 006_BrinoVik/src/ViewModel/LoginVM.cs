@@ -95,10 +95,10 @@ namespace BrinoVik.ViewModel
             IsRuning = true;
             LoginIsEnabled = false;
             LansaRenEventArgs args = new LansaRenEventArgs(new List<string>() { user, password, user });
-            if (sms)
-                UserSMSLoginEvent?.Invoke(this, args);
-            else
-                UserLoginEvent?.Invoke(this, args);
+            // The platform's handler waits for the IM service's authorize code, whose answer comes
+            // back on the main thread: it runs on a thread of its own.
+            EventHandler login = sms ? UserSMSLoginEvent : UserLoginEvent;
+            new System.Threading.Thread(() => login?.Invoke(this, args)).Start();
         }
 
         protected override void ChangeSendBtnState(bool IsEnabled)

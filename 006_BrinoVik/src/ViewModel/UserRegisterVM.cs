@@ -94,7 +94,9 @@ namespace BrinoVik.ViewModel
                 return;
             }
             UserJid = Phone.Trim();
-            RegisterUserEvent?.Invoke(this, new LansaRenEventArgs(new List<string>() { UserJid, Password, NickName.Trim() }));
+            // As LoginVM's: the platform's handler waits for an answer that comes on the main thread.
+            LansaRenEventArgs args = new LansaRenEventArgs(new List<string>() { UserJid, Password, NickName.Trim() });
+            new System.Threading.Thread(() => RegisterUserEvent?.Invoke(this, args)).Start();
         }
 
         protected override void ChangeSendBtnState(bool IsEnabled)

@@ -1,0 +1,160 @@
+using System.Linq;
+using agsXMPP.LansaRen;
+using BrinoVik;
+using BrinoVik.DataBase;
+using BrinoVik.Droid.UserInfo;
+using BrinoVik.ViewModel;
+using IMStorageService;
+using Xamarin.Forms;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The account jobs (J1–J12 of the jobs list) as a doctor does them in the app.</summary>
+    [Collection("Jobs")]
+    public class JobsAccountTests
+    {
+        readonly JobsFixture jobs;
+
+        public JobsAccountTests(JobsFixture jobs) => this.jobs = jobs;
+
+        [Fact]
+        public void J1PrivacyConsentIsKeptOnTheDevice()
+        {
+            if (!(jobs.Shown is Login))
+                jobs.LogOut();
+            var box = jobs.Find<CheckBox>(((Login)jobs.Shown).AgreePrivacyCheckbox);
+            string consent = "select * from UserSetInfo where UserJid='gallabex' and USI2='PrivacyPolicy'";
+            if (!box.IsChecked)
+                jobs.Tap(box);
+
+            jobs.Tap(box);
+            Assert.Empty(App.DBHelper.SelectTableData<UserSetInfo>(consent));
+            Assert.False(LoginVM.Instance.PrivacyChecked);
+
+            jobs.Tap(box);
+            Assert.Equal("1", Assert.Single(App.DBHelper.SelectTableData<UserSetInfo>(consent)).PatientGuide);
+            Assert.True(LoginVM.Instance.PrivacyChecked);
+            Assert.True(App.IsAgreePrivacy);
+        }
+
+        [ProsodyFact]
+        public void J2SignInWithAccountAndPassword()
+        {
+            jobs.Register("doctorj2", "pa55word");
+
+            jobs.LogIn("doctorj2", "pa55word");
+
+            Assert.Equal("doctorj2@localhost", UserAppVM.Instance.MyJid);
+            Assert.True(jobs.Pump(() => OnlineRecords("doctorj2@localhost", "Login") == 1));
+        }
+
+        [ProsodyFact]
+        public void J4RegisterWithPhoneAndSmsCode()
+        {
+            using Peer peer = jobs.Peer("peerj4", "pa55word");
+            if (!(jobs.Shown is Login))
+                jobs.LogOut();
+            jobs.Tap(jobs.Shown, "注册用户");
+            Assert.True(jobs.Pump(() => jobs.Shown is UserRegister));
+            Page page = jobs.Shown;
+            jobs.Find<Entry>(page, e => e.Placeholder == "请填写手机号码").Text = "13900000004";
+            jobs.Find<Entry>(page, e => e.Placeholder == "请输入昵称").Text = "Dr. Four";
+            jobs.Find<Entry>(page, e => e.Placeholder == "请输入密码").Text = "pa55word";
+            jobs.Find<Entry>(page, e => e.Placeholder == "请再次输入密码").Text = "pa55word";
+
+            jobs.Tap(page, "获取验证码");
+            string code = null;
+            Assert.True(jobs.Pump(() => (code = Web.SmsCodeSent(jobs.Store, "13900000004")) != null));
+            jobs.Find<Entry>(page, e => e.Placeholder == "请输入验证码").Text = code;
+            jobs.Tap(page, "注册");
+
+            // Registered, then signed in on the first login, with the nickname on the vCard.
+            Assert.True(jobs.Pump(() => jobs.Shown is MainPage && WorkSpace.Instance.Jid?.User == "13900000004"));
+            Assert.True(jobs.Pump(() => peer.Nickname("13900000004@localhost") == "Dr. Four"));
+        }
+
+        [ProsodyFact]
+        public void J6ChangePassword()
+        {
+            jobs.Register("doctorj6", "pa55word");
+            MainPage main = jobs.LogIn("doctorj6", "pa55word");
+            jobs.Tap(main, "我的");
+            jobs.Tap(main, "修改密码");
+            Assert.True(jobs.Pump(() => jobs.Shown is ChangePassword));
+
+            Page page = jobs.Shown;
+            jobs.Find<Entry>(page, e => e.Placeholder == "请填写旧密码").Text = "pa55word";
+            jobs.Find<Entry>(page, e => e.Placeholder == "请输入新密码").Text = "n3w-Pass";
+            jobs.Find<Entry>(page, e => e.Placeholder == "请再次输入新密码").Text = "n3w-Pass";
+            jobs.Tap(jobs.Find<Button>(page, b => b.Command == ChangePasswordVM.Instance.ChangePasswordCommand));
+            Assert.True(jobs.Pump(() => jobs.Shown is MainPage));
+
+            jobs.LogOut();
+            jobs.LogIn("doctorj6", "n3w-Pass");
+        }
+
+        [ProsodyFact]
+        public void J7EditedNicknameReachesTheVcard()
+        {
+            using Peer peer = jobs.Peer("peerj7", "pa55word");
+            jobs.Register("doctorj7", "pa55word");
+            MainPage main = jobs.LogIn("doctorj7", "pa55word");
+            jobs.Tap(main, "我的");
+            jobs.Tap(main, "修改资料");
+            Assert.True(jobs.Pump(() => jobs.Shown is ChangePersonalInformationPage));
+
+            Page page = jobs.Shown;
+            jobs.Find<Entry>(page, e => e.Placeholder == "请填写昵称").Text = "Dr. Seven";
+            jobs.Tap(jobs.Find<Button>(page, b => b.Command == ChangeInfoVM.Instance.ChangeInfoCommand));
+            Assert.True(jobs.Pump(() => jobs.Shown is MainPage));
+
+            Assert.Equal("Dr. Seven", Vcard("doctorj7@localhost").NickName);
+            Assert.True(jobs.Pump(() => peer.Nickname("doctorj7@localhost") == "Dr. Seven"));
+        }
+
+        [ProsodyFact]
+        public void J11DesktopQRSignInIsConfirmedAfterLogin()
+        {
+            jobs.Register("doctorj11", "pa55word");
+            string asked = Web.AskQRLogin(jobs.Store, "doctorj11@localhost", "Workstation");
+
+            jobs.LogIn("doctorj11", "pa55word");
+            Assert.True(jobs.Pump(() => jobs.Shown is QRLoginPage));
+            jobs.Tap(jobs.Shown, "登录");
+
+            Assert.True(jobs.Pump(() => jobs.Shown is MainPage));
+            lock (jobs.Store)
+                Assert.Equal("T", jobs.Store.Data.QRLogins.Single(q => q.ID == asked).IsAuth);
+        }
+
+        [ProsodyFact]
+        public void J12LogOutClearsTheStoredLogin()
+        {
+            jobs.Register("doctorj12", "pa55word");
+            jobs.LogIn("doctorj12", "pa55word");
+            var stored = new StorageUserInformation();
+            Assert.True(jobs.Pump(() => stored.GetNameAndPassN().StartsWith("doctorj12|")));
+
+            // What MyView's "退出当前账号" raises once its confirmation is answered (a Forms alert:
+            // the platform stand-in shows none).
+            App.SwitchUser();
+
+            Assert.True(jobs.Pump(() => jobs.Shown is Login && stored.GetNameAndPassN().StartsWith("|")));
+            Assert.False(UserAppVM.Instance.LoginState);
+            Assert.True(jobs.Pump(() => OnlineRecords("doctorj12@localhost", "Exit") == 1));
+        }
+
+        int OnlineRecords(string jid, string type)
+        {
+            lock (jobs.Store)
+                return jobs.Store.Data.OnlineRecords?.Count(r => r.UserJID == jid && r.RecordType == type) ?? 0;
+        }
+
+        ObdaTra.IMService.VcardInformation Vcard(string jid)
+        {
+            lock (jobs.Store)
+                return jobs.Store.Data.Vcards.FirstOrDefault(v => v.UserJID == jid);
+        }
+    }
+}

@@ -136,9 +136,9 @@ namespace Tests
             var stored = new StorageUserInformation();
             Assert.True(jobs.Pump(() => stored.GetNameAndPassN().StartsWith("doctorj12|")));
 
-            // What MyView's "退出当前账号" raises once its confirmation is answered (a Forms alert:
-            // the platform stand-in shows none).
-            App.SwitchUser();
+            jobs.Tap(jobs.Shown, "我的");
+            jobs.Tap(jobs.Shown, "退出当前账号");
+            jobs.Answer(true);
 
             Assert.True(jobs.Pump(() => jobs.Shown is Login && stored.GetNameAndPassN().StartsWith("|")));
             Assert.False(UserAppVM.Instance.LoginState);

@@ -18,6 +18,8 @@ using IMStorageService;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
 using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xamarin.Forms.Platform.Android;
 using Xunit;
 using Xunit.Abstractions;
 using Xunit.Sdk;
@@ -189,6 +191,15 @@ namespace Tests
                 Assert.True(e != null, "nothing to tap");
                 ((View)e).GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped((View)e);
             }
+            Pump(() => true);
+        }
+
+        /// <summary>Waits for the dialog the app shows (a Forms alert) and answers it as the user taps.</summary>
+        public void Answer(bool accept)
+        {
+            object dialog = null;
+            Assert.True(Pump(() => FormsApplicationActivity.Dialogs.TryDequeue(out dialog)), "no dialog shown");
+            ((AlertArguments)dialog).SetResult(accept);
             Pump(() => true);
         }
 

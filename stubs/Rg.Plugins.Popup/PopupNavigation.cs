@@ -1,6 +1,7 @@
 // Stand-in for Rg.Plugins.Popup (popup pages over a Xamarin.Forms app): the popup stack.
 // Pushing shows a page over the Forms application (its parent becomes Application.Current, so the
-// app's resources reach it, and it gets OnAppearing); removing hides it (OnDisappearing, parent
+// app's resources reach it, it is a platform page whose alerts reach the platform, and it gets
+// OnAppearing); removing hides it (OnDisappearing, parent
 // cleared). There is no animation.
 using System;
 using System.Collections.Generic;
@@ -56,6 +57,7 @@ namespace Rg.Plugins.Popup.Services
                 popupStack.Add(page);
             }
             page.Parent = Application.Current;
+            page.IsPlatformEnabled = true;
             page.SendAppearing();
             return Task.CompletedTask;
         }

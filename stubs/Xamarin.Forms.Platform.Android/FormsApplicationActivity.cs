@@ -2,10 +2,14 @@
 // hosts a Forms application. LoadApplication makes the app current and starts it; nothing is drawn.
 // The pages shown get Appearing and Disappearing as the platform gives them, from the main queue
 // (as after a layout pass): the application's main page when it is set, and a navigation page's
-// page when it is pushed or popped back to.
+// page when it is pushed or popped back to. Pages shown are platform pages, so their alerts,
+// action sheets and prompts come to the platform, which keeps them in Dialogs until the user
+// answers one (SetResult on its arguments).
 using System;
+using System.Collections.Concurrent;
 using Android.App;
 using Android.Runtime;
+using Xamarin.Forms.Internals;
 
 namespace Xamarin.Forms.Platform.Android
 {
@@ -24,11 +28,18 @@ namespace Xamarin.Forms.Platform.Android
 
 		public void SetPage (Page page) => ShownPage = page;
 
+		// The dialogs on screen, oldest first: AlertArguments, ActionSheetArguments, PromptArguments.
+		public static readonly ConcurrentQueue<object> Dialogs = new ConcurrentQueue<object> ();
+
 		protected void LoadApplication (Application application)
 		{
 			if (application == null)
 				throw new ArgumentNullException (nameof (application));
 			Application.SetCurrentApplication (application);
+			MessagingCenter.Subscribe<Page, AlertArguments> (this, Page.AlertSignalName, (page, args) => Dialogs.Enqueue (args));
+			MessagingCenter.Subscribe<Page, ActionSheetArguments> (this, Page.ActionSheetSignalName, (page, args) => Dialogs.Enqueue (args));
+			MessagingCenter.Subscribe<Page, PromptArguments> (this, Page.PromptSignalName, (page, args) => Dialogs.Enqueue (args));
+			application.ModalPushed += (s, e) => e.Modal.IsPlatformEnabled = true;
 			application.PropertyChanged += (s, e) => {
 				if (e.PropertyName == nameof (Application.MainPage))
 					Show (application.MainPage);
@@ -43,12 +54,16 @@ namespace Xamarin.Forms.Platform.Android
 		{
 			Page old = shown;
 			shown = page;
+			if (page != null)
+				page.IsPlatformEnabled = true;
 			if (old is NavigationPage oldNavigation) {
 				oldNavigation.Pushed -= Pushed;
 				oldNavigation.Popped -= Popped;
 				oldNavigation.PoppedToRoot -= Popped;
 			}
 			if (page is NavigationPage navigation) {
+				foreach (Page inStack in navigation.Navigation.NavigationStack)
+					inStack.IsPlatformEnabled = true;
 				navigation.Pushed += Pushed;
 				navigation.Popped += Popped;
 				navigation.PoppedToRoot += Popped;
@@ -63,6 +78,7 @@ namespace Xamarin.Forms.Platform.Android
 		{
 			var stack = ((NavigationPage) sender).Navigation.NavigationStack;
 			Page below = stack.Count > 1 ? stack [stack.Count - 2] : null;
+			e.Page.IsPlatformEnabled = true;
 			Device.BeginInvokeOnMainThread (() => {
 				below?.SendDisappearing ();
 				e.Page.SendAppearing ();

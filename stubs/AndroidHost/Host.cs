@@ -4,7 +4,9 @@
 // ([Activity(MainLauncher = true)] SplashScreen) is started with the launcher's intent. Each
 // activity the app starts (Context.StartActivity) is made on the main thread with its intent and
 // taken through OnCreate, OnStart and OnResume, or straight to OnDestroy when it finishes in
-// OnCreate. Run as a program, the main loop then runs until Ctrl+C or SIGTERM.
+// OnCreate. An intent naming no activity of the app is for another app (dialer, browser,
+// settings): it is kept in OtherApps and nothing starts. Run as a program, the main loop then
+// runs until Ctrl+C or SIGTERM.
 using System;
 using System.IO;
 using System.Runtime.InteropServices;
@@ -52,8 +54,15 @@ namespace AndroidHost
 			return host;
 		}
 
+		/// <summary>The intents the app sent to other apps, oldest first.</summary>
+		public static readonly System.Collections.Concurrent.ConcurrentQueue<Intent> OtherApps = new System.Collections.Concurrent.ConcurrentQueue<Intent> ();
+
 		public override void ExecStartActivity (Context who, Intent intent)
 		{
+			if ((intent.ComponentType ?? intent.ClassType) == null) {
+				OtherApps.Enqueue (intent);
+				return;
+			}
 			main.Post (() => {
 				var activity = (Activity) Activator.CreateInstance (intent.ComponentType ?? intent.ClassType);
 				activity.Intent = intent;

@@ -297,19 +297,30 @@ namespace Android.App
 			channels [channel.Id] = channel;
 		}
 
+		// The notifications on show, by id (a copy).
+		public IReadOnlyDictionary<int, Notification> Posted {
+			get {
+				lock (posted)
+					return new Dictionary<int, Notification> (posted);
+			}
+		}
+
 		public void Notify (int id, Notification notification)
 		{
-			posted [id] = notification;
+			lock (posted)
+				posted [id] = notification;
 		}
 
 		public void Cancel (int id)
 		{
-			posted.Remove (id);
+			lock (posted)
+				posted.Remove (id);
 		}
 
 		public void CancelAll ()
 		{
-			posted.Clear ();
+			lock (posted)
+				posted.Clear ();
 		}
 	}
 

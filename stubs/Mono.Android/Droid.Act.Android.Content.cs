@@ -1,6 +1,7 @@
 // Stand-in for the Android host (Mono.Android): only the members the project calls.
 // Starting an activity hands the intent to the host (Host.Android.App.cs); intents keep their
-// action, data, flags and extras; system services are kept per context; resources hold no values.
+// action, data, flags and extras; system services are kept per context; resources hold no values
+// but the screen's metrics.
 using System;
 using System.Collections.Generic;
 using Android.OS;
@@ -174,6 +175,9 @@ namespace Android.Content.PM
 
 		internal sealed class Host : PackageManager
 		{
+			// The app's own package is installed, with its manifest's version (AndroidManifest.xml).
+			public override PackageInfo GetPackageInfo (string packageName, PackageInfoFlags flags)
+				=> packageName == "calnoDor.CalnoDor" ? new PackageInfo { VersionName = "1.0" } : base.GetPackageInfo (packageName, flags);
 		}
 	}
 }
@@ -192,7 +196,8 @@ namespace Android.Content.Res
 	{
 		internal Resources () { }
 
-		public virtual Android.Util.DisplayMetrics DisplayMetrics => displayMetrics ??= new Android.Util.DisplayMetrics ();
+		// The device's screen: 1080 × 2400 pixels at density 3 (360 × 800 dp).
+		public virtual Android.Util.DisplayMetrics DisplayMetrics => displayMetrics ??= new Android.Util.DisplayMetrics { WidthPixels = 1080, HeightPixels = 2400, Density = 3 };
 		Android.Util.DisplayMetrics displayMetrics;
 
 		// Resource values are not here: every colour reads as 0 (transparent).

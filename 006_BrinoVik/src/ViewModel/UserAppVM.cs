@@ -764,12 +764,13 @@ namespace BrinoVik.ViewModel
 
         /// <summary>
         /// Address of the personal-space page: the region's own page when the user has a region.
+        /// It has no query: PersonalSpace appends "?userJID=...".
         /// </summary>
         public Task<string> GetPersonSpacePath()
         {
             string path = PathHelper.PersonalSpace();
             if (!string.IsNullOrEmpty(App.RegionalID))
-                path += (path.Contains("?") ? "&" : "?") + "RegionalID=" + Uri.EscapeDataString(App.RegionalID);
+                path += "/" + Uri.EscapeDataString(App.RegionalID);
             return Task.FromResult(path);
         }
 

@@ -1,0 +1,407 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Threading.Tasks;
+using agsXMPP.LansaRen;
+using AndroidHost;
+using BrinoVik;
+using BrinoVik.DataBase;
+using BrinoVik.Droid;
+using BrinoVik.Droid.AndroidService;
+using BrinoVik.Droid.MINETIA;
+using BrinoVik.Service;
+using BrinoVik.UserControls;
+using BrinoVik.ViewModel;
+using CN.Org.Minetia.Signet.Coss.Bean;
+using IMStorageService;
+using Rg.Plugins.Popup.Services;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xamarin.Forms.Platform.Android;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The home, web portal, QR, settings and update jobs (J13, J15–J21, J64–J69 of the jobs list)
+    /// and the pages' JS bridge, as a doctor does them in the app. A web page's messages come as
+    /// its MedWebView's renderer hands them over (MobileReceiveScriptMessage); the pages
+    /// themselves are the portal's, so the tests look at the address a web view is given.
+    /// </summary>
+    [Collection("Jobs")]
+    public class JobsHomeTests
+    {
+        const string Doctor = "doctorhome", Password = "pa55word";
+        const string Portal = "http://127.0.0.1:8080/";
+
+        readonly JobsFixture jobs;
+        static DateTime lastWebMessage;
+
+        public JobsHomeTests(JobsFixture jobs) => this.jobs = jobs;
+
+        [ProsodyFact]
+        public void J13HomeTabsComeFromTheDefaultModulesAndThePlusMenuOpensItsPages()
+        {
+            MainPage main = Home();
+
+            Assert.Equal(new[] { "医疗", "信息", "教学", "我的" }, Tabs(main));
+            Assert.Equal(new[] { "MyWork", "Chat", "Teach", "My" }, App.DBHelper.SelectTableData<FunctionalModule>(
+                "select * from FunctionalModule where UserJid=? order by ModuleSort", Doctor + "@localhost").Select(m => m.ModuleName));
+
+            Tab(main, "信息");
+            Assert.Equal("信息", main.TopTitle.LblTitle.Text);
+            Assert.True(main.TopTitle.ImgMore.IsVisible);
+            jobs.Tap(main.TopTitle.EndStack);
+            // The drop-down menu's item, as its popup reports the one tapped.
+            main.TopTitle.ImgMore.MenuItemClick("添加好友");
+            Assert.True(jobs.Pump(() => jobs.Shown is AddFriendPage));
+        }
+
+        [ProsodyFact]
+        public void J15ServerNotificationIsPostedOnceAsAnAndroidNotification()
+        {
+            Home();
+            var manager = (Android.App.NotificationManager)MainActivity.Instance.GetSystemService(Android.Content.Context.NotificationService);
+            int id = Web.Notify(jobs.Store, "停诊通知", "周五下午门诊停诊", "Url", Portal + "Notice/1", "");
+
+            // The poll's tick (Device.StartTimer, once a minute after login).
+            ((App)Application.Current).TimerMothed();
+
+            Android.App.Notification shown = null;
+            Assert.True(jobs.Pump(() => (shown = manager.Posted.Values.FirstOrDefault(n => n.ContentTitle == "停诊通知")) != null));
+            Assert.Equal("周五下午门诊停诊", shown.ContentText);
+            Assert.Equal(Portal + "Notice/1", shown.ContentIntent.Intent.GetStringExtra("Url"));
+            Assert.True(jobs.Pump(() => App.DBHelper.SelectTableData<M_MessageNotification>(
+                "select * from M_MessageNotification where NotificationType='Notification'").FirstOrDefault()?.MaxID == id.ToString()));
+
+            int count = manager.Posted.Count;
+            ((App)Application.Current).TimerMothed();
+            jobs.Pump(() => false, 1);
+            Assert.Equal(count, manager.Posted.Count);
+        }
+
+        [ProsodyFact]
+        public void J16MedicalPortalIsHomeSignedWithJidAndKey()
+        {
+            MainPage main = Home();
+            Tab(main, "医疗");
+
+            AssertSigned(WebOf(main.MyWorkView).Uri, Portal + "MyWorkPath?", "&area=working&start=1");
+        }
+
+        [ProsodyFact]
+        public void J17TeachingPortalOpensSignedFromItsTab()
+        {
+            MainPage main = Home();
+            Tab(main, "教学");
+
+            AssertSigned(WebOf(main.mTeachView).Uri, Portal + "TeachPath?", "&area=teach&start=1");
+        }
+
+        [ProsodyFact]
+        public void J18RegionModulesGiveThePersonalSpaceTabWithTheRegionsPage()
+        {
+            jobs.Register("doctorj18", Password);
+            Web.JoinOrg(jobs.Store, "doctorj18@localhost", "ORG18", "R18");
+            Web.SetRegionModules(jobs.Store, "R18", "PersonalSpace", "Chat", "My");
+
+            MainPage main = jobs.LogIn("doctorj18", Password);
+
+            Assert.True(jobs.Pump(() => Tabs(main).Length > 0), "no tabs");
+            Assert.Equal(new[] { "个人空间", "信息", "我的" }, Tabs(main));
+            Assert.Equal("个人空间", main.TopTitle.LblTitle.Text);
+            AssertSigned(WebOf(main.MySpace).Uri, Portal + "PersonalSpace/R18?");
+        }
+
+        [ProsodyFact]
+        public void J19PageLinksOpenInTheBrowserSignedOnce()
+        {
+            MainPage main = Home();
+            Tab(main, "医疗");
+
+            OpenUrl page = Open(main, Portal + "Cases?type=1", "病例");
+            Assert.Equal("病例", page.Title);
+            Uri signed = WebOf(page).Uri;
+            AssertSigned(signed, Portal + "Cases?type=1&");
+
+            // A link that carries the user already is opened as it is, in a page without title bar.
+            Send(WebOf(page), "OpenUrlNoTitle", new { url = signed.OriginalString + "#part", title = "报告" });
+            Assert.True(jobs.Pump(() => jobs.Shown is OpenUrlNoTitle));
+            Assert.Equal(signed.OriginalString + "#part", WebOf(jobs.Shown).Uri.OriginalString);
+        }
+
+        [ProsodyFact]
+        public void J20DataCenterOpensOnTheDataCenterServer()
+        {
+            MainPage main = Home();
+            Tab(main, "医疗");
+
+            Send(WebOf(main.MyWorkView), "OpendDataCenterUrl", new { url = "/DataCenter/Index", title = "数据中心" });
+
+            Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl));
+            Assert.Equal("数据中心", jobs.Shown.Title);
+            AssertSigned(WebOf(jobs.Shown).Uri, "http://127.0.0.1:8080/DataCenter/Index?");
+        }
+
+        /// <summary>The forum view as DiscussionShareView's forum tab builds it (that tab is never
+        /// put on screen): its page signed, links to the forum's own host signed, others not.</summary>
+        [ProsodyFact]
+        public void J21ForumSignsItsOwnLinksOnly()
+        {
+            MainPage main = Home();
+            ForumView.SetInstanceNull();
+            ForumView forum = ForumView.Instance(main);
+            // The forum is on the web conference server's host, its default port.
+            AssertSigned(WebOf(forum).Uri, "http://127.0.0.1/ForumPath?");
+
+            Send(WebOf(forum), "OpenUrl", new { url = "http://127.0.0.1/ForumPath/t/5", title = "帖子" });
+            Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl));
+            AssertSigned(WebOf(jobs.Shown).Uri, "http://127.0.0.1/ForumPath/t/5?");
+
+            Send(WebOf(forum), "OpenUrl", new { url = "http://www.other.example/post/1", title = "外链" });
+            Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl && jobs.Shown.Title == "外链"));
+            Assert.Equal("http://www.other.example/post/1", WebOf(jobs.Shown).Uri.OriginalString);
+            ForumView.SetInstanceNull();
+        }
+
+        [ProsodyFact]
+        public void BridgeChangesTheTitleAndClosesThePage()
+        {
+            MainPage main = Home();
+            Tab(main, "医疗");
+            OpenUrl page = Open(main, Portal + "Consult", "会诊");
+
+            Send(WebOf(page), "ChangeTitle", new { Title = "会诊详情" });
+            jobs.Find<Label>(page, l => l.Text == "会诊详情");
+
+            Send(WebOf(page), "ClosePage", new { });
+            Assert.True(jobs.Pump(() => jobs.Shown is MainPage));
+        }
+
+        [ProsodyFact]
+        public void BridgeTelephoneCallGoesToTheDialer()
+        {
+            MainPage main = Home();
+            Tab(main, "医疗");
+            OpenUrl page = Open(main, Portal + "Expert", "专家");
+
+            Send(WebOf(page), "TelephoneCall", new { TelephoneNumber = "13800000064" });
+
+            Assert.True(jobs.Pump(() => Host.OtherApps.Any(i => i.Action == Android.Content.Intent.ActionCall && i.Data?.ToString() == "tel:13800000064")));
+        }
+
+        [ProsodyFact]
+        public void J64ScannedPortalCodeOpensItsPageWithTheCodesFields()
+        {
+            MainPage main = Home();
+            string id = Web.AddQRCode(jobs.Store, Portal + "SignIn", "Get", "Web");
+
+            Scan(main, "{\"ID\":\"" + id + "\",\"Title\":\"科室签到\",\"Dept\":\"ICU\"}");
+
+            Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl));
+            Assert.Equal("科室签到", jobs.Shown.Title);
+            AssertSigned(WebOf(jobs.Shown).Uri, Portal + "SignIn?", "&Dept=ICU");
+        }
+
+        [ProsodyFact]
+        public void J64ScannedPlainTextIsShown()
+        {
+            MainPage main = Home();
+
+            Scan(main, "床位 12");
+
+            object dialog = null;
+            Assert.True(jobs.Pump(() => FormsApplicationActivity.Dialogs.TryDequeue(out dialog)), "no dialog shown");
+            var alert = Assert.IsType<AlertArguments>(dialog);
+            Assert.Equal(("扫描内容", "床位 12"), (alert.Title, alert.Message));
+            alert.SetResult(true);
+        }
+
+        [ProsodyFact]
+        public void J65ShareWatermarkIsSavedOnTheVcard()
+        {
+            MainPage main = Home();
+            Tab(main, "我的");
+            jobs.Tap(main, "设置分享水印");
+            Page popup = null;
+            Assert.True(jobs.Pump(() => (popup = PopupNavigation.Instance.PopupStack.LastOrDefault()) is SetWaterMarkPopu));
+
+            jobs.Find<Entry>(popup, e => e.Placeholder == "请输入需要设置的水印").Text = "仅供会诊使用";
+            jobs.Tap(popup, "保存");
+
+            Assert.True(jobs.Pump(() => !PopupNavigation.Instance.PopupStack.Contains(popup)));
+            Assert.Contains("保存成功！", jobs.Toasts);
+            Assert.Equal("仅供会诊使用", UserAppVM.Instance.WaterMark);
+            lock (jobs.Store)
+                Assert.Equal("仅供会诊使用", jobs.Store.Data.Vcards.Single(v => v.UserJID == Doctor + "@localhost").Reserve4);
+        }
+
+        /// <summary>A CA request from a page reaches the signing SDK; the SDK's answer (its
+        /// callback, which the SDK's stand-in never makes: the test makes it) goes back to the page.</summary>
+        [ProsodyFact]
+        public void J66CaCertificateRequestAnswersThePage()
+        {
+            MainPage main = Home();
+            Tab(main, "医疗");
+            OpenUrl page = Open(main, Portal + "Sign", "电子签名");
+            MedWebView web = WebOf(page);
+            var scripts = new ConcurrentQueue<string>();
+            web.JavaScriptLoadRequested = (s, js) => scripts.Enqueue(js);
+
+            Send(web, "BJCossReqCert", new { AppID = "APP66", ServerUrl = "https://ca.example/coss", AuthCode = "A66" });
+            ((MINETIAService)DependencyService.Get<InMINETIAService>()).OnCossReqCert(new SdkCertResult());
+
+            Assert.True(jobs.Pump(() => scripts.Contains("BJCossReqCertResult('{\"ErrCode\":\"0\",\"ErrMsg\":\"成功\",\"MsspID\":\"M66\"}')")));
+        }
+
+        [ProsodyFact]
+        public void J68TutorialsAndAboutOpenFromMe()
+        {
+            MainPage main = Home();
+            Tab(main, "我的");
+
+            jobs.Tap(main, "使用教程");
+            Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl && jobs.Shown.Title == "使用教程"));
+            Assert.Equal(Portal + "UsingTutorialsPath", WebOf(jobs.Shown).Uri.OriginalString);
+            Back();
+
+            jobs.Tap(main, "关于我们");
+            Assert.True(jobs.Pump(() => jobs.Shown is AboutPage));
+            jobs.Find<Label>(jobs.Shown, l => l.Text == "版本 1.0");
+        }
+
+        /// <summary>The start's update check (MainActivity.UpdateVersionOMS, on its own thread at each
+        /// start) offers a newer release; its download goes to the object store, which is not
+        /// there: the user is told.</summary>
+        [ProsodyFact]
+        public void J69NewerReleaseIsOfferedAndItsDownloadReachesTheObjectStore()
+        {
+            Home();
+            Web.Release(jobs.Store, "", "9.0", "apk/CalnoDor-9.0.apk", "修复问题\\n新增会诊");
+            try
+            {
+                MainActivity.Instance.UpdateVersionOMS();
+
+                Page popup = null;
+                Assert.True(jobs.Pump(() => (popup = PopupNavigation.Instance.PopupStack.LastOrDefault()) is PopupUpdateAPK));
+                jobs.Find<Label>(popup, l => l.Text == "V9.0");
+                jobs.Find<Label>(popup, l => l.Text == "修复问题\n新增会诊");
+                int toasts = jobs.Toasts.Length;
+                jobs.Tap(popup, "立即更新");
+
+                Assert.True(jobs.Pump(() => !PopupNavigation.Instance.PopupStack.Contains(popup)));
+                Assert.Contains("更新失败！", jobs.Toasts.Skip(toasts));
+            }
+            finally
+            {
+                foreach (var left in PopupNavigation.Instance.PopupStack.ToList())
+                    PopupNavigation.Instance.RemovePageAsync(left, false);
+            }
+        }
+
+        /// <summary>Signed in as the home tests' doctor (registered on first use), on the main page.</summary>
+        MainPage Home()
+        {
+            bool known;
+            lock (jobs.Store)
+                known = jobs.Store.Data.Accounts.Any(a => a.Name == Doctor);
+            if (!known)
+                jobs.Register(Doctor, Password);
+            if (!(UserAppVM.Instance.LoginState && WorkSpace.Instance.Jid?.User == Doctor
+                && Application.Current.MainPage is NavigationPage nav && nav.RootPage is MainPage))
+                return jobs.LogIn(Doctor, Password);
+            nav.PopToRootAsync(false);
+            Assert.True(jobs.Pump(() => jobs.Shown is MainPage));
+            return (MainPage)jobs.Shown;
+        }
+
+        /// <summary>The bottom tab bar's titles, in order.</summary>
+        static string[] Tabs(MainPage main) =>
+            Descendants(main).OfType<MedTabView>().Select(t => t.LblTitle.Text).ToArray();
+
+        static IEnumerable<Element> Descendants(Element root) =>
+            new[] { root }.Concat(((IElementController)root).LogicalChildren.SelectMany(Descendants));
+
+        void Tab(MainPage main, string title) => jobs.Tap(jobs.Find<MedTabView>(main, t => t.LblTitle.Text == title));
+
+        void Back()
+        {
+            ((NavigationPage)Application.Current.MainPage).PopAsync(false);
+            jobs.Pump(() => true);
+        }
+
+        /// <summary>The web view under root once it has its address.</summary>
+        MedWebView WebOf(Element root) => jobs.Find<MedWebView>(root, w => w.Uri != null);
+
+        /// <summary>A message of the page's script, {MethodName, Parameters}, a second after the last
+        /// (the app takes quicker ones of the same method for one repeated, ButtonHelp.WebIsFastClick).</summary>
+        void Send(MedWebView web, string method, object parameters)
+        {
+            jobs.Pump(() => DateTime.UtcNow > lastWebMessage.AddSeconds(1.1));
+            lastWebMessage = DateTime.UtcNow;
+            web.MobileReceiveScriptMessage(Newtonsoft.Json.JsonConvert.SerializeObject(new { MethodName = method, Parameters = parameters }));
+            jobs.Pump(() => true);
+        }
+
+        /// <summary>The medical portal's page opens the link in the app's browser.</summary>
+        OpenUrl Open(MainPage main, string url, string title)
+        {
+            Send(WebOf(main.MyWorkView), "OpenUrl", new { url, title });
+            Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl && jobs.Shown.Title == title));
+            return (OpenUrl)jobs.Shown;
+        }
+
+        /// <summary>Taps the title bar's scan icon with the device camera seeing the text.</summary>
+        void Scan(MainPage main, string text)
+        {
+            DependencyService.RegisterSingleton<IQrCodeScanningService>(new Camera(text));
+            try
+            {
+                jobs.Tap(main.TopTitle.ImgSaoYiSaoStack);
+            }
+            finally
+            {
+                DependencyService.Register<IQrCodeScanningService, QrCodeScanningService>();
+            }
+        }
+
+        /// <summary>
+        /// The address starts with the page's and goes on with the user's JID (base64) and a key
+        /// the storage service gave out for the user, then the rest.
+        /// </summary>
+        void AssertSigned(Uri uri, string start, string rest = "")
+        {
+            string jid = UserAppVM.Instance.MyJid;
+            string text = uri.OriginalString, head = start + "userJID=" + Convert.ToBase64String(Encoding.UTF8.GetBytes(jid)) + "&key=";
+            Assert.StartsWith(head, text);
+            Assert.EndsWith(rest, text);
+            string key = text.Substring(head.Length, text.Length - head.Length - rest.Length);
+            lock (jobs.Store)
+                Assert.Contains(jobs.Store.Codes, c => c.User == XmppAccounts.Node(jid) && c.Code == key);
+        }
+
+        /// <summary>The device camera: it sees the one code.</summary>
+        sealed class Camera : IQrCodeScanningService
+        {
+            readonly string text;
+
+            public Camera(string text) => this.text = text;
+
+            public Task<string> ScanAsync() => Task.FromResult(text);
+
+            public Task<string> ScanBarCodeAsync() => Task.FromResult(text);
+
+            public string DistinguishQRCode(string ImagePath) => "";
+        }
+
+        /// <summary>The signing SDK's answer to a certificate request.</summary>
+        sealed class SdkCertResult : CossReqCertResult
+        {
+            public override string ErrCode => "0";
+            public override string ErrMsg => "成功";
+            public override string MsspID => "M66";
+        }
+    }
+}

@@ -4,8 +4,12 @@
 // ([Activity(MainLauncher = true)] SplashScreen) is started with the launcher's intent. Each
 // activity the app starts (Context.StartActivity) is made on the main thread with its intent and
 // taken through OnCreate, OnStart and OnResume, or straight to OnDestroy when it finishes in
-// OnCreate. Run as a program, the main loop then runs until Ctrl+C or SIGTERM.
+// OnCreate; one that finishes later is destroyed then. Each service the app starts
+// (Context.StartForegroundService) is made on the main thread and created once, then given each
+// start command (OnStartCommand) until it is stopped (Context.StopService: OnDestroy). Run as a
+// program, the main loop then runs until Ctrl+C or SIGTERM.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Runtime.InteropServices;
 using Android.App;
@@ -22,6 +26,9 @@ namespace AndroidHost
 	public class Host : Instrumentation
 	{
 		readonly Handler main = new Handler (Looper.MainLooper);
+		readonly Dictionary<Type, Service> services = new Dictionary<Type, Service> ();
+		readonly HashSet<Activity> running = new HashSet<Activity> ();
+		int startId;
 
 		/// <summary>Raised on the main thread after an activity is resumed.</summary>
 		public event Action<Activity> ActivityResumed;
@@ -64,8 +71,51 @@ namespace AndroidHost
 				}
 				CallActivityOnStart (activity);
 				CallActivityOnResume (activity);
+				lock (running)
+					running.Add (activity);
 				ActivityResumed?.Invoke (activity);
 			});
+		}
+
+		public override void ExecFinishActivity (Activity activity)
+		{
+			lock (running)
+				if (!running.Remove (activity))
+					return;
+			main.Post (() => CallActivityOnDestroy (activity));
+		}
+
+		public override void ExecStartService (Context who, Intent intent)
+		{
+			main.Post (() => {
+				Type type = intent.ComponentType ?? intent.ClassType;
+				Service service;
+				bool made = false;
+				lock (services)
+					if (made = !services.TryGetValue (type, out service))
+						services [type] = service = (Service) Activator.CreateInstance (type);
+				if (made)
+					service.OnCreate ();
+				service.OnStartCommand (intent, 0, ++startId);
+			});
+		}
+
+		public override bool ExecStopService (Context who, Intent intent)
+		{
+			Type type = intent.ComponentType ?? intent.ClassType;
+			Service service;
+			lock (services)
+				if (!services.Remove (type, out service))
+					return false;
+			main.Post (service.OnDestroy);
+			return true;
+		}
+
+		/// <summary>The running service of that class, or null.</summary>
+		public Service RunningService (Type type)
+		{
+			lock (services)
+				return services.TryGetValue (type, out Service service) ? service : null;
 		}
 
 		/// <summary>The page shown: a navigation page's current page.</summary>

@@ -16,9 +16,10 @@ namespace IMStorageService
             return D.Vcards.FirstOrDefault(v => Same(v.UserJID, userJid));
         }
 
+        /// <summary>A new vCard; without a photo yet, its PhotoUrl is empty.</summary>
         VcardInformation NewVcard(string userJid, string nickName, string telephone)
         {
-            var vcard = new VcardInformation { ID = store.NextId(), UserJID = userJid, NickName = nickName ?? XmppAccounts.Node(userJid), Telephone = telephone };
+            var vcard = new VcardInformation { ID = store.NextId(), UserJID = userJid, NickName = nickName ?? XmppAccounts.Node(userJid), Telephone = telephone, PhotoUrl = "" };
             Touch((s, t) => { vcard.DateTimeStamp = s; vcard.UpdDate = t; });
             return vcard;
         }

@@ -84,10 +84,12 @@ namespace IMStorageService
             });
         }
 
+        /// <summary>The user's work logs written in the period, newest first; DateTime.MinValue leaves that end open.</summary>
         public ObservableCollection<IMWorkLOG> GetWorkLogsByPageTS(string sUserJID, DateTime sStart, DateTime sEnd, int nPageNo, int nPageSize, string sTimeSpan)
         {
             return Read(() => new ObservableCollection<IMWorkLOG>(Page(D.WorkLogs
-                .Where(l => Same(l.FromJID, sUserJID) && l.Deleted == "F" && l.MsgTime >= sStart && l.MsgTime <= sEnd && Store.After(l.DateTimeStamp, sTimeSpan))
+                .Where(l => Same(l.FromJID, sUserJID) && l.Deleted == "F" && (sStart == DateTime.MinValue || l.MsgTime >= sStart)
+                    && (sEnd == DateTime.MinValue || l.MsgTime <= sEnd) && Store.After(l.DateTimeStamp, sTimeSpan))
                 .OrderByDescending(l => l.MsgTime), nPageNo, nPageSize)));
         }
 

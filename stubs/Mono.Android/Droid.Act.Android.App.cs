@@ -79,14 +79,27 @@ namespace Android.App
 			ContentView = view;
 		}
 
-		// Only views of a content view set as a view can be found: a layout id inflates nothing.
+		// Only views of a content view set as a view can be found: a layout id inflates nothing,
+		// but a view of it looked up by its type is made then (once per id), blank.
 		public virtual View FindViewById (int id) => ContentView?.FindViewById (id);
 
-		public T FindViewById<T> (int id) where T : View => FindViewById (id) as T;
+		public T FindViewById<T> (int id) where T : View
+		{
+			T found = FindViewById (id) as T;
+			if (found != null || ContentLayoutId == 0)
+				return found;
+			layoutViews ??= new Dictionary<int, View> ();
+			if (!layoutViews.TryGetValue (id, out View view))
+				layoutViews [id] = view = (View) Activator.CreateInstance (typeof (T), (Context) this);
+			return view as T;
+		}
+		Dictionary<int, View> layoutViews;
 
+		// The host destroys an activity that finishes after it started (Instrumentation.Host).
 		public virtual void Finish ()
 		{
 			IsFinishing = true;
+			Instrumentation.Host?.ExecFinishActivity (this);
 		}
 
 		public FragmentManager FragmentManager => fragmentManager ??= new FragmentManager ();

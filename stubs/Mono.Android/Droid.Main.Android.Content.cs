@@ -1,5 +1,6 @@
 // Stand-in for the Android host (Mono.Android): only the members the project calls.
-// Services are not run: starting or stopping one does nothing. Registered receivers are kept
+// Starting or stopping a service hands its intent to the host's Instrumentation (as StartActivity
+// does), which runs it; with none set, nothing is started. Registered receivers are kept
 // with their filters; nothing broadcasts to them. Resources hold no platform values (0, false).
 using System;
 using System.Collections.Generic;
@@ -23,9 +24,13 @@ namespace Android.Content
 			return null;
 		}
 
-		public virtual ComponentName StartForegroundService (Intent service) => null;
+		public virtual ComponentName StartForegroundService (Intent service)
+		{
+			Android.App.Instrumentation.Host?.ExecStartService (this, service);
+			return null;
+		}
 
-		public virtual bool StopService (Intent service) => false;
+		public virtual bool StopService (Intent service) => Android.App.Instrumentation.Host?.ExecStopService (this, service) ?? false;
 
 		// A service by its class (Context.getSystemService(Class)): found by its service name.
 		public Java.Lang.Object GetSystemService (Java.Lang.Class serviceClass)

@@ -1,7 +1,8 @@
 // Stand-in for the Android host (Mono.Android): what the host's start program (stubs/AndroidHost)
 // drives the app's components with, as Android's system does through Instrumentation: it calls
-// the application's and the activities' lifecycle methods, and Context.StartActivity hands its
-// intent to the host's Instrumentation (Instrumentation.Host); with none set, nothing is started.
+// the application's and the activities' lifecycle methods, and Context.StartActivity (and
+// StartForegroundService, StopService) hands its intent to the host's Instrumentation
+// (Instrumentation.Host); with none set, nothing is started.
 using Android.Content;
 using Android.OS;
 
@@ -13,6 +14,14 @@ namespace Android.App
 		public static Instrumentation Host { get; set; }
 
 		public virtual void ExecStartActivity (Context who, Intent intent) { }
+
+		/// <summary>An activity finished: the host destroys it when it runs it.</summary>
+		public virtual void ExecFinishActivity (Activity activity) { }
+
+		public virtual void ExecStartService (Context who, Intent intent) { }
+
+		/// <summary>Stops the service the intent names; true when it was running.</summary>
+		public virtual bool ExecStopService (Context who, Intent intent) => false;
 
 		public void CallApplicationOnCreate (Application app) => app.OnCreate ();
 

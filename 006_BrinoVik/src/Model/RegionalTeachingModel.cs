@@ -11,6 +11,7 @@ namespace BrinoVik.Model
         public string URL { get; set; }
         public string MeetURL { get; set; }
         public string MeetingVideoUrl { get; set; }
-        public string TalkRoomJid { get; set; }
+        /// <summary>The group's chat room, as the other group pages name it: user@conference.domain.</summary>
+        public string TalkRoomJid => GroupJID.Split('@')[0] + "@conference." + GroupJID.Split('@')[1];
     }
 }

@@ -89,7 +89,9 @@ namespace BrinoVik.ViewModel
 
         #region lists
         public ObservableCollection<MedFriend> MedFriends { get; set; } = new ObservableCollection<MedFriend>();
-        public ObservableCollection<MedFriend> WorkStations { get; set; } = new ObservableCollection<MedFriend>();
+        private ObservableCollection<MedFriend> workStations = new ObservableCollection<MedFriend>();
+        /// <summary>The workstation pages replace the list to re-sort it; their bound lists follow.</summary>
+        public ObservableCollection<MedFriend> WorkStations { get => workStations; set => SetProperty(ref workStations, value); }
         public ObservableCollection<MedFriend> XmppMedFriends { get; set; } = new ObservableCollection<MedFriend>();
 
         /// <summary>

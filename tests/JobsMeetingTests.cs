@@ -1,0 +1,501 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using BrinoVik;
+using BrinoVik.DataBase;
+using BrinoVik.Model;
+using BrinoVik.Droid;
+using BrinoVik.Droid.YunWuService;
+using BrinoVik.UserControls;
+using BrinoVik.ViewModel;
+using IMStorageService;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Xamarin.Forms;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The meeting, teaching, workstation and work-log jobs (J55–J63 of the jobs list) as a doctor
+    /// does them in the app. The video SDK has only a plain stand-in (its calls do nothing): a test
+    /// follows the app up to it and plays its callbacks into MainActivity where the job goes on.
+    /// </summary>
+    [Collection("Jobs")]
+    public class JobsMeetingTests : IDisposable
+    {
+        readonly JobsFixture jobs;
+        DateTime lastBridge;
+
+        public JobsMeetingTests(JobsFixture jobs) => this.jobs = jobs;
+
+        /// <summary>Back to the home page, as the user goes before the next job (the app keeps some pages).</summary>
+        public void Dispose()
+        {
+            var popups = Rg.Plugins.Popup.Services.PopupNavigation.Instance;
+            foreach (var popup in popups.PopupStack.ToList())
+                popups.RemovePageAsync(popup, false);
+            if (Application.Current?.MainPage is NavigationPage nav && nav.Navigation.NavigationStack.Count > 1)
+                nav.PopToRootAsync(false);
+            jobs.Pump(() => popups.PopupStack.Count == 0 && !(Application.Current?.MainPage is NavigationPage n && n.Navigation.NavigationStack.Count > 1), 2);
+        }
+
+        [ProsodyFact]
+        public void J55CreateMeetingFromTheMedicalPortal()
+        {
+            jobs.Register("doctorj55", "pa55word");
+            MainPage main = jobs.LogIn("doctorj55", "pa55word");
+            List<string> entered = null;
+            EventHandler enter = (s, e) => entered = ((LansaRenEventArgs)e).Args;
+            App.YunWuJoinMyRoomEvent += enter;
+            try
+            {
+                Bridge(Portal(main), "CreateYunWuMeeting");
+                Assert.True(jobs.Pump(() => entered != null));
+            }
+            finally
+            {
+                App.YunWuJoinMyRoomEvent -= enter;
+            }
+
+            // The room the portal made is entered as its host, camera and microphone on.
+            string room = entered[0];
+            Meeting meeting = Web.FindMeeting(jobs.Store, room);
+            Assert.Equal("doctorj55@localhost", meeting.HostJid);
+            Assert.Equal(new[] { room, "", "True", "True", "doctorj55@localhost", room }, entered.Take(6));
+            Assert.Contains(room, MeetingSetVM.Instance.GetMeetingNumInfo("doctorj55@localhost").Select(n => n.SetInfo));
+
+            // The SDK signs in and enters the room, later leaves it: the portal hears both.
+            YunWuLoginHelper.Instance.OnLoginSuccess();
+            MainActivity.Instance.OnEnterYunWuRoomSuccess(room);
+            Assert.True(jobs.Pump(() => Web.FindMeeting(jobs.Store, room).Present.Contains("doctorj55@localhost")));
+            Assert.True(Web.FindMeeting(jobs.Store, room).Started);
+            // While its video activity runs, the meeting keeps a foreground service up.
+            var host = (AndroidHost.Host)Android.App.Instrumentation.Host;
+            MainActivity.Instance.OnVideoActivityStateChange(1);
+            Assert.True(jobs.Pump(() => MicNotificationService.IsStarted));
+            MainActivity.Instance.OnVideoActivityStateChange(0);
+            Assert.True(jobs.Pump(() => !MicNotificationService.IsStarted && host.RunningService(typeof(MicNotificationService)) == null));
+            MainActivity.Instance.OnExitYunWuRoom(room);
+            Assert.True(jobs.Pump(() => Web.FindMeeting(jobs.Store, room).Present.Count == 0));
+        }
+
+        [ProsodyFact]
+        public void J55JoinMeetingByNumberOnceItsHostIsIn()
+        {
+            jobs.Register("doctorj55b", "pa55word");
+            string room = JObject.Parse(Post("CreateYunWuPath", ("theme", "Ward round"), ("starttime", "2024-01-01 08:00:00"), ("thehost", "Host"), ("userjid", "hostj55@localhost")))["data"]["roomid"].ToString();
+            MainPage main = jobs.LogIn("doctorj55b", "pa55word");
+            Bridge(Portal(main), "WebJoinYunWuMeeting");
+            Assert.True(jobs.Pump(() => jobs.Shown is JoinMeetingPage));
+            var page = (JoinMeetingPage)jobs.Shown;
+            List<string> joined = null;
+            EventHandler join = (s, e) => joined = ((LansaRenEventArgs)e).Args;
+            App.JoinYunWuMeetEvent += join;
+            try
+            {
+                // Before its host comes in, the meeting is refused.
+                page.EntRoomNum.Text = room;
+                jobs.Tap(jobs.Find<Button>(page, b => b.Text == "加入会议"));
+                Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "会议未开始，暂时无法加入！"));
+                Assert.Null(joined);
+
+                Post("YunWuJoinPath", ("roomid", room), ("userName", "Host"), ("userjid", "hostj55@localhost"));
+                jobs.Tap(jobs.Find<Button>(page, b => b.Text == "加入会议"));
+                Assert.True(jobs.Pump(() => joined != null));
+            }
+            finally
+            {
+                App.JoinYunWuMeetEvent -= join;
+            }
+            Assert.Equal(new[] { room, "", "", "True", "True", "hostj55@localhost", "Ward round" }, joined.Take(7));
+            Assert.Equal(room, MeetingSetVM.Instance.GetMeetingNumInfo("doctorj55b@localhost").First().SetInfo);
+
+            // Back on the page later, the number is picked from the history.
+            page.Navigation.PopAsync();
+            Assert.True(jobs.Pump(() => jobs.Shown is MainPage));
+            page.EntRoomNum.Text = "";
+            Bridge(Portal(main), "WebJoinYunWuMeeting");
+            Assert.True(jobs.Pump(() => jobs.Shown == page));
+            jobs.Tap(page.ImgHistoryMeeting);
+            var popup = Assert.IsType<MeetingNumHistoryPopu>(Popup());
+            var history = jobs.Find<ListView>(popup);
+            history.SelectedItem = ((IEnumerable<UserSetInfo>)history.ItemsSource).Single(n => n.SetInfo == room);
+            Assert.True(jobs.Pump(() => page.EntRoomNum.Text == room && Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.Count == 0));
+        }
+
+        [ProsodyFact]
+        public void J56OralEndoscopePreviewFromTheMenu()
+        {
+            jobs.Register("doctorj56", "pa55word");
+            MainPage main = jobs.LogIn("doctorj56", "pa55word");
+            string opened = null;
+            EventHandler open = (s, e) => opened = (string)s;
+            App.OpenUsbCameraEnent += open;
+            try
+            {
+                // The menu's renderer hands over the item picked.
+                main.TopTitle.ImgMore.MenuItemClick("口腔镜预览");
+                Assert.True(jobs.Pump(() => opened != null));
+            }
+            finally
+            {
+                App.OpenUsbCameraEnent -= open;
+            }
+            Assert.Equal("口腔镜预览", opened);
+        }
+
+        [ProsodyFact]
+        public void J57RegionalTeachingDiscussionAndQuestion()
+        {
+            using Peer teacher = jobs.Peer("teacherj57", "pa55word");
+            jobs.Register("doctorj57", "pa55word");
+            var group = Service.CreateGroupAndGetGroup(teacher.Jid, "Regional teaching", "", ObdaTra.IMService.GROUP_TYPE.DISCUSSIONGROUP, ObdaTra.IMService.CLINIC_TYPE.NOTCLINIC,
+                new System.Collections.ObjectModel.ObservableCollection<string> { "doctorj57@localhost" });
+            string room = group.Jid.Split('@')[0] + "@conference.localhost";
+            Enter(teacher, room);
+            MainPage main = jobs.LogIn("doctorj57", "pa55word");
+
+            Bridge(Portal(main), "RegionalTeaching", new { GroupJID = group.Jid, MeetingName = "Regional teaching", MeetingID = "T57", Url = "http://127.0.0.1:8080/Ask?id=T57",
+                MeetingUrl = "http://127.0.0.1:8080/Agenda?id=T57", MeetingVideoUrl = "http://127.0.0.1:8080/Live?id=T57" });
+            Assert.True(jobs.Pump(() => jobs.Shown is RegionalTeachingVideoPlay));
+            var page = (RegionalTeachingVideoPlay)jobs.Shown;
+            Assert.NotNull(jobs.Find<MedWebView>(page, w => w.Uri?.ToString() == "http://127.0.0.1:8080/Live?id=T57"));
+            Assert.Equal(room, UserAppVM.Instance.CurrentMedSession.RoomJid);
+
+            // The online discussion: the message goes to the teaching's room and its log.
+            jobs.Tap(page, "在线讨论");
+            jobs.Tap(jobs.Find<Button>(page, b => b.Text == "请输入"));
+            jobs.Find<Entry>(page, e => e.Placeholder == "请输入").Text = "Is the slide on screen?";
+            jobs.Tap(jobs.Find<Button>(page, b => b.Text == "发送"));
+            Assert.True(jobs.Pump(() => teacher.Messages.Any(m => m.From?.Bare == room && m.Body == "MESSAGE_Is the slide on screen?")));
+            lock (jobs.Store)
+                Assert.Contains(jobs.Store.Data.GroupMessages, m => m.GroupJid == group.Jid && m.MemberJid == "doctorj57@localhost" && m.MsgBody == "MESSAGE_Is the slide on screen?");
+
+            // A question to the teacher, from the question page's popup.
+            jobs.Tap(page, "现场提问");
+            Bridge(page.WebQuestion, "RegionalTeachingAskPopup");
+            var popup = Assert.IsType<RegionalTeachingAskPopup>(Popup());
+            jobs.Find<MedEditor>(popup).Text = "Which dose for children?";
+            jobs.Find<MedButton>(popup, b => b.Text == "确定").SendMedClick();
+            Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "提交成功！"));
+            var asked = Assert.Single(Web.QuestionsAsked(jobs.Store, "T57"));
+            Assert.Equal(("doctorj57@localhost", "Which dose for children?"), (asked.UserJID, asked.Question));
+        }
+
+        [ProsodyFact]
+        public void J58MeetingLiveVideoWithDiscussion()
+        {
+            using Peer host = jobs.Peer("hostj58", "pa55word");
+            jobs.Register("doctorj58", "pa55word");
+            var group = Service.CreateGroupAndGetGroup(host.Jid, "Live meeting", "", ObdaTra.IMService.GROUP_TYPE.DISCUSSIONGROUP, ObdaTra.IMService.CLINIC_TYPE.NOTCLINIC,
+                new System.Collections.ObjectModel.ObservableCollection<string> { "doctorj58@localhost" });
+            string room = group.Jid.Split('@')[0] + "@conference.localhost";
+            Enter(host, room);
+            MainPage main = jobs.LogIn("doctorj58", "pa55word");
+            Assert.True(jobs.Pump(() => main.TeachTab != null));
+            jobs.Tap(main.TeachTab);
+            MedWebView teaching = jobs.Find<MedWebView>(main, w => w.Uri?.AbsolutePath == "/TeachPath");
+
+            Bridge(teaching, "MeetingPlay", new { groupJID = group.Jid, MeetingName = "Live meeting", url = "http://127.0.0.1:8080/Live?id=M58",
+                MeetingProfile = "http://127.0.0.1:8080/Profile?id=M58", PatientInfo = "http://127.0.0.1:8080/Patient?id=M58", ExpertIntroduction = "http://127.0.0.1:8080/Experts?id=M58" });
+            Assert.True(jobs.Pump(() => jobs.Shown is WebViewVideoPlay));
+            Page page = jobs.Shown;
+            Assert.NotNull(jobs.Find<MedWebView>(page, w => w.Uri?.ToString() == "http://127.0.0.1:8080/Live?id=M58"));
+
+            jobs.Tap(page, "在线交流");
+            jobs.Tap(jobs.Find<Button>(page, b => b.Text == "请输入"));
+            jobs.Find<Entry>(page, e => e.Placeholder == "请输入交流内容").Text = "Good morning";
+            jobs.Tap(jobs.Find<Button>(page, b => b.Text == "发送"));
+            Assert.True(jobs.Pump(() => host.Messages.Any(m => m.From?.Bare == room && m.Body == "MESSAGE_Good morning")));
+        }
+
+        [ProsodyFact]
+        public void J59PolyvVideoSharedStartsTheMeetingService()
+        {
+            jobs.Register("doctorj59", "pa55word");
+            MainPage main = jobs.LogIn("doctorj59", "pa55word");
+            Bridge(Portal(main), "PlayPolyvVideo", new { url = "http://127.0.0.1:8080/Polyv?vid=59", title = "Course 59" });
+            Assert.True(jobs.Pump(() => jobs.Shown is PolvVideoPlayPage));
+            MedPolyvWebView player = jobs.Find<MedPolyvWebView>(jobs.Shown, w => w.Uri?.AbsolutePath == "/Polyv");
+            // The video page is opened as the user: the JID and a key from the storage service.
+            Assert.StartsWith("vid=59&userJID=" + BrinoVik.Http.Tools.StringtoBase64("doctorj59@localhost") + "&key=", player.Uri.Query.TrimStart('?'));
+
+            Bridge(player, "Share", new { url = "http://127.0.0.1:8080/Polyv?vid=59" });
+            Choose("微信好友");
+            var host = (AndroidHost.Host)Android.App.Instrumentation.Host;
+            Assert.True(jobs.Pump(() => MicNotificationService.IsStarted));
+            Assert.Equal("正在会议中...", host.RunningService(typeof(MicNotificationService)).ForegroundNotification.ContentText);
+        }
+
+        [ProsodyFact]
+        public void J60MyWorkstationPlaysAndShutsDown()
+        {
+            using Peer station = jobs.Peer("wardj60_rcv", "pa55word");
+            jobs.Register("doctorj60", "pa55word");
+            Service.AddUserToCatalogBackModel("doctorj60@localhost", station.Jid, "W", "我的工作站");
+            MainPage main = jobs.LogIn("doctorj60", "pa55word");
+
+            Bridge(Portal(main), "MyWorkStation");
+            Assert.True(jobs.Pump(() => jobs.Shown is MyWorkStationPage));
+            var page = (MyWorkStationPage)jobs.Shown;
+            MedFriend row = null;
+            Assert.True(jobs.Pump(() => (row = UserAppVM.Instance.WorkStations.FirstOrDefault(w => w.UserJID == station.Jid)) != null));
+            Assert.Contains(App.DBHelper.SelectTableData<M_IMCatalogUsers>("select * from M_IMCatalogUsers"), u => u.UserJID == station.Jid && u.OwnerJID == "doctorj60@localhost");
+
+            Select(page.WorkStationList, row);
+            Choose("开始播放");
+            Assert.True(jobs.Pump(() => station.Messages.Any(m => m.Body == "StartRegionalTeachingVideo")));
+
+            Select(page.WorkStationList, row);
+            Choose("关机");
+            jobs.Answer(true);
+            Assert.True(jobs.Pump(() => station.Messages.Any(m => m.Body == "RegionalTeachingShutdown")));
+        }
+
+        [ProsodyFact]
+        public void J60WorkstationAdministratorHandsOverTheRole()
+        {
+            jobs.Register("doctorj60b", "pa55word");
+            Service.AddUserToCatalogBackModel("doctorj60b@localhost", "cloudj60@localhost", "W", "我的工作站");
+            Post("AddCloudWSManageUser", ("WorkStationJid", "cloudj60@localhost"), ("UserJid", "doctorj60b@localhost"), ("UserRole", Web.CloudAdminRole), ("UserName", "doctorj60b"), ("SID", "S60"));
+            Post("AddCloudWSManageUser", ("WorkStationJid", "cloudj60@localhost"), ("UserJid", "nursej60@localhost"), ("UserRole", "普通用户"), ("UserName", "nursej60"), ("SID", "S60"));
+            MainPage main = jobs.LogIn("doctorj60b", "pa55word");
+            Bridge(Portal(main), "MyWorkStation");
+            Assert.True(jobs.Pump(() => jobs.Shown is MyWorkStationPage));
+            var stations = ((MyWorkStationPage)jobs.Shown).WorkStationList;
+            MedFriend row = null;
+            Assert.True(jobs.Pump(() => (row = UserAppVM.Instance.WorkStations.FirstOrDefault(w => w.UserJID == "cloudj60@localhost")) != null));
+
+            // The row's settings icon opens the workstation's members.
+            var cell = (ViewCell)stations.TemplatedItems[UserAppVM.Instance.WorkStations.IndexOf(row)];
+            jobs.Tap(jobs.Find<StackLayout>(cell.View, l => l.GestureRecognizers.Count > 0));
+            Assert.True(jobs.Pump(() => jobs.Shown is WorkStationUserManagePage));
+            Page members = jobs.Shown;
+            Button transfer = jobs.Find<Button>(members, b => b.Text == "移交管理员");
+            jobs.Tap(transfer);
+            var popup = Assert.IsType<PopupTransferWKAdmin>(Popup());
+            var users = jobs.Find<ListView>(popup);
+            users.SelectedItem = ((IEnumerable<WorkStationUserModel>)users.ItemsSource).Single(u => u.WKUserJid == "nursej60@localhost");
+            jobs.Tap(jobs.Find<Button>(popup, b => b.Text == "确定"));
+
+            Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "移交管理员成功！"));
+            Assert.Equal(new[] { ("doctorj60b@localhost", "普通用户"), ("nursej60@localhost", Web.CloudAdminRole) },
+                Web.CloudMembers(jobs.Store, "cloudj60@localhost").Select(m => (m.UserJid, m.UserRole)).OrderBy(m => m.UserJid));
+            // No longer the administrator: the actions are gone.
+            Assert.True(jobs.Pump(() => !((VisualElement)transfer.Parent).IsVisible));
+        }
+
+        [ProsodyFact]
+        public void J61RegisterWorkstationByQR()
+        {
+            using Peer station = jobs.Peer("wsj61", "pa55word");
+            jobs.Register("doctorj61", "pa55word");
+            Post("RegisterRTWorkStationURL", ("CurrentUserJID", "otherj61@localhost"), ("WkStationJID", "takenj61@localhost"), ("StationName", "Taken"));
+            MainPage main = jobs.LogIn("doctorj61", "pa55word");
+
+            // A workstation registered to another doctor is refused.
+            Scan(main, QR(new { Type = "RegisterWorkStation", WorkStationJid = "takenj61@localhost", WorkStationName = "Taken" }));
+            Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "注册失败！工作站已被注册"));
+
+            Scan(main, QR(new { Type = "RegisterWorkStation", WorkStationJid = station.Jid, WorkStationName = "Ward 61" }));
+            Assert.True(jobs.Pump(() => station.Messages.Any(m => m.Body.StartsWith("EMEBEDED_"))));
+            Assert.Equal("doctorj61@localhost", Web.WorkStationOwner(jobs.Store, station.Jid));
+            JObject told = JObject.Parse(station.Messages.First(m => m.Body.StartsWith("EMEBEDED_")).Body.Substring("EMEBEDED_".Length));
+            Assert.Equal(("RegisterWorkStationSuccess", "doctorj61@localhost"), ((string)told["CommandType"], (string)told["UserJid"]));
+            Assert.Contains("注册成功！", jobs.Toasts);
+        }
+
+        [ProsodyFact]
+        public void J61BindCloudWorkstationAsksItsAdministrator()
+        {
+            using Peer admin = jobs.Peer("adminj61", "pa55word");
+            jobs.Register("doctorj61b", "pa55word");
+            Post("AddCloudWSManageUser", ("WorkStationJid", "cloudj61@localhost"), ("UserJid", admin.Jid), ("UserRole", Web.CloudAdminRole), ("UserName", "adminj61"), ("SID", "S61"));
+            MainPage main = jobs.LogIn("doctorj61b", "pa55word");
+            string qr = QR(new { Type = "BindCloudWorkStation", WorkStationJid = "cloudj61@localhost", WorkStationName = "Cloud 61", AdminUser = "adminj61", WorkStationServiceID = "S61" });
+
+            // The administrator needs the applicant's real name.
+            Scan(main, qr);
+            jobs.Answer(true);
+            Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "请在修改资料中设置姓名"));
+            lock (jobs.Store)
+                jobs.Store.Data.Vcards.Single(v => v.UserJID == "doctorj61b@localhost").FullName = "Li Ming";
+
+            Scan(main, qr);
+            jobs.Answer(true);
+            Assert.True(jobs.Pump(() => admin.Messages.Any(m => m.Body.StartsWith("LansaRenMessage_"))));
+            JObject asked = JObject.Parse(admin.Messages.First(m => m.Body.StartsWith("LansaRenMessage_")).Body.Substring("LansaRenMessage_".Length));
+            Assert.Equal(("ApplyBindCloudWorkStation", "doctorj61b@localhost", "Li Ming", "cloudj61@localhost", "S61"),
+                ((string)asked["Type"], (string)asked["ApplyJid"], (string)asked["ApplyName"], (string)asked["WorkStationJid"], (string)asked["SID"]));
+            lock (jobs.Store)
+                Assert.Contains(jobs.Store.Data.SysMessages, m => m.FromJID == "doctorj61b@localhost" && m.ToJID == admin.Jid && m.ID.ToString() == (string)asked["MessageID"]);
+        }
+
+        [ProsodyFact]
+        public void J61AdministratorBindsACloudWorkstation()
+        {
+            using Peer station = jobs.Peer("cloudj61c", "pa55word");
+            jobs.Register("doctorj61c", "pa55word");
+            MainPage main = jobs.LogIn("doctorj61c", "pa55word");
+            lock (jobs.Store)
+                jobs.Store.Data.Vcards.Single(v => v.UserJID == "doctorj61c@localhost").FullName = "Wang Fang";
+
+            Scan(main, QR(new { Type = "AdminBindCloudWorkStation", WorkStationJid = station.Jid, WorkStationName = "Cloud 61c", WorkStationServiceID = "S61c" }));
+            jobs.Answer(true);
+            Assert.True(jobs.Pump(() => station.Messages.Any(m => m.Body.StartsWith("LansaRenMessage_"))));
+            var admin = Assert.Single(Web.CloudMembers(jobs.Store, station.Jid));
+            Assert.Equal(("doctorj61c@localhost", Web.CloudAdminRole, "S61c"), (admin.UserJid, admin.UserRole, admin.SID));
+            JObject told = JObject.Parse(station.Messages.First(m => m.Body.StartsWith("LansaRenMessage_")).Body.Substring("LansaRenMessage_".Length));
+            JObject bind = JObject.Parse(BrinoVik.Http.Tools.Base64toString((string)told["Content"]));
+            Assert.Equal(("BindCloudWorkStation", "doctorj61c@localhost", "Wang Fang"), ((string)bind["CommandType"], (string)bind["UserJid"], (string)bind["Name"]));
+            Assert.Contains("绑定工作站请求已发送！", jobs.Toasts);
+        }
+
+        [ProsodyFact]
+        public void J62ScreenProjectionReachesTheWorkstation()
+        {
+            using Peer screen = jobs.Peer("screenj62", "pa55word");
+            jobs.Register("doctorj62", "pa55word");
+            MainPage main = jobs.LogIn("doctorj62", "pa55word");
+
+            Scan(main, QR(new { Type = "ProjectionPatientInfo", WorkStationJid = screen.Jid }));
+            Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl));
+            MedWebView cases = jobs.Find<MedWebView>(jobs.Shown, w => w.Uri?.AbsolutePath == "/ProjectionPatientInfoPath");
+            Assert.Equal("?userJID=" + BrinoVik.Http.Tools.StringtoBase64("doctorj62@localhost"), cases.Uri.Query);
+
+            Bridge(cases, "ScreenProjection", new { url = "http://127.0.0.1:8080/Case?id=62", title = "Case 62" });
+            Assert.True(jobs.Pump(() => screen.Messages.Any(m => m.Body.StartsWith("MedCareMessage_"))));
+            JObject shown = JObject.Parse(screen.Messages.First(m => m.Body.StartsWith("MedCareMessage_")).Body.Substring("MedCareMessage_".Length));
+            Assert.Equal(("ScreenProjection", "WebUrl", "http://127.0.0.1:8080/Case?id=62", "Case 62"),
+                ((string)shown["Type"], (string)shown["ChildType"], (string)shown["ShowUrl"], (string)shown["Title"]));
+            Assert.Contains("投屏信息已发送！", jobs.Toasts);
+        }
+
+        [ProsodyFact]
+        public void J63WorkLogListsAddsAPhotoAndDeletes()
+        {
+            jobs.Register("doctorj63", "pa55word");
+            // Written earlier on another device.
+            var earlier = Service.SaveWorkLog(new ObdaTra.IMService.IMWorkLOG { FromJID = "doctorj63@localhost", MsgBody = "MESSAGE_Morning rounds" });
+            MainPage main = jobs.LogIn("doctorj63", "pa55word");
+            Bridge(Portal(main), "WorkLog");
+            Assert.True(jobs.Pump(() => jobs.Shown is WorkLogPage));
+            var list = jobs.Find<MedListView>(jobs.Shown);
+            Assert.True(jobs.Pump(() => Logs().Any(l => l.ID == earlier.ID)));
+            Assert.Single(App.DBHelper.SelectTableData<M_IMWorkLOG>("select * from M_IMWorkLOG where ID=?", earlier.ID));
+
+            // A photo log: the picture the page took goes up as a file, then as a log.
+            string photo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "worklog63.jpg");
+            System.IO.File.WriteAllBytes(photo, Enumerable.Range(0, 3000).Select(i => (byte)i).ToArray());
+            App.SaveWorkLogFile("PHOTO", photo, "0");
+            ObdaTra.IMService.IMWorkLOG stored = null;
+            Assert.True(jobs.Pump(() => (stored = StoredLogs().FirstOrDefault(l => l.MsgBody.StartsWith("PHOTO_"))) != null));
+            JObject body = JObject.Parse(stored.MsgBody.Substring("PHOTO_".Length));
+            Assert.Equal(("worklog63", ".jpg"), ((string)body["name"], (string)body["SuffixName"]));
+            lock (jobs.Store)
+                Assert.Contains(jobs.Store.Data.Files, f => f.ID.ToString() == (string)body["id"] && f.FileName == "worklog63.jpg");
+            Assert.True(jobs.Pump(() => Logs().Any(l => l.ID == stored.ID)));
+            Assert.Equal(photo, Assert.Single(App.DBHelper.SelectTableData<M_IMWorkLOG>("select * from M_IMWorkLOG where ID=?", stored.ID)).LocalUrl);
+
+            // A long press deletes a log, once confirmed.
+            list.FireLongTappedEvent(0, Logs().FindIndex(l => l.ID == earlier.ID));
+            jobs.Answer(true);
+            Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "删除成功！"));
+            Assert.Equal("T", StoredLogs(true).Single(l => l.ID == earlier.ID).Deleted);
+            Assert.DoesNotContain(Logs(), l => l.ID == earlier.ID);
+            Assert.Empty(App.DBHelper.SelectTableData<M_IMWorkLOG>("select * from M_IMWorkLOG where ID=?", earlier.ID));
+            System.IO.File.Delete(photo);
+        }
+
+        /// <summary>The peer makes the group's chat room and is in it.</summary>
+        void Enter(Peer peer, string room)
+        {
+            peer.Xmpp.CreateRoom(room, peer.Jid.Split('@')[0], new string[0], true, "", "");
+            Assert.True(jobs.Pump(() => peer.Presences.Any(p => p.From?.Bare == room)), "not in " + room);
+        }
+
+        /// <summary>The work logs the page lists.</summary>
+        List<agsXMPP.LansaRen.MedChatItem> Logs() => UserAppVM.Instance.IMWorkLOGs.Cast<agsXMPP.LansaRen.MedChatItem>().ToList();
+
+        /// <summary>doctorj63's work logs on the storage service.</summary>
+        List<ObdaTra.IMService.IMWorkLOG> StoredLogs(bool deleted = false)
+        {
+            lock (jobs.Store)
+                return jobs.Store.Data.WorkLogs.Where(l => l.FromJID == "doctorj63@localhost" && (deleted || l.Deleted == "F")).Select(Store.Copy).ToList();
+        }
+
+        /// <summary>The storage service, for what other people's clients do there.</summary>
+        IIMStorageContract Service => new StorageService(jobs.Store, JobsFixture.Domain, new Microsoft.AspNetCore.Http.HttpContextAccessor());
+
+        /// <summary>A workstation's QR code: "EN_" and the base64 of its JSON.</summary>
+        static string QR(object content) => "EN_" + BrinoVik.Http.Tools.StringtoBase64(JsonConvert.SerializeObject(content));
+
+        /// <summary>Scans the code with the title bar's scan icon: the camera reads it.</summary>
+        void Scan(MainPage main, string code)
+        {
+            jobs.Tap(main.TopTitle.ImgSaoYiSao);
+            Assert.True(jobs.Pump(() => ScanActivity.Instance != null));
+            ScanActivity.Instance.OnAnalyzeSuccess(null, code);
+            jobs.Pump(() => ScanActivity.Instance == null);
+        }
+
+        /// <summary>Taps a list's row as a finger would, a second after the last tap.</summary>
+        void Select(ListView list, object item)
+        {
+            jobs.Pump(() => false, 1.1);
+            list.SelectedItem = item;
+            jobs.Pump(() => true);
+        }
+
+        /// <summary>Waits for the action sheet the app shows and picks the button.</summary>
+        void Choose(string button)
+        {
+            object dialog = null;
+            Assert.True(jobs.Pump(() => Xamarin.Forms.Platform.Android.FormsApplicationActivity.Dialogs.TryDequeue(out dialog)), "no action sheet shown");
+            var sheet = Assert.IsType<Xamarin.Forms.Internals.ActionSheetArguments>(dialog);
+            Assert.Contains(button, sheet.Buttons);
+            sheet.SetResult(button);
+            jobs.Pump(() => true);
+        }
+
+        /// <summary>The popup shown on top, once there is one.</summary>
+        Rg.Plugins.Popup.Pages.PopupPage Popup()
+        {
+            var stack = Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack;
+            Assert.True(jobs.Pump(() => stack.Count > 0), "no popup shown");
+            return stack.Last();
+        }
+
+        /// <summary>The medical portal's web view ("医疗"), once it has its address.</summary>
+        MedWebView Portal(MainPage main)
+        {
+            Assert.True(jobs.Pump(() => main.MyWorkTab != null));
+            if (main.CurrentShowModular != "MyWork")
+                jobs.Tap(main.MyWorkTab);
+            return jobs.Find<MedWebView>(main, w => w.Uri?.AbsolutePath == "/MyWorkPath");
+        }
+
+        /// <summary>What another doctor's app posts to the web portal: its answer.</summary>
+        string Post(string path, params (string Name, string Value)[] form)
+        {
+            var answer = new BrinoVik.Http.HttpHelper().PostWebRequest("http://127.0.0.1:8080/" + path, form.ToDictionary(f => f.Name, f => f.Value), Encoding.UTF8);
+            Assert.True(jobs.Pump(() => answer.IsCompleted));
+            return answer.Result;
+        }
+
+        void Bridge(MedWebView web, string method, object parameters = null) => Bridge(web.MobileReceiveScriptMessage, method, parameters);
+
+        void Bridge(MedPolyvWebView web, string method, object parameters = null) => Bridge(web.MobileReceiveScriptMessage, method, parameters);
+
+        /// <summary>The page's script calls the app (the JS bridge), a second after its last call.</summary>
+        void Bridge(Action<string> page, string method, object parameters)
+        {
+            jobs.Pump(() => DateTime.UtcNow > lastBridge.AddSeconds(1.1));
+            lastBridge = DateTime.UtcNow;
+            page(JsonConvert.SerializeObject(new { MethodName = method, Parameters = parameters ?? new { } }));
+            jobs.Pump(() => true);
+        }
+    }
+}

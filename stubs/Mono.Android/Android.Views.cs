@@ -17,6 +17,7 @@ namespace Android.Views
 		public View (Context context)
 		{
 			Context = context;
+			MakePeer ();
 		}
 
 		public View (Context context, Android.Util.IAttributeSet attrs) : this (context) { }

@@ -76,7 +76,11 @@ namespace Android.App
 
 		public virtual void SetContentView (View view)
 		{
+			var decor = (ViewGroup) Window.DecorView;
+			if (ContentView != null)
+				decor.RemoveView (ContentView);
 			ContentView = view;
+			decor.AddView (view);
 		}
 
 		// Only views of a content view set as a view can be found: a layout id inflates nothing,

@@ -118,9 +118,9 @@ namespace Android.Views
 		public ViewGroup Parent { get; internal set; }
 		public virtual void SetPadding (int left, int top, int right, int bottom) { }
 
-		public virtual void SetBackgroundResource (int resid) { }
+		public virtual void SetBackgroundResource (int resid) => Background = Resources.GetDrawable (resid);
 
-		public virtual void SetBackgroundColor (Android.Graphics.Color color) { }
+		public virtual void SetBackgroundColor (Android.Graphics.Color color) => Background = new Android.Graphics.Drawables.ColorDrawable (color);
 
 		public void SetTag (int key, Java.Lang.Object tag)
 		{
@@ -161,8 +161,8 @@ namespace Android.Views
 
 		public virtual void AddView (View child)
 		{
-			child.Parent = this;
 			children.Add (child);
+			Joined (child);
 		}
 
 		public virtual void AddView (View child, LayoutParams @params)
@@ -178,14 +178,18 @@ namespace Android.Views
 
 		public virtual void RemoveView (View view)
 		{
-			if (children.Remove (view))
+			if (children.Remove (view)) {
+				view.DispatchDetachedFromWindow ();
 				view.Parent = null;
+			}
 		}
 
 		public virtual void RemoveAllViews ()
 		{
-			foreach (var child in children)
+			foreach (var child in children) {
+				child.DispatchDetachedFromWindow ();
 				child.Parent = null;
+			}
 			children.Clear ();
 		}
 

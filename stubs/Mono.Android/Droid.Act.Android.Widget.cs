@@ -57,9 +57,9 @@ namespace Android.Widget
 
 	public partial class ImageView
 	{
-		public virtual void SetImageResource (int resId) { }
+		public virtual void SetImageResource (int resId) => Drawable = resId == 0 ? null : Resources.GetDrawable (resId);
 
-		public virtual void SetImageBitmap (Bitmap bm) { }
+		public virtual void SetImageBitmap (Bitmap bm) => Drawable = bm == null ? null : new Android.Graphics.Drawables.BitmapDrawable (Resources, bm);
 
 		public void SetScaleType (ScaleType scaleType) { }
 

@@ -31,7 +31,16 @@ namespace Android.Views
 	{
 		View decorView;
 
-		public View DecorView => decorView ??= new View (Context);
+		// The window's root view, attached to it; the activity's content view goes in it.
+		public View DecorView {
+			get {
+				if (decorView == null) {
+					decorView = new Android.Widget.FrameLayout (Context);
+					decorView.DispatchAttachedToWindow ();
+				}
+				return decorView;
+			}
+		}
 
 		public SoftInput SoftInputMode { get; private set; }
 

@@ -1,6 +1,6 @@
 // Stand-in for the Android host (Mono.Android): only the members the project calls.
-// There are no drawable files: a drawable resource is known by its id only, and no resource is
-// found by name.
+// Drawable images are not read: a drawable resource is known by its id only (an animation list
+// is an AnimationDrawable, Droid.Rend.Android.Content.cs), and no resource is found by name.
 using System;
 using Android.Graphics.Drawables;
 using Android.Runtime;
@@ -21,7 +21,7 @@ namespace Android.Content.Res
 	{
 		public static Resources System { get; } = new Resources ();
 
-		public Drawable GetDrawable (int id) => new ResourceDrawable (id);
+		public Drawable GetDrawable (int id) => IsAnimationList (id) ? new AnimationDrawable () : new ResourceDrawable (id);
 
 		public int GetIdentifier (string name, string defType, string defPackage) => 0;
 

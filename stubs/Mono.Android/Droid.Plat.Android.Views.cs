@@ -1,6 +1,6 @@
 // Stand-in for the Android host (Mono.Android): only the members the project calls.
-// Nothing is drawn, laid out or touched: views keep the values handed to them, input events are
-// declared but never raised. A view posts to the main Looper queue.
+// Nothing is drawn or laid out: views keep the values handed to them; touches and clicks come as
+// Droid.Rend.Android.Views.cs says. A view posts to the main Looper queue.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -90,7 +90,8 @@ namespace Android.Views
 		{
 		}
 
-		public virtual bool OnTouchEvent (MotionEvent e) => false;
+		// A finger lifted clicks the view.
+		public virtual bool OnTouchEvent (MotionEvent e) => e.Action == MotionEventActions.Up ? PerformClick () : Click != null;
 
 		public virtual bool OnKeyDown ([GeneratedEnum] Keycode keyCode, KeyEvent e) => false;
 
@@ -143,11 +144,11 @@ namespace Android.Views
 	{
 		public virtual void AddView (View child, int index)
 		{
-			child.Parent = this;
 			if (index < 0 || index > children.Count)
 				children.Add (child);
 			else
 				children.Insert (index, child);
+			Joined (child);
 		}
 
 		protected virtual bool DrawChild (Canvas canvas, View child, long drawingTime) => false;
@@ -217,7 +218,7 @@ namespace Android.Views
 		}
 	}
 
-	// There are no layout files to read: inflating gives no view.
+	// Inflating reads the app's layout files (Droid.Rend.Android.Views.cs).
 	public abstract partial class LayoutInflater : Java.Lang.Object
 	{
 		[System.Runtime.CompilerServices.ModuleInitializer]
@@ -230,15 +231,11 @@ namespace Android.Views
 		protected LayoutInflater () { }
 		protected LayoutInflater (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public static LayoutInflater From (Context context) => new HostLayoutInflater ();
+		public static LayoutInflater From (Context context) => new HostLayoutInflater (context);
 
-		public virtual View Inflate (int resource, ViewGroup root) => null;
+		public virtual View Inflate (int resource, ViewGroup root) => Inflate (resource, root, root != null);
 
-		public virtual View Inflate (int resource, ViewGroup root, bool attachToRoot) => null;
-
-		sealed class HostLayoutInflater : LayoutInflater
-		{
-		}
+		public abstract View Inflate (int resource, ViewGroup root, bool attachToRoot);
 	}
 
 	public partial class WindowManagerLayoutParams : ViewGroup.LayoutParams

@@ -1,6 +1,7 @@
 // Stand-in for the Android host (Mono.Android): only the members the project calls.
 // There is no browser engine: a web view keeps its settings, clients and the last URL asked for,
-// loads nothing, runs no script and has no history.
+// loads nothing, runs no script (it keeps those asked for, Droid.Rend.Android.Webkit.cs) and has
+// no history.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -86,7 +87,7 @@ namespace Android.Webkit
 
 		public void Destroy () => Url = null;
 
-		public void EvaluateJavascript (string script, IValueCallback resultCallback) { }
+		public void EvaluateJavascript (string script, IValueCallback resultCallback) => scripts.Enqueue (script);
 
 		public void RequestFocusNodeHref (Android.OS.Message hrefMsg) { }
 	}

@@ -117,8 +117,8 @@ namespace Android.Widget
 
 	public partial class ImageView
 	{
-		// Nothing is drawn: no drawable is made from an image.
-		public Drawable Drawable => null;
+		// The drawable of the image resource last set; nothing is drawn.
+		public Drawable Drawable { get; private set; }
 
 		public sealed partial class ScaleType
 		{
@@ -150,8 +150,8 @@ namespace Android.Widget
 
 	public abstract partial class AdapterView
 	{
-		// No adapter feeds rows here.
-		public virtual int Count => 0;
+		// The rows its adapter gives (Droid.Rend.Android.Widget.cs).
+		public virtual int Count => RowAdapter?.Count ?? 0;
 
 		public event EventHandler<ItemLongClickEventArgs> ItemLongClick;
 

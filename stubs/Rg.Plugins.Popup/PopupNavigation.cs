@@ -1,14 +1,18 @@
 // Stand-in for Rg.Plugins.Popup (popup pages over a Xamarin.Forms app): the popup stack.
 // Pushing shows a page over the Forms application (its parent becomes Application.Current, so the
 // app's resources reach it, it is a platform page whose alerts reach the platform, and it gets
-// OnAppearing); removing hides it (OnDisappearing, parent
+// OnAppearing); on Android its renderers are made and its view is added to the activity's window
+// (the context Popup.Init kept). Removing hides it (OnDisappearing, its renderers disposed, parent
 // cleared). There is no animation.
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using Activity = Android.App.Activity;
+using Android.Views;
 using Rg.Plugins.Popup.Contracts;
 using Rg.Plugins.Popup.Pages;
 using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
 
 namespace Rg.Plugins.Popup.Services
 {
@@ -58,6 +62,12 @@ namespace Rg.Plugins.Popup.Services
             }
             page.Parent = Application.Current;
             page.IsPlatformEnabled = true;
+            if (Popup.Context is Activity activity)
+            {
+                IVisualElementRenderer renderer = Platform.CreateRendererWithContext(page, activity);
+                Platform.SetRenderer(page, renderer);
+                ((ViewGroup)activity.Window.DecorView).AddView(renderer.View);
+            }
             page.SendAppearing();
             return Task.CompletedTask;
         }
@@ -72,6 +82,12 @@ namespace Rg.Plugins.Popup.Services
                 }
             }
             page.SendDisappearing();
+            IVisualElementRenderer shown = Platform.GetRenderer(page);
+            if (shown != null)
+            {
+                shown.View.Parent?.RemoveView(shown.View);
+                shown.Dispose();
+            }
             page.Parent = null;
             return Task.CompletedTask;
         }

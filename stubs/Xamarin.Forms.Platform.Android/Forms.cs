@@ -1,7 +1,8 @@
 // Stand-in for Xamarin.Forms' Android platform (Xamarin.Forms.Platform.Android): only the members
 // the project calls. Forms.Init gives Xamarin.Forms what it needs to run off-device: the platform
 // services (main thread = the Android stand-in's main Looper), the device info, the system styles
-// and the renderer registrations. Nothing is drawn.
+// and the renderer registrations (the platform's list and cell renderers, then the app's
+// [ExportRenderer]s). Nothing is drawn.
 using System;
 using Android.App;
 using Android.Content;
@@ -30,6 +31,9 @@ namespace Xamarin.Forms
 			Device.Info = new AndroidDeviceInfo (activity);
 			Device.SetIdiom (TargetIdiom.Phone);
 			DependencyService.Register<ISystemResourcesProvider, ResourcesProvider> ();
+			// The platform's own renderers of lists and their cells; the app's registrations come after.
+			Registrar.Registered.Register (typeof (ListView), typeof (ListViewRenderer));
+			Registrar.Registered.Register (typeof (ViewCell), typeof (ViewCellRenderer));
 			Registrar.RegisterAll (new[] { typeof (ExportRendererAttribute) });
 			IsInitialized = true;
 		}

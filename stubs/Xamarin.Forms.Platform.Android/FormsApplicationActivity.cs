@@ -1,14 +1,16 @@
 // Stand-in for Xamarin.Forms' Android platform (Xamarin.Forms.Platform.Android): the activity that
 // hosts a Forms application. LoadApplication makes the app current and starts it; nothing is drawn.
-// The pages shown get Appearing and Disappearing as the platform gives them, from the main queue
-// (as after a layout pass): the application's main page when it is set, and a navigation page's
-// page when it is pushed or popped back to. Pages shown are platform pages, so their alerts,
-// action sheets and prompts come to the platform, which keeps them in Dialogs until the user
-// answers one (SetResult on its arguments).
+// The application's main page and its modal pages are shown in the activity's content view with
+// their renderers (Platform.cs), and disposed when they go. The pages shown get Appearing and
+// Disappearing as the platform gives them, from the main queue (as after a layout pass): the main
+// page when it is set, and a navigation page's page when it is pushed or popped back to. Pages
+// shown are platform pages, so their alerts, action sheets and prompts come to the platform,
+// which keeps them in Dialogs until the user answers one (SetResult on its arguments).
 using System;
 using System.Collections.Concurrent;
 using Android.App;
 using Android.Runtime;
+using Android.Widget;
 using Xamarin.Forms.Internals;
 
 namespace Xamarin.Forms.Platform.Android
@@ -36,10 +38,12 @@ namespace Xamarin.Forms.Platform.Android
 			if (application == null)
 				throw new ArgumentNullException (nameof (application));
 			Application.SetCurrentApplication (application);
+			SetContentView (layout = new FrameLayout (this));
 			MessagingCenter.Subscribe<Page, AlertArguments> (this, Page.AlertSignalName, (page, args) => Dialogs.Enqueue (args));
 			MessagingCenter.Subscribe<Page, ActionSheetArguments> (this, Page.ActionSheetSignalName, (page, args) => Dialogs.Enqueue (args));
 			MessagingCenter.Subscribe<Page, PromptArguments> (this, Page.PromptSignalName, (page, args) => Dialogs.Enqueue (args));
-			application.ModalPushed += (s, e) => e.Modal.IsPlatformEnabled = true;
+			application.ModalPushed += (s, e) => AddRenderer (e.Modal);
+			application.ModalPopped += (s, e) => RemoveRenderer (e.Modal);
 			application.PropertyChanged += (s, e) => {
 				if (e.PropertyName == nameof (Application.MainPage))
 					Show (application.MainPage);
@@ -49,21 +53,38 @@ namespace Xamarin.Forms.Platform.Android
 		}
 
 		Page shown;
+		FrameLayout layout;
+
+		void AddRenderer (Page page)
+		{
+			IVisualElementRenderer renderer = Platform.CreateRendererWithContext (page, this);
+			Platform.SetRenderer (page, renderer);
+			layout.AddView (renderer.View);
+		}
+
+		void RemoveRenderer (Page page)
+		{
+			IVisualElementRenderer renderer = Platform.GetRenderer (page);
+			if (renderer == null)
+				return;
+			layout.RemoveView (renderer.View);
+			renderer.Dispose ();
+		}
 
 		void Show (Page page)
 		{
 			Page old = shown;
 			shown = page;
-			if (page != null)
-				page.IsPlatformEnabled = true;
+			if (old != null && old != page)
+				RemoveRenderer (old);
+			if (page != null && Platform.GetRenderer (page) == null)
+				AddRenderer (page);
 			if (old is NavigationPage oldNavigation) {
 				oldNavigation.Pushed -= Pushed;
 				oldNavigation.Popped -= Popped;
 				oldNavigation.PoppedToRoot -= Popped;
 			}
 			if (page is NavigationPage navigation) {
-				foreach (Page inStack in navigation.Navigation.NavigationStack)
-					inStack.IsPlatformEnabled = true;
 				navigation.Pushed += Pushed;
 				navigation.Popped += Popped;
 				navigation.PoppedToRoot += Popped;
@@ -78,7 +99,6 @@ namespace Xamarin.Forms.Platform.Android
 		{
 			var stack = ((NavigationPage) sender).Navigation.NavigationStack;
 			Page below = stack.Count > 1 ? stack [stack.Count - 2] : null;
-			e.Page.IsPlatformEnabled = true;
 			Device.BeginInvokeOnMainThread (() => {
 				below?.SendDisappearing ();
 				e.Page.SendAppearing ();

@@ -1,6 +1,8 @@
 // Stand-in for Xamarin.Forms' Android platform (Xamarin.Forms.Platform.Android): the renderer base
-// classes the app's renderers derive from. A renderer keeps its element and its native control and
-// passes element changes on; nothing is drawn or measured.
+// classes the app's renderers derive from. A renderer keeps its element and its native control,
+// passes element changes on and holds its children's renderers (Platform.cs); disposed, it
+// disposes them and its control and lets go of its element. A button's native click clicks its
+// element; a list view's native list shows its cells. Nothing is drawn or measured.
 using System;
 using System.ComponentModel;
 using Android.Content;
@@ -33,8 +35,11 @@ namespace Xamarin.Forms.Platform.Android
 		}
 	}
 
-	public abstract class VisualElementRenderer<TElement> : AViewGroup, IRegisterable where TElement : VisualElement
+	public abstract class VisualElementRenderer<TElement> : AViewGroup, IVisualElementRenderer where TElement : VisualElement
 	{
+		VisualElementPackager packager;
+		bool disposed;
+
 		protected VisualElementRenderer (Context context) : base (context)
 		{
 		}
@@ -57,6 +62,32 @@ namespace Xamarin.Forms.Platform.Android
 			if (element != null)
 				element.PropertyChanged += OnElementPropertyChanged;
 			OnElementChanged (new ElementChangedEventArgs<TElement> (oldElement, element));
+			packager ??= new VisualElementPackager (this);
+			packager.Load (element);
+		}
+
+		VisualElement IVisualElementRenderer.Element => Element;
+
+		AView IVisualElementRenderer.View => this;
+
+		void IVisualElementRenderer.SetElement (VisualElement element) => SetElement ((TElement) element);
+
+		protected override void Dispose (bool disposing)
+		{
+			if (disposed)
+				return;
+			disposed = true;
+			if (disposing) {
+				packager?.Dispose ();
+				packager = null;
+				if (Element != null) {
+					Element.PropertyChanged -= OnElementPropertyChanged;
+					if (Platform.GetRenderer (Element) == this)
+						Platform.SetRenderer (Element, null);
+					Element = null;
+				}
+			}
+			base.Dispose (disposing);
 		}
 
 		protected virtual void OnElementChanged (ElementChangedEventArgs<TElement> e)
@@ -94,6 +125,16 @@ namespace Xamarin.Forms.Platform.Android
 			Control = control;
 			if (control != null)
 				AddView (control);
+		}
+
+		// The native control goes with its renderer (its handle is gone; the reference stays).
+		protected override void Dispose (bool disposing)
+		{
+			if (disposing && Control != null && Control.Handle != IntPtr.Zero) {
+				RemoveView (Control);
+				Control.Dispose ();
+			}
+			base.Dispose (disposing);
 		}
 	}
 
@@ -188,8 +229,10 @@ namespace Xamarin.Forms.Platform.Android
 
 		protected override void OnElementChanged (ElementChangedEventArgs<Button> e)
 		{
-			if (e.NewElement != null && Control == null)
+			if (e.NewElement != null && Control == null) {
 				SetNativeControl (new AButton (Context));
+				Control.Click += (sender, args) => ((IButtonController) Element)?.SendClicked ();
+			}
 			base.OnElementChanged (e);
 		}
 	}
@@ -210,6 +253,8 @@ namespace Xamarin.Forms.Platform.Android
 
 	public class ListViewRenderer : ViewRenderer<ListView, AListView>
 	{
+		ListViewAdapter adapter;
+
 		public ListViewRenderer (Context context) : base (context)
 		{
 		}
@@ -218,7 +263,20 @@ namespace Xamarin.Forms.Platform.Android
 		{
 			if (e.NewElement != null && Control == null)
 				SetNativeControl (new AListView (Context));
+			if (e.NewElement != null) {
+				adapter?.Dispose ();
+				Control.Adapter = adapter = new ListViewAdapter (Context, e.NewElement);
+			}
 			base.OnElementChanged (e);
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (disposing) {
+				adapter?.Dispose ();
+				adapter = null;
+			}
+			base.Dispose (disposing);
 		}
 	}
 
@@ -256,9 +314,11 @@ namespace Xamarin.Forms.Platform.Android
 	}
 
 	/// <summary>Scroll view renderer: a frame holding the horizontal scroll view it scrolls in.</summary>
-	public class ScrollViewRenderer : FrameLayout, IRegisterable
+	public class ScrollViewRenderer : FrameLayout, IVisualElementRenderer
 	{
 		HorizontalScrollView _hScrollView;
+		VisualElementPackager packager;
+		bool disposed;
 
 		public ScrollViewRenderer (Context context) : base (context)
 		{
@@ -282,11 +342,30 @@ namespace Xamarin.Forms.Platform.Android
 				AddView (_hScrollView);
 			}
 			OnElementChanged (new VisualElementChangedEventArgs (oldElement, element));
+			packager ??= new VisualElementPackager (this);
+			packager.Load (element);
 		}
+
+		AView IVisualElementRenderer.View => this;
 
 		protected virtual void OnElementChanged (VisualElementChangedEventArgs e)
 		{
 			ElementChanged?.Invoke (this, e);
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (disposed)
+				return;
+			disposed = true;
+			if (disposing) {
+				packager?.Dispose ();
+				packager = null;
+				if (Element != null && Platform.GetRenderer (Element) == this)
+					Platform.SetRenderer (Element, null);
+				Element = null;
+			}
+			base.Dispose (disposing);
 		}
 	}
 
@@ -295,12 +374,64 @@ namespace Xamarin.Forms.Platform.Android
 		public AView GetCell (Cell item, AView convertView, AViewGroup parent, Context context)
 			=> GetCellCore (item, convertView, parent, context);
 
-		// A blank native row; the cell's view is not drawn.
+		// A blank native row.
 		protected virtual AView GetCellCore (Cell item, AView convertView, AViewGroup parent, Context context)
 			=> convertView ?? new FrameLayout (context);
 	}
 
 	public class ViewCellRenderer : CellRenderer
 	{
+		// The row holds the renderer of the cell's view.
+		protected override AView GetCellCore (Cell item, AView convertView, AViewGroup parent, Context context)
+		{
+			var cell = (ViewCell) item;
+			if (convertView is ViewCellContainer container && container.Cell == cell)
+				return container;
+			return new ViewCellContainer (context, cell);
+		}
+
+		// The row of a view cell: the renderer of its view, made again when the cell gets another view.
+		sealed class ViewCellContainer : FrameLayout
+		{
+			IVisualElementRenderer view;
+
+			public ViewCellContainer (Context context, ViewCell cell) : base (context)
+			{
+				Cell = cell;
+				cell.PropertyChanged += OnCellPropertyChanged;
+				Update ();
+			}
+
+			public ViewCell Cell { get; }
+
+			void OnCellPropertyChanged (object sender, PropertyChangedEventArgs e)
+			{
+				if (e.PropertyName == nameof (ViewCell.View))
+					Update ();
+			}
+
+			void Update ()
+			{
+				if (view != null) {
+					RemoveView (view.View);
+					view.Dispose ();
+					view = null;
+				}
+				if (Cell.View == null)
+					return;
+				view = Platform.CreateRendererWithContext (Cell.View, Context);
+				Platform.SetRenderer (Cell.View, view);
+				AddView (view.View);
+			}
+
+			protected override void Dispose (bool disposing)
+			{
+				if (disposing) {
+					Cell.PropertyChanged -= OnCellPropertyChanged;
+					view?.Dispose ();
+				}
+				base.Dispose (disposing);
+			}
+		}
 	}
 }

@@ -1,0 +1,95 @@
+using System;
+using System.Collections;
+using System.Linq;
+using BrinoVik;
+using BrinoVik.Model;
+using BrinoVik.UserControls;
+using BrinoVik.ViewModel;
+using IMStorageService;
+using ObdaTra.IMService;
+using Xamarin.Forms;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The contact jobs (J22–J28 of the jobs list) as a doctor does them in the app, with a second
+    /// doctor (a Peer) on their own XMPP connection where a job needs one.
+    /// </summary>
+    [Collection("Jobs")]
+    public class JobsContactTests : IDisposable
+    {
+        const string Password = "pa55word";
+
+        readonly JobsFixture jobs;
+
+        public JobsContactTests(JobsFixture jobs) => this.jobs = jobs;
+
+        /// <summary>Back to the home page, as the user goes before the next job.</summary>
+        public void Dispose()
+        {
+            var popups = Rg.Plugins.Popup.Services.PopupNavigation.Instance;
+            foreach (var popup in popups.PopupStack.ToList())
+                popups.RemovePageAsync(popup, false);
+            if (Application.Current?.MainPage is NavigationPage nav && nav.Navigation.NavigationStack.Count > 1)
+                nav.PopToRootAsync(false);
+            jobs.Pump(() => popups.PopupStack.Count == 0 && !(Application.Current?.MainPage is NavigationPage n && n.Navigation.NavigationStack.Count > 1), 2);
+        }
+
+        [ProsodyFact]
+        public void J22ContactListShowsFriendsByLetterWithPresence()
+        {
+            using Peer peer = jobs.Peer("peerj22", Password);
+            Nickname(peer.Jid, "王医生");
+            jobs.Register("doctorj22", Password);
+            Befriend("doctorj22", peer);
+
+            MainPage main = jobs.LogIn("doctorj22", Password);
+            FriendView contacts = Contacts(main);
+
+            MedListView list = jobs.Find<MedListView>(contacts);
+            MedFriend friend = null;
+            Assert.True(jobs.Pump(() => (friend = Friend(list, "W", peer.Jid)) != null), "no friend under W");
+            Assert.Equal("王医生", friend.ShowName);
+            Assert.True(jobs.Pump(() => friend.UserStatus == "在线"));
+        }
+
+        /// <summary>
+        /// The doctor and the peer are friends already, as an earlier add left them: each in the
+        /// other's "我的好友" on the storage service, and the doctor subscribed to the peer's presence.
+        /// </summary>
+        void Befriend(string user, Peer peer)
+        {
+            string jid = user + "@" + JobsFixture.Domain;
+            using (var self = new Peer(jobs, user, Password, false))
+            {
+                self.Xmpp.SendAddFriendMessage(peer.Jid, true);
+                Assert.True(jobs.Pump(() => peer.Presences.Any(p => p.Type == agsXMPP.protocol.client.PresenceType.subscribe && p.From.Bare == jid)));
+                peer.Xmpp.ApproveSubscription(jid);
+                Assert.True(jobs.Pump(() => self.Presences.Any(p => p.Type == agsXMPP.protocol.client.PresenceType.subscribed && p.From.Bare == peer.Jid)));
+            }
+            Service.AddUserToCatalogBackModel(jid, peer.Jid, "U", "我的好友");
+            Service.AddUserToCatalogBackModel(peer.Jid, jid, "U", "我的好友");
+        }
+
+        /// <summary>The user's nickname on the storage service, as their own app saves it.</summary>
+        void Nickname(string jid, string nickname) =>
+            Service.SaveVcardInformationBackModel(new VcardInformation { UserJID = jid, NickName = nickname }, false);
+
+        /// <summary>"信息" → "通讯录": the contact list.</summary>
+        FriendView Contacts(MainPage main)
+        {
+            jobs.Tap(jobs.Find<MedTabView>(main, t => t.LblTitle.Text == "信息"));
+            jobs.Tap(main, "通讯录");
+            return jobs.Find<FriendView>(main);
+        }
+
+        /// <summary>The friend the list shows under the letter, null when not there.</summary>
+        static MedFriend Friend(ListView list, string letter, string jid) =>
+            ((IEnumerable)list.ItemsSource)?.Cast<MedFriendGroupModel>().FirstOrDefault(g => g.ShortName == letter)?
+                .Cast<MedFriend>().FirstOrDefault(f => f.UserJID == jid);
+
+        /// <summary>The storage service, for what other people's clients do there.</summary>
+        IIMStorageContract Service => new StorageService(jobs.Store, JobsFixture.Domain, new Microsoft.AspNetCore.Http.HttpContextAccessor());
+    }
+}

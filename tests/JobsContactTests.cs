@@ -54,6 +54,30 @@ namespace Tests
             Assert.True(jobs.Pump(() => friend.UserStatus == "在线"));
         }
 
+        [ProsodyFact]
+        public void J23FriendsProfileOpensANewChatWithThem()
+        {
+            using Peer peer = jobs.Peer("peerj23", Password);
+            Nickname(peer.Jid, "Dr. Lin");
+            jobs.Register("doctorj23", Password);
+            Befriend("doctorj23", peer);
+            MainPage main = jobs.LogIn("doctorj23", Password);
+            MedListView list = jobs.Find<MedListView>(Contacts(main));
+            MedFriend friend = null;
+            Assert.True(jobs.Pump(() => (friend = Friend(list, "D", peer.Jid)) != null), "no friend under D");
+
+            Select(list, friend);
+            Assert.True(jobs.Pump(() => jobs.Shown is FriendInfoPage));
+            jobs.Find<Label>(jobs.Shown, l => l.Text == "Dr. Lin");
+            jobs.Tap(jobs.Shown, "发消息");
+
+            Assert.True(jobs.Pump(() => jobs.Shown is NChatPage));
+            var session = Assert.IsType<MedSession>(jobs.Shown.BindingContext);
+            Assert.Equal(peer.Jid, session.MedSessionJID);
+            lock (jobs.Store)
+                Assert.Contains(jobs.Store.Data.Sessions, s => s.ID == session.ID && new[] { s.MasterJID, s.SecondJID }.OrderBy(j => j).SequenceEqual(new[] { "doctorj23@localhost", peer.Jid }.OrderBy(j => j)));
+        }
+
         /// <summary>
         /// The doctor and the peer are friends already, as an earlier add left them: each in the
         /// other's "我的好友" on the storage service, and the doctor subscribed to the peer's presence.
@@ -82,6 +106,14 @@ namespace Tests
             jobs.Tap(jobs.Find<MedTabView>(main, t => t.LblTitle.Text == "信息"));
             jobs.Tap(main, "通讯录");
             return jobs.Find<FriendView>(main);
+        }
+
+        /// <summary>Taps a list's row as a finger would, a second after the last tap and before the next.</summary>
+        void Select(ListView list, object item)
+        {
+            jobs.Pump(() => false, 1.1);
+            list.SelectedItem = item;
+            jobs.Pump(() => false, 1.1);
         }
 
         /// <summary>The friend the list shows under the letter, null when not there.</summary>

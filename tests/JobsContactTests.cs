@@ -78,6 +78,39 @@ namespace Tests
                 Assert.Contains(jobs.Store.Data.Sessions, s => s.ID == session.ID && new[] { s.MasterJID, s.SecondJID }.OrderBy(j => j).SequenceEqual(new[] { "doctorj23@localhost", peer.Jid }.OrderBy(j => j)));
         }
 
+        /// <summary>The doctor finds the peer by name and asks; once the peer agrees, the peer is a friend.</summary>
+        [ProsodyFact]
+        public void J24SearchedDoctorIsAskedAndBecomesAFriendOnceAgreed()
+        {
+            using Peer peer = jobs.Peer("peerj24", Password);
+            Nickname(peer.Jid, "Dr. Zhou");
+            jobs.Register("doctorj24", Password);
+            MainPage main = jobs.LogIn("doctorj24", Password);
+            // The list's header row.
+            jobs.Tap((View)jobs.Find<MedListView>(Contacts(main)).Header, "添加好友");
+            Assert.True(jobs.Pump(() => jobs.Shown is AddFriendPage));
+            jobs.Tap(jobs.Shown, "输入要搜索的好友账号");
+            Assert.True(jobs.Pump(() => jobs.Shown is SearchFriendPage));
+
+            Entry search = jobs.Find<Entry>(jobs.Shown, e => e.Placeholder == "请输入要搜索的账号");
+            search.Text = "zhou";
+            ((IEntryController)search).SendCompleted();
+            MedListView found = jobs.Find<MedListView>(jobs.Shown, l => l.ItemsSource != null);
+            Select(found, Assert.Single(found.ItemsSource.Cast<MappingAndVcard>(), m => m.Vcard.UserJID == peer.Jid));
+            Assert.True(jobs.Pump(() => jobs.Shown is SearchFriendInfoPage));
+            jobs.Tap(jobs.Shown, "添加好友");
+            jobs.Answer(true);
+
+            // The request reaches the peer, the dictionary keeps it.
+            Assert.True(jobs.Pump(() => peer.Presences.Any(p => p.Type == agsXMPP.protocol.client.PresenceType.subscribe && p.From.Bare == "doctorj24@localhost")));
+            Assert.Contains("已发送好友请求,等待对方同意！", jobs.Toasts);
+            Assert.Contains(peer.Jid, Service.GetUserDictionaryValue("doctorj24@localhost", BrinoVik.AppResource.AddUserDictionaryKey));
+
+            peer.Xmpp.ApproveSubscription("doctorj24@localhost");
+            Assert.True(jobs.Pump(() => UserAppVM.Instance.MedFriends.Any(f => f.UserJID == peer.Jid && f.ShowName == "Dr. Zhou")));
+            Assert.NotNull(Service.GetUserByJid("doctorj24@localhost", peer.Jid));
+        }
+
         /// <summary>
         /// The doctor and the peer are friends already, as an earlier add left them: each in the
         /// other's "我的好友" on the storage service, and the doctor subscribed to the peer's presence.

@@ -1,6 +1,7 @@
 // The Android host's start of the app, on the Android stand-in: what Android does when the app's
-// launcher icon is tapped, and no more. The main thread gets its Looper; the application the
-// manifest names ([Application] MyApplication) is made and created; the launcher activity
+// launcher icon is tapped, and no more. The app's assemblies are loaded, as Xamarin.Android
+// preloads them (Forms then finds their [assembly: Dependency] services). The main thread gets
+// its Looper; the application the manifest names ([Application] MyApplication) is made and created; the launcher activity
 // ([Activity(MainLauncher = true)] SplashScreen) is started with the launcher's intent. Each
 // activity the app starts (Context.StartActivity) is made on the main thread with its intent and
 // taken through OnCreate, OnStart and OnResume, or straight to OnDestroy when it finishes in
@@ -12,6 +13,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using Android.App;
 using Android.Content;
@@ -51,6 +53,7 @@ namespace AndroidHost
 		public static Host Launch (string home)
 		{
 			UseHome (home);
+			Preload (typeof (MyApplication).Assembly, new HashSet<string> ());
 			Looper.PrepareMainLooper ();
 			var host = new Host ();
 			Instrumentation.Host = host;
@@ -58,6 +61,15 @@ namespace AndroidHost
 			host.CallApplicationOnCreate (app);
 			host.ExecStartActivity (app, new Intent (app, typeof (SplashScreen)) { Action = Intent.ActionMain });
 			return host;
+		}
+
+		/// <summary>Loads the app's assemblies, as Xamarin.Android does at start, so that Forms finds
+		/// what they register with attributes ([assembly: Dependency]) when it is initialised.</summary>
+		static void Preload (Assembly assembly, HashSet<string> loaded)
+		{
+			foreach (AssemblyName name in assembly.GetReferencedAssemblies ())
+				if (loaded.Add (name.Name))
+					Preload (Assembly.Load (name), loaded);
 		}
 
 		/// <summary>The intents the app sent to other apps, oldest first.</summary>

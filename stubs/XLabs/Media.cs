@@ -1,6 +1,5 @@
 // Stand-in for XLabs (Xamarin Forms Labs): the media picker contract and its data types. The picker
-// itself is a device service (camera, gallery); with no device here no implementation is registered,
-// so DependencyService.Get<IMediaPicker>() answers null as on a device without one.
+// itself, the device's camera and gallery, is MediaPicker.android.cs.
 using System;
 using System.IO;
 using System.Threading.Tasks;

@@ -112,6 +112,62 @@ namespace Tests
         }
 
         /// <summary>
+        /// One doctor shows their card (我的二维码); another scans it from 添加好友's 扫一扫添加好友
+        /// and, once they confirm the name, the first is asked.
+        /// </summary>
+        [ProsodyFact]
+        public void J25ScannedCardAsksItsDoctorAfterConfirmation()
+        {
+            jobs.Register("doctorj25a", Password);
+            jobs.Register("doctorj25b", Password);
+            Nickname("doctorj25a@localhost", "Dr. Qian");
+            MainPage main = jobs.LogIn("doctorj25a", Password);
+            Assert.True(jobs.Pump(() => UserAppVM.Instance.NickName == "Dr. Qian"));
+            jobs.Tap(jobs.Find<MedTabView>(main, t => t.LblTitle.Text == "信息"));
+            main.TopTitle.ImgMore.MenuItemClick("添加好友");
+            Assert.True(jobs.Pump(() => jobs.Shown is AddFriendPage));
+            jobs.Tap(jobs.Shown, "我的二维码");
+            var card = Assert.IsType<ShowBarcodePage>(Popup());
+            jobs.Find<Label>(card, l => l.Text == "Dr. Qian");
+            // The code as the card's renderer draws it: "EN_" and the content.
+            string code = "EN_" + jobs.Find<MedBarcodeView>(card).ShowContent;
+            Assert.Equal("doctorj25a@localhost|Dr. Qian", BrinoVik.Http.Tools.Base64toString(code.Substring(3)));
+            Dispose();
+
+            jobs.LogIn("doctorj25b", Password);
+            using var shown = new Peer(jobs, "doctorj25a", Password, false);
+            main = (MainPage)jobs.Shown;
+            jobs.Tap(jobs.Find<MedTabView>(main, t => t.LblTitle.Text == "信息"));
+            main.TopTitle.ImgMore.MenuItemClick("添加好友");
+            Assert.True(jobs.Pump(() => jobs.Shown is AddFriendPage));
+            jobs.Tap(jobs.Shown, "扫一扫添加好友");
+            Camera(code);
+            var confirm = Alert();
+            Assert.Equal("Dr. Qian", confirm.Message);
+            confirm.SetResult(true);
+
+            Assert.True(jobs.Pump(() => shown.Presences.Any(p => p.Type == agsXMPP.protocol.client.PresenceType.subscribe && p.From.Bare == "doctorj25b@localhost")));
+            Assert.Contains("doctorj25a@localhost", Service.GetUserDictionaryValue("doctorj25b@localhost", BrinoVik.AppResource.AddUserDictionaryKey));
+        }
+
+        /// <summary>The title bar's scan (its own add) takes a card the same way.</summary>
+        [ProsodyFact]
+        public void J25TitleBarScanOfACardAsksItsDoctor()
+        {
+            using Peer peer = jobs.Peer("peerj25", Password);
+            jobs.Register("doctorj25c", Password);
+            MainPage main = jobs.LogIn("doctorj25c", Password);
+
+            jobs.Tap(main.TopTitle.ImgSaoYiSao);
+            Camera("EN_" + BrinoVik.Http.Tools.StringtoBase64(peer.Jid + "|Dr. Sun"));
+            var confirm = Alert();
+            Assert.Equal("Dr. Sun", confirm.Message);
+            confirm.SetResult(true);
+
+            Assert.True(jobs.Pump(() => peer.Presences.Any(p => p.Type == agsXMPP.protocol.client.PresenceType.subscribe && p.From.Bare == "doctorj25c@localhost")));
+        }
+
+        /// <summary>
         /// The doctor and the peer are friends already, as an earlier add left them: each in the
         /// other's "我的好友" on the storage service, and the doctor subscribed to the peer's presence.
         /// </summary>
@@ -139,6 +195,30 @@ namespace Tests
             jobs.Tap(jobs.Find<MedTabView>(main, t => t.LblTitle.Text == "信息"));
             jobs.Tap(main, "通讯录");
             return jobs.Find<FriendView>(main);
+        }
+
+        /// <summary>The device camera sees the code in the scan activity the app started.</summary>
+        void Camera(string code)
+        {
+            Assert.True(jobs.Pump(() => BrinoVik.Droid.ScanActivity.Instance != null), "no scan started");
+            BrinoVik.Droid.ScanActivity.Instance.OnAnalyzeSuccess(null, code);
+            jobs.Pump(() => BrinoVik.Droid.ScanActivity.Instance == null);
+        }
+
+        /// <summary>The alert the app shows, taken to be answered.</summary>
+        Xamarin.Forms.Internals.AlertArguments Alert()
+        {
+            object dialog = null;
+            Assert.True(jobs.Pump(() => Xamarin.Forms.Platform.Android.FormsApplicationActivity.Dialogs.TryDequeue(out dialog)), "no dialog shown");
+            return Assert.IsType<Xamarin.Forms.Internals.AlertArguments>(dialog);
+        }
+
+        /// <summary>The popup shown on top, once there is one.</summary>
+        Rg.Plugins.Popup.Pages.PopupPage Popup()
+        {
+            var stack = Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack;
+            Assert.True(jobs.Pump(() => stack.Count > 0), "no popup shown");
+            return stack.Last();
         }
 
         /// <summary>Taps a list's row as a finger would, a second after the last tap and before the next.</summary>

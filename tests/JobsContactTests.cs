@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using System.Linq;
+using AlertDialog = Android.App.AlertDialog;
+using Android.Content;
 using BrinoVik;
 using BrinoVik.Model;
 using BrinoVik.UserControls;
@@ -165,6 +167,60 @@ namespace Tests
             confirm.SetResult(true);
 
             Assert.True(jobs.Pump(() => peer.Presences.Any(p => p.Type == agsXMPP.protocol.client.PresenceType.subscribe && p.From.Bare == "doctorj25c@localhost")));
+        }
+
+        /// <summary>The peer asks; the doctor agrees in the app's dialog: the peer is a friend both ways.</summary>
+        [ProsodyFact]
+        public void J26AgreedRequestMakesThePeerAFriend()
+        {
+            using Peer peer = jobs.Peer("peerj26", Password);
+            Nickname(peer.Jid, "Dr. Wu");
+            jobs.Register("doctorj26", Password);
+            jobs.LogIn("doctorj26", Password);
+
+            AlertDialog request = Ask(peer, "doctorj26@localhost");
+            Assert.StartsWith("Dr. Wu", request.Message);
+            request.GetButton((int)DialogButtonType.Positive).PerformClick();
+
+            Assert.True(jobs.Pump(() => peer.Presences.Any(p => p.Type == agsXMPP.protocol.client.PresenceType.subscribed && p.From.Bare == "doctorj26@localhost")));
+            Assert.True(jobs.Pump(() => UserAppVM.Instance.MedFriends.Any(f => f.UserJID == peer.Jid && f.ShowName == "Dr. Wu")));
+            Assert.Equal("U", Service.GetUserByJid("doctorj26@localhost", peer.Jid).UserType);
+            Assert.Contains(peer.Jid, Service.GetUserDictionaryValue("doctorj26@localhost", BrinoVik.AppResource.AddUserDictionaryKey));
+            // The app asks back, so each sees the other.
+            Assert.True(jobs.Pump(() => peer.Presences.Any(p => p.Type == agsXMPP.protocol.client.PresenceType.subscribe && p.From.Bare == "doctorj26@localhost"), 5));
+        }
+
+        [ProsodyFact]
+        public void J26RefusedRequestIsTurnedDown()
+        {
+            using Peer peer = jobs.Peer("peerj26b", Password);
+            jobs.Register("doctorj26b", Password);
+            jobs.LogIn("doctorj26b", Password);
+
+            var roster = new System.Collections.Concurrent.ConcurrentQueue<agsXMPP.protocol.iq.roster.RosterItem>();
+            peer.Xmpp.RosterItem += (s, e) => roster.Enqueue((agsXMPP.protocol.iq.roster.RosterItem)s);
+            AlertDialog request = Ask(peer, "doctorj26b@localhost");
+            Assert.True(jobs.Pump(() => roster.Any(i => i.GetAttribute("ask") == "subscribe")));
+            roster.Clear();
+
+            request.GetButton((int)DialogButtonType.Negative).PerformClick();
+
+            // The peer's request is turned down: their roster stops waiting for an answer.
+            Assert.True(jobs.Pump(() => roster.Any(i => i.Jid.Bare == "doctorj26b@localhost" && i.GetAttribute("ask") == null && i.Subscription == agsXMPP.protocol.iq.roster.SubscriptionType.none)));
+            Assert.Null(Service.GetUserByJid("doctorj26b@localhost", peer.Jid));
+            Assert.DoesNotContain(UserAppVM.Instance.MedFriends, f => f.UserJID == peer.Jid);
+        }
+
+        /// <summary>The peer's app asks the doctor to be friends; the doctor's app shows its dialog.</summary>
+        AlertDialog Ask(Peer peer, string jid)
+        {
+            while (AlertDialog.Shown.TryDequeue(out _))
+            {
+            }
+            peer.Xmpp.SendAddFriendMessage(jid, true);
+            AlertDialog shown = null;
+            Assert.True(jobs.Pump(() => AlertDialog.Shown.TryDequeue(out shown)), "no request shown");
+            return shown;
         }
 
         /// <summary>

@@ -1,7 +1,8 @@
 // Stand-in for the Android host (Mono.Android): only the members the project calls.
 // There is no activity manager or window system: attributes only carry their values, an activity
 // keeps what it is given (intent, content view, result state), dialogs, fragments and
-// notifications keep their settings and show nothing.
+// notifications keep their settings and show nothing (alert dialogs shown are listed, their
+// buttons clickable).
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -139,7 +140,35 @@ namespace Android.App
 		public string Title { get; private set; }
 		public string Message { get; private set; }
 
-		// The buttons are kept with their handlers; nothing presses them.
+		/// <summary>The alert dialogs shown so far, oldest first; a user's tap on one of their
+		/// buttons is GetButton(which).PerformClick().</summary>
+		public static readonly System.Collections.Concurrent.ConcurrentQueue<AlertDialog> Shown = new System.Collections.Concurrent.ConcurrentQueue<AlertDialog> ();
+
+		readonly Dictionary<int, Android.Widget.Button> buttons = new Dictionary<int, Android.Widget.Button> ();
+
+		public override void Show ()
+		{
+			base.Show ();
+			Shown.Enqueue (this);
+		}
+
+		/// <summary>The button (DialogButtonType.Positive or Negative) the builder set; a click runs its handler and closes the dialog.</summary>
+		public Android.Widget.Button GetButton (int whichButton) => buttons.TryGetValue (whichButton, out var button) ? button : null;
+
+		void SetButton (int which, EventHandler<DialogClickEventArgs> handler)
+		{
+			if (handler == null)
+				return;
+			var button = new Android.Widget.Button (Context);
+			button.Click += (s, e) =>
+			{
+				handler (this, new DialogClickEventArgs (which));
+				Dismiss ();
+			};
+			buttons [which] = button;
+		}
+
+		// The buttons are kept with their handlers; the dialog's buttons run them.
 		public partial class Builder : Java.Lang.Object
 		{
 			readonly Context context;
@@ -184,7 +213,13 @@ namespace Android.App
 				return this;
 			}
 
-			public AlertDialog Create () => new AlertDialog (context) { Title = title, Message = message };
+			public AlertDialog Create ()
+			{
+				var dialog = new AlertDialog (context) { Title = title, Message = message };
+				dialog.SetButton ((int)DialogButtonType.Positive, PositiveHandler);
+				dialog.SetButton ((int)DialogButtonType.Negative, NegativeHandler);
+				return dialog;
+			}
 
 			public AlertDialog Show ()
 			{

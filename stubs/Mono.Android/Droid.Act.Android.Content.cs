@@ -63,6 +63,13 @@ namespace Android.Content
 		public int Which { get; }
 	}
 
+	public enum DialogButtonType
+	{
+		Negative = -2,
+		Neutral = -3,
+		Positive = -1,
+	}
+
 	[Flags]
 	public enum ActivityFlags
 	{

@@ -108,6 +108,13 @@ namespace Android.Views
 		public event EventHandler Click;
 		public event EventHandler<TouchEventArgs> Touch;
 
+		/// <summary>A user's tap: the click handlers run.</summary>
+		public virtual bool PerformClick ()
+		{
+			Click?.Invoke (this, EventArgs.Empty);
+			return Click != null;
+		}
+
 		public virtual int Id { get; set; }
 		public virtual Java.Lang.Object Tag { get; set; }
 		public virtual ViewGroup.LayoutParams LayoutParameters { get; set; }

@@ -1,6 +1,7 @@
 // Stand-in for the Android host (Mono.Android): only the members the project calls.
 // Nothing is recorded or played, the device has no location provider; the
-// locale is the host's current culture.
+// locale is the host's current culture, or Simplified Chinese, the app's own language, when the
+// host names none (a device always has one).
 using System;
 using System.Globalization;
 using Android.Content;
@@ -96,7 +97,7 @@ namespace Java.Util
 			this.name = name;
 		}
 
-		public static Locale Default => new Locale (CultureInfo.CurrentCulture.Name.Replace ('-', '_'));
+		public static Locale Default => new Locale (CultureInfo.CurrentCulture.Name == "" ? "zh_CN" : CultureInfo.CurrentCulture.Name.Replace ('-', '_'));
 
 		public override string ToString () => name;
 	}

@@ -29,7 +29,10 @@ namespace BrinoVik
             connection.CreateTable<UserSetInfo>();
             connection.CreateTable<FunctionalModule>();
             connection.CreateTable<LanguageValues>();
-            connection.CreateTable<MLanguage>();
+            // A new database knows the app's language, zh-CN, not yet updated from the language
+            // service (App.InitDataBaseHelper refreshes the languages it knows).
+            if (connection.CreateTable<MLanguage>() == CreateTableResult.Created)
+                connection.Insert(new MLanguage { LName = "zh-CN", LTimeStamp = "" });
             connection.CreateTable<LocalHost>();
             connection.CreateTable<Log>();
             connection.CreateTable<DataBase.M_IMCatalogUsers>();

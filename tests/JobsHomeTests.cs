@@ -25,7 +25,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The home, web portal, QR, settings and update jobs (J13, J15–J21, J64–J69 of the jobs list)
+    /// The home, web portal, QR, settings and update jobs (J13, J15–J21, J64–J68 of the jobs list)
     /// and the pages' JS bridge, as a doctor does them in the app. A web page's messages come as
     /// its MedWebView's renderer hands them over (MobileReceiveScriptMessage); the pages
     /// themselves are the portal's, so the tests look at the address a web view is given.
@@ -270,35 +270,6 @@ namespace Tests
             jobs.Tap(main, "关于我们");
             Assert.True(jobs.Pump(() => jobs.Shown is AboutPage));
             jobs.Find<Label>(jobs.Shown, l => l.Text == "版本 1.0");
-        }
-
-        /// <summary>The start's update check (MainActivity.UpdateVersionOMS, on its own thread at each
-        /// start) offers a newer release; its download goes to the object store, which is not
-        /// there: the user is told.</summary>
-        [ProsodyFact]
-        public void J69NewerReleaseIsOfferedAndItsDownloadReachesTheObjectStore()
-        {
-            Home();
-            Web.Release(jobs.Store, "", "9.0", "apk/CalnoDor-9.0.apk", "修复问题\\n新增会诊");
-            try
-            {
-                MainActivity.Instance.UpdateVersionOMS();
-
-                Page popup = null;
-                Assert.True(jobs.Pump(() => (popup = PopupNavigation.Instance.PopupStack.LastOrDefault()) is PopupUpdateAPK));
-                jobs.Find<Label>(popup, l => l.Text == "V9.0");
-                jobs.Find<Label>(popup, l => l.Text == "修复问题\n新增会诊");
-                int toasts = jobs.Toasts.Length;
-                jobs.Tap(popup, "立即更新");
-
-                Assert.True(jobs.Pump(() => !PopupNavigation.Instance.PopupStack.Contains(popup)));
-                Assert.Contains("更新失败！", jobs.Toasts.Skip(toasts));
-            }
-            finally
-            {
-                foreach (var left in PopupNavigation.Instance.PopupStack.ToList())
-                    PopupNavigation.Instance.RemovePageAsync(left, false);
-            }
         }
 
         /// <summary>Signed in as the home tests' doctor (registered on first use), on the main page.</summary>

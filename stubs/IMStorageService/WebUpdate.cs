@@ -3,7 +3,7 @@
 // {customversion, filepath (the package's key on the object store), introduce (release notes,
 // "\n" written as two characters)}}} for the newest release of that application, or {code:"404",
 // message} when it has none. Releases are published here (Release); the packages themselves lie
-// on the object store (Aliyun OSS), which is not stood in for.
+// on the object store (Aliyun OSS, WebOss.cs).
 using System;
 using System.Collections.Generic;
 using System.Linq;

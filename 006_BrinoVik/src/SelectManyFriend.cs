@@ -329,7 +329,7 @@ namespace BrinoVik
 
 
 
-                    switch (GroupType)
+                    switch (MyGroup.GrpType)
                     {
 
                         case GROUP_TYPE.MY_GROUP:

@@ -3,6 +3,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using agsXMPP.protocol.client;
 using BrinoVik;
+using BrinoVik.DataBase;
 using BrinoVik.Model;
 using BrinoVik.UserControls;
 using BrinoVik.ViewModel;
@@ -72,6 +73,32 @@ namespace Tests
                 Assert.True(jobs.Pump(() => peer.Messages.Any(m => m.Type == MessageType.groupchat && m.From.Bare == room && m.Body == "MESSAGE_Rounds at nine")));
             lock (jobs.Store)
                 Assert.Contains(jobs.Store.Data.GroupMessages, m => m.GroupJid == group.Jid && m.MemberJid == "doctorj31@localhost" && m.MsgBody == "MESSAGE_Rounds at nine");
+        }
+
+        [ProsodyFact]
+        public void J32GroupListJoinsTheRoomsAndOpensTheChat()
+        {
+            using Peer owner = jobs.Peer("ownerj32", "pa55word");
+            jobs.Register("doctorj32", "pa55word");
+            IMGroup group = Service.CreateGroupAndGetGroupBackModel(owner.Jid, "Clinic 32", "", GROUP_TYPE.MY_GROUP, CLINIC_TYPE.sp_PATIENT, new ObservableCollection<string> { "doctorj32@localhost" });
+            string room = Room(group);
+            owner.Xmpp.CreateRoom(room, owner.Jid, new string[0], true, "", "");
+            Assert.True(jobs.Pump(() => owner.Presences.Any(p => p.From?.Bare == room)), "owner not in " + room);
+            MainPage main = jobs.LogIn("doctorj32", "pa55word");
+
+            Assert.True(jobs.Pump(() => main.MessageTab != null));
+            jobs.Tap(main.MessageTab);
+            jobs.Tap(main, "圈子");
+            // The groups come from the storage service into the list and the device; their rooms are entered.
+            IMGroup listed = null;
+            Assert.True(jobs.Pump(() => (listed = UserAppVM.Instance.IMGroups.FirstOrDefault(g => g.Jid == group.Jid)) != null));
+            Assert.Equal("Clinic 32", Assert.Single(App.DBHelper.SelectTableData<M_IMGroup>("select * from M_IMGroup where GroupJID=?", group.Jid)).GroupName);
+            Assert.True(jobs.Pump(() => owner.Presences.Any(p => p.From?.Bare == room && p.From.Resource == "doctorj32@localhost")), "the doctor is not in " + room);
+
+            Select(jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.IMGroups), listed);
+            Assert.True(jobs.Pump(() => jobs.Shown is NChatPage));
+            MedSession session = UserAppVM.Instance.CurrentMedSession;
+            Assert.Equal((group.Jid, room, "groupchat", "Clinic 32"), (session.MedSessionJID, session.RoomJid, session.MedSessionType.ToString(), session.MedSessionName));
         }
 
         /// <summary>The peers are the user's friends on the storage service (as an accepted request leaves them).</summary>

@@ -499,18 +499,18 @@ namespace BrinoVik.ViewModel
         }
 
         /// <summary>
-        /// The session of a group chat (room RoomJid of group GroupJid), listed in MedSessions.
+        /// The session of a group chat (group GroupJid, its pictures), named after the group;
+        /// IsAddSession also lists it in MedSessions. The caller sets its room.
         /// </summary>
-        public async Task<MedSession> StartGroupSessionBackModel(string GroupJid, string RoomJid, string GroupName, bool IsClinic)
+        public async Task<MedSession> StartGroupSessionBackModel(string GroupJid, string PhotoUrl, string LocalPhotoUrl, bool IsAddSession)
         {
-            MedSession session = await StartP2pSessionBackModel(GroupJid, true);
+            MedSession session = await StartP2pSessionBackModel(GroupJid, IsAddSession);
             if (session == null)
                 return null;
             session.MedSessionJID = GroupJid;
-            session.RoomJid = RoomJid;
             session.MedSessionType = "groupchat";
-            session.MedSessionName = GroupName;
-            session.IsClinic = IsClinic;
+            session.ServerPhotoUrl = PhotoUrl;
+            session.LocalPhotoUrl = LocalPhotoUrl;
             MessUnDIsturbVM.Instance.SetSessionUnDIsturb(session);
             return session;
         }

@@ -139,12 +139,32 @@ namespace Android.App
 		public string Title { get; private set; }
 		public string Message { get; private set; }
 
-		// The buttons are kept with their handlers; nothing presses them.
+		/// <summary>The dialogs shown so far, oldest first; the user answers one with Press.</summary>
+		public static readonly System.Collections.Concurrent.ConcurrentQueue<AlertDialog> Shown = new System.Collections.Concurrent.ConcurrentQueue<AlertDialog> ();
+
+		readonly Dictionary<string, (int Which, EventHandler<DialogClickEventArgs> Handler)> buttons = new Dictionary<string, (int, EventHandler<DialogClickEventArgs>)> ();
+
+		public override void Show ()
+		{
+			base.Show ();
+			Shown.Enqueue (this);
+		}
+
+		/// <summary>The user taps the button with that text: its handler runs and the dialog closes.</summary>
+		public void Press (string text)
+		{
+			var button = buttons [text];
+			button.Handler?.Invoke (this, new DialogClickEventArgs (button.Which));
+			Dismiss ();
+		}
+
+		// The buttons are kept with their handlers, by their text.
 		public partial class Builder : Java.Lang.Object
 		{
 			readonly Context context;
 			string title, message;
 			bool cancelable = true;
+			string positive, negative;
 
 			public Builder (Context context)
 			{
@@ -175,16 +195,26 @@ namespace Android.App
 			public Builder SetPositiveButton (string text, EventHandler<DialogClickEventArgs> handler)
 			{
 				PositiveHandler = handler;
+				positive = text;
 				return this;
 			}
 
 			public Builder SetNegativeButton (string text, EventHandler<DialogClickEventArgs> handler)
 			{
 				NegativeHandler = handler;
+				negative = text;
 				return this;
 			}
 
-			public AlertDialog Create () => new AlertDialog (context) { Title = title, Message = message };
+			public AlertDialog Create ()
+			{
+				var dialog = new AlertDialog (context) { Title = title, Message = message };
+				if (positive != null)
+					dialog.buttons [positive] = (-1, PositiveHandler);
+				if (negative != null)
+					dialog.buttons [negative] = (-2, NegativeHandler);
+				return dialog;
+			}
 
 			public AlertDialog Show ()
 			{

@@ -1,6 +1,7 @@
 // Stand-in for the Android host (Mono.Android): Java.Interop, only the members the project calls.
 // There is no Java VM here: every peer reference is null (IntPtr.Zero), method calls into Java
-// return the default value and never throw, field values written through the tables are kept.
+// return the default value (or what an SDK stand-in's Java side answers) and never throw, field
+// values written through the tables are kept.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -121,7 +122,8 @@ namespace Java.Interop
 		public JniStaticFields StaticFields { get; }
 	}
 
-	// Calls into Java methods: there is no Java code behind them, so each answers the default.
+	// Calls into Java methods: there is no Java code behind them, so each answers the default; a
+	// bound class an SDK stand-in gives a Java side (Sdk.*.cs) has its void and boolean calls go there.
 	public sealed unsafe partial class JniInstanceMethods
 	{
 		internal JniInstanceMethods (JniPeerMembers members)
@@ -129,14 +131,25 @@ namespace Java.Interop
 			Members = members;
 		}
 
+		public interface IJavaSide
+		{
+			object Invoke (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters);
+		}
+
+		/// <summary>The Java sides SDK stand-ins give, by the bound class's Java name.</summary>
+		public static readonly System.Collections.Concurrent.ConcurrentDictionary<string, IJavaSide> JavaSides = new System.Collections.Concurrent.ConcurrentDictionary<string, IJavaSide> ();
+
 		public JniPeerMembers Members { get; }
+
+		object Java (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+			=> JavaSides.TryGetValue (Members.JniPeerTypeName, out IJavaSide side) ? side.Invoke (encodedMember, self, parameters) : null;
 
 		public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters) => default;
 		public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters) { }
 
-		public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
+		public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Java (encodedMember, self, parameters);
 		public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-		public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
+		public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Java (encodedMember, self, parameters) is bool answer && answer;
 		public sbyte InvokeVirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
 		public char InvokeVirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
 		public short InvokeVirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;

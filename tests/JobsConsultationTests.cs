@@ -1,0 +1,191 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using BrinoVik;
+using BrinoVik.Droid;
+using BrinoVik.Droid.YunWuService;
+using BrinoVik.Model;
+using BrinoVik.UserControls;
+using BrinoVik.ViewModel;
+using Com.Lansaren.Yunwulibrary;
+using IMStorageService;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Xamarin.Forms;
+using Xunit;
+using AlertDialog = Android.App.AlertDialog;
+
+namespace Tests
+{
+    /// <summary>
+    /// The consultation jobs (J47–J49, J51, J54 of the jobs list) and the Android head's
+    /// consultation dialogs, as a doctor does them in the app; the other doctors, patients and
+    /// workstations are peers on XMPP. The video SDKs have only stand-ins: a test follows the app
+    /// up to them and plays the video service's answers (the SDK's callbacks) where the job goes on.
+    /// </summary>
+    [Collection("Jobs")]
+    public class JobsConsultationTests : IDisposable
+    {
+        readonly JobsFixture jobs;
+        DateTime lastBridge;
+
+        public JobsConsultationTests(JobsFixture jobs) => this.jobs = jobs;
+
+        /// <summary>Back to the home page, as the user goes before the next job; dialogs left are closed.</summary>
+        public void Dispose()
+        {
+            var popups = Rg.Plugins.Popup.Services.PopupNavigation.Instance;
+            foreach (var popup in popups.PopupStack.ToList())
+                popups.RemovePageAsync(popup, false);
+            if (Application.Current?.MainPage is NavigationPage nav && nav.Navigation.NavigationStack.Count > 1)
+                nav.PopToRootAsync(false);
+            jobs.Pump(() => popups.PopupStack.Count == 0 && !(Application.Current?.MainPage is NavigationPage n && n.Navigation.NavigationStack.Count > 1), 2);
+            AlertDialog.Shown.Clear();
+        }
+
+        /// <summary>A patient's questionnaire page starts the interrogation: the app makes a video
+        /// room and, once in it, tells the patient its number and password.</summary>
+        [ProsodyFact]
+        public void J47InterrogationRoomIsSentToThePatient()
+        {
+            using Peer patient = jobs.Peer("patientj47", "pa55word");
+            jobs.Register("doctorj47", "pa55word");
+            MainPage main = jobs.LogIn("doctorj47", "pa55word");
+            SdkLogsIn();
+            Bridge(Portal(main), "OpenUrl", new { url = "http://127.0.0.1:8080/Interrogation?id=47", title = "问诊" });
+            Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl));
+
+            Bridge(jobs.Find<MedWebView>(jobs.Shown), "StartInterrogation", new { ToUserJid = patient.Jid, PatientUrl = "http://127.0.0.1:8080/Patient?id=47",
+                QuestionnaireUrl = "http://127.0.0.1:8080/Questionnaire?id=47", DoctorAdviceUrl = "http://127.0.0.1:8080/Advice?id=47" });
+            Assert.Equal(("http://127.0.0.1:8080/Patient?id=47", "http://127.0.0.1:8080/Questionnaire?id=47", "http://127.0.0.1:8080/Advice?id=47"),
+                (App.InterrogationPatientUrl, App.InterrogationQuestionnaireUrl, App.InterrogationDoctorAdviceUrl));
+            SdkCalled("CreateMeetingPhone");
+            MainActivity.Instance.OnCreateMeetingSuccess("47001", "pw47");
+            SdkCalled("JoinMeetingPhone");
+            MainActivity.Instance.EnterMeetingRslt("SUCCESS");
+
+            JObject told = Command(patient, "LansaRenMessage_");
+            Assert.Equal(("StartInterrogation", "doctorj47@localhost", "47001", "pw47"),
+                ((string)told["Type"], (string)told["DoctorUserJid"], (string)told["InterrogationID"], (string)told["InterrogationPwd"]));
+        }
+
+        /// <summary>A consultation task as the portal gives it (JoinConsultation).</summary>
+        static string Task(string id, string applicant, string dispatcher) => JsonConvert.SerializeObject(new
+        {
+            Type = "JoinConsultation", ApplyUserName = applicant.Split('@')[0], ApplyUserJid = applicant, DispatcherJid = dispatcher, ConsultationID = id,
+            ConsultationPwd = "pw", VideoStartId = "V1", PatientInfo = BrinoVik.Http.Tools.StringtoBase64("{\"IsShowPatientInfo\":false}")
+        });
+
+        /// <summary>The JSON of the first command with that prefix the peer receives.</summary>
+        JObject Command(Peer peer, string prefix)
+        {
+            agsXMPP.protocol.client.Message got = null;
+            Assert.True(jobs.Pump(() => (got = peer.Messages.FirstOrDefault(m => m.Body?.StartsWith(prefix) == true)) != null), "nothing reached " + peer.Jid);
+            return JObject.Parse(got.Body.Substring(prefix.Length));
+        }
+
+        static (string, string, string) Fields(JObject o, string a, string b, string c) => ((string)o[a], (string)o[b], (string)o[c]);
+
+        static (string, string, string, string) Fields(JObject o, string a, string b, string c, string d) => ((string)o[a], (string)o[b], (string)o[c], (string)o[d]);
+
+        /// <summary>The arguments of the app event the action raises.</summary>
+        List<string> Raised(Action<EventHandler> add, Action<EventHandler> remove, Action action)
+        {
+            List<string> args = null;
+            EventHandler got = (s, e) => args = ((LansaRenEventArgs)e).Args;
+            add(got);
+            try
+            {
+                action();
+                Assert.True(jobs.Pump(() => args != null), "the event was not raised");
+            }
+            finally
+            {
+                remove(got);
+            }
+            return args;
+        }
+
+        /// <summary>The video service accepts the app's login (a login the app started, or one to come).</summary>
+        void SdkLogsIn()
+        {
+            YunWuSdk.LoggedIn = true;
+            if (YunWuLoginHelper.Instance.IsLogining)
+                YunWuLoginHelper.Instance.OnLoginSuccess();
+        }
+
+        /// <summary>Waits for the app's call into the video SDK (after the first calls made), logging in when it asks to.</summary>
+        void SdkCalled(string method, int after = 0)
+        {
+            Assert.True(jobs.Pump(() =>
+            {
+                if (YunWuLoginHelper.Instance.IsLogining)
+                    SdkLogsIn();
+                return YunWuSdk.Calls.Skip(after).Contains(method);
+            }), "the video SDK's " + method + " was not called");
+        }
+
+        /// <summary>The Android dialog the app shows next.</summary>
+        AlertDialog Dialog()
+        {
+            AlertDialog shown = null;
+            Assert.True(jobs.Pump(() => AlertDialog.Shown.TryDequeue(out shown)), "no dialog shown");
+            return shown;
+        }
+
+        /// <summary>The storage service, for what other people's clients do there.</summary>
+        IIMStorageContract Service => new StorageService(jobs.Store, JobsFixture.Domain, new Microsoft.AspNetCore.Http.HttpContextAccessor());
+
+        /// <summary>A workstation's QR code: "EN_" and the base64 of its JSON.</summary>
+        static string QR(object content) => "EN_" + BrinoVik.Http.Tools.StringtoBase64(JsonConvert.SerializeObject(content));
+
+        /// <summary>Scans the code with the title bar's scan icon.</summary>
+        void Scan(MainPage main, string code)
+        {
+            jobs.Tap(main.TopTitle.ImgSaoYiSao);
+            Camera(code);
+        }
+
+        /// <summary>The scanner the app opened reads the code.</summary>
+        void Camera(string code)
+        {
+            Assert.True(jobs.Pump(() => ScanActivity.Instance != null), "no scanner opened");
+            ScanActivity.Instance.OnAnalyzeSuccess(null, code);
+            jobs.Pump(() => ScanActivity.Instance == null);
+        }
+
+        /// <summary>Taps a list's row as a finger would, a second after the last tap.</summary>
+        void Select(ListView list, object item)
+        {
+            jobs.Pump(() => false, 1.1);
+            list.SelectedItem = item;
+            jobs.Pump(() => true);
+        }
+
+        /// <summary>The popup shown on top, once there is one.</summary>
+        Rg.Plugins.Popup.Pages.PopupPage Popup()
+        {
+            var stack = Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack;
+            Assert.True(jobs.Pump(() => stack.Count > 0), "no popup shown");
+            return stack.Last();
+        }
+
+        /// <summary>The medical portal's web view ("医疗"), once it has its address.</summary>
+        MedWebView Portal(MainPage main)
+        {
+            Assert.True(jobs.Pump(() => main.MyWorkTab != null));
+            if (main.CurrentShowModular != "MyWork")
+                jobs.Tap(main.MyWorkTab);
+            return jobs.Find<MedWebView>(main, w => w.Uri?.AbsolutePath == "/MyWorkPath");
+        }
+
+        /// <summary>The page's script calls the app (the JS bridge), a second after its last call.</summary>
+        void Bridge(MedWebView web, string method, object parameters = null)
+        {
+            jobs.Pump(() => DateTime.UtcNow > lastBridge.AddSeconds(1.1));
+            lastBridge = DateTime.UtcNow;
+            web.MobileReceiveScriptMessage(JsonConvert.SerializeObject(new { MethodName = method, Parameters = parameters ?? new { } }));
+            jobs.Pump(() => true);
+        }
+    }
+}

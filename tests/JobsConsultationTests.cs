@@ -69,6 +69,54 @@ namespace Tests
                 ((string)told["Type"], (string)told["DoctorUserJid"], (string)told["InterrogationID"], (string)told["InterrogationPwd"]));
         }
 
+        /// <summary>From the consultation tasks page: a task is allocated to an expert, one is refused
+        /// back to its dispatcher, one begins (the video meeting is joined).</summary>
+        [ProsodyFact]
+        public void J48ConsultationTasksAllocateRefuseAndBegin()
+        {
+            using Peer expert = jobs.Peer("expertj48", "pa55word");
+            using Peer dispatcher = jobs.Peer("dispatchj48", "pa55word");
+            jobs.Register("doctorj48", "pa55word");
+            MainPage main = jobs.LogIn("doctorj48", "pa55word");
+            Bridge(Portal(main), "OpenConsultationList", new { url = "http://127.0.0.1:8080/ConsultationAllClinicPath", title = "会诊任务" });
+            Assert.True(jobs.Pump(() => jobs.Shown is ConsultationListPage));
+            MedWebView tasks = jobs.Find<MedWebView>(jobs.Shown);
+            Assert.StartsWith("?userJID=" + BrinoVik.Http.Tools.StringtoBase64("doctorj48@localhost") + "&key=", tasks.Uri.Query);
+
+            string task = Task("48001", "doctorj48@localhost", dispatcher.Jid);
+            Bridge(tasks, "AllocationConsultation", new { ToUserJid = expert.Jid, ConsultationCMD = task });
+            Assert.Equal("48001", (string)Command(expert, "MedCareMessage_")["ConsultationID"]);
+
+            string refusal = JsonConvert.SerializeObject(new { Type = "JoinConsultationReply", Result = "F", ReplyUserName = "doctorj48", ReplyUserJid = "doctorj48@localhost", ApplyUserJid = expert.Jid, DispatcherJid = dispatcher.Jid, ConsultationID = "48002" });
+            Bridge(tasks, "RefusalToConsult", new { ConsultationCMD = refusal });
+            Assert.Equal(("JoinConsultationReply", "F", "48002"), Fields(Command(dispatcher, "MedCareMessage_"), "Type", "Result", "ConsultationID"));
+
+            List<string> joined = Raised(h => App.JoinYunWuMeetEvent += h, h => App.JoinYunWuMeetEvent -= h,
+                () => Bridge(tasks, "ConsultationBegins", new { ConsultationCMD = Task("48003", expert.Jid, dispatcher.Jid) }));
+            Assert.Equal(new[] { "48003", "pw", "V1", "True", "True", expert.Jid, "48003" }, joined.Take(7));
+        }
+
+        /// <summary>From the consultation tasks page, the page's scans: a training workstation gets
+        /// the report to train on, an expert follow-up code opens its page.</summary>
+        [ProsodyFact]
+        public void J48ConsultationTaskScansReachTheWorkstations()
+        {
+            using Peer station = jobs.Peer("trainj48", "pa55word");
+            jobs.Register("doctorj48b", "pa55word");
+            MainPage main = jobs.LogIn("doctorj48b", "pa55word");
+            Bridge(Portal(main), "OpenConsultationList", new { url = "http://127.0.0.1:8080/ConsultationAllClinicPath", title = "会诊任务" });
+            Assert.True(jobs.Pump(() => jobs.Shown is ConsultationListPage));
+            MedWebView tasks = jobs.Find<MedWebView>(jobs.Shown);
+
+            Bridge(tasks, "StartTrainingWorkStation", new { CourseType = "ECG", ReportID = "R48", PatientName = "Zhang San", Age = "45", Gender = "M", ReportUrl = "http://127.0.0.1:8080/Report?id=R48" });
+            Camera(QR(new { Type = "StartTrainWorkstation", WorkStationJid = station.Jid }));
+            Assert.Equal(("StartTrainingWorkStation", "doctorj48b@localhost", "R48", "Zhang San"), Fields(Command(station, "MedCareMessage_"), "Type", "UserJid", "ReportID", "ReportName"));
+
+            Bridge(tasks, "ScanQRCode");
+            Camera(QR(new { Type = "StartExpertRT", WorkStationJid = "rtj48@localhost" }));
+            Assert.True(jobs.Pump(() => jobs.Shown is StartExpertRTPage));
+        }
+
         /// <summary>A consultation task as the portal gives it (JoinConsultation).</summary>
         static string Task(string id, string applicant, string dispatcher) => JsonConvert.SerializeObject(new
         {

@@ -117,6 +117,22 @@ namespace Tests
             Assert.True(jobs.Pump(() => jobs.Shown is StartExpertRTPage));
         }
 
+        /// <summary>The dispatch page allocates a consultation to an expert, whose app offers it.</summary>
+        [ProsodyFact]
+        public void J49DispatchAllocatesToAnExpert()
+        {
+            using Peer expert = jobs.Peer("expertj49", "pa55word");
+            jobs.Register("doctorj49", "pa55word");
+            MainPage main = jobs.LogIn("doctorj49", "pa55word");
+            Bridge(Portal(main), "OpenConsultationScheduling", new { url = "http://127.0.0.1:8080/ConsultationAssignPath", title = "会诊调度" });
+            Assert.True(jobs.Pump(() => jobs.Shown is ConsultationSchedulingPage));
+            MedWebView dispatch = jobs.Find<MedWebView>(jobs.Shown);
+            Assert.StartsWith("?userJID=" + BrinoVik.Http.Tools.StringtoBase64("doctorj49@localhost") + "&key=", dispatch.Uri.Query);
+
+            Bridge(dispatch, "AllocationConsultation", new { ToUserJid = expert.Jid, ConsultationCMD = Task("49001", "applyj49@localhost", "doctorj49@localhost") });
+            Assert.Equal(("JoinConsultation", "49001", "doctorj49@localhost"), Fields(Command(expert, "MedCareMessage_"), "Type", "ConsultationID", "DispatcherJid"));
+        }
+
         /// <summary>A consultation task as the portal gives it (JoinConsultation).</summary>
         static string Task(string id, string applicant, string dispatcher) => JsonConvert.SerializeObject(new
         {

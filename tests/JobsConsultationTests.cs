@@ -133,6 +133,56 @@ namespace Tests
             Assert.Equal(("JoinConsultation", "49001", "doctorj49@localhost"), Fields(Command(expert, "MedCareMessage_"), "Type", "ConsultationID", "DispatcherJid"));
         }
 
+        /// <summary>An expert's app receiving a consultation: the invitation's join enters the
+        /// meeting; its refusal answers the applicant, whose app shows the refusal.</summary>
+        [ProsodyFact]
+        public void ConsultationInvitationJoinsOrAnswersTheApplicant()
+        {
+            using Peer applicant = jobs.Peer("applyc1", "pa55word");
+            jobs.Register("expertc1", "pa55word");
+            jobs.LogIn("expertc1", "pa55word");
+            SdkLogsIn();
+
+            applicant.Xmpp.SendMessage("expertc1@localhost", "MedCareMessage_" + Task("50001", applicant.Jid, ""), agsXMPP.protocol.client.MessageType.chat, "");
+            AlertDialog invitation = Dialog();
+            Assert.Equal(("会议提醒", "applyc1邀请您加入会议！"), (invitation.Title, invitation.Message));
+            int calls = YunWuSdk.Calls.Count;
+            invitation.Press("加入会议");
+            SdkCalled("JoinYunWuMeet", calls);
+
+            applicant.Xmpp.SendMessage("expertc1@localhost", "MedCareMessage_" + Task("50002", applicant.Jid, ""), agsXMPP.protocol.client.MessageType.chat, "");
+            Dialog().Press("拒绝");
+            Assert.Equal(("JoinConsultationReply", "F", "50002", "expertc1@localhost"), Fields(Command(applicant, "LansaRenMessage_"), "Type", "Result", "ConsultationID", "ReplyUserJid"));
+        }
+
+        /// <summary>The applicant's side: a refusal, a new offer and a request for dispatch each show
+        /// their notice; the offer leads to the consultation tasks, the request to the dispatch page.</summary>
+        [ProsodyFact]
+        public void ConsultationNoticesLeadToTheirPages()
+        {
+            using Peer expert = jobs.Peer("expertc2", "pa55word");
+            jobs.Register("applyc2", "pa55word");
+            jobs.LogIn("applyc2", "pa55word");
+
+            expert.Xmpp.SendMessage("applyc2@localhost", "LansaRenMessage_" + JsonConvert.SerializeObject(new { Type = "JoinConsultationReply", Result = "F", ReplyUserName = "expertc2", ReplyUserJid = expert.Jid }),
+                agsXMPP.protocol.client.MessageType.chat, "");
+            Assert.Equal("expertc2拒绝了您的分配！", Dialog().Message);
+
+            expert.Xmpp.SendMessage("applyc2@localhost", "CSLT_" + JsonConvert.SerializeObject(new { BizType = "AE" }), agsXMPP.protocol.client.MessageType.chat, "");
+            AlertDialog offer = Dialog();
+            Assert.Equal("您有新的会诊邀约！", offer.Message);
+            offer.Press("进入会诊任务");
+            Assert.True(jobs.Pump(() => jobs.Shown is ConsultationListPage));
+            Assert.Equal("/ConsultationAllClinicPath", jobs.Find<MedWebView>(jobs.Shown).Uri.AbsolutePath);
+
+            expert.Xmpp.SendMessage("applyc2@localhost", "LansaRenMessage_" + JsonConvert.SerializeObject(new { Type = "ConsultationScheduling", ApplyUserName = "expertc2" }), agsXMPP.protocol.client.MessageType.chat, "");
+            AlertDialog scheduling = Dialog();
+            Assert.Equal(("会诊请求", "expertc2请求会诊调度！"), (scheduling.Title, scheduling.Message));
+            scheduling.Press("进入会诊调度");
+            Assert.True(jobs.Pump(() => jobs.Shown is ConsultationSchedulingPage));
+            Assert.Equal("/ConsultationAssignPath", jobs.Find<MedWebView>(jobs.Shown).Uri.AbsolutePath);
+        }
+
         /// <summary>A consultation task as the portal gives it (JoinConsultation).</summary>
         static string Task(string id, string applicant, string dispatcher) => JsonConvert.SerializeObject(new
         {

@@ -183,6 +183,45 @@ namespace Tests
             Assert.Equal("/ConsultationAssignPath", jobs.Find<MedWebView>(jobs.Shown).Uri.AbsolutePath);
         }
 
+        /// <summary>Instant consultation from the "+" menu joins the room by number; a workstation's
+        /// YunXin meeting code invites a contact, whose app takes a YunXin account from the portal
+        /// when they accept.</summary>
+        [ProsodyFact]
+        public void J51InstantConsultationAndYunXinInvitation()
+        {
+            using Peer colleague = jobs.Peer("colleaguej51", "pa55word");
+            jobs.Register("doctorj51", "pa55word");
+            Service.AddUserToCatalogBackModel("doctorj51@localhost", colleague.Jid, "U", "我的好友");
+            MainPage main = jobs.LogIn("doctorj51", "pa55word");
+
+            main.TopTitle.ImgMore.MenuItemClick("即时会诊");
+            Assert.True(jobs.Pump(() => jobs.Shown is JoinConsultationPage));
+            Page join = jobs.Shown;
+            jobs.Find<Entry>(join, e => e.Placeholder == "请输入会诊号").Text = "51001";
+            jobs.Find<Entry>(join, e => e.Placeholder == "请输入会诊密码").Text = "pw51";
+            List<string> joined = Raised(h => App.JoinYunWuMeetEvent += h, h => App.JoinYunWuMeetEvent -= h,
+                () => jobs.Tap(jobs.Find<Button>(join, b => b.Text == "加入会诊")));
+            Assert.Equal(new[] { "51001", "pw51" }, joined.Take(2));
+            join.Navigation.PopAsync();
+
+            // The contacts are loaded where the user sees them.
+            jobs.Tap(main, "信息");
+            jobs.Tap(main, "通讯录");
+            Assert.True(jobs.Pump(() => UserAppVM.Instance.MedFriends.Any(f => f.UserJID == colleague.Jid)));
+            Scan(main, QR(new { Type = "StartYunXinMeeting", MeetingId = "51002" }));
+            Assert.True(jobs.Pump(() => jobs.Shown is SelectConsultationFriend));
+            var friends = jobs.Find<ListView>(jobs.Shown);
+            Select(friends, UserAppVM.Instance.MedFriends.First(f => f.UserJID == colleague.Jid));
+            jobs.Answer(true);
+            Assert.Equal(("JoinYunXinMeeting", "51002", "doctorj51@localhost"), Fields(Command(colleague, "LansaRenMessage_"), "Type", "MeetingId", "ApplyUserJid"));
+
+            // The colleague's own invitation to this doctor: accepted, it takes a YunXin account.
+            colleague.Xmpp.SendMessage("doctorj51@localhost", "LansaRenMessage_" + JsonConvert.SerializeObject(new { Type = "JoinYunXinMeeting", MeetingId = "51003", ApplyUserName = "colleaguej51", ApplyUserJid = colleague.Jid }),
+                agsXMPP.protocol.client.MessageType.chat, "");
+            Dialog().Press("AlertDialogYes");
+            Assert.True(jobs.Pump(() => Web.YunXinAccountOf(jobs.Store, "doctorj51@localhost") != null));
+        }
+
         /// <summary>A consultation task as the portal gives it (JoinConsultation).</summary>
         static string Task(string id, string applicant, string dispatcher) => JsonConvert.SerializeObject(new
         {

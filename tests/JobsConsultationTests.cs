@@ -222,6 +222,29 @@ namespace Tests
             Assert.True(jobs.Pump(() => Web.YunXinAccountOf(jobs.Store, "doctorj51@localhost") != null));
         }
 
+        /// <summary>An expert follow-up code scanned: the page (as the user) asks the workstation to
+        /// switch to the expert with the number it gives.</summary>
+        [ProsodyFact]
+        public void J54ExpertFollowUpReachesTheWorkstation()
+        {
+            using Peer station = jobs.Peer("rtj54", "pa55word");
+            jobs.Register("doctorj54", "pa55word");
+            MainPage main = jobs.LogIn("doctorj54", "pa55word");
+            Scan(main, QR(new { Type = "StartExpertRT", WorkStationJid = station.Jid }));
+            Assert.True(jobs.Pump(() => jobs.Shown is StartExpertRTPage));
+            MedWebView page = jobs.Find<MedWebView>(jobs.Shown);
+            Assert.Equal(("/ExpertRTPath", "?saoma=true&userJID=" + BrinoVik.Http.Tools.StringtoBase64("doctorj54@localhost")), (page.Uri.AbsolutePath, page.Uri.Query));
+
+            // The page takes the expert's number a while after the scan (it takes no quick repeated tap).
+            jobs.Pump(() => false, 1.1);
+            Bridge(page, "StartExpertRT", new { Data = "13800000054" });
+            JObject told = Command(station, "MedCareMessage_");
+            Assert.Equal("ProductOMS", (string)told["Type"]);
+            JObject inner = JObject.Parse(BrinoVik.Http.Tools.Base64toString((string)told["Content"]).Substring("MedCareMessage_".Length));
+            Assert.Equal(("StartExpertRT", "13800000054"), ((string)inner["Type"], BrinoVik.Http.Tools.Base64toString((string)inner["Data"])));
+            Assert.True(jobs.Pump(() => jobs.Shown is MainPage));
+        }
+
         /// <summary>A consultation task as the portal gives it (JoinConsultation).</summary>
         static string Task(string id, string applicant, string dispatcher) => JsonConvert.SerializeObject(new
         {

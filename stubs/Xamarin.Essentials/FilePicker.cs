@@ -1,6 +1,9 @@
-// Stand-in for Xamarin.Essentials (device APIs): the system file picker. There is no picker UI here,
-// so PickAsync answers null, as when the user closes the picker without choosing a file.
+// Stand-in for Xamarin.Essentials (device APIs): the system file picker. There is no picker UI here:
+// the user picks the newest file of the device storage's Download/ folder; with none there PickAsync
+// answers null, as when the user closes the picker without choosing a file.
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Threading.Tasks;
 
 namespace Xamarin.Essentials
@@ -9,7 +12,9 @@ namespace Xamarin.Essentials
     {
         public static Task<FileResult> PickAsync(PickOptions options = null)
         {
-            return Task.FromResult<FileResult>(null);
+            var download = new DirectoryInfo(Path.Combine(Android.OS.Environment.ExternalStorageDirectory.Path, "Download"));
+            FileInfo newest = download.Exists ? download.GetFiles().OrderByDescending(f => f.LastWriteTimeUtc).FirstOrDefault() : null;
+            return Task.FromResult(newest == null ? null : new FileResult(newest.FullName));
         }
     }
 

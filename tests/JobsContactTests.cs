@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Linq;
 using AlertDialog = Android.App.AlertDialog;
-using Android.Content;
 using BrinoVik;
 using BrinoVik.Model;
 using BrinoVik.UserControls;
@@ -179,8 +178,8 @@ namespace Tests
             jobs.LogIn("doctorj26", Password);
 
             AlertDialog request = Ask(peer, "doctorj26@localhost");
-            Assert.StartsWith("Dr. Wu", request.Message);
-            request.GetButton((int)DialogButtonType.Positive).PerformClick();
+            Assert.Equal("Dr. Wu请求添加您为好友", request.Message);
+            request.Press("是");
 
             Assert.True(jobs.Pump(() => peer.Presences.Any(p => p.Type == agsXMPP.protocol.client.PresenceType.subscribed && p.From.Bare == "doctorj26@localhost")));
             Assert.True(jobs.Pump(() => UserAppVM.Instance.MedFriends.Any(f => f.UserJID == peer.Jid && f.ShowName == "Dr. Wu")));
@@ -203,7 +202,7 @@ namespace Tests
             Assert.True(jobs.Pump(() => roster.Any(i => i.GetAttribute("ask") == "subscribe")));
             roster.Clear();
 
-            request.GetButton((int)DialogButtonType.Negative).PerformClick();
+            request.Press("否");
 
             // The peer's request is turned down: their roster stops waiting for an answer.
             Assert.True(jobs.Pump(() => roster.Any(i => i.Jid.Bare == "doctorj26b@localhost" && i.GetAttribute("ask") == null && i.Subscription == agsXMPP.protocol.iq.roster.SubscriptionType.none)));

@@ -1,8 +1,7 @@
 // Stand-in for the Android host (Mono.Android): only the members the project calls.
 // There is no activity manager or window system: attributes only carry their values, an activity
 // keeps what it is given (intent, content view, result state), dialogs, fragments and
-// notifications keep their settings and show nothing (alert dialogs shown are listed, their
-// buttons clickable).
+// notifications keep their settings and show nothing.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -140,11 +139,10 @@ namespace Android.App
 		public string Title { get; private set; }
 		public string Message { get; private set; }
 
-		/// <summary>The alert dialogs shown so far, oldest first; a user's tap on one of their
-		/// buttons is GetButton(which).PerformClick().</summary>
+		/// <summary>The dialogs shown so far, oldest first; the user answers one with Press.</summary>
 		public static readonly System.Collections.Concurrent.ConcurrentQueue<AlertDialog> Shown = new System.Collections.Concurrent.ConcurrentQueue<AlertDialog> ();
 
-		readonly Dictionary<int, Android.Widget.Button> buttons = new Dictionary<int, Android.Widget.Button> ();
+		readonly Dictionary<string, (int Which, EventHandler<DialogClickEventArgs> Handler)> buttons = new Dictionary<string, (int, EventHandler<DialogClickEventArgs>)> ();
 
 		public override void Show ()
 		{
@@ -152,28 +150,21 @@ namespace Android.App
 			Shown.Enqueue (this);
 		}
 
-		/// <summary>The button (DialogButtonType.Positive or Negative) the builder set; a click runs its handler and closes the dialog.</summary>
-		public Android.Widget.Button GetButton (int whichButton) => buttons.TryGetValue (whichButton, out var button) ? button : null;
-
-		void SetButton (int which, EventHandler<DialogClickEventArgs> handler)
+		/// <summary>The user taps the button with that text: its handler runs and the dialog closes.</summary>
+		public void Press (string text)
 		{
-			if (handler == null)
-				return;
-			var button = new Android.Widget.Button (Context);
-			button.Click += (s, e) =>
-			{
-				handler (this, new DialogClickEventArgs (which));
-				Dismiss ();
-			};
-			buttons [which] = button;
+			var button = buttons [text];
+			button.Handler?.Invoke (this, new DialogClickEventArgs (button.Which));
+			Dismiss ();
 		}
 
-		// The buttons are kept with their handlers; the dialog's buttons run them.
+		// The buttons are kept with their handlers, by their text.
 		public partial class Builder : Java.Lang.Object
 		{
 			readonly Context context;
 			string title, message;
 			bool cancelable = true;
+			string positive, negative;
 
 			public Builder (Context context)
 			{
@@ -204,20 +195,24 @@ namespace Android.App
 			public Builder SetPositiveButton (string text, EventHandler<DialogClickEventArgs> handler)
 			{
 				PositiveHandler = handler;
+				positive = text;
 				return this;
 			}
 
 			public Builder SetNegativeButton (string text, EventHandler<DialogClickEventArgs> handler)
 			{
 				NegativeHandler = handler;
+				negative = text;
 				return this;
 			}
 
 			public AlertDialog Create ()
 			{
 				var dialog = new AlertDialog (context) { Title = title, Message = message };
-				dialog.SetButton ((int)DialogButtonType.Positive, PositiveHandler);
-				dialog.SetButton ((int)DialogButtonType.Negative, NegativeHandler);
+				if (positive != null)
+					dialog.buttons [positive] = (-1, PositiveHandler);
+				if (negative != null)
+					dialog.buttons [negative] = (-2, NegativeHandler);
 				return dialog;
 			}
 

@@ -210,6 +210,30 @@ namespace Tests
             Assert.DoesNotContain(UserAppVM.Instance.MedFriends, f => f.UserJID == peer.Jid);
         }
 
+        [ProsodyFact]
+        public void J27LongPressedFriendIsDeletedEverywhere()
+        {
+            using Peer peer = jobs.Peer("peerj27", Password);
+            Nickname(peer.Jid, "Dr. Zheng");
+            jobs.Register("doctorj27", Password);
+            Befriend("doctorj27", peer);
+            MainPage main = jobs.LogIn("doctorj27", Password);
+            MedListView list = jobs.Find<MedListView>(Contacts(main));
+            Assert.True(jobs.Pump(() => Friend(list, "D", peer.Jid) != null), "no friend under D");
+
+            // The platform's long press on the row under the first letter's header.
+            list.FireLongTappedEvent(0, 1);
+            jobs.Answer(true);
+
+            Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "删除成功！"));
+            Assert.Null(Friend(list, "D", peer.Jid));
+            Assert.DoesNotContain(UserAppVM.Instance.MedFriends, f => f.UserJID == peer.Jid);
+            Assert.Empty(App.DBHelper.SelectTableData<BrinoVik.DataBase.M_IMCatalogUsers>("select * from M_IMCatalogUsers where UserJID=?", peer.Jid));
+            Assert.Null(Service.GetUserByJid("doctorj27@localhost", peer.Jid));
+            Assert.DoesNotContain(peer.Jid, Service.GetUserDictionaryValue("doctorj27@localhost", BrinoVik.AppResource.AddUserDictionaryKey));
+            Assert.True(jobs.Pump(() => peer.Messages.Any(m => m.Body == BrinoVik.AppResource.CMD_RALATION_DISMISS && m.From.Bare == "doctorj27@localhost")));
+        }
+
         /// <summary>The peer's app asks the doctor to be friends; the doctor's app shows its dialog.</summary>
         AlertDialog Ask(Peer peer, string jid)
         {
@@ -223,8 +247,9 @@ namespace Tests
         }
 
         /// <summary>
-        /// The doctor and the peer are friends already, as an earlier add left them: each in the
-        /// other's "我的好友" on the storage service, and the doctor subscribed to the peer's presence.
+        /// The doctor and the peer are friends already, as the doctor's add left them: each in the
+        /// other's "我的好友" on the storage service, the doctor's request in their dictionary, and the
+        /// doctor subscribed to the peer's presence.
         /// </summary>
         void Befriend(string user, Peer peer)
         {
@@ -236,6 +261,8 @@ namespace Tests
                 peer.Xmpp.ApproveSubscription(jid);
                 Assert.True(jobs.Pump(() => self.Presences.Any(p => p.Type == agsXMPP.protocol.client.PresenceType.subscribed && p.From.Bare == peer.Jid)));
             }
+            Service.SetUserDictionaryValueForMobile(jid, BrinoVik.AppResource.AddUserDictionaryKey,
+                Newtonsoft.Json.JsonConvert.SerializeObject(new AddUserDictionaryModel { BmName = peer.Jid, BmType = "我的好友", BmKey = "", BmValue = "" }), peer.Jid);
             Service.AddUserToCatalogBackModel(jid, peer.Jid, "U", "我的好友");
             Service.AddUserToCatalogBackModel(peer.Jid, jid, "U", "我的好友");
         }

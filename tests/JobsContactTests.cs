@@ -14,8 +14,9 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The contact jobs (J22–J28 of the jobs list) as a doctor does them in the app, with a second
-    /// doctor (a Peer) on their own XMPP connection where a job needs one.
+    /// The contact jobs (J22–J27 of the jobs list) as a doctor does them in the app, with a second
+    /// doctor (a Peer) on their own XMPP connection where a job needs one. J28's search page
+    /// (SeachFriendAndMessPage) is opened only from ContactsPage, which nothing opens: no run.
     /// </summary>
     [Collection("Jobs")]
     public class JobsContactTests : IDisposable
@@ -133,8 +134,8 @@ namespace Tests
             // The code as the card's renderer draws it: "EN_" and the content.
             string code = "EN_" + jobs.Find<MedBarcodeView>(card).ShowContent;
             Assert.Equal("doctorj25a@localhost|Dr. Qian", BrinoVik.Http.Tools.Base64toString(code.Substring(3)));
+            // The card closed, back to the home page; the other doctor's turn.
             Dispose();
-
             jobs.LogIn("doctorj25b", Password);
             using var shown = new Peer(jobs, "doctorj25a", Password, false);
             main = (MainPage)jobs.Shown;

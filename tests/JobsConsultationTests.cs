@@ -43,7 +43,7 @@ namespace Tests
             AlertDialog.Shown.Clear();
         }
 
-        /// <summary>A patient's questionnaire page starts the interrogation: the app makes a video
+        /// <summary>A page of the portal starts the interrogation: the app makes a video
         /// room and, once in it, tells the patient its number and password.</summary>
         [ProsodyFact]
         public void J47InterrogationRoomIsSentToThePatient()
@@ -117,7 +117,8 @@ namespace Tests
             Assert.True(jobs.Pump(() => jobs.Shown is StartExpertRTPage));
         }
 
-        /// <summary>The dispatch page allocates a consultation to an expert, whose app offers it.</summary>
+        /// <summary>The dispatch page allocates a consultation to an expert (their app's invitation is
+        /// ConsultationInvitationJoinsOrAnswersTheApplicant).</summary>
         [ProsodyFact]
         public void J49DispatchAllocatesToAnExpert()
         {

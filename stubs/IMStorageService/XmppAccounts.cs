@@ -4,7 +4,10 @@
 // CreateRandomAuthorizeCode just before. The XMPP server (prosody with mod_auth_imstorage) asks
 // here, at POST /xmpp/auth, /xmpp/exists, /xmpp/register and /xmpp/password (form fields user,
 // pass), answering 200 for yes. A code is good once, for the user it was given to, for five
-// minutes; the DES part is DES-ECB under the first 8 bytes of the lower-cased user name.
+// minutes; the DES part is DES-ECB under the first 8 bytes of the lower-cased user name. A login
+// by SMS code (the app checked the code with the SMS service) sends instead the user name, the
+// phone, DES-encrypted under the app's SMSLoginTag (setting SMSLoginTag, empty as in the app's
+// resources).
 using System;
 using System.Linq;
 using System.Security.Cryptography;
@@ -22,11 +25,12 @@ namespace IMStorageService
 
         public static void Map(WebApplication app, Store store)
         {
+            string smsLoginTag = app.Configuration["SMSLoginTag"] ?? "";
             app.MapPost("/xmpp/auth", (HttpRequest r) => Answer(r, f =>
             {
-                string name = Name(f), password = OpenCredential(store, name, f["pass"]);
+                string name = Name(f), sealedPart = OpenCode(store, name, f["pass"]);
                 Account account = store.Data.Accounts.FirstOrDefault(a => a.Name == name);
-                return account != null && password != null && password == account.Password ? null : "not-authorized";
+                return account != null && sealedPart != null && (DesDecrypt(sealedPart, name) == account.Password || DesDecrypt(sealedPart, smsLoginTag) == name) ? null : "not-authorized";
             }, store));
             app.MapPost("/xmpp/exists", (HttpRequest r) => Answer(r, f =>
                 store.Data.Accounts.Any(a => a.Name == Name(f)) ? null : "no such user", store));
@@ -72,6 +76,13 @@ namespace IMStorageService
         /// </summary>
         public static string OpenCredential(Store store, string user, string credential)
         {
+            string sealedPart = OpenCode(store, user, credential);
+            return sealedPart == null ? null : DesDecrypt(sealedPart, user);
+        }
+
+        /// <summary>The DES part of "code DES", or null when the code is not good (see OpenCredential).</summary>
+        static string OpenCode(Store store, string user, string credential)
+        {
             int space = credential?.IndexOf(' ') ?? -1;
             if (space < 0)
                 return null;
@@ -81,7 +92,7 @@ namespace IMStorageService
                 return null;
             bool live = store.Codes[index].Expires >= DateTime.UtcNow;
             store.Codes.RemoveAt(index);
-            return live ? DesDecrypt(credential.Substring(space + 1), user) : null;
+            return live ? credential.Substring(space + 1) : null;
         }
 
         /// <summary>

@@ -72,7 +72,7 @@ namespace BrinoVik.ViewModel
             PrivacyChecked = IsChecked;
         }
 
-        private void Login(string from)
+        private async void Login(string from)
         {
             string user = LoginUser?.Trim();
             string password = LoginPassword?.Trim();
@@ -90,6 +90,13 @@ namespace BrinoVik.ViewModel
             if (!PrivacyChecked)
             {
                 App.ShowToast("请先阅读并同意服务协议和隐私政策！");
+                return;
+            }
+            // The SMS code is checked with the message service, as the forgot-password form does;
+            // the sign-in itself carries only the phone.
+            if (sms && !await SMS.VerificationSMSCode(user, password))
+            {
+                App.ShowToast("验证码错误！");
                 return;
             }
             IsRuning = true;

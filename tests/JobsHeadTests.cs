@@ -3,14 +3,22 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using agsXMPP.LansaRen;
+using agsXMPP.protocol.client;
+using Android.App;
+using Android.Content;
+using Android.Content.PM;
 using AndroidHost;
 using BrinoVik;
 using BrinoVik.Droid;
+using BrinoVik.Droid.UtilTool;
+using BrinoVik.UserControls;
 using BrinoVik.ViewModel;
 using IMStorageService;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xunit;
+using Application = Xamarin.Forms.Application;
+using Uri = Android.Net.Uri;
 
 namespace Tests
 {
@@ -58,6 +66,25 @@ namespace Tests
 
             Assert.Contains("更新失败！", jobs.Toasts.Skip(toasts));
         }
+
+        /// <summary>The launcher's "扫一扫" shortcut (the one MainActivity.CreateShortcut gave the
+        /// launcher) starts the app with its target action: the signed-in doctor's scan opens.</summary>
+        [ProsodyFact]
+        public void LauncherScanShortcutOpensTheScan()
+        {
+            Home();
+            var shortcuts = (ShortcutManager)MainActivity.Instance.GetSystemService(Context.ShortcutService);
+            ShortcutInfo scan = Assert.Single(shortcuts.DynamicShortcuts, s => s.ShortLabel == "扫一扫");
+
+            Launch(scan.Intent);
+
+            Assert.True(jobs.Pump(() => ScanActivity.Instance != null), "no scan");
+            ScanActivity.Instance.OnAnalyzeSuccess(null, "床位 12");
+            jobs.Answer(true);
+        }
+
+        /// <summary>The launcher or the system starts the app's activity the intent names or takes.</summary>
+        static void Launch(Intent intent) => Instrumentation.Host.ExecStartActivity(null, intent);
 
         /// <summary>Runs the start's update check, sees the release offered and taps "立即更新";
         /// answers the popup once it is closed.</summary>

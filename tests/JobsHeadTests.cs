@@ -83,6 +83,20 @@ namespace Tests
             jobs.Answer(true);
         }
 
+        /// <summary>A link of the portal's site tapped in another app opens the app (its intent
+        /// filter): the page opens in the app's browser, signed with the doctor's JID and key.</summary>
+        [ProsodyFact]
+        public void LinkOpensItsPageInTheAppsBrowser()
+        {
+            Home();
+
+            Launch(new Intent(Intent.ActionView, Uri.Parse("https://www.clinicportal.example/Case/7")));
+
+            Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl));
+            string head = "https://www.clinicportal.example/Case/7?userJID=" + Convert.ToBase64String(Encoding.UTF8.GetBytes(UserAppVM.Instance.MyJid)) + "&key=";
+            Assert.StartsWith(head, jobs.Find<MedWebView>(jobs.Shown, w => w.Uri != null).Uri.OriginalString);
+        }
+
         /// <summary>The launcher or the system starts the app's activity the intent names or takes.</summary>
         static void Launch(Intent intent) => Instrumentation.Host.ExecStartActivity(null, intent);
 

@@ -5,14 +5,16 @@
 // ([Activity(MainLauncher = true)] SplashScreen) is started with the launcher's intent. Each
 // activity the app starts (Context.StartActivity) is made on the main thread with its intent and
 // taken through OnCreate, OnStart and OnResume, or straight to OnDestroy when it finishes in
-// OnCreate; one that finishes later is destroyed then. An intent naming no activity of the app is
-// for another app (dialer, browser, settings): it is kept in OtherApps and nothing starts. Each
+// OnCreate; one that finishes later is destroyed then. An intent naming no activity goes to the
+// app's activity whose intent filter takes it (a link the app opens); else it is for another app
+// (dialer, browser, settings): it is kept in OtherApps and nothing starts. Each
 // service the app starts (Context.StartForegroundService) is made on the main thread and created
 // once, then given each start command (OnStartCommand) until it is stopped (Context.StopService:
 // OnDestroy). Run as a program, the main loop then runs until Ctrl+C or SIGTERM.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using Android.App;
@@ -77,12 +79,13 @@ namespace AndroidHost
 
 		public override void ExecStartActivity (Context who, Intent intent)
 		{
-			if ((intent.ComponentType ?? intent.ClassType) == null) {
+			Type type = intent.ComponentType ?? intent.ClassType ?? Resolve (intent);
+			if (type == null) {
 				OtherApps.Enqueue (intent);
 				return;
 			}
 			main.Post (() => {
-				var activity = (Activity) Activator.CreateInstance (intent.ComponentType ?? intent.ClassType);
+				var activity = (Activity) Activator.CreateInstance (type);
 				activity.Intent = intent;
 				CallActivityOnCreate (activity, null);
 				if (activity.IsFinishing) {
@@ -95,6 +98,19 @@ namespace AndroidHost
 					running.Add (activity);
 				ActivityResumed?.Invoke (activity);
 			});
+		}
+
+		/// <summary>The app's activity with an intent filter ([IntentFilter]) for the intent's action
+		/// and its data's scheme and host (a filter without a scheme takes intents without data); null: none.</summary>
+		static Type Resolve (Intent intent)
+		{
+			System.Uri data = null;
+			if (intent.Data != null && !System.Uri.TryCreate (intent.Data.ToString (), UriKind.Absolute, out data))
+				return null;
+			return typeof (MyApplication).Assembly.GetTypes ().FirstOrDefault (type => typeof (Activity).IsAssignableFrom (type)
+				&& type.GetCustomAttributes (typeof (IntentFilterAttribute), false).Cast<IntentFilterAttribute> ().Any (filter =>
+					filter.Actions.Contains (intent.Action) && (filter.DataScheme == null ? data == null : data?.Scheme == filter.DataScheme
+						&& (filter.DataHost == null || string.Equals (data.Host, filter.DataHost, StringComparison.OrdinalIgnoreCase)))));
 		}
 
 		public override void ExecFinishActivity (Activity activity)

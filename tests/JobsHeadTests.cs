@@ -97,6 +97,23 @@ namespace Tests
             Assert.StartsWith(head, jobs.Find<MedWebView>(jobs.Shown, w => w.Uri != null).Uri.OriginalString);
         }
 
+        /// <summary>Another app shares a file (its content provider's URI) with the app's start
+        /// activity: the file lands in the app's ReceiveFile folder.</summary>
+        [ProsodyFact]
+        public void FileSharedFromAnotherAppLandsInReceiveFile()
+        {
+            Home();
+            string shared = Path.Combine(Android.OS.Environment.ExternalStorageDirectory.Path, "OtherApp");
+            Directory.CreateDirectory(shared);
+            File.WriteAllText(Path.Combine(shared, "report-21.pdf"), "%PDF-1.4 检查报告");
+            Host.Providers["com.example.files"] = shared;
+
+            Launch(new Intent(null, typeof(SplashScreen)) { Action = Intent.ActionView, Data = Uri.Parse("content://com.example.files/report-21.pdf") });
+
+            string received = Path.Combine(PathTool.SavePath("ReceiveFile"), "report-21.pdf");
+            Assert.True(jobs.Pump(() => File.Exists(received) && File.ReadAllText(received) == "%PDF-1.4 检查报告"), "no file received");
+        }
+
         /// <summary>The launcher or the system starts the app's activity the intent names or takes.</summary>
         static void Launch(Intent intent) => Instrumentation.Host.ExecStartActivity(null, intent);
 

@@ -10,7 +10,8 @@
 // (dialer, browser, settings): it is kept in OtherApps and nothing starts. Each
 // service the app starts (Context.StartForegroundService) is made on the main thread and created
 // once, then given each start command (OnStartCommand) until it is stopped (Context.StopService:
-// OnDestroy). Run as a program, the main loop then runs until Ctrl+C or SIGTERM.
+// OnDestroy). Other apps' content providers on the device (Providers) give out the files of a
+// folder each. Run as a program, the main loop then runs until Ctrl+C or SIGTERM.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -111,6 +112,18 @@ namespace AndroidHost
 				&& type.GetCustomAttributes (typeof (IntentFilterAttribute), false).Cast<IntentFilterAttribute> ().Any (filter =>
 					filter.Actions.Contains (intent.Action) && (filter.DataScheme == null ? data == null : data?.Scheme == filter.DataScheme
 						&& (filter.DataHost == null || string.Equals (data.Host, filter.DataHost, StringComparison.OrdinalIgnoreCase)))));
+		}
+
+		/// <summary>Other apps' content providers on the device: authority (lower case) → the folder
+		/// whose files it gives out, content://authority/path naming the file at path under it.</summary>
+		public static readonly System.Collections.Concurrent.ConcurrentDictionary<string, string> Providers = new System.Collections.Concurrent.ConcurrentDictionary<string, string> ();
+
+		public override Stream OpenContent (Android.Net.Uri uri)
+		{
+			if (!System.Uri.TryCreate (uri.ToString (), UriKind.Absolute, out System.Uri parsed) || !Providers.TryGetValue (parsed.Host, out string folder))
+				return null;
+			string root = Path.GetFullPath (folder), path = Path.GetFullPath (Path.Combine (root, uri.Path.TrimStart ('/')));
+			return path.StartsWith (root + Path.DirectorySeparatorChar) && File.Exists (path) ? File.OpenRead (path) : null;
 		}
 
 		public override void ExecFinishActivity (Activity activity)

@@ -1,7 +1,8 @@
 // Stand-in for the Android host (Mono.Android): only the members the project calls.
 // Broadcasts go nowhere; the app's own folders (cache, databases) lie in a host folder under the
 // user's local application data, its external ones under external storage; no package is
-// installed and no content provider answers.
+// installed; the content resolver opens the file a file:// URI names and asks the host
+// (Instrumentation.Host) for a content:// URI's provider.
 using System;
 using System.IO;
 using Android.Runtime;
@@ -62,7 +63,12 @@ namespace Android.Content
 		protected ContentResolver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public Stream OpenInputStream (Android.Net.Uri uri)
-			=> throw new Java.IO.FileNotFoundException ("No content provider for " + uri);
+		{
+			if (uri.Scheme == "file")
+				return File.Exists (uri.Path) ? File.OpenRead (uri.Path) : throw new Java.IO.FileNotFoundException (uri.Path);
+			return (uri.Scheme == "content" ? Android.App.Instrumentation.Host?.OpenContent (uri) : null)
+				?? throw new Java.IO.FileNotFoundException ("No content provider for " + uri);
+		}
 	}
 
 	public abstract partial class BroadcastReceiver

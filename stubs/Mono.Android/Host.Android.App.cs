@@ -2,7 +2,8 @@
 // drives the app's components with, as Android's system does through Instrumentation: it calls
 // the application's and the activities' lifecycle methods, and Context.StartActivity (and
 // StartForegroundService, StopService) hands its intent to the host's Instrumentation
-// (Instrumentation.Host); with none set, nothing is started.
+// (Instrumentation.Host), which also answers for the device's content providers
+// (ContentResolver.OpenInputStream); with none set, nothing is started and no provider answers.
 using Android.Content;
 using Android.OS;
 
@@ -22,6 +23,9 @@ namespace Android.App
 
 		/// <summary>Stops the service the intent names; true when it was running.</summary>
 		public virtual bool ExecStopService (Context who, Intent intent) => false;
+
+		/// <summary>The content a content:// URI names, from the provider of its authority; null: none.</summary>
+		public virtual System.IO.Stream OpenContent (Android.Net.Uri uri) => null;
 
 		public void CallApplicationOnCreate (Application app) => app.OnCreate ();
 

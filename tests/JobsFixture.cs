@@ -234,7 +234,7 @@ namespace Tests
 
         readonly JobsFixture jobs;
 
-        internal Peer(JobsFixture jobs, string user, string password, bool register)
+        internal Peer(JobsFixture jobs, string user, string password, bool register, string resource = "Peer")
         {
             this.jobs = jobs;
             Jid = user + "@" + JobsFixture.Domain;
@@ -256,7 +256,7 @@ namespace Tests
             if (register)
                 Xmpp.Register(false, "127.0.0.1", 5222, user, credential, JobsFixture.Domain, "Peer", "1", 10);
             else
-                Xmpp.Login(false, "127.0.0.1", 5222, user, credential, JobsFixture.Domain, "Peer", "1", 10);
+                Xmpp.Login(false, "127.0.0.1", 5222, user, credential, JobsFixture.Domain, resource, "1", 10);
             string wanted = register ? "RegisterOk" : "LoginSuccess";
             Assert.True(jobs.Pump(() => outcome != null), "no answer to " + user + "'s " + (register ? "registration" : "login"));
             Assert.Equal(wanted, outcome);

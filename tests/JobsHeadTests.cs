@@ -114,6 +114,28 @@ namespace Tests
             Assert.True(jobs.Pump(() => File.Exists(received) && File.ReadAllText(received) == "%PDF-1.4 检查报告"), "no file received");
         }
 
+        /// <summary>The doctor's account signs in on another phone: the server ends the app's
+        /// stream with a conflict; the head's dialog offers signing in again, which goes to the
+        /// Login page without signing in by itself (the other phone stays signed in).</summary>
+        [ProsodyFact]
+        public void SignedInElsewhereShowsTheDialogAndGoesBackToLogin()
+        {
+            Home();
+            int shown = AlertDialog.Shown.Count;
+
+            using var elsewhere = new Peer(jobs, Doctor, Password, false, AppResource.MobileResource);
+            bool kicked = false;
+            elsewhere.Xmpp.SendUserConflictErrorEvent += (s, e) => kicked = true;
+
+            Assert.True(jobs.Pump(() => AlertDialog.Shown.Count > shown), "no dialog");
+            AlertDialog dialog = AlertDialog.Shown.Skip(shown).First();
+            Assert.Contains("在另一地点", dialog.Message);
+            dialog.NegativeHandler(dialog, new DialogClickEventArgs(-2));
+            Assert.True(jobs.Pump(() => jobs.Shown is Login), "no Login page");
+            jobs.Pump(() => false, 2);
+            Assert.False(kicked);
+        }
+
         /// <summary>The launcher or the system starts the app's activity the intent names or takes.</summary>
         static void Launch(Intent intent) => Instrumentation.Host.ExecStartActivity(null, intent);
 

@@ -1,7 +1,8 @@
 // Stand-in for the Android host (Mono.Android): only the members the project calls.
 // There is no activity manager or window system: attributes only carry their values, an activity
 // keeps what it is given (intent, content view, result state), dialogs, fragments and
-// notifications keep their settings and show nothing.
+// notifications keep their settings and show nothing (alert dialogs shown are listed, with their
+// buttons' handlers).
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -139,7 +140,19 @@ namespace Android.App
 		public string Title { get; private set; }
 		public string Message { get; private set; }
 
-		// The buttons are kept with their handlers; nothing presses them.
+		// The buttons are kept with their handlers; a user's press calls one.
+		public EventHandler<DialogClickEventArgs> PositiveHandler { get; private set; }
+		public EventHandler<DialogClickEventArgs> NegativeHandler { get; private set; }
+
+		/// <summary>The alert dialogs shown so far, oldest first.</summary>
+		public static readonly System.Collections.Concurrent.ConcurrentQueue<AlertDialog> Shown = new System.Collections.Concurrent.ConcurrentQueue<AlertDialog> ();
+
+		public override void Show ()
+		{
+			base.Show ();
+			Shown.Enqueue (this);
+		}
+
 		public partial class Builder : Java.Lang.Object
 		{
 			readonly Context context;
@@ -184,7 +197,7 @@ namespace Android.App
 				return this;
 			}
 
-			public AlertDialog Create () => new AlertDialog (context) { Title = title, Message = message };
+			public AlertDialog Create () => new AlertDialog (context) { Title = title, Message = message, PositiveHandler = PositiveHandler, NegativeHandler = NegativeHandler };
 
 			public AlertDialog Show ()
 			{

@@ -203,6 +203,9 @@ namespace Tests
             Pump(() => true);
         }
 
+        /// <summary>The XMPP server the storage stand-in runs (stopped and started by a test).</summary>
+        public ProsodyHost Prosody => server.Services.GetServices<Microsoft.Extensions.Hosting.IHostedService>().OfType<ProsodyHost>().Single();
+
         public void Dispose()
         {
             var runner = SynchronizationContext.Current;

@@ -136,6 +136,28 @@ namespace Tests
             Assert.False(kicked);
         }
 
+        /// <summary>The XMPP server goes away and comes back: the head signs in again by itself
+        /// and messages reach the doctor again.</summary>
+        [ProsodyFact]
+        public void XmppServerBackAfterADropSignsInAgain()
+        {
+            Home();
+            jobs.Prosody.StopAsync(default).GetAwaiter().GetResult();
+            try
+            {
+                jobs.Pump(() => false, 3);
+            }
+            finally
+            {
+                jobs.Prosody.Start();
+            }
+
+            using Peer peer = jobs.Peer("doctorreconnect", Password);
+            peer.Xmpp.SendMessage(UserAppVM.Instance.MyJid, "MESSAGE_又连上了", MessageType.chat);
+
+            Assert.True(jobs.Pump(() => UserAppVM.Instance.MedSessions.Any(s => s.MedSessionJID == peer.Jid), 30), "no message after the drop");
+        }
+
         /// <summary>The launcher or the system starts the app's activity the intent names or takes.</summary>
         static void Launch(Intent intent) => Instrumentation.Host.ExecStartActivity(null, intent);
 

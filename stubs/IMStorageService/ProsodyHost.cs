@@ -2,7 +2,7 @@
 // Prosody=true it also starts the XMPP server the app logs in to, Debian's prosody with the
 // stubs/prosody set-up (copied beside this program), its data under <data folder>/prosody and its
 // output in <data folder>/prosody.log, once this service listens; it waits until the client port
-// answers, and stops prosody when the service stops.
+// answers, and stops prosody when the service stops (StopAsync; Start starts it again).
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -23,6 +23,7 @@ namespace IMStorageService
         readonly int port;
         readonly IServiceProvider services;
         Process process;
+        TextWriter log;
 
         public ProsodyHost(string folder, int port, IServiceProvider services)
         {
@@ -37,7 +38,7 @@ namespace IMStorageService
             return Task.CompletedTask;
         }
 
-        void Start()
+        public void Start()
         {
             string own = services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.First();
             string plugins = Path.Combine(AppContext.BaseDirectory, "prosody");
@@ -54,7 +55,7 @@ namespace IMStorageService
             info.Environment["PROSODY_PORT"] = port.ToString();
             info.Environment["PROSODY_PLUGINS"] = plugins;
             info.Environment["IMSTORAGE_URL"] = own.TrimEnd('/') + "/xmpp/";
-            var log = TextWriter.Synchronized(new StreamWriter(Path.Combine(folder, "prosody.log"), true) { AutoFlush = true });
+            log ??= TextWriter.Synchronized(new StreamWriter(Path.Combine(folder, "prosody.log"), true) { AutoFlush = true });
             process = Process.Start(info);
             process.OutputDataReceived += (s, e) => { if (e.Data != null) log.WriteLine(e.Data); };
             process.ErrorDataReceived += (s, e) => { if (e.Data != null) log.WriteLine(e.Data); };

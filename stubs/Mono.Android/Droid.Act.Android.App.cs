@@ -1,7 +1,8 @@
 // Stand-in for the Android host (Mono.Android): only the members the project calls.
 // There is no activity manager or window system: attributes only carry their values, an activity
 // keeps what it is given (intent, content view, result state), dialogs, fragments and
-// notifications keep their settings and show nothing.
+// notifications keep their settings and show nothing (alert dialogs shown are listed, with their
+// buttons' handlers).
 using System;
 using System.Collections.Generic;
 using Android.Content;

@@ -177,7 +177,7 @@ namespace Tests
         /// </summary>
         public void Tap(Element e)
         {
-            Pump(() => DateTime.UtcNow > lastTap.AddSeconds(1));
+            Pump(() => DateTime.UtcNow > lastTap.AddSeconds(1.1));
             lastTap = DateTime.UtcNow;
             if (e is CheckBox box)
                 box.IsChecked = !box.IsChecked;

@@ -1,6 +1,7 @@
 // Stand-in for the Android host (Mono.Android): only the members the project calls.
-// The device has no network connection and no Wi-Fi: there is no active network, Wi-Fi is off
-// and no network is saved. A uri's scheme and path are read from its text.
+// The device's Wi-Fi is on and joins the network it is given (WifiManager): once joined, that
+// network is the active one; before, there is no active network. A uri's scheme and path are
+// read from its text.
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
@@ -80,7 +81,8 @@ namespace Android.Net
 				Android.Content.Context.SystemServiceMakers [Android.Content.Context.ConnectivityService] = context => new ConnectivityManager ();
 		}
 
-		public NetworkInfo ActiveNetworkInfo => null;
+		public NetworkInfo ActiveNetworkInfo => Android.Net.Wifi.WifiManager.Joined == null ? null
+			: new NetworkInfo { IsConnected = true, Type = ConnectivityType.Wifi };
 
 		public bool BindProcessToNetwork (Network network) => false;
 		public static bool SetProcessDefaultNetwork (Network network) => false;
@@ -146,9 +148,16 @@ namespace Android.Net.Wifi
 		public int NetworkId { get; set; } = -1;
 	}
 
-	// Wi-Fi is off; adding or enabling a network fails.
+	// The device's Wi-Fi, on: networks added are saved (one device, so the state is shared by
+	// every manager), enabling one joins it and removing the joined one leaves it.
 	public partial class WifiManager : Java.Lang.Object
 	{
+		static readonly List<WifiConfiguration> saved = new List<WifiConfiguration> ();
+		static int lastId;
+
+		/// <summary>The network joined, null when none.</summary>
+		public static WifiConfiguration Joined { get; private set; }
+
 		internal WifiManager () { }
 
 		[System.Runtime.CompilerServices.ModuleInitializer]
@@ -158,14 +167,50 @@ namespace Android.Net.Wifi
 				Android.Content.Context.SystemServiceMakers [Android.Content.Context.WifiService] = context => new WifiManager ();
 		}
 
-		public bool IsWifiEnabled => false;
-		public Android.Net.WifiState WifiState => Android.Net.WifiState.Disabled;
-		public WifiInfo ConnectionInfo => new WifiInfo ();
-		public IList<WifiConfiguration> ConfiguredNetworks => new List<WifiConfiguration> ();
+		public bool IsWifiEnabled => true;
+		public Android.Net.WifiState WifiState => Android.Net.WifiState.Enabled;
 
-		public int AddNetwork (WifiConfiguration config) => -1;
-		public bool EnableNetwork (int netId, bool attemptConnect) => false;
-		public bool RemoveNetwork (int netId) => false;
+		public WifiInfo ConnectionInfo {
+			get {
+				lock (saved)
+					return Joined == null ? new WifiInfo () : new WifiInfo { SSID = Joined.Ssid, NetworkId = Joined.NetworkId };
+			}
+		}
+
+		public IList<WifiConfiguration> ConfiguredNetworks {
+			get {
+				lock (saved)
+					return new List<WifiConfiguration> (saved);
+			}
+		}
+
+		public int AddNetwork (WifiConfiguration config)
+		{
+			lock (saved) {
+				config.NetworkId = ++lastId;
+				saved.Add (config);
+				return config.NetworkId;
+			}
+		}
+
+		public bool EnableNetwork (int netId, bool attemptConnect)
+		{
+			lock (saved) {
+				WifiConfiguration config = saved.Find (c => c.NetworkId == netId);
+				if (config != null && attemptConnect)
+					Joined = config;
+				return config != null;
+			}
+		}
+
+		public bool RemoveNetwork (int netId)
+		{
+			lock (saved) {
+				if (Joined?.NetworkId == netId)
+					Joined = null;
+				return saved.RemoveAll (c => c.NetworkId == netId) > 0;
+			}
+		}
 	}
 }
 

@@ -1,0 +1,133 @@
+using System;
+using System.IO;
+using System.Linq;
+using BrinoVik;
+using BrinoVik.DataBase;
+using BrinoVik.Droid;
+using BrinoVik.Socket;
+using BrinoVik.ViewModel;
+using IMStorageService;
+using Newtonsoft.Json;
+using WorkStation;
+using Xamarin.Forms;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The patient and case jobs (J39–J46 of the jobs list) as a doctor does them in the app, with
+    /// the examination workstation a program of its own on 127.0.0.1 (stubs/WorkStation).
+    /// </summary>
+    [Collection("Jobs")]
+    public class JobsPatientTests : IDisposable
+    {
+        readonly JobsFixture jobs;
+
+        public JobsPatientTests(JobsFixture jobs) => this.jobs = jobs;
+
+        /// <summary>Back to the home page, as the user goes before the next job.</summary>
+        public void Dispose()
+        {
+            var popups = Rg.Plugins.Popup.Services.PopupNavigation.Instance;
+            foreach (var popup in popups.PopupStack.ToList())
+                popups.RemovePageAsync(popup, false);
+            if (Application.Current?.MainPage is NavigationPage nav && nav.Navigation.NavigationStack.Count > 1)
+                nav.PopToRootAsync(false);
+            jobs.Pump(() => popups.PopupStack.Count == 0 && !(Application.Current?.MainPage is NavigationPage n && n.Navigation.NavigationStack.Count > 1), 2);
+        }
+
+        [ProsodyFact]
+        public void J39ReceiveAnExaminationFromAWorkstationOverItsWiFi()
+        {
+            using var station = new Station();
+            TypicalCaseWareHouse cases = CaseLibrary("doctorj39");
+
+            // The workstation's code: its address and its Wi-Fi, scanned after the guide.
+            jobs.Tap(jobs.Find<Image>(cases, i => (i.Source as FileImageSource)?.File == "workstation.png"));
+            jobs.Tap(jobs.Find<Label>(Popup(), l => l.FormattedText?.ToString() == "好的"));
+            Scan(QR(new { IP = "127.0.0.1", Port = station.Port.ToString(), WiFiName = "Ward5-WS", WiFiPassword = "ws-pass-5" }));
+            Assert.True(jobs.Pump(() => station.ClientJid == "doctorj39@localhost" && jobs.Toasts.LastOrDefault() == "已连接工作站！"));
+            Assert.True(MedSocket.Instance.IsConnect);
+            Assert.Equal("\"Ward5-WS\"", Android.Net.Wifi.WifiManager.Joined.Ssid);
+            Assert.Equal("\"ws-pass-5\"", Android.Net.Wifi.WifiManager.Joined.PreSharedKey);
+
+            Examination exam = Exam("Zhang San");
+            station.Send(exam);
+            Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "数据接收完成！"));
+            var check = Assert.Single(App.DBHelper.SelectTableData<M_MyPatientCheck>("select * from M_MyPatientCheck where Guid=?", exam.Guid));
+            Assert.Equal(("Zhang San", "52", "男", "胃镜", "1", "doctorj39@localhost"), (check.PatientName, check.Age, check.Gender, check.CheckName, check.ReceiveState, check.OwnerJID));
+            Assert.EndsWith("/MyPatient/doctorj39@localhost/" + exam.Guid, check.SaveFileDirectory);
+            var files = App.DBHelper.SelectTableData<M_PatientCheckFile>("select * from M_PatientCheckFile where PatientID=?", check.ID);
+            Assert.Equal(exam.Files.Select(f => (f.FileName, f.FileType, "1")), files.Select(f => (f.FileName, f.FileType, f.ReceiveState)));
+            foreach (ExamFile sent in exam.Files)
+                Assert.Equal(sent.Content, File.ReadAllBytes(Path.Combine(check.SaveFileDirectory, sent.FileName)));
+            Assert.Contains(UserAppVM.Instance.MyPatientChecks, p => p.Guid == exam.Guid && p.ReceiveState == "1");
+
+            // The workstation closes its service: the phone lets go of the link and of its Wi-Fi.
+            station.Dispose();
+            Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "工作站服务已关闭！" && Android.Net.Wifi.WifiManager.Joined == null));
+            Assert.False(MedSocket.Instance.IsConnect);
+        }
+
+        /// <summary>
+        /// Signs the doctor in with the case library as the home tab (their region's first module)
+        /// and answers the library.
+        /// </summary>
+        TypicalCaseWareHouse CaseLibrary(string doctor)
+        {
+            jobs.Register(doctor, "pa55word");
+            Web.JoinOrg(jobs.Store, doctor + "@localhost", "ORG-" + doctor, "R-" + doctor);
+            Web.SetRegionModules(jobs.Store, "R-" + doctor, "TypicalCaseWareHouse", "My");
+            MainPage main = jobs.LogIn(doctor, "pa55word");
+            Assert.True(jobs.Pump(() => main.WareHouseView != null && main.TopTitle.LblTitle.Text == "典型病例库"));
+            return main.WareHouseView;
+        }
+
+        /// <summary>An endoscopy as the workstation sends it: the study, two images and the report.</summary>
+        static Examination Exam(string name)
+        {
+            var study = new
+            {
+                TableName = "BHosCheckES",
+                Fields = new[]
+                {
+                    new { Field = "PatientID", Value = "P-" + name.GetHashCode().ToString("x") },
+                    new { Field = "AccessNO", Value = "A-" + name.GetHashCode().ToString("x") },
+                    new { Field = "ExamDate", Value = "2024-03-05 09:30" },
+                    new { Field = "EndoscopeView", Value = "Mucosa smooth" },
+                    new { Field = "EndoscopeDiagnosis", Value = "Chronic gastritis" },
+                },
+            };
+            return new Examination
+            {
+                Name = name, Age = "52", Gender = "男", CheckType = "胃镜", TableName = "BHosCheckES",
+                Files =
+                {
+                    new ExamFile { FileName = "study.json", FileType = "Data", Content = System.Text.Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(study)) },
+                    new ExamFile { FileName = "1.jpg", FileType = "Jpg", Content = Enumerable.Range(0, 70000).Select(i => (byte)(i * 7)).ToArray() },
+                    new ExamFile { FileName = "2.jpg", FileType = "Jpg", Content = Enumerable.Range(0, 5000).Select(i => (byte)(i * 3)).ToArray() },
+                    new ExamFile { FileName = "report.pdf", FileType = "Report", Content = Enumerable.Range(0, 900).Select(i => (byte)i).ToArray() },
+                },
+            };
+        }
+
+        /// <summary>A workstation's code: "EN_" and the base64 of its JSON.</summary>
+        static string QR(object content) => "EN_" + BrinoVik.Http.Tools.StringtoBase64(JsonConvert.SerializeObject(content));
+
+        /// <summary>The camera the app opened reads the code.</summary>
+        void Scan(string code)
+        {
+            Assert.True(jobs.Pump(() => ScanActivity.Instance != null), "no scanner opened");
+            ScanActivity.Instance.OnAnalyzeSuccess(null, code);
+            jobs.Pump(() => ScanActivity.Instance == null);
+        }
+
+        /// <summary>The popup shown on top, once there is one.</summary>
+        Rg.Plugins.Popup.Pages.PopupPage Popup()
+        {
+            var stack = Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack;
+            Assert.True(jobs.Pump(() => stack.Count > 0), "no popup shown");
+            return stack.Last();
+        }
+    }
+}

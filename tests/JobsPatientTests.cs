@@ -4,7 +4,9 @@ using System.Linq;
 using BrinoVik;
 using BrinoVik.DataBase;
 using BrinoVik.Droid;
+using BrinoVik.Model;
 using BrinoVik.Socket;
+using BrinoVik.UserControls;
 using BrinoVik.ViewModel;
 using IMStorageService;
 using Newtonsoft.Json;
@@ -43,10 +45,7 @@ namespace Tests
             TypicalCaseWareHouse cases = CaseLibrary("doctorj39");
 
             // The workstation's code: its address and its Wi-Fi, scanned after the guide.
-            jobs.Tap(jobs.Find<Image>(cases, i => (i.Source as FileImageSource)?.File == "workstation.png"));
-            jobs.Tap(jobs.Find<Label>(Popup(), l => l.FormattedText?.ToString() == "好的"));
-            Scan(QR(new { IP = "127.0.0.1", Port = station.Port.ToString(), WiFiName = "Ward5-WS", WiFiPassword = "ws-pass-5" }));
-            Assert.True(jobs.Pump(() => station.ClientJid == "doctorj39@localhost" && jobs.Toasts.LastOrDefault() == "已连接工作站！"));
+            Pair(cases, station);
             Assert.True(MedSocket.Instance.IsConnect);
             Assert.Equal("\"Ward5-WS\"", Android.Net.Wifi.WifiManager.Joined.Ssid);
             Assert.Equal("\"ws-pass-5\"", Android.Net.Wifi.WifiManager.Joined.PreSharedKey);
@@ -67,6 +66,63 @@ namespace Tests
             station.Dispose();
             Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "工作站服务已关闭！" && Android.Net.Wifi.WifiManager.Joined == null));
             Assert.False(MedSocket.Instance.IsConnect);
+        }
+
+        [ProsodyFact]
+        public void J40BrowseAReceivedCaseThenDeleteIt()
+        {
+            using var station = new Station();
+            TypicalCaseWareHouse cases = CaseLibrary("doctorj40");
+            Examination exam = Receive(cases, station, Exam("Li Si"));
+            var list = jobs.Find<MedListView>(cases);
+            MyPatientCheckModel row = UserAppVM.Instance.MyPatientChecks.Single(p => p.Guid == exam.Guid);
+
+            // The case opens on its study and images.
+            Select(list, row);
+            Assert.True(jobs.Pump(() => jobs.Shown is MyPatientInfoNativePage));
+            Page page = jobs.Shown;
+            foreach (string text in new[] { "Li Si", "52岁", "检查日期：2024-03-05", "镜下所见：Mucosa smooth", "镜下诊断：Chronic gastritis", "图像(2)" })
+                jobs.Find<Label>(page, l => l.Text == text);
+            page.Navigation.PopAsync(false);
+            Assert.True(jobs.Pump(() => jobs.Shown is MainPage));
+
+            // A long press deletes it, once confirmed: the row, its records and its files.
+            string folder = row.SaveFileDirectory;
+            list.FireLongTappedEvent(0, UserAppVM.Instance.MyPatientChecks.IndexOf(row));
+            jobs.Answer(true);
+            Assert.True(jobs.Pump(() => !UserAppVM.Instance.MyPatientChecks.Contains(row)));
+            Assert.Empty(App.DBHelper.SelectTableData<M_MyPatientCheck>("select * from M_MyPatientCheck where Guid=?", exam.Guid));
+            Assert.Empty(App.DBHelper.SelectTableData<M_PatientCheckFile>("select * from M_PatientCheckFile where PatientGuid=?", exam.Guid));
+            Assert.False(Directory.Exists(folder) && Directory.EnumerateFileSystemEntries(folder).Any());
+        }
+
+        /// <summary>
+        /// Pairs the phone with the workstation from the library (workstation icon, guide, its
+        /// code scanned) and waits for the workstation to know the user.
+        /// </summary>
+        void Pair(TypicalCaseWareHouse cases, Station station)
+        {
+            jobs.Tap(jobs.Find<Image>(cases, i => (i.Source as FileImageSource)?.File == "workstation.png"));
+            jobs.Tap(jobs.Find<Label>(Popup(), l => l.FormattedText?.ToString() == "好的"));
+            Scan(QR(new { IP = "127.0.0.1", Port = station.Port.ToString(), WiFiName = "Ward5-WS", WiFiPassword = "ws-pass-5" }));
+            Assert.True(jobs.Pump(() => station.ClientJid == UserAppVM.Instance.MyJid && jobs.Toasts.LastOrDefault() == "已连接工作站！"), "not paired");
+        }
+
+        /// <summary>The workstation sends the examination to the paired phone, which takes it whole.</summary>
+        Examination Receive(TypicalCaseWareHouse cases, Station station, Examination exam)
+        {
+            Pair(cases, station);
+            station.Send(exam);
+            Assert.True(jobs.Pump(() => UserAppVM.Instance.MyPatientChecks.Any(p => p.Guid == exam.Guid && p.ReceiveState == "1")), "not received");
+            return exam;
+        }
+
+        /// <summary>Taps a list's row as a finger would, a second after the last tap.</summary>
+        void Select(ListView list, object item)
+        {
+            jobs.Pump(() => false, 1.1);
+            list.SelectedItem = item;
+            jobs.Pump(() => true);
         }
 
         /// <summary>

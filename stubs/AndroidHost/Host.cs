@@ -1,17 +1,22 @@
 // The Android host's start of the app, on the Android stand-in: what Android does when the app's
-// launcher icon is tapped, and no more. The main thread gets its Looper; the application the
-// manifest names ([Application] MyApplication) is made and created; the launcher activity
+// launcher icon is tapped, and no more. The app's assemblies are loaded, as Xamarin.Android
+// preloads them (Forms then finds their [assembly: Dependency] services). The main thread gets
+// its Looper; the application the manifest names ([Application] MyApplication) is made and created; the launcher activity
 // ([Activity(MainLauncher = true)] SplashScreen) is started with the launcher's intent. Each
 // activity the app starts (Context.StartActivity) is made on the main thread with its intent and
 // taken through OnCreate, OnStart and OnResume, or straight to OnDestroy when it finishes in
-// OnCreate; one that finishes later is destroyed then. An intent naming no activity of the app is
-// for another app (dialer, browser, settings): it is kept in OtherApps and nothing starts. Each
+// OnCreate; one that finishes later is destroyed then. An intent naming no activity goes to the
+// app's activity whose intent filter takes it (a link the app opens); else it is for another app
+// (dialer, browser, settings): it is kept in OtherApps and nothing starts. Each
 // service the app starts (Context.StartForegroundService) is made on the main thread and created
 // once, then given each start command (OnStartCommand) until it is stopped (Context.StopService:
-// OnDestroy). Run as a program, the main loop then runs until Ctrl+C or SIGTERM.
+// OnDestroy). Other apps' content providers on the device (Providers) give out the files of a
+// folder each. Run as a program, the main loop then runs until Ctrl+C or SIGTERM.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using Android.App;
 using Android.Content;
@@ -51,6 +56,7 @@ namespace AndroidHost
 		public static Host Launch (string home)
 		{
 			UseHome (home);
+			Preload (typeof (MyApplication).Assembly, new HashSet<string> ());
 			Looper.PrepareMainLooper ();
 			var host = new Host ();
 			Instrumentation.Host = host;
@@ -60,17 +66,27 @@ namespace AndroidHost
 			return host;
 		}
 
+		/// <summary>Loads the app's assemblies, as Xamarin.Android does at start, so that Forms finds
+		/// what they register with attributes ([assembly: Dependency]) when it is initialised.</summary>
+		static void Preload (Assembly assembly, HashSet<string> loaded)
+		{
+			foreach (AssemblyName name in assembly.GetReferencedAssemblies ())
+				if (loaded.Add (name.Name))
+					Preload (Assembly.Load (name), loaded);
+		}
+
 		/// <summary>The intents the app sent to other apps, oldest first.</summary>
 		public static readonly System.Collections.Concurrent.ConcurrentQueue<Intent> OtherApps = new System.Collections.Concurrent.ConcurrentQueue<Intent> ();
 
 		public override void ExecStartActivity (Context who, Intent intent)
 		{
-			if ((intent.ComponentType ?? intent.ClassType) == null) {
+			Type type = intent.ComponentType ?? intent.ClassType ?? Resolve (intent);
+			if (type == null) {
 				OtherApps.Enqueue (intent);
 				return;
 			}
 			main.Post (() => {
-				var activity = (Activity) Activator.CreateInstance (intent.ComponentType ?? intent.ClassType);
+				var activity = (Activity) Activator.CreateInstance (type);
 				activity.Intent = intent;
 				CallActivityOnCreate (activity, null);
 				if (activity.IsFinishing) {
@@ -83,6 +99,31 @@ namespace AndroidHost
 					running.Add (activity);
 				ActivityResumed?.Invoke (activity);
 			});
+		}
+
+		/// <summary>The app's activity with an intent filter ([IntentFilter]) for the intent's action
+		/// and its data's scheme and host (a filter without a scheme takes intents without data); null: none.</summary>
+		static Type Resolve (Intent intent)
+		{
+			System.Uri data = null;
+			if (intent.Data != null && !System.Uri.TryCreate (intent.Data.ToString (), UriKind.Absolute, out data))
+				return null;
+			return typeof (MyApplication).Assembly.GetTypes ().FirstOrDefault (type => typeof (Activity).IsAssignableFrom (type)
+				&& type.GetCustomAttributes (typeof (IntentFilterAttribute), false).Cast<IntentFilterAttribute> ().Any (filter =>
+					filter.Actions.Contains (intent.Action) && (filter.DataScheme == null ? data == null : data?.Scheme == filter.DataScheme
+						&& (filter.DataHost == null || string.Equals (data.Host, filter.DataHost, StringComparison.OrdinalIgnoreCase)))));
+		}
+
+		/// <summary>Other apps' content providers on the device: authority (lower case) → the folder
+		/// whose files it gives out, content://authority/path naming the file at path under it.</summary>
+		public static readonly System.Collections.Concurrent.ConcurrentDictionary<string, string> Providers = new System.Collections.Concurrent.ConcurrentDictionary<string, string> ();
+
+		public override Stream OpenContent (Android.Net.Uri uri)
+		{
+			if (!System.Uri.TryCreate (uri.ToString (), UriKind.Absolute, out System.Uri parsed) || !Providers.TryGetValue (parsed.Host, out string folder))
+				return null;
+			string root = Path.GetFullPath (folder), path = Path.GetFullPath (Path.Combine (root, uri.Path.TrimStart ('/')));
+			return path.StartsWith (root + Path.DirectorySeparatorChar) && File.Exists (path) ? File.OpenRead (path) : null;
 		}
 
 		public override void ExecFinishActivity (Activity activity)

@@ -1,7 +1,7 @@
 // Stand-in for the Android host (Mono.Android): the list members the Forms renderers run on.
 // A list view shows its adapter's rows as its children, all of them (nothing is scrolled), and
-// lays them out again when the adapter's data change. A long click on a row is the list's item
-// long click, with the row's position and its adapter's id.
+// lays them out again, on the main queue, when the adapter's data change. A long click on a row is
+// the list's item long click, with the row's position and its adapter's id.
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
@@ -73,10 +73,24 @@ namespace Android.Widget
 			}
 		}
 
-		void OnDataSetChanged (object sender, EventArgs e) => LayoutRows ();
+		bool layoutPosted;
+
+		void OnDataSetChanged (object sender, EventArgs e)
+		{
+			lock (this) {
+				if (layoutPosted)
+					return;
+				layoutPosted = true;
+			}
+			Post (LayoutRows);
+		}
 
 		void LayoutRows ()
 		{
+			lock (this)
+				layoutPosted = false;
+			if (RowAdapter == null || Handle == IntPtr.Zero)
+				return;
 			var rows = new List<View> ();
 			for (int i = 0; i < Count; i++)
 				rows.Add (RowAdapter.GetView (i, null, this));

@@ -110,7 +110,8 @@ namespace Xamarin.Forms.Platform.Android
 
 	/// <summary>
 	/// A list view's rows: its cells in order (a group's header cell before its items), each row made
-	/// once by the cell's renderer; rows of cells gone are disposed when the list changes.
+	/// once by the cell's renderer. When the list changes its native list is told; the cells are
+	/// read again when it asks for them, and the rows of cells gone are disposed then.
 	/// </summary>
 	sealed class ListViewAdapter : global::Android.Widget.BaseAdapter
 	{
@@ -127,11 +128,12 @@ namespace Xamarin.Forms.Platform.Android
 			templated = ((ITemplatedItemsView<Cell>) list).TemplatedItems;
 			((INotifyCollectionChanged) templated).CollectionChanged += OnCellsChanged;
 			templated.GroupedCollectionChanged += OnCellsChanged;
-			cells = Cells ();
 		}
 
 		List<Cell> Cells ()
 		{
+			if (cells != null)
+				return cells;
 			var all = new List<Cell> ();
 			for (int i = 0; i < templated.Count; i++) {
 				if (!list.IsGroupingEnabled) {
@@ -142,22 +144,21 @@ namespace Xamarin.Forms.Platform.Android
 				all.Add (group.HeaderContent);
 				all.AddRange (group);
 			}
-			return all;
+			var shown = new HashSet<Cell> (all);
+			foreach (Cell gone in rows.Keys.Where (c => !shown.Contains (c)).ToList ()) {
+				rows.Remove (gone, out AView row);
+				row.Dispose ();
+			}
+			return cells = all;
 		}
 
 		void OnCellsChanged (object sender, NotifyCollectionChangedEventArgs e)
 		{
-			cells = Cells ();
-			var shown = new HashSet<Cell> (cells);
-			List<Cell> gone = rows.Keys.Where (c => !shown.Contains (c)).ToList ();
+			cells = null;
 			NotifyDataSetChanged ();
-			foreach (Cell cell in gone) {
-				rows.Remove (cell, out AView row);
-				row.Dispose ();
-			}
 		}
 
-		public override int Count => cells.Count;
+		public override int Count => Cells ().Count;
 
 		public override Java.Lang.Object GetItem (int position) => null;
 
@@ -165,7 +166,7 @@ namespace Xamarin.Forms.Platform.Android
 
 		public override AView GetView (int position, AView convertView, AViewGroup parent)
 		{
-			Cell cell = cells [position];
+			Cell cell = Cells () [position];
 			if (!rows.TryGetValue (cell, out AView row)) {
 				CellRenderer cellRenderer = Registrar.Registered.GetHandlerForObject<CellRenderer> (cell) ?? new CellRenderer ();
 				rows [cell] = row = cellRenderer.GetCell (cell, null, parent, context);

@@ -75,7 +75,7 @@ namespace BrinoVik
                     {
                         App.DBHelper.DeleteTableData<M_IMGroupMember>(TempGroup.ID);
                     }
-                    App.SendMessage(AppResource.CMD_RALATION_GROUP_USER_DELT + GroupM.MemberJID, true);
+                    App.SendMessage(AppResource.CMD_RALATION_GROUP_USER_DELT + "_" + GroupM.MemberJID, true);
                     App.ShowToast("删除成功！");
                 }
                 else

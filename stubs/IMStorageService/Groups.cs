@@ -85,13 +85,14 @@ namespace IMStorageService
             return CreateGroupAndGetGroupBackModel(ownerJid, sGroupName, sDescription, groupType, clinicType, listMemberJid);
         }
 
-        /// <summary>Adds the members to the owner's group; answers those added.</summary>
+        /// <summary>Adds the members to the group; answers those added. The app names no one as
+        /// the adder (AddMemberInGroup gives "").</summary>
         public ObservableCollection<IMGroupMember> AddGroupMemberBackModel(string ownerJid, string groupJid, ObservableCollection<string> listMemberJid)
         {
             lock (store)
             {
                 IMGroup group = Group(groupJid);
-                if (group == null || group.Deleted != "F" || !IsMember(group, ownerJid))
+                if (group == null || group.Deleted != "F")
                     return null;
                 var added = (listMemberJid ?? new ObservableCollection<string>()).Select(m => AddMember(group, m)).ToList();
                 Changed(group);

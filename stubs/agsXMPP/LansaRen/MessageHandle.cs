@@ -1,7 +1,8 @@
 // Working replacement for the agsXMPP client library and its LansaRen extension, written from the
 // app's calls: turning message bodies into the chat items the chat and work-log lists show.
 // A body is "<KIND>_<payload>", e.g. "MESSAGE_hello", "PHOTO_{json}", "EMEBEDED_{json}",
-// "GROUP_USER_INTO"; the kind becomes ChatType and the rest MessageBody. Files (PHOTO, SOUND,
+// "GROUP_USER_INTO"; the kind becomes ChatType and the rest MessageBody. Commands
+// ("CMD_RALATION_...") are read without their prefix. Files (PHOTO, SOUND,
 // VIDEO, FILE) carry {"name","url","id","SuffixName"[,"TimeLong"]} as built by the upload services.
 using System;
 using System.ComponentModel;
@@ -32,6 +33,8 @@ namespace agsXMPP.LansaRen
     public static class MessageHandle
     {
         private const string TimeFormat = "yyyy-MM-dd HH:mm:ss";
+        private const string Command = "CMD_";
+        private const string CommandGroup = "CMD_RALATION_GROUP_";
 
         /// <summary>
         /// The chat item of a message, or null when the body is empty or has no "KIND_" prefix.
@@ -62,6 +65,13 @@ namespace agsXMPP.LansaRen
 
         private static MedChatItem Parse(string body)
         {
+            // A command ending a relation: "CMD_RALATION_GROUP_<change>" changes a group's members
+            // (kind GROUP: USER_INTO, USER_EXIT, USER_DELT_<jid>), "CMD_RALATION_<what>" ends the
+            // relation itself (kind RALATION, e.g. DISMISS).
+            if (body != null && body.StartsWith(CommandGroup, StringComparison.Ordinal))
+                body = body.Substring(Command.Length + "RALATION_".Length);
+            else if (body != null && body.StartsWith(Command, StringComparison.Ordinal))
+                body = body.Substring(Command.Length);
             int cut = body == null ? -1 : body.IndexOf('_');
             if (cut <= 0)
                 return null;

@@ -158,6 +158,35 @@ namespace Tests
             Assert.True(jobs.Pump(() => UserAppVM.Instance.MedSessions.Any(s => s.MedSessionJID == peer.Jid), 30), "no message after the drop");
         }
 
+        /// <summary>A page's "save image" (the bridge's DownloadImage): the image this machine
+        /// serves lands in the device's album; one that is not there fails.</summary>
+        [ProsodyFact]
+        public void PageImageIsSavedToTheAlbum()
+        {
+            MainPage main = Home();
+            byte[] image = Encoding.ASCII.GetBytes("\x89PNG image 21");
+            Web.PutObject(jobs.Store, AppResource.OssBucketName, "images/ct-21.png", image);
+            jobs.Tap(jobs.Find<MedTabView>(main, t => t.LblTitle.Text == "医疗"));
+            int toasts = jobs.Toasts.Length;
+
+            SaveImage(main, "http://127.0.0.1:8080/oss/calnodor/images/ct-21.png");
+
+            Assert.True(jobs.Pump(() => jobs.Toasts.Skip(toasts).Contains("保存成功！")));
+            Assert.Equal(image, File.ReadAllBytes(Directory.GetFiles(PathTool.ImageAlbumPath(), "*ct-21.png").Single()));
+
+            SaveImage(main, "http://127.0.0.1:8080/oss/calnodor/images/missing-21.png");
+            Assert.True(jobs.Pump(() => jobs.Toasts.Skip(toasts).Contains("保存失败！")));
+        }
+
+        /// <summary>The medical portal's page asks to save the image (a second after any earlier
+        /// message: the app takes quicker ones for a repeat).</summary>
+        void SaveImage(MainPage main, string path)
+        {
+            jobs.Pump(() => false, 1.1);
+            jobs.Find<MedWebView>(main.MyWorkView, w => w.Uri != null).MobileReceiveScriptMessage(
+                Newtonsoft.Json.JsonConvert.SerializeObject(new { MethodName = "DownloadImage", Parameters = new { ImagePath = path } }));
+        }
+
         /// <summary>The launcher or the system starts the app's activity the intent names or takes.</summary>
         static void Launch(Intent intent) => Instrumentation.Host.ExecStartActivity(null, intent);
 

@@ -1,6 +1,6 @@
 // Stand-in for the Android host (Mono.Android): only the members the project calls.
-// Plain host behaviour: a URI keeps its text, a URL connection has no network behind it (its
-// length is unknown), the timer and the clock are real, display metrics are zero until set.
+// Plain host behaviour: a URI keeps its text, the timer and the clock are real, display metrics
+// are zero until set.
 using System;
 using System.Globalization;
 using System.Threading.Tasks;
@@ -71,45 +71,6 @@ namespace Java.Lang
 		internal JavaSystem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public static long CurrentTimeMillis () => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ();
-	}
-}
-
-namespace Java.Net
-{
-	public sealed partial class URL : Java.Lang.Object
-	{
-		readonly string spec;
-
-		public URL (string spec)
-		{
-			this.spec = spec;
-		}
-
-		public URLConnection OpenConnection () => new HttpURLConnection (this);
-
-		public override string ToString () => spec;
-	}
-
-	public abstract partial class URLConnection : Java.Lang.Object
-	{
-		protected URLConnection (URL url)
-		{
-			Url = url;
-		}
-
-		public URL Url { get; }
-
-		// No network behind it: connecting does nothing and the length stays unknown.
-		public Task ConnectAsync () => Task.CompletedTask;
-
-		public int ContentLength => -1;
-	}
-
-	public partial class HttpURLConnection : URLConnection
-	{
-		internal HttpURLConnection (URL url) : base (url) { }
-
-		public void Disconnect () { }
 	}
 }
 

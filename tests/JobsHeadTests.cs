@@ -130,7 +130,7 @@ namespace Tests
             Assert.True(jobs.Pump(() => AlertDialog.Shown.Count > shown), "no dialog");
             AlertDialog dialog = AlertDialog.Shown.Skip(shown).First();
             Assert.Contains("在另一地点", dialog.Message);
-            dialog.NegativeHandler(dialog, new DialogClickEventArgs(-2));
+            dialog.Press("重新登录");
             Assert.True(jobs.Pump(() => jobs.Shown is Login), "no Login page");
             jobs.Pump(() => false, 2);
             Assert.False(kicked);

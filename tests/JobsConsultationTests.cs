@@ -223,6 +223,23 @@ namespace Tests
             Assert.True(jobs.Pump(() => Web.YunXinAccountOf(jobs.Store, "doctorj51@localhost") != null));
         }
 
+        /// <summary>A workstation's instant consultation reaches a contact's app: accepted, the
+        /// consultation's video opens (MedVideoPlayActivity).</summary>
+        [ProsodyFact]
+        public void J51InstantConsultationInvitationOpensTheVideo()
+        {
+            using Peer station = jobs.Peer("stationj51", "pa55word");
+            jobs.Register("doctorj51b", "pa55word");
+            jobs.LogIn("doctorj51b", "pa55word");
+            station.Xmpp.SendMessage("doctorj51b@localhost", "MedLive_" + JsonConvert.SerializeObject(new { CommandType = "Join", UID = "U_51004", StartUser = station.Jid, State = "T" }),
+                agsXMPP.protocol.client.MessageType.chat, "");
+            Dialog().Press(BrinoVik.DataBase.LanguageResource.GetKeyValues("AlertDialogYes"));
+            Assert.True(jobs.Pump(() => MedVideoPlayActivity.instance?.UID == "51004"));
+            Assert.Equal("即时会诊", MedVideoPlayActivity.instance.Intent.GetStringExtra("Title"));
+            // The audio/video library has no service to connect to: the user is told.
+            Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "连接服务失败！"));
+        }
+
         /// <summary>An expert follow-up code scanned: the page (as the user) asks the workstation to
         /// switch to the expert with the number it gives.</summary>
         [ProsodyFact]

@@ -123,7 +123,8 @@ namespace Java.Interop
 	}
 
 	// Calls into Java methods: there is no Java code behind them, so each answers the default; a
-	// bound class an SDK stand-in gives a Java side (Sdk.*.cs) has its void and boolean calls go there.
+	// bound class an SDK stand-in gives a Java side (Sdk.*.cs) has its constructors, void and boolean
+	// calls go there.
 	public sealed unsafe partial class JniInstanceMethods
 	{
 		internal JniInstanceMethods (JniPeerMembers members)
@@ -145,7 +146,7 @@ namespace Java.Interop
 			=> JavaSides.TryGetValue (Members.JniPeerTypeName, out IJavaSide side) ? side.Invoke (encodedMember, self, parameters) : null;
 
 		public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters) => default;
-		public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters) { }
+		public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters) => Java (constructorSignature, self, parameters);
 
 		public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Java (encodedMember, self, parameters);
 		public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;

@@ -3,14 +3,22 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using agsXMPP.LansaRen;
+using agsXMPP.protocol.client;
+using Android.App;
+using Android.Content;
+using Android.Content.PM;
 using AndroidHost;
 using BrinoVik;
 using BrinoVik.Droid;
+using BrinoVik.Droid.UtilTool;
+using BrinoVik.UserControls;
 using BrinoVik.ViewModel;
 using IMStorageService;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xunit;
+using Application = Xamarin.Forms.Application;
+using Uri = Android.Net.Uri;
 
 namespace Tests
 {
@@ -58,6 +66,100 @@ namespace Tests
 
             Assert.Contains("更新失败！", jobs.Toasts.Skip(toasts));
         }
+
+        /// <summary>The launcher's "扫一扫" shortcut (the one MainActivity.CreateShortcut gave the
+        /// launcher) starts the app with its target action: the signed-in doctor's scan opens.</summary>
+        [ProsodyFact]
+        public void LauncherScanShortcutOpensTheScan()
+        {
+            Home();
+            var shortcuts = (ShortcutManager)MainActivity.Instance.GetSystemService(Context.ShortcutService);
+            ShortcutInfo scan = Assert.Single(shortcuts.DynamicShortcuts, s => s.ShortLabel == "扫一扫");
+
+            Launch(scan.Intent);
+
+            Assert.True(jobs.Pump(() => ScanActivity.Instance != null), "no scan");
+            ScanActivity.Instance.OnAnalyzeSuccess(null, "床位 12");
+            jobs.Answer(true);
+        }
+
+        /// <summary>A link of the portal's site tapped in another app opens the app (its intent
+        /// filter): the page opens in the app's browser, signed with the doctor's JID and key.</summary>
+        [ProsodyFact]
+        public void LinkOpensItsPageInTheAppsBrowser()
+        {
+            Home();
+
+            Launch(new Intent(Intent.ActionView, Uri.Parse("https://www.clinicportal.example/Case/7")));
+
+            Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl));
+            string head = "https://www.clinicportal.example/Case/7?userJID=" + Convert.ToBase64String(Encoding.UTF8.GetBytes(UserAppVM.Instance.MyJid)) + "&key=";
+            Assert.StartsWith(head, jobs.Find<MedWebView>(jobs.Shown, w => w.Uri != null).Uri.OriginalString);
+        }
+
+        /// <summary>Another app shares a file (its content provider's URI) with the app's start
+        /// activity: the file lands in the app's ReceiveFile folder.</summary>
+        [ProsodyFact]
+        public void FileSharedFromAnotherAppLandsInReceiveFile()
+        {
+            Home();
+            string shared = Path.Combine(Android.OS.Environment.ExternalStorageDirectory.Path, "OtherApp");
+            Directory.CreateDirectory(shared);
+            File.WriteAllText(Path.Combine(shared, "report-21.pdf"), "%PDF-1.4 检查报告");
+            Host.Providers["com.example.files"] = shared;
+
+            Launch(new Intent(null, typeof(SplashScreen)) { Action = Intent.ActionView, Data = Uri.Parse("content://com.example.files/report-21.pdf") });
+
+            string received = Path.Combine(PathTool.SavePath("ReceiveFile"), "report-21.pdf");
+            Assert.True(jobs.Pump(() => File.Exists(received) && File.ReadAllText(received) == "%PDF-1.4 检查报告"), "no file received");
+        }
+
+        /// <summary>The doctor's account signs in on another phone: the server ends the app's
+        /// stream with a conflict; the head's dialog offers signing in again, which goes to the
+        /// Login page without signing in by itself (the other phone stays signed in).</summary>
+        [ProsodyFact]
+        public void SignedInElsewhereShowsTheDialogAndGoesBackToLogin()
+        {
+            Home();
+            int shown = AlertDialog.Shown.Count;
+
+            using var elsewhere = new Peer(jobs, Doctor, Password, false, AppResource.MobileResource);
+            bool kicked = false;
+            elsewhere.Xmpp.SendUserConflictErrorEvent += (s, e) => kicked = true;
+
+            Assert.True(jobs.Pump(() => AlertDialog.Shown.Count > shown), "no dialog");
+            AlertDialog dialog = AlertDialog.Shown.Skip(shown).First();
+            Assert.Contains("在另一地点", dialog.Message);
+            dialog.Press("重新登录");
+            Assert.True(jobs.Pump(() => jobs.Shown is Login), "no Login page");
+            jobs.Pump(() => false, 2);
+            Assert.False(kicked);
+        }
+
+        /// <summary>The XMPP server goes away and comes back: the head signs in again by itself
+        /// and messages reach the doctor again.</summary>
+        [ProsodyFact]
+        public void XmppServerBackAfterADropSignsInAgain()
+        {
+            Home();
+            jobs.Prosody.StopAsync(default).GetAwaiter().GetResult();
+            try
+            {
+                jobs.Pump(() => false, 3);
+            }
+            finally
+            {
+                jobs.Prosody.Start();
+            }
+
+            using Peer peer = jobs.Peer("doctorreconnect", Password);
+            peer.Xmpp.SendMessage(UserAppVM.Instance.MyJid, "MESSAGE_又连上了", MessageType.chat);
+
+            Assert.True(jobs.Pump(() => UserAppVM.Instance.MedSessions.Any(s => s.MedSessionJID == peer.Jid), 30), "no message after the drop");
+        }
+
+        /// <summary>The launcher or the system starts the app's activity the intent names or takes.</summary>
+        static void Launch(Intent intent) => Instrumentation.Host.ExecStartActivity(null, intent);
 
         /// <summary>Runs the start's update check, sees the release offered and taps "立即更新";
         /// answers the popup once it is closed.</summary>

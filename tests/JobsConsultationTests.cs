@@ -22,6 +22,8 @@ namespace Tests
     /// consultation dialogs, as a doctor does them in the app; the other doctors, patients and
     /// workstations are peers on XMPP. The video SDKs have only stand-ins: a test follows the app
     /// up to them and plays the video service's answers (the SDK's callbacks) where the job goes on.
+    /// J53's popup (SetAdmissionStatusPopu) is opened only by MyView's 设置接诊状态 row, which MyView
+    /// makes but does not place (as 问题反馈 and 我的订单): no run.
     /// </summary>
     [Collection("Jobs")]
     public class JobsConsultationTests : IDisposable

@@ -235,7 +235,7 @@ namespace Tests
             jobs.LogIn("doctorj51b", "pa55word");
             station.Xmpp.SendMessage("doctorj51b@localhost", "MedLive_" + JsonConvert.SerializeObject(new { CommandType = "Join", UID = "U_51004", StartUser = station.Jid, State = "T" }),
                 agsXMPP.protocol.client.MessageType.chat, "");
-            Dialog().Press(BrinoVik.DataBase.LanguageResource.GetKeyValues("AlertDialogYes"));
+            Dialog().Press("是");
             Assert.True(jobs.Pump(() => MedVideoPlayActivity.instance?.UID == "51004"));
             Assert.Equal("即时会诊", MedVideoPlayActivity.instance.Intent.GetStringExtra("Title"));
             // The audio/video library has no service to connect to: the user is told.

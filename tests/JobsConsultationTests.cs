@@ -22,6 +22,8 @@ namespace Tests
     /// consultation dialogs, as a doctor does them in the app; the other doctors, patients and
     /// workstations are peers on XMPP. The video SDKs have only stand-ins: a test follows the app
     /// up to them and plays the video service's answers (the SDK's callbacks) where the job goes on.
+    /// J53's popup (SetAdmissionStatusPopu) is opened only by MyView's 设置接诊状态 row, which MyView
+    /// makes but does not place (as 问题反馈 and 我的订单): no run.
     /// </summary>
     [Collection("Jobs")]
     public class JobsConsultationTests : IDisposable
@@ -221,6 +223,23 @@ namespace Tests
                 agsXMPP.protocol.client.MessageType.chat, "");
             Dialog().Press("是");
             Assert.True(jobs.Pump(() => Web.YunXinAccountOf(jobs.Store, "doctorj51@localhost") != null));
+        }
+
+        /// <summary>A workstation's instant consultation reaches a contact's app: accepted, the
+        /// consultation's video opens (MedVideoPlayActivity).</summary>
+        [ProsodyFact]
+        public void J51InstantConsultationInvitationOpensTheVideo()
+        {
+            using Peer station = jobs.Peer("stationj51", "pa55word");
+            jobs.Register("doctorj51b", "pa55word");
+            jobs.LogIn("doctorj51b", "pa55word");
+            station.Xmpp.SendMessage("doctorj51b@localhost", "MedLive_" + JsonConvert.SerializeObject(new { CommandType = "Join", UID = "U_51004", StartUser = station.Jid, State = "T" }),
+                agsXMPP.protocol.client.MessageType.chat, "");
+            Dialog().Press("是");
+            Assert.True(jobs.Pump(() => MedVideoPlayActivity.instance?.UID == "51004"));
+            Assert.Equal("即时会诊", MedVideoPlayActivity.instance.Intent.GetStringExtra("Title"));
+            // The audio/video library has no service to connect to: the user is told.
+            Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "连接服务失败！"));
         }
 
         /// <summary>An expert follow-up code scanned: the page (as the user) asks the workstation to

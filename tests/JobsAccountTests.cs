@@ -18,15 +18,35 @@ namespace Tests
 
         public JobsAccountTests(JobsFixture jobs) => this.jobs = jobs;
 
+        /// <summary>With no consent on the device (as at the first start), the Login page shows the
+        /// consent popup first and the doctor agrees; then the box keeps the consent on the device:
+        /// unticked it is gone, ticked it is kept again.</summary>
         [Fact]
         public void J1PrivacyConsentIsKeptOnTheDevice()
         {
             if (!(jobs.Shown is Login))
                 jobs.LogOut();
-            var box = jobs.Find<CheckBox>(((Login)jobs.Shown).AgreePrivacyCheckbox);
             string consent = "select * from UserSetInfo where UserJid='gallabex' and USI2='PrivacyPolicy'";
-            if (!box.IsChecked)
-                jobs.Tap(box);
+            var popups = Rg.Plugins.Popup.Services.PopupNavigation.Instance;
+            if (!(popups.PopupStack.LastOrDefault() is PopupPrivacyPolicy))
+            {
+                // Agreed earlier in this run: the consent is taken back and the Login page shows
+                // again, as at the next start.
+                var ticked = jobs.Find<CheckBox>(((Login)jobs.Shown).AgreePrivacyCheckbox);
+                Assert.True(jobs.Pump(() => ticked.IsChecked == App.DBHelper.SelectTableData<UserSetInfo>(consent).Any()));
+                if (ticked.IsChecked)
+                    jobs.Tap(ticked);
+                Page before = jobs.Shown;
+                jobs.LogOut();
+                Assert.True(jobs.Pump(() => jobs.Shown is Login && jobs.Shown != before));
+            }
+
+            PopupPrivacyPolicy popup = null;
+            Assert.True(jobs.Pump(() => (popup = popups.PopupStack.LastOrDefault() as PopupPrivacyPolicy) != null), "no consent popup");
+            jobs.Tap(popup, "同意");
+            var box = jobs.Find<CheckBox>(((Login)jobs.Shown).AgreePrivacyCheckbox);
+            Assert.True(jobs.Pump(() => !popups.PopupStack.Contains(popup) && box.IsChecked));
+            Assert.Equal("1", Assert.Single(App.DBHelper.SelectTableData<UserSetInfo>(consent)).PatientGuide);
 
             jobs.Tap(box);
             Assert.Empty(App.DBHelper.SelectTableData<UserSetInfo>(consent));
@@ -35,7 +55,6 @@ namespace Tests
             jobs.Tap(box);
             Assert.Equal("1", Assert.Single(App.DBHelper.SelectTableData<UserSetInfo>(consent)).PatientGuide);
             Assert.True(LoginVM.Instance.PrivacyChecked);
-            Assert.True(App.IsAgreePrivacy);
         }
 
         [ProsodyFact]

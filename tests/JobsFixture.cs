@@ -171,9 +171,10 @@ namespace Tests
 
         /// <summary>
         /// Taps the view as a finger would, a second after the last tap (the app takes quicker taps
-        /// for a repeated one, ButtonHelp.isFastClick): a check box is toggled, a button clicked,
-        /// else the nearest view up from it with a tap recognizer is tapped; then runs what that
-        /// posted to the main loop.
+        /// for a repeated one, ButtonHelp.isFastClick): a check box is toggled, a button clicked
+        /// (touched down and up on its renderer's native button when it has one), else the nearest
+        /// view up from it with a tap recognizer is tapped; then runs what that posted to the main
+        /// loop.
         /// </summary>
         public void Tap(Element e)
         {
@@ -182,7 +183,13 @@ namespace Tests
             if (e is CheckBox box)
                 box.IsChecked = !box.IsChecked;
             else if (e is Button button)
-                ((IButtonController)button).SendClicked();
+            {
+                if (Platform.GetRenderer(button) is ButtonRenderer renderer && renderer.Control != null)
+                    foreach (var action in new[] { Android.Views.MotionEventActions.Down, Android.Views.MotionEventActions.Up })
+                        renderer.Control.DispatchTouchEvent(Android.Views.MotionEvent.Obtain(0, 0, action, 0, 0, Android.Views.MetaKeyStates.None));
+                else
+                    ((IButtonController)button).SendClicked();
+            }
             else
             {
                 for (; e != null && !(e is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().Any()); e = e.Parent)
@@ -200,6 +207,38 @@ namespace Tests
             object dialog = null;
             Assert.True(Pump(() => FormsApplicationActivity.Dialogs.TryDequeue(out dialog)), "no dialog shown");
             ((AlertArguments)dialog).SetResult(accept);
+            Pump(() => true);
+        }
+
+        /// <summary>Holds a finger on the list's row of the item (its renderer's native row), a second after the last tap.</summary>
+        public void LongPress(ListView list, object item)
+        {
+            var cells = ((ITemplatedItemsView<Cell>)list).TemplatedItems;
+            Android.Views.View row = null;
+            Assert.True(Pump(() => (row = (cells.OfType<ViewCell>().FirstOrDefault(c => c.BindingContext == item)?.View is View view
+                ? Platform.GetRenderer(view)?.View : null)) is { IsAttachedToWindow: true }), "no row shown for " + item);
+            Pump(() => DateTime.UtcNow > lastTap.AddSeconds(1.1));
+            lastTap = DateTime.UtcNow;
+            row.PerformLongClick();
+            Pump(() => true);
+        }
+
+        /// <summary>The native web view of the shown web view element (its renderer's).</summary>
+        public Android.Webkit.WebView WebView(VisualElement web)
+        {
+            Android.Webkit.WebView native = null;
+            Assert.True(Pump(() => (native = NativeWebView(Platform.GetRenderer(web)?.View)) != null), "no web view shown for " + web);
+            return native;
+        }
+
+        static Android.Webkit.WebView NativeWebView(Android.Views.View view) =>
+            view as Android.Webkit.WebView ?? (view is Android.Views.ViewGroup group
+                ? Enumerable.Range(0, group.ChildCount).Select(i => NativeWebView(group.GetChildAt(i))).FirstOrDefault(w => w != null) : null);
+
+        /// <summary>The page in the web view calls the app as its script does (MobileNa.call(message)).</summary>
+        public void Script(VisualElement web, string message)
+        {
+            WebView(web).CallJavascriptInterface("MobileNa", "call", message);
             Pump(() => true);
         }
 

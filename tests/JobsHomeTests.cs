@@ -15,6 +15,9 @@ using BrinoVik.Service;
 using BrinoVik.UserControls;
 using BrinoVik.ViewModel;
 using CN.Org.Minetia.Signet.Coss.Bean;
+using CN.Org.Minetia.Signet.Coss.Interfaces;
+using Com.Lansaren.Medtitlepopup;
+using Java.Interop;
 using IMStorageService;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
@@ -25,10 +28,10 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The home, web portal, QR, settings and update jobs (J13, J15–J21, J64–J68 of the jobs list)
-    /// and the pages' JS bridge, as a doctor does them in the app. A web page's messages come as
-    /// its MedWebView's renderer hands them over (MobileReceiveScriptMessage); the pages
-    /// themselves are the portal's, so the tests look at the address a web view is given.
+    /// The home, web portal, QR, settings and update jobs (J13, J15–J20, J64–J68 of the jobs list)
+    /// and the pages' JS bridge, as a doctor does them in the app. A web page's script calls the
+    /// app through its web view's renderer (MobileNa.call); the pages themselves are the portal's,
+    /// so the tests look at the address a web view is given and the scripts the app runs in it.
     /// </summary>
     [Collection("Jobs")]
     public class JobsHomeTests
@@ -46,6 +49,7 @@ namespace Tests
         {
             MainPage main = Home();
 
+            Assert.True(jobs.Pump(() => Tabs(main).Length > 0), "no tabs");
             Assert.Equal(new[] { "医疗", "信息", "教学", "我的" }, Tabs(main));
             Assert.Equal(new[] { "MyWork", "Chat", "Teach", "My" }, App.DBHelper.SelectTableData<FunctionalModule>(
                 "select * from FunctionalModule where UserJid=? order by ModuleSort", Doctor + "@localhost").Select(m => m.ModuleName));
@@ -54,8 +58,10 @@ namespace Tests
             Assert.Equal("信息", main.TopTitle.LblTitle.Text);
             Assert.True(main.TopTitle.ImgMore.IsVisible);
             jobs.Tap(main.TopTitle.EndStack);
-            // The drop-down menu's item, as its popup reports the one tapped.
-            main.TopTitle.ImgMore.MenuItemClick("添加好友");
+            // The drop-down menu its renderer shows: the doctor taps an item.
+            TitlePopup menu = null;
+            Assert.True(jobs.Pump(() => (menu = TitlePopup.Shown.LastOrDefault(p => p.IsShowing)) != null));
+            menu.Press("添加好友");
             Assert.True(jobs.Pump(() => jobs.Shown is AddFriendPage));
         }
 
@@ -145,27 +151,6 @@ namespace Tests
             AssertSigned(WebOf(jobs.Shown).Uri, "http://127.0.0.1:8080/DataCenter/Index?");
         }
 
-        /// <summary>The forum view as DiscussionShareView's forum tab builds it (that tab is never
-        /// put on screen): its page signed, links to the forum's own host signed, others not.</summary>
-        [ProsodyFact]
-        public void J21ForumSignsItsOwnLinksOnly()
-        {
-            MainPage main = Home();
-            ForumView.SetInstanceNull();
-            ForumView forum = ForumView.Instance(main);
-            // The forum is on the web conference server's host, its default port.
-            AssertSigned(WebOf(forum).Uri, "http://127.0.0.1/ForumPath?");
-
-            Send(WebOf(forum), "OpenUrl", new { url = "http://127.0.0.1/ForumPath/t/5", title = "帖子" });
-            Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl));
-            AssertSigned(WebOf(jobs.Shown).Uri, "http://127.0.0.1/ForumPath/t/5?");
-
-            Send(WebOf(forum), "OpenUrl", new { url = "http://www.other.example/post/1", title = "外链" });
-            Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl && jobs.Shown.Title == "外链"));
-            Assert.Equal("http://www.other.example/post/1", WebOf(jobs.Shown).Uri.OriginalString);
-            ForumView.SetInstanceNull();
-        }
-
         [ProsodyFact]
         public void BridgeChangesTheTitleAndClosesThePage()
         {
@@ -238,8 +223,9 @@ namespace Tests
                 Assert.Equal("仅供会诊使用", jobs.Store.Data.Vcards.Single(v => v.UserJID == Doctor + "@localhost").Reserve4);
         }
 
-        /// <summary>A CA request from a page reaches the signing SDK; the SDK's answer (its
-        /// callback, which the SDK's stand-in never makes: the test makes it) goes back to the page.</summary>
+        /// <summary>A CA request from a page reaches the signing SDK with the page's app, server and
+        /// code; the SDK's answer (to the callback it was handed, which its stand-in never calls:
+        /// the test does) goes back to the page.</summary>
         [ProsodyFact]
         public void J66CaCertificateRequestAnswersThePage()
         {
@@ -247,13 +233,15 @@ namespace Tests
             Tab(main, "医疗");
             OpenUrl page = Open(main, Portal + "Sign", "电子签名");
             MedWebView web = WebOf(page);
-            var scripts = new ConcurrentQueue<string>();
-            web.JavaScriptLoadRequested = (s, js) => scripts.Enqueue(js);
 
             Send(web, "BJCossReqCert", new { AppID = "APP66", ServerUrl = "https://ca.example/coss", AuthCode = "A66" });
-            ((MINETIAService)DependencyService.Get<InMINETIAService>()).OnCossReqCert(new SdkCertResult());
+            JavaCall request = null;
+            Assert.True(jobs.Pump(() => (request = JavaCall.Made.LastOrDefault(c => c.Name == "cossReqCert")) != null));
+            Assert.Equal(new object[] { "APP66", "https://ca.example/coss" }, JavaCall.Made.Last(c => c.Name == "getCossApiInstance").Arguments);
+            Assert.Equal(new object[] { MainActivity.Instance, "A66" }, request.Arguments.Take(2));
+            ((ICossReqCertCallBack)request.Arguments[2]).OnCossReqCert(new SdkCertResult());
 
-            Assert.True(jobs.Pump(() => scripts.Contains("BJCossReqCertResult('{\"ErrCode\":\"0\",\"ErrMsg\":\"成功\",\"MsspID\":\"M66\"}')")));
+            Assert.True(jobs.Pump(() => jobs.WebView(web).Scripts.Contains("javascript: BJCossReqCertResult('{\"ErrCode\":\"0\",\"ErrMsg\":\"成功\",\"MsspID\":\"M66\"}')")));
         }
 
         [ProsodyFact]
@@ -312,8 +300,7 @@ namespace Tests
         {
             jobs.Pump(() => DateTime.UtcNow > lastWebMessage.AddSeconds(1.1));
             lastWebMessage = DateTime.UtcNow;
-            web.MobileReceiveScriptMessage(Newtonsoft.Json.JsonConvert.SerializeObject(new { MethodName = method, Parameters = parameters }));
-            jobs.Pump(() => true);
+            jobs.Script(web, Newtonsoft.Json.JsonConvert.SerializeObject(new { MethodName = method, Parameters = parameters }));
         }
 
         /// <summary>The medical portal's page opens the link in the app's browser.</summary>

@@ -10,6 +10,7 @@ using BrinoVik.Droid.YunWuService;
 using BrinoVik.UserControls;
 using BrinoVik.ViewModel;
 using IMStorageService;
+using Java.Interop;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Xamarin.Forms;
@@ -19,8 +20,8 @@ namespace Tests
 {
     /// <summary>
     /// The meeting, teaching, workstation and work-log jobs (J55–J63 of the jobs list) as a doctor
-    /// does them in the app. The video SDK has only a plain stand-in (its calls do nothing): a test
-    /// follows the app up to it and plays its callbacks into MainActivity where the job goes on.
+    /// does them in the app. The video SDK's Java side is absent (its calls are kept, JavaCall.Made):
+    /// a test follows the app up to it and plays its callbacks into the app where the job goes on.
     /// </summary>
     [Collection("Jobs")]
     public class JobsMeetingTests : IDisposable
@@ -66,8 +67,12 @@ namespace Tests
             Assert.Equal(new[] { room, "", "True", "True", "doctorj55@localhost", room }, entered.Take(6));
             Assert.Contains(room, MeetingSetVM.Instance.GetMeetingNumInfo("doctorj55@localhost").Select(n => n.SetInfo));
 
-            // The SDK signs in and enters the room, later leaves it: the portal hears both.
+            // The SDK signs in and is asked into the room as its creator; it enters the room, later
+            // leaves it: the portal hears both.
             YunWuLoginHelper.Instance.OnLoginSuccess();
+            JavaCall join = Sdk("JoinYunWuMeet", "doctorj55");
+            Assert.Equal(new object[] { int.Parse(room), "" }, join.Arguments.Skip(2).Take(2));
+            Assert.True((bool)join.Arguments[7]);
             MainActivity.Instance.OnEnterYunWuRoomSuccess(room);
             Assert.True(jobs.Pump(() => Web.FindMeeting(jobs.Store, room).Present.Contains("doctorj55@localhost")));
             Assert.True(Web.FindMeeting(jobs.Store, room).Started);
@@ -111,6 +116,10 @@ namespace Tests
             }
             Assert.Equal(new[] { room, "", "", "True", "True", "hostj55@localhost", "Ward round" }, joined.Take(7));
             Assert.Equal(room, MeetingSetVM.Instance.GetMeetingNumInfo("doctorj55b@localhost").First().SetInfo);
+            YunWuLoginHelper.Instance.OnLoginSuccess();
+            JavaCall sdk = Sdk("JoinYunWuMeet", "doctorj55b");
+            Assert.Equal(new object[] { int.Parse(room), "" }, sdk.Arguments.Skip(2).Take(2));
+            Assert.False((bool)sdk.Arguments[7]);
 
             // Back on the page later, the number is picked from the history.
             page.Navigation.PopAsync();
@@ -125,25 +134,20 @@ namespace Tests
             Assert.True(jobs.Pump(() => page.EntRoomNum.Text == room && Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.Count == 0));
         }
 
+        /// <summary>The medical portal opens the USB camera's preview (the Android title bar menu has
+        /// no such item): the video SDK is asked for it with the portal's title.</summary>
         [ProsodyFact]
-        public void J56OralEndoscopePreviewFromTheMenu()
+        public void J56OralEndoscopePreviewFromThePortal()
         {
             jobs.Register("doctorj56", "pa55word");
             MainPage main = jobs.LogIn("doctorj56", "pa55word");
-            string opened = null;
-            EventHandler open = (s, e) => opened = (string)s;
-            App.OpenUsbCameraEnent += open;
-            try
-            {
-                // The menu's renderer hands over the item picked.
-                main.TopTitle.ImgMore.MenuItemClick("口腔镜预览");
-                Assert.True(jobs.Pump(() => opened != null));
-            }
-            finally
-            {
-                App.OpenUsbCameraEnent -= open;
-            }
-            Assert.Equal("口腔镜预览", opened);
+
+            Bridge(Portal(main), "OpenUsbCamera", new { Title = "口腔镜预览" });
+            YunWuLoginHelper.Instance.OnLoginSuccess();
+
+            JavaCall preview = Sdk("OpenUsbCameraActivity", "doctorj56");
+            Assert.Equal(new object[] { -1, "" }, preview.Arguments.Skip(2).Take(2));
+            Assert.Equal(("口腔镜预览", false), ((string)preview.Arguments[5], (bool)preview.Arguments[6]));
         }
 
         [ProsodyFact]
@@ -178,7 +182,7 @@ namespace Tests
             Bridge(page.WebQuestion, "RegionalTeachingAskPopup");
             var popup = Assert.IsType<RegionalTeachingAskPopup>(Popup());
             jobs.Find<MedEditor>(popup).Text = "Which dose for children?";
-            jobs.Find<MedButton>(popup, b => b.Text == "确定").SendMedClick();
+            jobs.Tap(jobs.Find<MedButton>(popup, b => b.Text == "确定"));
             Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "提交成功！"));
             var asked = Assert.Single(Web.QuestionsAsked(jobs.Store, "T57"));
             Assert.Equal(("doctorj57@localhost", "Which dose for children?"), (asked.UserJID, asked.Question));
@@ -485,17 +489,21 @@ namespace Tests
             return answer.Result;
         }
 
-        void Bridge(MedWebView web, string method, object parameters = null) => Bridge(web.MobileReceiveScriptMessage, method, parameters);
-
-        void Bridge(MedPolyvWebView web, string method, object parameters = null) => Bridge(web.MobileReceiveScriptMessage, method, parameters);
-
         /// <summary>The page's script calls the app (the JS bridge), a second after its last call.</summary>
-        void Bridge(Action<string> page, string method, object parameters)
+        void Bridge(VisualElement web, string method, object parameters = null)
         {
             jobs.Pump(() => DateTime.UtcNow > lastBridge.AddSeconds(1.1));
             lastBridge = DateTime.UtcNow;
-            page(JsonConvert.SerializeObject(new { MethodName = method, Parameters = parameters ?? new { } }));
-            jobs.Pump(() => true);
+            jobs.Script(web, JsonConvert.SerializeObject(new { MethodName = method, Parameters = parameters ?? new { } }));
+        }
+
+        /// <summary>The video SDK's latest call of that method for the user, once the app has made it.</summary>
+        JavaCall Sdk(string name, string user)
+        {
+            JavaCall call = null;
+            Assert.True(jobs.Pump(() => (call = JavaCall.Made.LastOrDefault(c => c.Class == "com/lansaren/yunwulibrary/LansaRenYunWuHelper"
+                && c.Name == name && (string)c.Arguments[1] == user)) != null), "no " + name + " for " + user);
+            return call;
         }
     }
 }

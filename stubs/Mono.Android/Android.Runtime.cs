@@ -132,8 +132,8 @@ namespace Android.Runtime
 			=> instance as TResult;
 	}
 
-	// JNI entry points. Handles are always IntPtr.Zero (a null Java reference), so reads answer
-	// the default and writes go nowhere.
+	// JNI entry points. There is no Java VM: a handle is a peer's (Host.Java.Interop.cs), reads
+	// answer the default and writes go nowhere; strings made are kept.
 	public static unsafe partial class JNIEnv
 	{
 		public static IntPtr Handle => IntPtr.Zero;
@@ -144,9 +144,10 @@ namespace Android.Runtime
 		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
 		public static IntPtr NewLocalRef (IntPtr jobject) => jobject;
 
-		public static IntPtr NewString (string text) => IntPtr.Zero;
-		public static IntPtr NewString (Java.Lang.ICharSequence text) => IntPtr.Zero;
-		public static string GetString (IntPtr value, JniHandleOwnership transfer) => null;
+		// A Java string: one per text, kept (Host.Java.Interop.cs).
+		public static IntPtr NewString (string text) => text == null ? IntPtr.Zero : Java.Lang.Object.StringHandle (text);
+		public static IntPtr NewString (Java.Lang.ICharSequence text) => NewString (text?.ToString ());
+		public static string GetString (IntPtr value, JniHandleOwnership transfer) => (Java.Lang.Object.PeerOf (value) as Java.Lang.ICharSequence)?.ToString ();
 
 		public static IntPtr FindClass (string classname) => IntPtr.Zero;
 		public static IntPtr FindClass (Type type) => IntPtr.Zero;

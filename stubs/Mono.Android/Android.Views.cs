@@ -17,7 +17,6 @@ namespace Android.Views
 		public View (Context context)
 		{
 			Context = context;
-			MakePeer ();
 		}
 
 		public View (Context context, Android.Util.IAttributeSet attrs) : this (context) { }

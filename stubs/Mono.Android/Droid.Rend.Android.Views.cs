@@ -9,7 +9,6 @@
 // Android widget classes it names, with their ids, orientation and text.
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 using System.Xml.Linq;
 using Android.Content;
 using Android.Runtime;
@@ -25,22 +24,6 @@ namespace Android.Views
 
 	public partial class View
 	{
-		GCHandle peer;
-
-		// The Java instance of a view made here: a handle to it until it is disposed.
-		void MakePeer ()
-		{
-			peer = GCHandle.Alloc (this, GCHandleType.Weak);
-			SetHandle (GCHandle.ToIntPtr (peer), JniHandleOwnership.DoNotTransfer);
-		}
-
-		protected override void Dispose (bool disposing)
-		{
-			if (peer.IsAllocated)
-				peer.Free ();
-			base.Dispose (disposing);
-		}
-
 		public bool IsAttachedToWindow { get; private set; }
 
 		internal void DispatchAttachedToWindow ()

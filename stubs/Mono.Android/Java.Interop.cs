@@ -1,7 +1,7 @@
 // Stand-in for the Android host (Mono.Android): Java.Interop, only the members the project calls.
-// There is no Java VM here: every peer reference is null (IntPtr.Zero), method calls into Java
-// return the default value (or what an SDK stand-in's Java side answers) and never throw, field
-// values written through the tables are kept.
+// There is no Java VM here: a peer's reference is its handle (Host.Java.Interop.cs), method calls
+// into Java are kept (JavaCall.Made) and return the default value (or what an SDK stand-in's Java
+// side answers) and never throw, field values written through the tables are kept.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -122,9 +122,9 @@ namespace Java.Interop
 		public JniStaticFields StaticFields { get; }
 	}
 
-	// Calls into Java methods: there is no Java code behind them, so each answers the default; a
-	// bound class an SDK stand-in gives a Java side (Sdk.*.cs) has its constructors, void and boolean
-	// calls go there.
+	// Calls into Java methods: there is no Java code behind them, so each is kept and answers the
+	// default; a bound class an SDK stand-in gives a Java side (Sdk.*.cs) has its constructors, void
+	// and boolean calls go there.
 	public sealed unsafe partial class JniInstanceMethods
 	{
 		internal JniInstanceMethods (JniPeerMembers members)
@@ -143,43 +143,58 @@ namespace Java.Interop
 		public JniPeerMembers Members { get; }
 
 		object Java (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-			=> JavaSides.TryGetValue (Members.JniPeerTypeName, out IJavaSide side) ? side.Invoke (encodedMember, self, parameters) : null;
+		{
+			JavaCall.Record (Members, encodedMember, self, parameters);
+			return JavaSides.TryGetValue (Members.JniPeerTypeName, out IJavaSide side) ? side.Invoke (encodedMember, self, parameters) : null;
+		}
+
+		// The call is kept (JavaCall.Made); it answers the default.
+		T Kept<T> (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+		{
+			JavaCall.Record (Members, encodedMember, self, parameters);
+			return default;
+		}
 
 		public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters) => default;
-		public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters) => Java (constructorSignature, self, parameters);
+		// The Java instance made: the peer gets its handle.
+		public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
+		{
+			(self as Java.Lang.Object)?.MakePeer ();
+			Java (constructorSignature, self, parameters);
+		}
 
 		public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Java (encodedMember, self, parameters);
-		public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
+		public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<JniObjectReference> (encodedMember, self, parameters);
 		public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Java (encodedMember, self, parameters) is bool answer && answer;
-		public sbyte InvokeVirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-		public char InvokeVirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-		public short InvokeVirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-		public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-		public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-		public float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-		public double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
+		public sbyte InvokeVirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<sbyte> (encodedMember, self, parameters);
+		public char InvokeVirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<char> (encodedMember, self, parameters);
+		public short InvokeVirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<short> (encodedMember, self, parameters);
+		public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<int> (encodedMember, self, parameters);
+		public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<long> (encodedMember, self, parameters);
+		public float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<float> (encodedMember, self, parameters);
+		public double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<double> (encodedMember, self, parameters);
 
-		public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
-		public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-		public bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-		public sbyte InvokeNonvirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-		public char InvokeNonvirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-		public short InvokeNonvirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-		public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-		public long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-		public float InvokeNonvirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-		public double InvokeNonvirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
+		public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<object> (encodedMember, self, parameters);
+		public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<JniObjectReference> (encodedMember, self, parameters);
+		public bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<bool> (encodedMember, self, parameters);
+		public sbyte InvokeNonvirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<sbyte> (encodedMember, self, parameters);
+		public char InvokeNonvirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<char> (encodedMember, self, parameters);
+		public short InvokeNonvirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<short> (encodedMember, self, parameters);
+		public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<int> (encodedMember, self, parameters);
+		public long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<long> (encodedMember, self, parameters);
+		public float InvokeNonvirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<float> (encodedMember, self, parameters);
+		public double InvokeNonvirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<double> (encodedMember, self, parameters);
 
-		public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
-		public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-		public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-		public sbyte InvokeAbstractSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-		public char InvokeAbstractCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-		public short InvokeAbstractInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-		public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-		public long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-		public float InvokeAbstractSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-		public double InvokeAbstractDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
+		public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<object> (encodedMember, self, parameters);
+		public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<JniObjectReference> (encodedMember, self, parameters);
+		public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<bool> (encodedMember, self, parameters);
+		public sbyte InvokeAbstractSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<sbyte> (encodedMember, self, parameters);
+		public char InvokeAbstractCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<char> (encodedMember, self, parameters);
+		public short InvokeAbstractInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<short> (encodedMember, self, parameters);
+		public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<int> (encodedMember, self, parameters);
+		public long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<long> (encodedMember, self, parameters);
+		public float InvokeAbstractSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<float> (encodedMember, self, parameters);
+		public double InvokeAbstractDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<double> (encodedMember, self, parameters);
 	}
 
 	public sealed unsafe partial class JniStaticMethods
@@ -191,21 +206,31 @@ namespace Java.Interop
 
 		public JniPeerMembers Members { get; }
 
-		public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) { }
+		public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => Kept<object> (encodedMember, parameters);
 		// A static getter answering its own class (a singleton such as Instance()) answers the one
 		// managed peer of that class; every other call answers the default.
 		public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters)
-			=> encodedMember.EndsWith (")L" + Members.JniPeerTypeName + ";", StringComparison.Ordinal)
+		{
+			JavaCall.Record (Members, encodedMember, null, parameters);
+			return encodedMember.EndsWith (")L" + Members.JniPeerTypeName + ";", StringComparison.Ordinal)
 				? new JniObjectReference (Java.Lang.Object.SingletonHandle (Members.ManagedPeerType))
 				: default;
-		public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => default;
-		public sbyte InvokeSByteMethod (string encodedMember, JniArgumentValue* parameters) => default;
-		public char InvokeCharMethod (string encodedMember, JniArgumentValue* parameters) => default;
-		public short InvokeInt16Method (string encodedMember, JniArgumentValue* parameters) => default;
-		public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => default;
-		public long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => default;
-		public float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) => default;
-		public double InvokeDoubleMethod (string encodedMember, JniArgumentValue* parameters) => default;
+		}
+
+		// The call is kept (JavaCall.Made); it answers the default.
+		T Kept<T> (string encodedMember, JniArgumentValue* parameters)
+		{
+			JavaCall.Record (Members, encodedMember, null, parameters);
+			return default;
+		}
+		public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => Kept<bool> (encodedMember, parameters);
+		public sbyte InvokeSByteMethod (string encodedMember, JniArgumentValue* parameters) => Kept<sbyte> (encodedMember, parameters);
+		public char InvokeCharMethod (string encodedMember, JniArgumentValue* parameters) => Kept<char> (encodedMember, parameters);
+		public short InvokeInt16Method (string encodedMember, JniArgumentValue* parameters) => Kept<short> (encodedMember, parameters);
+		public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => Kept<int> (encodedMember, parameters);
+		public long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => Kept<long> (encodedMember, parameters);
+		public float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) => Kept<float> (encodedMember, parameters);
+		public double InvokeDoubleMethod (string encodedMember, JniArgumentValue* parameters) => Kept<double> (encodedMember, parameters);
 	}
 
 	// Java fields: a value written is kept per object (or per class for static fields) and read

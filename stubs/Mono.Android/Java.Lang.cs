@@ -1,6 +1,7 @@
 // Stand-in for the Android host (Mono.Android): Java.Lang, only the members the project calls.
-// A managed peer never has a Java object behind it here (Handle is IntPtr.Zero); values given to
-// the peer types (strings, boxed numbers) are kept on the managed side.
+// A peer made here has a handle, standing for its Java object, until it is disposed
+// (Host.Java.Interop.cs); values given to the peer types (strings, boxed numbers) are kept on the
+// managed side.
 using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
@@ -18,6 +19,7 @@ namespace Java.Lang
 
 		public Object ()
 		{
+			MakePeer ();
 		}
 
 		public Object (IntPtr handle, JniHandleOwnership transfer)
@@ -63,6 +65,7 @@ namespace Java.Lang
 		public void Dispose ()
 		{
 			Dispose (true);
+			FreePeer ();
 			handle = IntPtr.Zero;
 			GC.SuppressFinalize (this);
 		}

@@ -1,7 +1,9 @@
 // Stand-in for the absent Java library binding Com.Lansaren.Medtitlepopup (a drop-down action menu
 // under a title bar button): only the members the project calls. The popup keeps its actions and
-// whether it is showing; nothing is drawn or touched, so no item is ever clicked.
+// whether it is showing; nothing is drawn. The popups shown wait in Shown; Press(title) is the
+// user's tap on one of its items (its listener hears it and the popup closes).
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using Android.Content;
 using Android.Runtime;
@@ -27,7 +29,24 @@ namespace Com.Lansaren.Medtitlepopup
 
 		public void SetItemOnClickListener (IOnItemOnClickListener onItemOnClickListener) => itemOnClickListener = onItemOnClickListener;
 
-		public void Show (View view) => ShowAsDropDown (view);
+		/// <summary>The popups shown so far, oldest first.</summary>
+		public static readonly ConcurrentQueue<TitlePopup> Shown = new ConcurrentQueue<TitlePopup> ();
+
+		public void Show (View view)
+		{
+			ShowAsDropDown (view);
+			Shown.Enqueue (this);
+		}
+
+		/// <summary>The user taps the item with that title.</summary>
+		public void Press (string title)
+		{
+			int index = actions.FindIndex (a => a.MTitle.ToString () == title);
+			if (index < 0)
+				throw new ArgumentException ("no item " + title);
+			Dismiss ();
+			itemOnClickListener?.OnItemClick (actions [index], index);
+		}
 
 		public partial interface IOnItemOnClickListener : IJavaObject, Java.Interop.IJavaPeerable
 		{

@@ -403,8 +403,8 @@ namespace Tests
             Assert.True(jobs.Pump(() => Logs().Any(l => l.ID == stored.ID)));
             Assert.Equal(photo, Assert.Single(App.DBHelper.SelectTableData<M_IMWorkLOG>("select * from M_IMWorkLOG where ID=?", stored.ID)).LocalUrl);
 
-            // A long press deletes a log, once confirmed.
-            list.FireLongTappedEvent(0, Logs().FindIndex(l => l.ID == earlier.ID));
+            // A long press on its row deletes a log, once confirmed.
+            jobs.LongPress(list, Logs().Single(l => l.ID == earlier.ID));
             jobs.Answer(true);
             Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "删除成功！"));
             Assert.Equal("T", StoredLogs(true).Single(l => l.ID == earlier.ID).Deleted);

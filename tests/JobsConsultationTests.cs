@@ -218,7 +218,7 @@ namespace Tests
             // The colleague's own invitation to this doctor: accepted, it takes a YunXin account.
             colleague.Xmpp.SendMessage("doctorj51@localhost", "LansaRenMessage_" + JsonConvert.SerializeObject(new { Type = "JoinYunXinMeeting", MeetingId = "51003", ApplyUserName = "colleaguej51", ApplyUserJid = colleague.Jid }),
                 agsXMPP.protocol.client.MessageType.chat, "");
-            Dialog().Press("AlertDialogYes");
+            Dialog().Press("是");
             Assert.True(jobs.Pump(() => Web.YunXinAccountOf(jobs.Store, "doctorj51@localhost") != null));
         }
 

@@ -25,9 +25,7 @@ namespace Tests
             jobs.Register("doctortext", "pa55word");
             Login login = OnLogin();
 
-            jobs.Find<Entry>(login, e => e.Placeholder == "用户名").Text = "doctortext";
-            jobs.Find<Entry>(login, e => e.Placeholder == "密码").Text = "wrong-pass";
-            jobs.Tap(login, "登录");
+            SignIn(login, "doctortext", "wrong-pass");
 
             Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "用户名或密码错误！"));
             Assert.Same(login, jobs.Shown);
@@ -55,6 +53,41 @@ namespace Tests
             // Signed out again: PassHelp builds the SMS form while App.IsSMSLogin holds, and the
             // peers of the other tests sign in with passwords.
             jobs.LogOut();
+        }
+
+        [ProsodyFact]
+        public void J5ForgottenPasswordIsResetWithAnSmsCode()
+        {
+            jobs.Register("13900000005", "old-pass");
+            Login login = OnLogin();
+            jobs.Tap(login, "忘记密码");
+            Assert.True(jobs.Pump(() => jobs.Shown is ForgetPassword));
+            Page page = jobs.Shown;
+            jobs.Find<Entry>(page, e => e.Placeholder == "请填写手机号码").Text = "13900000005";
+            jobs.Tap(page, "获取验证码");
+            string code = null;
+            Assert.True(jobs.Pump(() => (code = Web.SmsCodeSent(jobs.Store, "13900000005")) != null));
+            jobs.Find<Entry>(page, e => e.Placeholder == "请输入验证码").Text = code;
+            jobs.Tap(page, "重设密码");
+            Assert.True(jobs.Pump(() => jobs.Shown is ForgetPasswordCP));
+
+            page = jobs.Shown;
+            jobs.Find<Entry>(page, e => e.Placeholder == "请输入新密码").Text = "n3w-pass";
+            jobs.Find<Entry>(page, e => e.Placeholder == "请再次输入新密码").Text = "n3w-pass";
+            jobs.Tap(page, "提交");
+            Assert.True(jobs.Pump(() => jobs.Shown is Login && jobs.Toasts.LastOrDefault() == "密码重设成功！"));
+
+            SignIn((Login)jobs.Shown, "13900000005", "old-pass");
+            Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "用户名或密码错误！"));
+            jobs.LogIn("13900000005", "n3w-pass");
+        }
+
+        /// <summary>Signs in on the Login page with the name and password (see JobsFixture.LogIn).</summary>
+        void SignIn(Login login, string user, string password)
+        {
+            jobs.Find<Entry>(login, e => e.Placeholder == "用户名").Text = user;
+            jobs.Find<Entry>(login, e => e.Placeholder == "密码").Text = password;
+            jobs.Tap(login, "登录");
         }
 
         /// <summary>The Login page, signed out, with the privacy consent given.</summary>

@@ -52,12 +52,17 @@ namespace IMStorageService
             app.MapPost("/NGetSendMessPath", async (HttpRequest request) =>
             {
                 IFormCollection form = await Form(request);
-                SmsCode last;
-                lock (store)
-                    last = store.Data.SmsSent?.LastOrDefault(s => s.Phone == ((string)form["Phone"])?.Trim());
-                bool good = last != null && last.Code == ((string)form["Code"])?.Trim() && DateTime.Now - last.Sent < SmsCodeLifetime;
-                return Results.Text(good ? "true" : "false");
+                return Results.Text(SmsCodeGood(store, form["Phone"], form["Code"]) ? "true" : "false");
             });
+        }
+
+        /// <summary>True when the code is the one last sent to the phone, within its lifetime.</summary>
+        static bool SmsCodeGood(Store store, string phone, string code)
+        {
+            SmsCode last;
+            lock (store)
+                last = store.Data.SmsSent?.LastOrDefault(s => s.Phone == phone?.Trim());
+            return last != null && last.Code == code?.Trim() && DateTime.Now - last.Sent < SmsCodeLifetime;
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Linq;
+using AlertDialog = Android.App.AlertDialog;
 using BrinoVik;
 using BrinoVik.Model;
 using BrinoVik.UserControls;
@@ -13,8 +14,9 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The contact jobs (J22–J28 of the jobs list) as a doctor does them in the app, with a second
-    /// doctor (a Peer) on their own XMPP connection where a job needs one.
+    /// The contact jobs (J22–J27 of the jobs list) as a doctor does them in the app, with a second
+    /// doctor (a Peer) on their own XMPP connection where a job needs one. J28's search page
+    /// (SeachFriendAndMessPage) is opened only from ContactsPage, which nothing opens: no run.
     /// </summary>
     [Collection("Jobs")]
     public class JobsContactTests : IDisposable
@@ -132,8 +134,8 @@ namespace Tests
             // The code as the card's renderer draws it: "EN_" and the content.
             string code = "EN_" + jobs.Find<MedBarcodeView>(card).ShowContent;
             Assert.Equal("doctorj25a@localhost|Dr. Qian", BrinoVik.Http.Tools.Base64toString(code.Substring(3)));
+            // The card closed, back to the home page; the other doctor's turn.
             Dispose();
-
             jobs.LogIn("doctorj25b", Password);
             using var shown = new Peer(jobs, "doctorj25a", Password, false);
             main = (MainPage)jobs.Shown;
@@ -167,9 +169,88 @@ namespace Tests
             Assert.True(jobs.Pump(() => peer.Presences.Any(p => p.Type == agsXMPP.protocol.client.PresenceType.subscribe && p.From.Bare == "doctorj25c@localhost")));
         }
 
+        /// <summary>The peer asks; the doctor agrees in the app's dialog: the peer is a friend both ways.</summary>
+        [ProsodyFact]
+        public void J26AgreedRequestMakesThePeerAFriend()
+        {
+            using Peer peer = jobs.Peer("peerj26", Password);
+            Nickname(peer.Jid, "Dr. Wu");
+            jobs.Register("doctorj26", Password);
+            jobs.LogIn("doctorj26", Password);
+
+            AlertDialog request = Ask(peer, "doctorj26@localhost");
+            Assert.Equal("Dr. Wu请求添加您为好友", request.Message);
+            request.Press("是");
+
+            Assert.True(jobs.Pump(() => peer.Presences.Any(p => p.Type == agsXMPP.protocol.client.PresenceType.subscribed && p.From.Bare == "doctorj26@localhost")));
+            Assert.True(jobs.Pump(() => UserAppVM.Instance.MedFriends.Any(f => f.UserJID == peer.Jid && f.ShowName == "Dr. Wu")));
+            Assert.Equal("U", Service.GetUserByJid("doctorj26@localhost", peer.Jid).UserType);
+            Assert.Contains(peer.Jid, Service.GetUserDictionaryValue("doctorj26@localhost", BrinoVik.AppResource.AddUserDictionaryKey));
+            // The app asks back, so each sees the other.
+            Assert.True(jobs.Pump(() => peer.Presences.Any(p => p.Type == agsXMPP.protocol.client.PresenceType.subscribe && p.From.Bare == "doctorj26@localhost"), 5));
+        }
+
+        [ProsodyFact]
+        public void J26RefusedRequestIsTurnedDown()
+        {
+            using Peer peer = jobs.Peer("peerj26b", Password);
+            jobs.Register("doctorj26b", Password);
+            jobs.LogIn("doctorj26b", Password);
+
+            var roster = new System.Collections.Concurrent.ConcurrentQueue<agsXMPP.protocol.iq.roster.RosterItem>();
+            peer.Xmpp.RosterItem += (s, e) => roster.Enqueue((agsXMPP.protocol.iq.roster.RosterItem)s);
+            AlertDialog request = Ask(peer, "doctorj26b@localhost");
+            Assert.True(jobs.Pump(() => roster.Any(i => i.GetAttribute("ask") == "subscribe")));
+            roster.Clear();
+
+            request.Press("否");
+
+            // The peer's request is turned down: their roster stops waiting for an answer.
+            Assert.True(jobs.Pump(() => roster.Any(i => i.Jid.Bare == "doctorj26b@localhost" && i.GetAttribute("ask") == null && i.Subscription == agsXMPP.protocol.iq.roster.SubscriptionType.none)));
+            Assert.Null(Service.GetUserByJid("doctorj26b@localhost", peer.Jid));
+            Assert.DoesNotContain(UserAppVM.Instance.MedFriends, f => f.UserJID == peer.Jid);
+        }
+
+        [ProsodyFact]
+        public void J27LongPressedFriendIsDeletedEverywhere()
+        {
+            using Peer peer = jobs.Peer("peerj27", Password);
+            Nickname(peer.Jid, "Dr. Zheng");
+            jobs.Register("doctorj27", Password);
+            Befriend("doctorj27", peer);
+            MainPage main = jobs.LogIn("doctorj27", Password);
+            MedListView list = jobs.Find<MedListView>(Contacts(main));
+            Assert.True(jobs.Pump(() => Friend(list, "D", peer.Jid) != null), "no friend under D");
+
+            // The platform's long press on the row under the first letter's header.
+            list.FireLongTappedEvent(0, 1);
+            jobs.Answer(true);
+
+            Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "删除成功！"));
+            Assert.Null(Friend(list, "D", peer.Jid));
+            Assert.DoesNotContain(UserAppVM.Instance.MedFriends, f => f.UserJID == peer.Jid);
+            Assert.Empty(App.DBHelper.SelectTableData<BrinoVik.DataBase.M_IMCatalogUsers>("select * from M_IMCatalogUsers where UserJID=?", peer.Jid));
+            Assert.Null(Service.GetUserByJid("doctorj27@localhost", peer.Jid));
+            Assert.DoesNotContain(peer.Jid, Service.GetUserDictionaryValue("doctorj27@localhost", BrinoVik.AppResource.AddUserDictionaryKey));
+            Assert.True(jobs.Pump(() => peer.Messages.Any(m => m.Body == BrinoVik.AppResource.CMD_RALATION_DISMISS && m.From.Bare == "doctorj27@localhost")));
+        }
+
+        /// <summary>The peer's app asks the doctor to be friends; the doctor's app shows its dialog.</summary>
+        AlertDialog Ask(Peer peer, string jid)
+        {
+            while (AlertDialog.Shown.TryDequeue(out _))
+            {
+            }
+            peer.Xmpp.SendAddFriendMessage(jid, true);
+            AlertDialog shown = null;
+            Assert.True(jobs.Pump(() => AlertDialog.Shown.TryDequeue(out shown)), "no request shown");
+            return shown;
+        }
+
         /// <summary>
-        /// The doctor and the peer are friends already, as an earlier add left them: each in the
-        /// other's "我的好友" on the storage service, and the doctor subscribed to the peer's presence.
+        /// The doctor and the peer are friends already, as the doctor's add left them: each in the
+        /// other's "我的好友" on the storage service, the doctor's request in their dictionary, and the
+        /// doctor subscribed to the peer's presence.
         /// </summary>
         void Befriend(string user, Peer peer)
         {
@@ -181,6 +262,8 @@ namespace Tests
                 peer.Xmpp.ApproveSubscription(jid);
                 Assert.True(jobs.Pump(() => self.Presences.Any(p => p.Type == agsXMPP.protocol.client.PresenceType.subscribed && p.From.Bare == peer.Jid)));
             }
+            Service.SetUserDictionaryValueForMobile(jid, BrinoVik.AppResource.AddUserDictionaryKey,
+                Newtonsoft.Json.JsonConvert.SerializeObject(new AddUserDictionaryModel { BmName = peer.Jid, BmType = "我的好友", BmKey = "", BmValue = "" }), peer.Jid);
             Service.AddUserToCatalogBackModel(jid, peer.Jid, "U", "我的好友");
             Service.AddUserToCatalogBackModel(peer.Jid, jid, "U", "我的好友");
         }

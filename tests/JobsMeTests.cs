@@ -38,9 +38,7 @@ namespace Tests
             Login login = OnLogin();
             jobs.Tap(login, "用验证码登录");
             jobs.Find<Entry>(login, e => e.Placeholder == "手机号").Text = "13900000003";
-            jobs.Tap(login, "获取验证码");
-            string code = null;
-            Assert.True(jobs.Pump(() => (code = Web.SmsCodeSent(jobs.Store, "13900000003")) != null));
+            string code = SendCode(login, "13900000003");
 
             jobs.Find<Entry>(login, e => e.Placeholder == "验证码").Text = code == "000000" ? "111111" : "000000";
             jobs.Tap(login, "登录");
@@ -64,10 +62,7 @@ namespace Tests
             Assert.True(jobs.Pump(() => jobs.Shown is ForgetPassword));
             Page page = jobs.Shown;
             jobs.Find<Entry>(page, e => e.Placeholder == "请填写手机号码").Text = "13900000005";
-            jobs.Tap(page, "获取验证码");
-            string code = null;
-            Assert.True(jobs.Pump(() => (code = Web.SmsCodeSent(jobs.Store, "13900000005")) != null));
-            jobs.Find<Entry>(page, e => e.Placeholder == "请输入验证码").Text = code;
+            jobs.Find<Entry>(page, e => e.Placeholder == "请输入验证码").Text = SendCode(page, "13900000005");
             jobs.Tap(page, "重设密码");
             Assert.True(jobs.Pump(() => jobs.Shown is ForgetPasswordCP));
 
@@ -80,6 +75,69 @@ namespace Tests
             SignIn((Login)jobs.Shown, "13900000005", "old-pass");
             Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "用户名或密码错误！"));
             jobs.LogIn("13900000005", "n3w-pass");
+        }
+
+        [ProsodyFact]
+        public void J9BindAndChangeThePhone()
+        {
+            jobs.Register("13900000091", "pa55word");
+            jobs.Register("doctorj9", "pa55word");
+            MainPage main = jobs.LogIn("doctorj9", "pa55word");
+            jobs.Tap(main, "我的");
+            jobs.Tap(main, "修改资料");
+            Assert.True(jobs.Pump(() => jobs.Shown is ChangePersonalInformationPage));
+            jobs.Tap(jobs.Shown, "立即绑定");
+            Assert.True(jobs.Pump(() => jobs.Shown is BindingCellPhonePage));
+
+            // A number that already has an account gets no code.
+            jobs.Find<Entry>(jobs.Shown, e => e.Placeholder == "请填写手机号码").Text = "13900000091";
+            jobs.Tap(jobs.Shown, "获取验证码");
+            Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "该手机号已绑定！"));
+            Assert.Null(Web.SmsCodeSent(jobs.Store, "13900000091"));
+
+            BindPhone("13900000009");
+            Assert.Equal("13900000009", Vcard("doctorj9@localhost").Telephone);
+
+            // Changing it: the bound number proves itself first, then the new one is bound.
+            jobs.Tap(jobs.Shown, "更换绑定");
+            Assert.True(jobs.Pump(() => jobs.Shown is ChangeBindCellPhonePage));
+            jobs.Find<Entry>(jobs.Shown, e => e.Placeholder == "请输入验证码").Text = SendCode(jobs.Shown, "13900000009");
+            jobs.Tap(jobs.Shown, "确认");
+            Assert.True(jobs.Pump(() => jobs.Shown is BindingCellPhonePage));
+            BindPhone("13900000099");
+            Assert.Equal("13900000099", Vcard("doctorj9@localhost").Telephone);
+        }
+
+        /// <summary>Binds the number on the shown BindingCellPhonePage with the code texted to it,
+        /// back to the personal information page.</summary>
+        void BindPhone(string phone)
+        {
+            Page page = jobs.Shown;
+            jobs.Find<Entry>(page, e => e.Placeholder == "请填写手机号码").Text = phone;
+            jobs.Find<Entry>(page, e => e.Placeholder == "请输入验证码").Text = SendCode(page, phone);
+            jobs.Tap(page, "立即绑定");
+            Assert.True(jobs.Pump(() => jobs.Shown is ChangePersonalInformationPage && jobs.Toasts.LastOrDefault() == "绑定成功！"));
+        }
+
+        /// <summary>Taps the page's 获取验证码 and answers the code then texted to the phone.</summary>
+        string SendCode(Page page, string phone)
+        {
+            int sent = Texts(phone);
+            jobs.Tap(page, "获取验证码");
+            Assert.True(jobs.Pump(() => Texts(phone) > sent), "no code texted to " + phone);
+            return Web.SmsCodeSent(jobs.Store, phone);
+        }
+
+        int Texts(string phone)
+        {
+            lock (jobs.Store)
+                return jobs.Store.Data.SmsSent?.Count(s => s.Phone == phone) ?? 0;
+        }
+
+        ObdaTra.IMService.VcardInformation Vcard(string jid)
+        {
+            lock (jobs.Store)
+                return jobs.Store.Data.Vcards.FirstOrDefault(v => v.UserJID == jid);
         }
 
         /// <summary>Signs in on the Login page with the name and password (see JobsFixture.LogIn).</summary>

@@ -2,7 +2,9 @@ using System.Linq;
 using agsXMPP.LansaRen;
 using BrinoVik;
 using BrinoVik.ViewModel;
+using BrinoVik.UserControls;
 using IMStorageService;
+using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xunit;
 
@@ -106,6 +108,28 @@ namespace Tests
             Assert.True(jobs.Pump(() => jobs.Shown is BindingCellPhonePage));
             BindPhone("13900000099");
             Assert.Equal("13900000099", Vcard("doctorj9@localhost").Telephone);
+        }
+
+        /// <summary>
+        /// J10, the Me tab's one row that no other job takes: the QR row shows the doctor's card.
+        /// (PersonInfo's rows have no run: nothing opens that page; MyView builds 问题反馈, 我的订单
+        /// and 设置接诊状态 rows but does not put them on the page.)
+        /// </summary>
+        [ProsodyFact]
+        public void J10MeQRRowShowsTheDoctorsCard()
+        {
+            jobs.Register("doctorj10", "pa55word");
+            MainPage main = jobs.LogIn("doctorj10", "pa55word");
+            jobs.Tap(main, "我的");
+
+            jobs.Tap(jobs.Find<Image>(main, i => (i.Source as FileImageSource)?.File == "QRcode.png"));
+
+            Rg.Plugins.Popup.Pages.PopupPage card = null;
+            Assert.True(jobs.Pump(() => (card = PopupNavigation.Instance.PopupStack.LastOrDefault()) is ShowBarcodePage));
+            Assert.Equal("doctorj10@localhost|" + UserAppVM.Instance.NickName, BrinoVik.Http.Tools.Base64toString(jobs.Find<MedBarcodeView>(card).ShowContent));
+            // Closed as Android's Back closes a popup.
+            PopupNavigation.Instance.RemovePageAsync(card);
+            Assert.True(jobs.Pump(() => PopupNavigation.Instance.PopupStack.Count == 0));
         }
 
         /// <summary>Binds the number on the shown BindingCellPhonePage with the code texted to it,

@@ -1,9 +1,14 @@
+using System.Collections.Concurrent;
+using System.IO;
 using System.Linq;
+using agsXMPP.protocol.client;
 using agsXMPP.LansaRen;
 using BrinoVik;
+using BrinoVik.Droid.UtilTool;
 using BrinoVik.ViewModel;
 using BrinoVik.UserControls;
 using IMStorageService;
+using Newtonsoft.Json;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xunit;
@@ -130,6 +135,45 @@ namespace Tests
             // Closed as Android's Back closes a popup.
             PopupNavigation.Instance.RemovePageAsync(card);
             Assert.True(jobs.Pump(() => PopupNavigation.Instance.PopupStack.Count == 0));
+        }
+
+        [ProsodyFact]
+        public void J37ClearChatHistoryAndCache()
+        {
+            jobs.Register("doctorj37", "pa55word");
+            MainPage main = jobs.LogIn("doctorj37", "pa55word");
+            using Peer peer = jobs.Peer("peerj37", "pa55word");
+            peer.Xmpp.SendMessage("doctorj37@localhost", "MESSAGE_复查结果已出", MessageType.chat);
+            Assert.True(jobs.Pump(() => Rows("Log") > 0 && Rows("M_IMP2PSession") > 0 && UserAppVM.Instance.MedSessions.Any(s => s.MedSessionJID == peer.Jid)));
+            string cached = Path.Combine(PathTool.SavePath("Image"), "j37.jpg");
+            Directory.CreateDirectory(Path.GetDirectoryName(cached));
+            File.WriteAllText(cached, "cached picture");
+
+            jobs.Tap(main, "我的");
+            jobs.Tap(main, "清空聊天记录");
+            jobs.Answer(true);
+            Rg.Plugins.Popup.Pages.PopupPage done = null;
+            Assert.True(jobs.Pump(() => (done = PopupNavigation.Instance.PopupStack.LastOrDefault()) is ClearOverPopu));
+            Assert.Equal(0, Rows("M_IMP2PMsgLOG") + Rows("M_IMP2PSession") + Rows("M_IMGroupMsgLOG") + Rows("M_IMWorkLOG") + Rows("Log"));
+            Assert.Empty(UserAppVM.Instance.MedSessions);
+            Assert.False(File.Exists(cached));
+            jobs.Tap(done, "确认");
+            Assert.True(jobs.Pump(() => PopupNavigation.Instance.PopupStack.Count == 0));
+
+            // 清理缓存 takes the files alone.
+            Directory.CreateDirectory(Path.GetDirectoryName(cached));
+            File.WriteAllText(cached, "cached picture");
+            jobs.Tap(main, "清理缓存");
+            jobs.Answer(true);
+            Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "清理完成！"));
+            Assert.False(File.Exists(cached));
+        }
+
+        int Rows(string table) => App.DBHelper.SelectTableData<Count>("select count(*) as N from " + table).Single().N;
+
+        class Count
+        {
+            public int N { get; set; }
         }
 
         /// <summary>Binds the number on the shown BindingCellPhonePage with the code texted to it,

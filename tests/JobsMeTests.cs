@@ -169,6 +169,29 @@ namespace Tests
             Assert.False(File.Exists(cached));
         }
 
+        /// <summary>
+        /// Payments from the medical portal's page: Alipay and WeChat Pay reach the Android head's
+        /// payment services, and their SDKs' answers (cancelled; WeChat not installed) come back
+        /// to the page: nothing is paid.
+        /// </summary>
+        [ProsodyFact]
+        public void PaymentsThroughTheBridgeStayUnpaid()
+        {
+            jobs.Register("doctorpay", "pa55word");
+            MainPage main = jobs.LogIn("doctorpay", "pa55word");
+            jobs.Tap(jobs.Find<MedTabView>(main, t => t.LblTitle.Text == "医疗"));
+            MedWebView web = jobs.Find<MedWebView>(main.MyWorkView, w => w.Uri != null);
+            var scripts = new ConcurrentQueue<string>();
+            web.JavaScriptLoadRequested = (s, js) => scripts.Enqueue(js);
+
+            web.MobileReceiveScriptMessage(JsonConvert.SerializeObject(new { MethodName = "ALiPay", Parameters = new { Data = "app_id=2021&biz_content=order67" } }));
+            Assert.True(jobs.Pump(() => scripts.Contains("ALiPayResult('6001','','')")));
+
+            jobs.Pump(() => false, 1.1);
+            web.MobileReceiveScriptMessage(JsonConvert.SerializeObject(new { MethodName = "WeiXinPay", Parameters = new { Data = "{\"prepayid\":\"wx67\"}" } }));
+            Assert.True(jobs.Pump(() => scripts.Contains("WeiXinPayResult('-3','未安装微信程序！')")));
+        }
+
         int Rows(string table) => App.DBHelper.SelectTableData<Count>("select count(*) as N from " + table).Single().N;
 
         class Count

@@ -55,8 +55,9 @@ namespace Tests
             jobs.Find<Entry>(login, e => e.Placeholder == "验证码").Text = code;
             jobs.Tap(login, "登录");
             Assert.True(jobs.Pump(() => jobs.Shown is MainPage && UserAppVM.Instance.LoginState && WorkSpace.Instance.Jid?.User == "13900000003"));
-            // Signed out again: PassHelp builds the SMS form while App.IsSMSLogin holds, and the
-            // peers of the other tests sign in with passwords.
+            // Signed out again, once the home page has its tabs: PassHelp builds the SMS form
+            // while App.IsSMSLogin holds, and the peers of the other tests sign in with passwords.
+            jobs.Find<MedTabView>(jobs.Shown);
             jobs.LogOut();
         }
 

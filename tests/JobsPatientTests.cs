@@ -97,6 +97,39 @@ namespace Tests
         }
 
         /// <summary>
+        /// The cases received go up to the workstation patient service a minute after the login
+        /// (MainActivity.StartUploadPatient → PatientUploadQueue → UploadPatientService): the
+        /// study's fields, its images and report, then the doctor's patient.
+        /// </summary>
+        [ProsodyFact]
+        public void J42ReceivedCaseGoesUpToTheCloudAfterTheLogin()
+        {
+            using var station = new Station();
+            TypicalCaseWareHouse cases = CaseLibrary("doctorj42");
+            Examination exam = Receive(cases, station, Exam("Wang Wu"));
+
+            CloudStudy study = null;
+            Assert.True(jobs.Pump(() => (study = Study("doctorj42@localhost"))?.IsMyPatient == true, 75), "not uploaded");
+            Assert.Equal(("BHosCheckES", "A-" + "Wang Wu".GetHashCode().ToString("x"), "P-" + "Wang Wu".GetHashCode().ToString("x")), (study.StudyName, study.AccessNo, study.PatientID));
+            Assert.Contains(study.Fields, f => f.Key == "EndoscopeDiagnosis" && f.Value == "Chronic gastritis");
+            Assert.Equal(exam.Files.Where(f => f.FileType == "Jpg").Select(f => f.Content), study.Images.Select(Stored));
+            Assert.Equal(exam.Files.Where(f => f.FileType == "Report").Select(f => f.Content), study.Reports.Select(Stored));
+            var check = App.DBHelper.SelectTableData<M_MyPatientCheck>("select * from M_MyPatientCheck where Guid=?", exam.Guid).Single();
+            Assert.True(jobs.Pump(() => App.DBHelper.SelectTableData<M_MyPatientCheck>("select * from M_MyPatientCheck where ID=?", check.ID).Single().MPC1 == "True"));
+            Assert.All(App.DBHelper.SelectTableData<M_PatientCheckFile>("select * from M_PatientCheckFile where PatientID=?", check.ID), f => Assert.Equal("2", f.UploadState));
+        }
+
+        /// <summary>The doctor's study on the workstation patient service, null before.</summary>
+        CloudStudy Study(string jid)
+        {
+            lock (jobs.Store)
+                return Store.Copy(jobs.Store.Data.Studies?.FirstOrDefault(s => s.UserJid == jid));
+        }
+
+        /// <summary>A file's bytes in the store's files.</summary>
+        byte[] Stored(string id) => File.ReadAllBytes(Path.Combine(jobs.Store.Folder, "files", id));
+
+        /// <summary>
         /// Pairs the phone with the workstation from the library (workstation icon, guide, its
         /// code scanned) and waits for the workstation to know the user.
         /// </summary>

@@ -1626,8 +1626,8 @@ namespace BrinoVik
         }
 
         /// <summary>
-        /// Same as SetImServicePath for the patient service, but only the address is replaced; the
-        /// binding in use is kept, so switching between http and https is not handled here.
+        /// Same as SetImServicePath for the patient service: the address is replaced and the
+        /// binding's security follows its scheme (transport for https, none for http).
         /// </summary>
         public static void SetPatientServicePath(ObdaTra.MyPatientService.WkStationWebServiceSoapClient PatientService)
         {
@@ -1640,6 +1640,7 @@ namespace BrinoVik
                     {
                         endpoint = PathHelper.PatientServicePath();
                         PatientService.Endpoint.Address = new EndpointAddress(endpoint);
+                        ((BasicHttpBinding)PatientService.Endpoint.Binding).Security.Mode = endpoint.StartsWith("https") ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None;
                     }
                 }
             }

@@ -51,6 +51,7 @@ namespace BrinoVik
             // The handlers are attached once here, before any call in OnAppearing can complete.
             mPatientService.GetCurrentTeachRoomDrCountCompleted += MPatientService_GetCurrentTeachRoomDrCountCompleted;
             mPatientService.ReportDrStateCompleted += MPatientService_ReportDrStateCompleted;
+            App.SetPatientServicePath(mPatientService);
             base.Title = "WebVideoPlay";
             MyTitle = Title;
             Url = url;

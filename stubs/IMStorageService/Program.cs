@@ -2,7 +2,8 @@
 // IMStorageContract as SOAP 1.2 with WS-Addressing (SoapCore, DataContractSerializer) at
 // /IMService/Storage/<guid> on the app's address (http://127.0.0.1:8018), the files it stores
 // at /IMService/Files/<id>/<name>, and to the XMPP server the account questions at /xmpp/; on a
-// second address (http://127.0.0.1:8080) it also stands in for the web portal (Web.cs).
+// second address (http://127.0.0.1:8080) it also stands in for the web portal (Web.cs) and its
+// workstation patient service (WkStation.cs, SOAP 1.1).
 // Settings (command line --Name value, or environment): Urls, WebUrl (empty: none), DataFolder
 // (where the store and files are kept), XmppDomain (localhost), Prosody (true: also start the XMPP
 // server, see ProsodyHost.cs) and ProsodyPort (5222).
@@ -42,6 +43,7 @@ namespace IMStorageService
             builder.Services.AddHttpContextAccessor();
             builder.Services.AddSoapCore();
             builder.Services.AddSingleton<IIMStorageContract>(sp => new StorageService(store, config["XmppDomain"] ?? "localhost", sp.GetRequiredService<IHttpContextAccessor>()));
+            builder.Services.AddSingleton<IWkStationWebServiceSoap>(new WkStationService(store));
             if (bool.TryParse(config["Prosody"], out bool prosody) && prosody)
                 builder.Services.AddHostedService(sp => new ProsodyHost(folder, int.TryParse(config["ProsodyPort"], out int port) ? port : 5222, sp));
 
@@ -58,6 +60,12 @@ namespace IMStorageService
                 options.Path = ServicePath;
                 options.EncoderOptions = new[] { new SoapEncoderOptions { MessageVersion = MessageVersion.Soap12WSAddressing10 } };
                 options.SoapSerializer = SoapSerializer.DataContractSerializer;
+            });
+            ((IApplicationBuilder)app).UseSoapEndpoint<IWkStationWebServiceSoap>(options =>
+            {
+                options.Path = WkStationService.Path;
+                options.EncoderOptions = new[] { new SoapEncoderOptions { MessageVersion = MessageVersion.Soap11 } };
+                options.SoapSerializer = SoapSerializer.XmlSerializer;
             });
             app.MapGet("/IMService/Files/{id}/{name}", (string id, string name) =>
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
 using BrinoVik;
@@ -10,6 +11,7 @@ using BrinoVik.UserControls;
 using BrinoVik.ViewModel;
 using IMStorageService;
 using Newtonsoft.Json;
+using ObdaTra.IMService;
 using WorkStation;
 using Xamarin.Forms;
 using Xunit;
@@ -118,6 +120,52 @@ namespace Tests
             Assert.True(jobs.Pump(() => App.DBHelper.SelectTableData<M_MyPatientCheck>("select * from M_MyPatientCheck where ID=?", check.ID).Single().MPC1 == "True"));
             Assert.All(App.DBHelper.SelectTableData<M_PatientCheckFile>("select * from M_PatientCheckFile where PatientID=?", check.ID), f => Assert.Equal("2", f.UploadState));
         }
+
+        [ProsodyFact]
+        public void J45CasesSharedInAGroupChatOpenAndAreTakenOff()
+        {
+            using Peer owner = jobs.Peer("ownerj45", "pa55word");
+            jobs.Register("doctorj45", "pa55word");
+            IMGroup group = Service.CreateGroupAndGetGroupBackModel(owner.Jid, "Ward 45", "", GROUP_TYPE.MY_GROUP, CLINIC_TYPE.sp_PATIENT, new ObservableCollection<string> { "doctorj45@localhost" });
+            // Shared into the group from the portal's case pages.
+            Web.ShareTalkPatient(jobs.Store, new TalkPatient { GroupJID = group.Jid, PPIndex = "PP45a", PatientName = "Sun Qi", Gender = "男", Age = 47, ShareUserJID = owner.Jid, DataViewURL = "http://127.0.0.1:8080/PatientInspectionPath?PPIndex=PP45a" });
+            Web.ShareTalkPatient(jobs.Store, new TalkPatient { GroupJID = group.Jid, PPIndex = "PP45b", PatientName = "Zhou Ba", Gender = "女", Age = 61, ShareUserJID = owner.Jid, DataViewURL = "http://127.0.0.1:8080/PatientInspectionPath?PPIndex=PP45b" });
+            MainPage main = jobs.LogIn("doctorj45", "pa55word");
+            Assert.True(jobs.Pump(() => main.MessageTab != null));
+            jobs.Tap(main.MessageTab);
+            jobs.Tap(main, "圈子");
+            IMGroup listed = null;
+            Assert.True(jobs.Pump(() => (listed = UserAppVM.Instance.IMGroups.FirstOrDefault(g => g.Jid == group.Jid)) != null));
+            Select(jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.IMGroups), listed);
+            Assert.True(jobs.Pump(() => jobs.Shown is NChatPage));
+            var chat = (NChatPage)jobs.Shown;
+
+            // The bar shows the case shared last; its list shows both.
+            Assert.True(jobs.Pump(() => chat.PatientRela.IsVisible));
+            jobs.Find<Label>(chat.PatientRela, l => l.Text == "Zhou Ba  女  61岁");
+            jobs.Tap(jobs.Find<Image>(chat.PatientRela, i => (i.Source as FileImageSource)?.File == "more.png"));
+            var popup = Assert.IsType<TalkPatientMorePopu>(Popup());
+            var cases = jobs.Find<MedListView>(popup);
+            var shared = (ObservableCollection<PatientInfoModel>)cases.ItemsSource;
+            Assert.True(jobs.Pump(() => shared.Count == 2));
+
+            // A long press takes a case off the chat, once confirmed.
+            cases.FireLongTappedEvent(0, shared.IndexOf(shared.Single(p => p.PPIndex == "PP45a")));
+            jobs.Answer(true);
+            Assert.True(jobs.Pump(() => shared.Count == 1));
+            Assert.Equal("PP45b", Assert.Single(Web.TalkPatients(jobs.Store, group.Jid)).PPIndex);
+
+            // With the list closed, a tap on the bar opens the case's page as the user.
+            jobs.Tap(jobs.Find<Image>(popup, i => (i.Source as FileImageSource)?.File == "close.png" && i.IsVisible));
+            Assert.True(jobs.Pump(() => Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.Count == 0));
+            jobs.Tap(jobs.Find<Label>(chat.PatientRela, l => l.Text == "Zhou Ba  女  61岁"));
+            Assert.True(jobs.Pump(() => jobs.Shown is ShowTalkPatient));
+            MedWebView page = jobs.Find<MedWebView>(jobs.Shown, w => w.Uri != null);
+            Assert.StartsWith("http://127.0.0.1:8080/PatientInspectionPath?PPIndex=PP45b&userJID=" + BrinoVik.Http.Tools.StringtoBase64("doctorj45@localhost") + "&key=", page.Uri.OriginalString);
+        }
+
+        /// <summary>The storage service, for what other people's clients do there.</summary>
+        IIMStorageContract Service => new StorageService(jobs.Store, JobsFixture.Domain, new Microsoft.AspNetCore.Http.HttpContextAccessor());
 
         /// <summary>The doctor's study on the workstation patient service, null before.</summary>
         CloudStudy Study(string jid)

@@ -762,10 +762,10 @@ namespace BrinoVik.Droid
             // The changed session is passed as the event sender.
             MedSession session = sender as MedSession;
             //找到未读取的消息 
-            var lastmsg = session.Messages[1] as MedChatItem;
+            var lastmsg = session.LastMessage as MedChatItem;
             // Only incoming messages that are still unread raise an alert. Our own echoes and
-            // history items never do.
-            if (lastmsg.Direction != "OUT" && lastmsg.IsNew)
+            // history items never do, nor a session with no chat item loaded.
+            if (lastmsg != null && lastmsg.Direction != "OUT" && lastmsg.IsNew)
             {
                 // No alert is raised while ShowPrivateAlert is set.
                 if (App.ShowPrivateAlert == false)

@@ -459,6 +459,10 @@ namespace BrinoVik.ViewModel
             IMP2PSession p2p = await service.StartP2pSessionBackModel(MyJid, JID);
             if (p2p == null)
                 return null;
+            // Another call (a second message of the same sender) may have listed it meanwhile.
+            known = GetMedSession(JID);
+            if (known != null)
+                return known;
             if (p2p.MasterJID == MyJid)
             {
                 p2p.MasterJID = p2p.SecondJID;

@@ -73,6 +73,28 @@ namespace Tests
             Assert.Equal(new[] { "MESSAGE_请回复", "MESSAGE_明天的会诊改到下午" }, NChatPage.Instance.MsgData.Select(m => m.MesContent).OrderBy(m => m.Length));
         }
 
+        [ProsodyFact]
+        public void J14MessageTabShowsADotForMessagesThatCameWhileSignedOut()
+        {
+            using Peer peer = jobs.Peer("peerj14", Password);
+            jobs.Register("doctorj14", Password);
+            jobs.Find<MedTabView>(jobs.LogIn("doctorj14", Password));
+            jobs.LogOut();
+            Say(peer, "doctorj14@localhost", "MESSAGE_血常规结果出来了");
+            Say(peer, "doctorj14@localhost", "MESSAGE_请查看");
+
+            // The server hands both over at sign-in, one after the other.
+            MainPage main = jobs.LogIn("doctorj14", Password);
+            Assert.True(jobs.Pump(() => main.MessageTab != null && Dot(main.MessageTab) && UserAppVM.Instance.GetMedSession(peer.Jid)?.NoReadCount == 2));
+            MedSession session = Assert.Single(UserAppVM.Instance.MedSessions, s => s.MedSessionJID == peer.Jid);
+
+            Tab(main, "信息");
+            jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.MedSessions).SelectedItem = session;
+            Assert.True(jobs.Pump(() => jobs.Shown is NChatPage && NChatPage.Instance.MsgData.Count == 2));
+            Assert.False(Dot(main.MessageTab));
+            Assert.Equal(0, session.NoReadCount);
+        }
+
         /// <summary>The peer writes as the app does: the message saved in their session with the
         /// doctor on the storage service, then sent over XMPP with its record.</summary>
         void Say(Peer peer, string to, string body)
@@ -88,6 +110,12 @@ namespace Tests
             Assert.True(jobs.Pump(() => saved != null) && saved.Error == null && saved.Result != null, "not saved");
             peer.Xmpp.SendMessage(to, body, MessageType.chat, JsonConvert.SerializeObject(saved.Result));
         }
+
+        /// <summary>Whether the tab shows its badge dot.</summary>
+        static bool Dot(MedTabView tab) => Descendants(tab).OfType<Image>().Single(i => (i.Source as FileImageSource)?.File == "dot.png").IsVisible;
+
+        static IEnumerable<Element> Descendants(Element root) =>
+            new[] { root }.Concat(((IElementController)root).LogicalChildren.SelectMany(Descendants));
 
         void Tab(MainPage main, string title) => jobs.Tap(jobs.Find<MedTabView>(main, t => t.LblTitle.Text == title));
     }

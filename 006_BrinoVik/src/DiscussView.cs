@@ -742,7 +742,7 @@ namespace BrinoVik
             {
                 // Only the newest live message is read. Its timestamp is where the sync starts,
                 // unless the local timestamp is later.
-                string search_sql = "select  * from M_IMGroupMsgLOG where groupjid='" + EscapeSql(SessionItem.MedSessionJID) + "' and deleted='F' order by MsgTime desc  limit 0,1 ";
+                string search_sql = "select  * from M_IMGroupMsgLOG where groupjid='" + EscapeSql(SessionItem.MedSessionJID) + "' and deleted='F' order by MsgTime desc, DateTimeStamp desc  limit 0,1 ";
 
                 List<M_IMGroupMsgLOG> GroupMessages = App.DBHelper.SelectTableData<M_IMGroupMsgLOG>(search_sql);//查询会话本地保存的群聊消息
 
@@ -773,7 +773,7 @@ namespace BrinoVik
             {
                 // P2P logs are keyed by session ID, while group logs are keyed by group JID. The
                 // request below uses the matching key.
-                string search_sql = "select  *  from M_IMP2PMsgLOG where sessionid=" + SessionItem.ID.ToString() + " and deleted='F' order by MsgTime desc  limit 0,1 ";
+                string search_sql = "select  *  from M_IMP2PMsgLOG where sessionid=" + SessionItem.ID.ToString() + " and deleted='F' order by MsgTime desc, DateTimeStamp desc  limit 0,1 ";
 
                 List<M_IMP2PMsgLOG> Messages = App.DBHelper.SelectTableData<M_IMP2PMsgLOG>(search_sql);//查询会话本地保存的消息
 

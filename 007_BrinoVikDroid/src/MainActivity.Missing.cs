@@ -223,13 +223,15 @@ namespace BrinoVik.Droid
         }
 
         /// <summary>
-        /// An incoming message counts as unread unless its chat is the page on top.
+        /// An incoming message counts as unread unless its chat is the page on top; the message
+        /// tab then shows its dot (the chat page hides it when it opens).
         /// </summary>
         private void ChantNoreadCount(MedSession session)
         {
             if (!IsChatOnTop(session))
             {
                 session.NoReadCount = session.NoReadCount + 1;
+                RunOnUiThread(() => MainPage.Instance.MessageTab?.ShowDot());
             }
         }
 

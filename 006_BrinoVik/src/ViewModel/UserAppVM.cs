@@ -459,10 +459,6 @@ namespace BrinoVik.ViewModel
             IMP2PSession p2p = await service.StartP2pSessionBackModel(MyJid, JID);
             if (p2p == null)
                 return null;
-            // Another call (a second message of the same sender) may have listed it meanwhile.
-            known = GetMedSession(JID);
-            if (known != null)
-                return known;
             if (p2p.MasterJID == MyJid)
             {
                 p2p.MasterJID = p2p.SecondJID;
@@ -498,7 +494,14 @@ namespace BrinoVik.ViewModel
                 ServerPhotoUrl = p2p.ServerPhotoUrl
             });
             if (IsAddSession)
-                MedSessions.Insert(0, session);
+                // Another call (a second message of the same sender) may have listed it meanwhile.
+                lock (MedSessions)
+                {
+                    known = GetMedSession(JID);
+                    if (known != null)
+                        return known;
+                    MedSessions.Insert(0, session);
+                }
             return session;
         }
 

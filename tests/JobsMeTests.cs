@@ -1,8 +1,15 @@
+using System.Collections.Concurrent;
+using System.IO;
 using System.Linq;
+using agsXMPP.protocol.client;
 using agsXMPP.LansaRen;
 using BrinoVik;
+using BrinoVik.Droid.UtilTool;
 using BrinoVik.ViewModel;
+using BrinoVik.UserControls;
 using IMStorageService;
+using Newtonsoft.Json;
+using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xunit;
 
@@ -25,9 +32,7 @@ namespace Tests
             jobs.Register("doctortext", "pa55word");
             Login login = OnLogin();
 
-            jobs.Find<Entry>(login, e => e.Placeholder == "用户名").Text = "doctortext";
-            jobs.Find<Entry>(login, e => e.Placeholder == "密码").Text = "wrong-pass";
-            jobs.Tap(login, "登录");
+            SignIn(login, "doctortext", "wrong-pass");
 
             Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "用户名或密码错误！"));
             Assert.Same(login, jobs.Shown);
@@ -40,9 +45,7 @@ namespace Tests
             Login login = OnLogin();
             jobs.Tap(login, "用验证码登录");
             jobs.Find<Entry>(login, e => e.Placeholder == "手机号").Text = "13900000003";
-            jobs.Tap(login, "获取验证码");
-            string code = null;
-            Assert.True(jobs.Pump(() => (code = Web.SmsCodeSent(jobs.Store, "13900000003")) != null));
+            string code = SendCode(login, "13900000003");
 
             jobs.Find<Entry>(login, e => e.Placeholder == "验证码").Text = code == "000000" ? "111111" : "000000";
             jobs.Tap(login, "登录");
@@ -52,9 +55,189 @@ namespace Tests
             jobs.Find<Entry>(login, e => e.Placeholder == "验证码").Text = code;
             jobs.Tap(login, "登录");
             Assert.True(jobs.Pump(() => jobs.Shown is MainPage && UserAppVM.Instance.LoginState && WorkSpace.Instance.Jid?.User == "13900000003"));
-            // Signed out again: PassHelp builds the SMS form while App.IsSMSLogin holds, and the
-            // peers of the other tests sign in with passwords.
+            // Signed out again, once the home page has its tabs: PassHelp builds the SMS form
+            // while App.IsSMSLogin holds, and the peers of the other tests sign in with passwords.
+            jobs.Find<MedTabView>(jobs.Shown);
             jobs.LogOut();
+        }
+
+        [ProsodyFact]
+        public void J5ForgottenPasswordIsResetWithAnSmsCode()
+        {
+            jobs.Register("13900000005", "old-pass");
+            Login login = OnLogin();
+            jobs.Tap(login, "忘记密码");
+            Assert.True(jobs.Pump(() => jobs.Shown is ForgetPassword));
+            Page page = jobs.Shown;
+            jobs.Find<Entry>(page, e => e.Placeholder == "请填写手机号码").Text = "13900000005";
+            jobs.Find<Entry>(page, e => e.Placeholder == "请输入验证码").Text = SendCode(page, "13900000005");
+            jobs.Tap(page, "重设密码");
+            Assert.True(jobs.Pump(() => jobs.Shown is ForgetPasswordCP));
+
+            page = jobs.Shown;
+            jobs.Find<Entry>(page, e => e.Placeholder == "请输入新密码").Text = "n3w-pass";
+            jobs.Find<Entry>(page, e => e.Placeholder == "请再次输入新密码").Text = "n3w-pass";
+            jobs.Tap(page, "提交");
+            Assert.True(jobs.Pump(() => jobs.Shown is Login && jobs.Toasts.LastOrDefault() == "密码重设成功！"));
+
+            SignIn((Login)jobs.Shown, "13900000005", "old-pass");
+            Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "用户名或密码错误！"));
+            jobs.LogIn("13900000005", "n3w-pass");
+        }
+
+        [ProsodyFact]
+        public void J9BindAndChangeThePhone()
+        {
+            jobs.Register("13900000091", "pa55word");
+            jobs.Register("doctorj9", "pa55word");
+            MainPage main = jobs.LogIn("doctorj9", "pa55word");
+            jobs.Tap(main, "我的");
+            jobs.Tap(main, "修改资料");
+            Assert.True(jobs.Pump(() => jobs.Shown is ChangePersonalInformationPage));
+            jobs.Tap(jobs.Shown, "立即绑定");
+            Assert.True(jobs.Pump(() => jobs.Shown is BindingCellPhonePage));
+
+            // A number that already has an account gets no code.
+            jobs.Find<Entry>(jobs.Shown, e => e.Placeholder == "请填写手机号码").Text = "13900000091";
+            jobs.Tap(jobs.Shown, "获取验证码");
+            Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "该手机号已绑定！"));
+            Assert.Null(Web.SmsCodeSent(jobs.Store, "13900000091"));
+
+            BindPhone("13900000009");
+            Assert.Equal("13900000009", Vcard("doctorj9@localhost").Telephone);
+
+            // Changing it: the bound number proves itself first, then the new one is bound.
+            jobs.Tap(jobs.Shown, "更换绑定");
+            Assert.True(jobs.Pump(() => jobs.Shown is ChangeBindCellPhonePage));
+            jobs.Find<Entry>(jobs.Shown, e => e.Placeholder == "请输入验证码").Text = SendCode(jobs.Shown, "13900000009");
+            jobs.Tap(jobs.Shown, "确认");
+            Assert.True(jobs.Pump(() => jobs.Shown is BindingCellPhonePage));
+            BindPhone("13900000099");
+            Assert.Equal("13900000099", Vcard("doctorj9@localhost").Telephone);
+        }
+
+        /// <summary>
+        /// J10, the Me tab's one row that no other job takes: the QR row shows the doctor's card.
+        /// (PersonInfo's rows have no run: nothing opens that page; MyView builds 问题反馈, 我的订单
+        /// and 设置接诊状态 rows but does not put them on the page.)
+        /// </summary>
+        [ProsodyFact]
+        public void J10MeQRRowShowsTheDoctorsCard()
+        {
+            jobs.Register("doctorj10", "pa55word");
+            MainPage main = jobs.LogIn("doctorj10", "pa55word");
+            jobs.Tap(main, "我的");
+
+            jobs.Tap(jobs.Find<Image>(main, i => (i.Source as FileImageSource)?.File == "QRcode.png"));
+
+            Rg.Plugins.Popup.Pages.PopupPage card = null;
+            Assert.True(jobs.Pump(() => (card = PopupNavigation.Instance.PopupStack.LastOrDefault()) is ShowBarcodePage));
+            Assert.Equal("doctorj10@localhost|" + UserAppVM.Instance.NickName, BrinoVik.Http.Tools.Base64toString(jobs.Find<MedBarcodeView>(card).ShowContent));
+            // Closed as Android's Back closes a popup.
+            PopupNavigation.Instance.RemovePageAsync(card);
+            Assert.True(jobs.Pump(() => PopupNavigation.Instance.PopupStack.Count == 0));
+        }
+
+        [ProsodyFact]
+        public void J37ClearChatHistoryAndCache()
+        {
+            jobs.Register("doctorj37", "pa55word");
+            MainPage main = jobs.LogIn("doctorj37", "pa55word");
+            using Peer peer = jobs.Peer("peerj37", "pa55word");
+            peer.Xmpp.SendMessage("doctorj37@localhost", "MESSAGE_复查结果已出", MessageType.chat);
+            Assert.True(jobs.Pump(() => Rows("Log") > 0 && Rows("M_IMP2PSession") > 0 && UserAppVM.Instance.MedSessions.Any(s => s.MedSessionJID == peer.Jid)));
+            string cached = Path.Combine(PathTool.SavePath("Image"), "j37.jpg");
+            Directory.CreateDirectory(Path.GetDirectoryName(cached));
+            File.WriteAllText(cached, "cached picture");
+
+            jobs.Tap(main, "我的");
+            jobs.Tap(main, "清空聊天记录");
+            jobs.Answer(true);
+            Rg.Plugins.Popup.Pages.PopupPage done = null;
+            Assert.True(jobs.Pump(() => (done = PopupNavigation.Instance.PopupStack.LastOrDefault()) is ClearOverPopu));
+            Assert.Equal(0, Rows("M_IMP2PMsgLOG") + Rows("M_IMP2PSession") + Rows("M_IMGroupMsgLOG") + Rows("M_IMWorkLOG") + Rows("Log"));
+            Assert.Empty(UserAppVM.Instance.MedSessions);
+            Assert.False(File.Exists(cached));
+            jobs.Tap(done, "确认");
+            Assert.True(jobs.Pump(() => PopupNavigation.Instance.PopupStack.Count == 0));
+
+            // 清理缓存 takes the files alone.
+            Directory.CreateDirectory(Path.GetDirectoryName(cached));
+            File.WriteAllText(cached, "cached picture");
+            jobs.Tap(main, "清理缓存");
+            jobs.Answer(true);
+            Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "清理完成！"));
+            Assert.False(File.Exists(cached));
+        }
+
+        /// <summary>
+        /// Payments from the medical portal's page: Alipay and WeChat Pay reach the Android head's
+        /// payment services, and their SDKs' answers (cancelled; WeChat not installed) come back
+        /// to the page: nothing is paid.
+        /// </summary>
+        [ProsodyFact]
+        public void PaymentsThroughTheBridgeStayUnpaid()
+        {
+            jobs.Register("doctorpay", "pa55word");
+            MainPage main = jobs.LogIn("doctorpay", "pa55word");
+            jobs.Tap(jobs.Find<MedTabView>(main, t => t.LblTitle.Text == "医疗"));
+            MedWebView web = jobs.Find<MedWebView>(main.MyWorkView, w => w.Uri != null);
+            var scripts = new ConcurrentQueue<string>();
+            web.JavaScriptLoadRequested = (s, js) => scripts.Enqueue(js);
+
+            web.MobileReceiveScriptMessage(JsonConvert.SerializeObject(new { MethodName = "ALiPay", Parameters = new { Data = "app_id=2021&biz_content=order67" } }));
+            Assert.True(jobs.Pump(() => scripts.Contains("ALiPayResult('6001','','')")));
+
+            jobs.Pump(() => false, 1.1);
+            web.MobileReceiveScriptMessage(JsonConvert.SerializeObject(new { MethodName = "WeiXinPay", Parameters = new { Data = "{\"prepayid\":\"wx67\"}" } }));
+            Assert.True(jobs.Pump(() => scripts.Contains("WeiXinPayResult('-3','未安装微信程序！')")));
+        }
+
+        int Rows(string table) => App.DBHelper.SelectTableData<Count>("select count(*) as N from " + table).Single().N;
+
+        class Count
+        {
+            public int N { get; set; }
+        }
+
+        /// <summary>Binds the number on the shown BindingCellPhonePage with the code texted to it,
+        /// back to the personal information page.</summary>
+        void BindPhone(string phone)
+        {
+            Page page = jobs.Shown;
+            jobs.Find<Entry>(page, e => e.Placeholder == "请填写手机号码").Text = phone;
+            jobs.Find<Entry>(page, e => e.Placeholder == "请输入验证码").Text = SendCode(page, phone);
+            jobs.Tap(page, "立即绑定");
+            Assert.True(jobs.Pump(() => jobs.Shown is ChangePersonalInformationPage && jobs.Toasts.LastOrDefault() == "绑定成功！"));
+        }
+
+        /// <summary>Taps the page's 获取验证码 and answers the code then texted to the phone.</summary>
+        string SendCode(Page page, string phone)
+        {
+            int sent = Texts(phone);
+            jobs.Tap(page, "获取验证码");
+            Assert.True(jobs.Pump(() => Texts(phone) > sent), "no code texted to " + phone);
+            return Web.SmsCodeSent(jobs.Store, phone);
+        }
+
+        int Texts(string phone)
+        {
+            lock (jobs.Store)
+                return jobs.Store.Data.SmsSent?.Count(s => s.Phone == phone) ?? 0;
+        }
+
+        ObdaTra.IMService.VcardInformation Vcard(string jid)
+        {
+            lock (jobs.Store)
+                return jobs.Store.Data.Vcards.FirstOrDefault(v => v.UserJID == jid);
+        }
+
+        /// <summary>Signs in on the Login page with the name and password (see JobsFixture.LogIn).</summary>
+        void SignIn(Login login, string user, string password)
+        {
+            jobs.Find<Entry>(login, e => e.Placeholder == "用户名").Text = user;
+            jobs.Find<Entry>(login, e => e.Placeholder == "密码").Text = password;
+            jobs.Tap(login, "登录");
         }
 
         /// <summary>The Login page, signed out, with the privacy consent given.</summary>

@@ -494,7 +494,14 @@ namespace BrinoVik.ViewModel
                 ServerPhotoUrl = p2p.ServerPhotoUrl
             });
             if (IsAddSession)
-                MedSessions.Insert(0, session);
+                // Another call (a second message of the same sender) may have listed it meanwhile.
+                lock (MedSessions)
+                {
+                    known = GetMedSession(JID);
+                    if (known != null)
+                        return known;
+                    MedSessions.Insert(0, session);
+                }
             return session;
         }
 

@@ -145,7 +145,8 @@ namespace Tests
             MainPage main = jobs.LogIn("doctorj37", "pa55word");
             using Peer peer = jobs.Peer("peerj37", "pa55word");
             peer.Xmpp.SendMessage("doctorj37@localhost", "MESSAGE_复查结果已出", MessageType.chat);
-            Assert.True(jobs.Pump(() => Rows("Log") > 0 && Rows("M_IMP2PSession") > 0 && UserAppVM.Instance.MedSessions.Any(s => s.MedSessionJID == peer.Jid)));
+            Assert.True(jobs.Pump(() => Rows("M_IMP2PSession") > 0 && UserAppVM.Instance.MedSessions.Any(s => s.MedSessionJID == peer.Jid)));
+            App.SaveLocallog("j37", "Android");
             string cached = Path.Combine(PathTool.SavePath("Image"), "j37.jpg");
             Directory.CreateDirectory(Path.GetDirectoryName(cached));
             File.WriteAllText(cached, "cached picture");

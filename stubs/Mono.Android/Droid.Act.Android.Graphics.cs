@@ -1,8 +1,11 @@
 // Stand-in for the Android host (Mono.Android): only the members the project calls.
-// Nothing is decoded or drawn: decoding answers null (no image), paints keep their settings,
-// canvases and paths take drawing calls and do nothing.
+// Images are decoded and encoded by SkiaSharp (Droid.Serv.Android.Graphics.cs holds the bitmap);
+// the app's resources are blank placeholders, so DecodeResource gives no image. Nothing is
+// drawn: paints keep their settings, canvases and paths take drawing calls and do nothing.
 using System;
+using System.IO;
 using Android.Runtime;
+using SkiaSharp;
 
 namespace Android.Graphics
 {
@@ -27,15 +30,21 @@ namespace Android.Graphics
 
 	public sealed partial class Bitmap
 	{
-		public bool Compress (CompressFormat format, int quality, System.IO.Stream stream) => false;
+		public bool Compress (CompressFormat format, int quality, System.IO.Stream stream) => pixels.Encode (stream, format.Format, quality);
 
-		public void Recycle () { }
+		public void Recycle ()
+		{
+			pixels?.Dispose ();
+			pixels = null;
+		}
 
 		public sealed partial class CompressFormat : Java.Lang.Enum
 		{
 			internal CompressFormat (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-			public static CompressFormat Jpeg { get; } = new CompressFormat (IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+			internal SKEncodedImageFormat Format { get; private set; }
+
+			public static CompressFormat Jpeg { get; } = new CompressFormat (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { Format = SKEncodedImageFormat.Jpeg };
 		}
 	}
 
@@ -43,9 +52,44 @@ namespace Android.Graphics
 	{
 		protected BitmapFactory (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public static Bitmap DecodeFile (string pathName, Options opts) => null;
+		public static Bitmap DecodeFile (string pathName, Options opts) => Decode (File.Exists (pathName) ? File.ReadAllBytes (pathName) : null, opts);
 
-		public static Bitmap DecodeStream (System.IO.Stream stream, Rect outPadding, Options opts) => null;
+		public static Bitmap DecodeStream (System.IO.Stream stream, Rect outPadding, Options opts)
+		{
+			var data = new MemoryStream ();
+			stream.CopyTo (data);
+			return Decode (data.ToArray (), opts);
+		}
+
+		// The image's size goes to the options (-1 when it cannot be read); with InJustDecodeBounds
+		// nothing more. InSampleSize, rounded down to a power of two, keeps every n-th pixel
+		// each way.
+		static Bitmap Decode (byte[] data, Options opts)
+		{
+			using (SKData encoded = data == null || data.Length == 0 ? null : SKData.CreateCopy (data))
+			using (SKCodec codec = encoded == null ? null : SKCodec.Create (encoded)) {
+				if (opts != null) {
+					opts.OutWidth = codec?.Info.Width ?? -1;
+					opts.OutHeight = codec?.Info.Height ?? -1;
+				}
+				if (codec == null || opts?.InJustDecodeBounds == true)
+					return null;
+				SKBitmap pixels = SKBitmap.Decode (codec);
+				if (pixels == null)
+					return null;
+				int sample = 1;
+				while (sample * 2 <= (opts?.InSampleSize ?? 1))
+					sample *= 2;
+				if (sample > 1) {
+					SKBitmap sampled = pixels.Resize (new SKImageInfo (Math.Max (1, pixels.Width / sample), Math.Max (1, pixels.Height / sample), pixels.ColorType, pixels.AlphaType), new SKSamplingOptions (SKFilterMode.Linear, SKMipmapMode.None));
+					pixels.Dispose ();
+					pixels = sampled;
+					opts.OutWidth = pixels.Width;
+					opts.OutHeight = pixels.Height;
+				}
+				return new Bitmap (pixels, Bitmap.Config.Argb8888);
+			}
+		}
 
 		public static Bitmap DecodeResource (Android.Content.Res.Resources res, int id) => null;
 

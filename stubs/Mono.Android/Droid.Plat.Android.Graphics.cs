@@ -1,6 +1,6 @@
 // Stand-in for the Android host (Mono.Android): only the members the project calls.
-// Nothing is drawn and there is no image codec: drawing calls do nothing, decoding gives no bitmap
-// (as for data Android cannot read); a bitmap made in code keeps the pixels set on it.
+// Nothing is drawn: drawing calls do nothing; a bitmap made in code keeps the pixels set on it;
+// the Async decodes run BitmapFactory's on the thread pool.
 using System;
 using System.IO;
 using System.Threading.Tasks;
@@ -65,23 +65,24 @@ namespace Android.Graphics
 
 	public sealed partial class Bitmap
 	{
-		int[] pixels;
-
+		// Colours given as ARGB ints, row by row.
 		public void SetPixels (int[] pixels, int offset, int stride, int x, int y, int width, int height)
 		{
-			this.pixels ??= new int [Width * Height];
+			SkiaSharp.SKColor[] colors = this.pixels.Pixels;
 			for (int row = 0; row < height; row++)
-				Array.Copy (pixels, offset + row * stride, this.pixels, (y + row) * Width + x, width);
+				for (int column = 0; column < width; column++)
+					colors [(y + row) * Width + x + column] = (uint) pixels [offset + row * stride + column];
+			this.pixels.Pixels = colors;
 		}
 	}
 
 	public partial class BitmapFactory
 	{
-		public static Task<Bitmap> DecodeFileAsync (string pathName) => Task.FromResult<Bitmap> (null);
+		public static Task<Bitmap> DecodeFileAsync (string pathName) => Task.Run (() => DecodeFile (pathName));
 
-		public static Task<Bitmap> DecodeFileAsync (string pathName, Options opts) => Task.FromResult<Bitmap> (null);
+		public static Task<Bitmap> DecodeFileAsync (string pathName, Options opts) => Task.Run (() => DecodeFile (pathName, opts));
 
-		public static Task<Bitmap> DecodeStreamAsync (Stream stream) => Task.FromResult<Bitmap> (null);
+		public static Task<Bitmap> DecodeStreamAsync (Stream stream) => Task.Run (() => DecodeStream (stream));
 	}
 }
 

@@ -1,37 +1,61 @@
 // Stand-in for the Android host (Mono.Android): only the members the project calls.
-// There is no image codec: nothing decodes (decoding answers null and reports no size) and
-// nothing encodes (Compress writes nothing and answers false). Bitmaps made in code keep their
-// size; drawing on them does nothing.
+// Bitmaps hold real pixels (a SkiaSharp bitmap): BitmapFactory decodes JPEG, PNG and the other
+// formats Skia reads (an unreadable file or stream answers null and reports no size), Compress
+// encodes JPEG; scaling and the matrix's rotate and scale make new bitmaps. Drawing on a canvas
+// does nothing. ExifInterface reads the orientation a JPEG records.
 using System;
 using System.IO;
 using Android.Runtime;
+using SkiaSharp;
 
 namespace Android.Graphics
 {
 	public sealed partial class Bitmap
 	{
 		Config config;
+		SKBitmap pixels;
 
-		Bitmap (int width, int height, Config config) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		internal Bitmap (SKBitmap pixels, Config config) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			Width = width;
-			Height = height;
+			this.pixels = pixels;
 			this.config = config;
+			Width = pixels.Width;
+			Height = pixels.Height;
 		}
 
 		public int Width { get; }
 		public int Height { get; }
 
 		public Config GetConfig () => config;
-		public Bitmap Copy (Config config, bool isMutable) => new Bitmap (Width, Height, config);
+		public Bitmap Copy (Config config, bool isMutable) => new Bitmap (pixels.Copy (), config);
 
-		public static Bitmap CreateBitmap (int width, int height, Config config) => new Bitmap (width, height, config);
+		public static Bitmap CreateBitmap (int width, int height, Config config)
+		{
+			var pixels = new SKBitmap (width, height);
+			pixels.Erase (SKColors.Transparent);
+			return new Bitmap (pixels, config);
+		}
 
+		// The source's x, y, width, height area through the matrix (null: as it is), in a bitmap
+		// as large as the area's transformed bounds.
 		public static Bitmap CreateBitmap (Bitmap source, int x, int y, int width, int height, Matrix m, bool filter)
-			=> new Bitmap (width, height, source.config);
+		{
+			SKMatrix matrix = m?.Value ?? SKMatrix.Identity;
+			SKRect bounds = matrix.MapRect (SKRect.Create (width, height));
+			var pixels = new SKBitmap (Math.Max (1, (int) Math.Round (bounds.Width)), Math.Max (1, (int) Math.Round (bounds.Height)));
+			using (var canvas = new SKCanvas (pixels)) {
+				canvas.Clear (SKColors.Transparent);
+				canvas.Translate (-bounds.Left, -bounds.Top);
+				canvas.Concat (matrix);
+				canvas.DrawBitmap (source.pixels, SKRect.Create (x, y, width, height), SKRect.Create (width, height), Sampling (filter), null);
+			}
+			return new Bitmap (pixels, source.config);
+		}
 
 		public static Bitmap CreateScaledBitmap (Bitmap src, int dstWidth, int dstHeight, bool filter)
-			=> new Bitmap (dstWidth, dstHeight, src.config);
+			=> new Bitmap (src.pixels.Resize (new SKImageInfo (dstWidth, dstHeight, src.pixels.ColorType, src.pixels.AlphaType), Sampling (filter)), src.config);
+
+		static SKSamplingOptions Sampling (bool filter) => filter ? new SKSamplingOptions (SKFilterMode.Linear, SKMipmapMode.None) : new SKSamplingOptions (SKFilterMode.Nearest, SKMipmapMode.None);
 
 		public sealed partial class Config : Java.Lang.Enum
 		{
@@ -44,9 +68,9 @@ namespace Android.Graphics
 
 	public partial class BitmapFactory : Java.Lang.Object
 	{
-		public static Bitmap DecodeFile (string pathName) => null;
-		public static Bitmap DecodeStream (Stream stream) => null;
-		public static Bitmap DecodeByteArray (byte[] data, int offset, int length) => null;
+		public static Bitmap DecodeFile (string pathName) => DecodeFile (pathName, null);
+		public static Bitmap DecodeStream (Stream stream) => DecodeStream (stream, null, null);
+		public static Bitmap DecodeByteArray (byte[] data, int offset, int length) => Decode (data.AsSpan (offset, length).ToArray (), null);
 
 		public partial class Options : Java.Lang.Object
 		{
@@ -118,8 +142,19 @@ namespace Android.Graphics
 
 	public partial class Matrix
 	{
-		public bool PostScale (float sx, float sy) => true;
-		public bool PostRotate (float degrees) => true;
+		internal SKMatrix Value { get; private set; } = SKMatrix.Identity;
+
+		public bool PostScale (float sx, float sy)
+		{
+			Value = Value.PostConcat (SKMatrix.CreateScale (sx, sy));
+			return true;
+		}
+
+		public bool PostRotate (float degrees)
+		{
+			Value = Value.PostConcat (SKMatrix.CreateRotationDegrees (degrees));
+			return true;
+		}
 	}
 }
 
@@ -134,13 +169,20 @@ namespace Android.Media
 		Rotate270 = 8,
 	}
 
-	// No EXIF reader: every attribute answers the caller's default.
+	// The orientation the image records (EXIF values, as Skia reads them); a file with none, and
+	// every other attribute, answers the caller's default.
 	public partial class ExifInterface : Java.Lang.Object
 	{
 		public const string TagOrientation = "Orientation";
 
-		public ExifInterface (string filename) { }
+		readonly int orientation;
 
-		public int GetAttributeInt (string tag, int defaultValue) => defaultValue;
+		public ExifInterface (string filename)
+		{
+			using (var codec = SkiaSharp.SKCodec.Create (filename))
+				orientation = codec == null ? 0 : (int) codec.EncodedOrigin;
+		}
+
+		public int GetAttributeInt (string tag, int defaultValue) => tag == TagOrientation && orientation != 0 ? orientation : defaultValue;
 	}
 }

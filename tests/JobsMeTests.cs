@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Concurrent;
 using System.IO;
 using System.Linq;
@@ -10,6 +11,7 @@ using BrinoVik.UserControls;
 using IMStorageService;
 using Newtonsoft.Json;
 using Rg.Plugins.Popup.Services;
+using SkiaSharp;
 using Xamarin.Forms;
 using Xunit;
 
@@ -83,6 +85,36 @@ namespace Tests
             SignIn((Login)jobs.Shown, "13900000005", "old-pass");
             Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "用户名或密码错误！"));
             jobs.LogIn("13900000005", "n3w-pass");
+        }
+
+        /// <summary>J8: the doctor taps their photo on the Me tab and picks a picture; the app
+        /// compresses it (longest side 1280), the crop page cuts its centred square, and 使用 saves
+        /// it on the vCard of the storage service and of the XMPP server.</summary>
+        [ProsodyFact]
+        public void J8ChangeTheAvatar()
+        {
+            jobs.Register("doctorj8", "pa55word");
+            MainPage main = jobs.LogIn("doctorj8", "pa55word");
+            using Peer peer = jobs.Peer("peerj8", "pa55word");
+            string pictures = Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures).Path;
+            Directory.CreateDirectory(pictures);
+            using (var picture = new SKBitmap(1600, 1200))
+            {
+                picture.Erase(SKColors.SteelBlue);
+                File.WriteAllBytes(Path.Combine(pictures, "j8.jpg"), picture.Encode(SKEncodedImageFormat.Jpeg, 90).ToArray());
+            }
+
+            jobs.Tap(main, "我的");
+            jobs.Tap(jobs.Find<MedRoundImageView>(main.My, i => i.GestureRecognizers.Count > 0));
+            Assert.True(jobs.Pump(() => jobs.Shown is ClipImagePage));
+            jobs.Tap(jobs.Shown, "使用");
+            Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "修改成功！" && jobs.Shown is MainPage));
+
+            byte[] photo = Vcard("doctorj8@localhost").Photo;
+            SKImageInfo size = SKBitmap.DecodeBounds(photo);
+            Assert.Equal((960, 960), (size.Width, size.Height));
+            Assert.True(jobs.Pump(() => VcardPhoto(peer, "doctorj8@localhost") == Convert.ToBase64String(photo)));
+            File.Delete(Path.Combine(pictures, "j8.jpg"));
         }
 
         [ProsodyFact]
@@ -231,6 +263,19 @@ namespace Tests
         {
             lock (jobs.Store)
                 return jobs.Store.Data.Vcards.FirstOrDefault(v => v.UserJID == jid);
+        }
+
+        /// <summary>The photo (base64) on jid's vCard as the XMPP server gives it to the peer.</summary>
+        string VcardPhoto(Peer peer, string jid)
+        {
+            IQ answer = null;
+            EventHandler got = (s, e) => answer = (IQ)s;
+            peer.Xmpp.FriendVcardEvent += got;
+            peer.Xmpp.GetFriendVcard(new agsXMPP.Jid(jid));
+            jobs.Pump(() => answer != null, 2);
+            peer.Xmpp.FriendVcardEvent -= got;
+            string vcard = answer?.Vcard?.ToString();
+            return vcard == null ? null : System.Xml.Linq.XElement.Parse(vcard).Descendants().FirstOrDefault(e => e.Name.LocalName == "BINVAL")?.Value.Trim();
         }
 
         /// <summary>Signs in on the Login page with the name and password (see JobsFixture.LogIn).</summary>

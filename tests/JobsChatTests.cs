@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.IO;
 using System.Linq;
+using System.Net.Http;
+using System.Text;
 using System.Threading.Tasks;
 using agsXMPP.LansaRen;
 using agsXMPP.protocol.client;
@@ -12,6 +16,7 @@ using BrinoVik.UserControls;
 using BrinoVik.ViewModel;
 using IMStorageService;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using ObdaTra.IMService;
 using Xamarin.Forms;
 using Xunit;
@@ -47,17 +52,7 @@ namespace Tests
         public void J29ConversationListShowsWhatCameWhileAwayAndOpensTheChat()
         {
             using Peer peer = jobs.Peer("peerj29", Password);
-            jobs.Register("doctorj29", Password);
-            // Signed in on this phone before: its tabs are up (the modules are the user's now).
-            jobs.Find<MedTabView>(jobs.LogIn("doctorj29", Password));
-            jobs.LogOut();
-            // The messages reach the doctor's desktop client; the phone has them from the service.
-            using (var desktop = new Peer(jobs, "doctorj29", Password, false))
-            {
-                Say(peer, "doctorj29@localhost", "MESSAGE_明天的会诊改到下午");
-                Say(peer, "doctorj29@localhost", "MESSAGE_请回复");
-                Assert.True(jobs.Pump(() => desktop.Messages.Count == 2));
-            }
+            WhileAway("doctorj29", peer, "MESSAGE_明天的会诊改到下午", "MESSAGE_请回复");
 
             MainPage main = jobs.LogIn("doctorj29", Password);
             Tab(main, "信息");
@@ -95,6 +90,226 @@ namespace Tests
             Assert.Equal(0, session.NoReadCount);
         }
 
+        [ProsodyFact]
+        public void J30TextGoesToThePeerAndTheReplyShowsInTheOpenChat()
+        {
+            using Peer peer = jobs.Peer("peerj30", Password);
+            NChatPage chat = OpenChat("doctorj30", peer, "MESSAGE_在吗？");
+            var shown = new List<ChatMsgModel>();
+            chat.TalkListview.AddNewMessageRequested += (s, e) => shown.Add(JsonConvert.DeserializeObject<ChatMsgModel>((string)s));
+
+            chat.sendContent.Text = "在，请讲";
+            jobs.Find<MedSendButton>(chat, b => b.Text == "发送").SendMessage();
+
+            Message sent = Received(peer, "MESSAGE_在，请讲");
+            var log = JsonConvert.DeserializeObject<IMP2PMsgLOG>(sent.GetTag("msglog"));
+            Assert.Equal(("doctorj30@localhost", peer.Jid, UserAppVM.Instance.CurrentMedSession.ID), (log.FromJID, log.ToJID, log.SessionID));
+            lock (jobs.Store)
+                Assert.Contains(jobs.Store.Data.P2PMessages, m => m.ID == log.ID && m.MsgBody == "MESSAGE_在，请讲");
+            Assert.True(jobs.Pump(() => shown.Any(m => m.MsgID == log.ID && m.IsMyself)));
+            Assert.Equal("", chat.sendContent.Text);
+
+            Say(peer, "doctorj30@localhost", "MESSAGE_下午三点会诊");
+            Assert.True(jobs.Pump(() => shown.Any(m => m.MesContent == "MESSAGE_下午三点会诊" && !m.IsMyself)));
+            Assert.Equal(0, UserAppVM.Instance.CurrentMedSession.NoReadCount);
+        }
+
+        /// <summary>
+        /// A file from the downloads and a voice note go up to the storage service and reach the
+        /// peer as messages with their addresses. A photo from the gallery is compressed first,
+        /// which the device's decoder (the Android stand-in has no image codec) cannot: the user
+        /// is told the sending failed.
+        /// </summary>
+        [ProsodyFact]
+        public void J30FileVoiceNoteAndPhotoFromTheMorePanel()
+        {
+            using Peer peer = jobs.Peer("peerj30m", Password);
+            NChatPage chat = OpenChat("doctorj30m", peer, "MESSAGE_把报告发我看看");
+            byte[] report = Encoding.UTF8.GetBytes("检验报告 J30");
+            File.WriteAllBytes(Device("Download", "report30.pdf"), report);
+            File.WriteAllBytes(Device("Pictures", "ct30.jpg"), new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 });
+
+            jobs.Tap(jobs.Find<Image>(chat, i => (i.Source as FileImageSource)?.File == "jiahao.png"));
+            jobs.Tap(chat, "文件");
+            JObject file = FileMessage(peer, "FILE_");
+            Assert.Equal(("report30", ".pdf"), ((string)file["name"], (string)file["SuffixName"]));
+            Assert.Equal(report, Fetch((string)file["url"]));
+
+            jobs.Tap(jobs.Find<Image>(chat, i => (i.Source as FileImageSource)?.File == "input_voice.png"));
+            MedRecordVoiceView recorder = jobs.Find<MedRecordVoiceView>(chat);
+            recorder.OnTouchChange("Down");
+            jobs.Pump(() => false, 2.5);
+            recorder.OnTouchChange("Up");
+            JObject voice = FileMessage(peer, "SOUND_");
+            Assert.Equal((".aac", "2"), ((string)voice["SuffixName"], (string)voice["TimeLong"]));
+            // Two seconds of silent AAC frames (1024 samples each, at 16 kHz), as recorded.
+            byte[] sound = Fetch((string)voice["url"]);
+            Assert.Equal(new byte[] { 0xFF, 0xF1 }, sound.Take(2));
+            Assert.InRange(sound.Length / 11, 2 * 16000 / 1024, 3 * 16000 / 1024 + 1);
+
+            int toasts = jobs.Toasts.Length;
+            jobs.Tap(jobs.Find<Image>(chat, i => (i.Source as FileImageSource)?.File == "jiahao.png"));
+            jobs.Tap(chat, "相册");
+            Assert.True(jobs.Pump(() => jobs.Toasts.Skip(toasts).Contains("发送失败")));
+            Assert.DoesNotContain(peer.Messages, m => m.Body.StartsWith("PHOTO_"));
+        }
+
+        /// <summary>A file over 10 MB goes up in 1 MB chunks, checked by its MD5 on the service; one
+        /// over 50 MB is refused on the page.</summary>
+        [ProsodyFact]
+        public void J30BigFileGoesUpInChunksAndOneOver50MBIsRefused()
+        {
+            using Peer peer = jobs.Peer("peerj30b", Password);
+            NChatPage chat = OpenChat("doctorj30b", peer, "MESSAGE_录像文件发一下");
+            byte[] video = Enumerable.Range(0, 12 * 1024 * 1024 + 5).Select(i => (byte)(i % 251)).ToArray();
+            File.WriteAllBytes(Device("Download", "surgery30.mp4"), video);
+
+            jobs.Tap(jobs.Find<Image>(chat, i => (i.Source as FileImageSource)?.File == "jiahao.png"));
+            jobs.Tap(chat, "文件");
+            JObject file = FileMessage(peer, "FILE_");
+            Assert.Equal(("surgery30", ".mp4"), ((string)file["name"], (string)file["SuffixName"]));
+            Assert.Equal(video, Fetch((string)file["url"]));
+
+            using (var huge = new FileStream(Device("Download", "archive30.zip"), FileMode.Create))
+                huge.SetLength(52428800);
+            int toasts = jobs.Toasts.Length;
+            jobs.Tap(chat, "文件");
+            Assert.True(jobs.Pump(() => jobs.Toasts.Skip(toasts).Contains("文件超出最大限度50M！")));
+            Assert.Single(peer.Messages, m => m.Body.StartsWith("FILE_"));
+        }
+
+        /// <summary>The chat opens on the last ten messages stored on the phone; pulling down at the
+        /// top of the list shows the ten before.</summary>
+        [ProsodyFact]
+        public void J30HistoryPagesBackTenMessagesAtATime()
+        {
+            using Peer peer = jobs.Peer("peerj30h", Password);
+            WhileAway("doctorj30h", peer, Enumerable.Range(1, 12).Select(i => "MESSAGE_第" + i + "条").ToArray());
+            // Written over the last hour, a few minutes apart.
+            lock (jobs.Store)
+            {
+                var written = jobs.Store.Data.P2PMessages.Where(m => m.FromJID == peer.Jid).OrderBy(m => m.ID).ToList();
+                for (int i = 0; i < written.Count; i++)
+                    written[i].MsgTime = DateTime.Now.AddMinutes(5 * (i - written.Count));
+            }
+
+            MainPage main = jobs.LogIn("doctorj30h", Password);
+            Tab(main, "信息");
+            MedSession session = null;
+            Assert.True(jobs.Pump(() => (session = UserAppVM.Instance.GetMedSession(peer.Jid)) != null && session.NoReadCount == 12));
+            jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.MedSessions).SelectedItem = session;
+            Assert.True(jobs.Pump(() => jobs.Shown is NChatPage && NChatPage.Instance.MsgData.Count == 10));
+            NChatPage chat = (NChatPage)jobs.Shown;
+            Assert.Equal(Enumerable.Range(3, 10).Reverse().Select(i => "MESSAGE_第" + i + "条"), chat.MsgData.Select(m => m.MesContent));
+
+            chat.TalkListview.LoadMore();
+
+            Assert.True(jobs.Pump(() => chat.MsgData.Count == 2));
+            Assert.Equal(new[] { "MESSAGE_第2条", "MESSAGE_第1条" }, chat.MsgData.Select(m => m.MesContent));
+        }
+
+        /// <summary>
+        /// In a group chat, typing "@" (the editor's renderer reports it) opens the members to
+        /// reply to; the doctor picks one, who is mentioned in the message the group gets.
+        /// </summary>
+        [ProsodyFact]
+        public void J30ReplyMentionsAGroupMember()
+        {
+            using Peer owner = jobs.Peer("ownerj30r", Password);
+            jobs.Register("doctorj30r", Password);
+            IMGroup group = Service.CreateGroupAndGetGroupBackModel(owner.Jid, "Ward 30", "", GROUP_TYPE.MY_GROUP, CLINIC_TYPE.sp_PATIENT, new ObservableCollection<string> { "doctorj30r@localhost" });
+            string room = group.Jid.Replace("@", "@conference.");
+            owner.Xmpp.CreateRoom(room, owner.Jid, new string[0], true, "", "");
+            Assert.True(jobs.Pump(() => owner.Presences.Any(p => p.From?.Bare == room)), "owner not in " + room);
+            MainPage main = jobs.LogIn("doctorj30r", Password);
+            Tab(main, "信息");
+            jobs.Tap(main, "圈子");
+            IMGroup listed = null;
+            Assert.True(jobs.Pump(() => (listed = UserAppVM.Instance.IMGroups.FirstOrDefault(g => g.Jid == group.Jid)) != null));
+            jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.IMGroups).SelectedItem = listed;
+            Assert.True(jobs.Pump(() => jobs.Shown is NChatPage));
+            var chat = (NChatPage)jobs.Shown;
+
+            chat.sendContent.Text = "@";
+            chat.sendContent.MedShowHuiFu();
+            Assert.True(jobs.Pump(() => jobs.Shown is SelectReplyPage));
+            var members = jobs.Find<MedListView>(jobs.Shown);
+            Assert.Equal(new[] { owner.Jid, "doctorj30r@localhost" }, UserAppVM.Instance.CurrentMedSession.GroupMembers.Select(m => m.MemberJID).OrderByDescending(j => j));
+            members.SelectedItem = UserAppVM.Instance.CurrentMedSession.GroupMembers.Single(m => m.MemberJID == owner.Jid);
+
+            Assert.True(jobs.Pump(() => jobs.Shown == chat));
+            string mention = "@" + UserAppVM.Instance.CurrentMedSession.GroupMembers.Single(m => m.MemberJID == owner.Jid).NickName + " ";
+            Assert.Equal(new[] { mention }, chat.sendContent.TempList);
+            chat.sendContent.Text = mention + "请看一下3床";
+            jobs.Find<MedSendButton>(chat, b => b.Text == "发送").SendMessage();
+            Assert.True(jobs.Pump(() => owner.Messages.Any(m => m.Type == MessageType.groupchat && m.Body == "MESSAGE_" + mention + "请看一下3床")));
+        }
+
+        /// <summary>
+        /// The user, who signed in on this phone before, is away from it: the peer's messages reach
+        /// the user's desktop client, and the phone has them from the storage service only.
+        /// </summary>
+        void WhileAway(string user, Peer peer, params string[] bodies)
+        {
+            jobs.Register(user, Password);
+            // Signed in on this phone before: its tabs are up (the modules are the user's now).
+            jobs.Find<MedTabView>(jobs.LogIn(user, Password));
+            jobs.LogOut();
+            using var desktop = new Peer(jobs, user, Password, false);
+            foreach (string body in bodies)
+                Say(peer, user + "@localhost", body);
+            Assert.True(jobs.Pump(() => desktop.Messages.Count == bodies.Length));
+        }
+
+        /// <summary>
+        /// Signed in as the user (registered on first use), the peer's first message opens a
+        /// session, and the doctor opens it from the chat tab's list.
+        /// </summary>
+        NChatPage OpenChat(string user, Peer peer, string first)
+        {
+            jobs.Register(user, Password);
+            MainPage main = jobs.LogIn(user, Password);
+            Tab(main, "信息");
+            Say(peer, user + "@localhost", first);
+            MedSession session = null;
+            Assert.True(jobs.Pump(() => (session = UserAppVM.Instance.GetMedSession(peer.Jid)) != null && session.NoReadCount == 1));
+            // The chat shows what came before the second it opens.
+            jobs.Pump(() => false, 1);
+            jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.MedSessions).SelectedItem = session;
+            Assert.True(jobs.Pump(() => jobs.Shown is NChatPage && NChatPage.Instance.MsgData.Count == 1));
+            return (NChatPage)jobs.Shown;
+        }
+
+        /// <summary>The file message (a kind's prefix, then its JSON) the peer received.</summary>
+        JObject FileMessage(Peer peer, string prefix)
+        {
+            Message message = null;
+            Assert.True(jobs.Pump(() => (message = peer.Messages.FirstOrDefault(m => m.Body.StartsWith(prefix))) != null), "the peer has no " + prefix);
+            return JObject.Parse(message.Body.Substring(prefix.Length));
+        }
+
+        /// <summary>A file of the device storage (the folder made when missing).</summary>
+        static string Device(string folder, string name)
+        {
+            string path = Path.Combine(Android.OS.Environment.ExternalStorageDirectory.Path, folder);
+            Directory.CreateDirectory(path);
+            return Path.Combine(path, name);
+        }
+
+        static byte[] Fetch(string url)
+        {
+            using var http = new HttpClient();
+            return http.GetByteArrayAsync(url).GetAwaiter().GetResult();
+        }
+
+        /// <summary>The peer's first message with that body (waited for).</summary>
+        Message Received(Peer peer, string body)
+        {
+            Message message = null;
+            Assert.True(jobs.Pump(() => (message = peer.Messages.FirstOrDefault(m => m.Body == body)) != null), "the peer has no " + body);
+            return message;
+        }
+
         /// <summary>The peer writes as the app does: the message saved in their session with the
         /// doctor on the storage service, then sent over XMPP with its record.</summary>
         void Say(Peer peer, string to, string body)
@@ -116,6 +331,9 @@ namespace Tests
 
         static IEnumerable<Element> Descendants(Element root) =>
             new[] { root }.Concat(((IElementController)root).LogicalChildren.SelectMany(Descendants));
+
+        /// <summary>The storage service, for what other people's clients do there.</summary>
+        IIMStorageContract Service => new StorageService(jobs.Store, JobsFixture.Domain, new Microsoft.AspNetCore.Http.HttpContextAccessor());
 
         void Tab(MainPage main, string title) => jobs.Tap(jobs.Find<MedTabView>(main, t => t.LblTitle.Text == title));
     }

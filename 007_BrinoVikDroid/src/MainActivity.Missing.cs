@@ -230,7 +230,11 @@ namespace BrinoVik.Droid
         {
             if (!IsChatOnTop(session))
             {
-                session.NoReadCount = session.NoReadCount + 1;
+                // Messages of one sender may be handled on two threads at once.
+                lock (Medlocker)
+                {
+                    session.NoReadCount = session.NoReadCount + 1;
+                }
                 RunOnUiThread(() => MainPage.Instance.MessageTab?.ShowDot());
             }
         }

@@ -7,6 +7,9 @@ using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
 using agsXMPP.LansaRen;
+using Android.Views;
+using Com.Lansaren.Chat;
+using Java.Interop;
 using agsXMPP.protocol.client;
 using BrinoVik;
 using BrinoVik.DataBase;
@@ -19,6 +22,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using ObdaTra.IMService;
 using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 namespace Tests
@@ -32,6 +36,7 @@ namespace Tests
     public class JobsChatTests : IDisposable
     {
         const string Password = "pa55word";
+        const string ChatList = "com/lansaren/chat/ChatListUtils";
 
         readonly JobsFixture jobs;
 
@@ -63,9 +68,9 @@ namespace Tests
 
             list.SelectedItem = session;
 
-            Assert.True(jobs.Pump(() => jobs.Shown is NChatPage && NChatPage.Instance.MsgData.Count == 2));
+            Assert.True(jobs.Pump(() => jobs.Shown is NChatPage && History().Count == 2));
             Assert.Equal(0, session.NoReadCount);
-            Assert.Equal(new[] { "MESSAGE_请回复", "MESSAGE_明天的会诊改到下午" }, NChatPage.Instance.MsgData.Select(m => m.MesContent).OrderBy(m => m.Length));
+            Assert.Equal(new[] { "MESSAGE_请回复", "MESSAGE_明天的会诊改到下午" }, History().Select(m => m.MesContent).OrderBy(m => m.Length));
         }
 
         [ProsodyFact]
@@ -85,7 +90,7 @@ namespace Tests
 
             Tab(main, "信息");
             jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.MedSessions).SelectedItem = session;
-            Assert.True(jobs.Pump(() => jobs.Shown is NChatPage && NChatPage.Instance.MsgData.Count == 2));
+            Assert.True(jobs.Pump(() => jobs.Shown is NChatPage && History().Count == 2));
             Assert.False(Dot(main.MessageTab));
             Assert.Equal(0, session.NoReadCount);
         }
@@ -95,22 +100,20 @@ namespace Tests
         {
             using Peer peer = jobs.Peer("peerj30", Password);
             NChatPage chat = OpenChat("doctorj30", peer, "MESSAGE_在吗？");
-            var shown = new List<ChatMsgModel>();
-            chat.TalkListview.AddNewMessageRequested += (s, e) => shown.Add(JsonConvert.DeserializeObject<ChatMsgModel>((string)s));
 
             chat.sendContent.Text = "在，请讲";
-            jobs.Find<MedSendButton>(chat, b => b.Text == "发送").SendMessage();
+            jobs.Tap(jobs.Find<MedSendButton>(chat, b => b.Text == "发送"));
 
             Message sent = Received(peer, "MESSAGE_在，请讲");
             var log = JsonConvert.DeserializeObject<IMP2PMsgLOG>(sent.GetTag("msglog"));
             Assert.Equal(("doctorj30@localhost", peer.Jid, UserAppVM.Instance.CurrentMedSession.ID), (log.FromJID, log.ToJID, log.SessionID));
             lock (jobs.Store)
                 Assert.Contains(jobs.Store.Data.P2PMessages, m => m.ID == log.ID && m.MsgBody == "MESSAGE_在，请讲");
-            Assert.True(jobs.Pump(() => shown.Any(m => m.MsgID == log.ID && m.IsMyself)));
+            Assert.True(jobs.Pump(() => Added().Any(m => m.MsgID == log.ID && m.IsMyself)));
             Assert.Equal("", chat.sendContent.Text);
 
             Say(peer, "doctorj30@localhost", "MESSAGE_下午三点会诊");
-            Assert.True(jobs.Pump(() => shown.Any(m => m.MesContent == "MESSAGE_下午三点会诊" && !m.IsMyself)));
+            Assert.True(jobs.Pump(() => Added().Any(m => m.MesContent == "MESSAGE_下午三点会诊" && !m.IsMyself)));
             Assert.Equal(0, UserAppVM.Instance.CurrentMedSession.NoReadCount);
         }
 
@@ -137,9 +140,9 @@ namespace Tests
 
             jobs.Tap(jobs.Find<Image>(chat, i => (i.Source as FileImageSource)?.File == "input_voice.png"));
             MedRecordVoiceView recorder = jobs.Find<MedRecordVoiceView>(chat);
-            recorder.OnTouchChange("Down");
+            Touch(recorder, MotionEventActions.Down);
             jobs.Pump(() => false, 2.5);
-            recorder.OnTouchChange("Up");
+            Touch(recorder, MotionEventActions.Up);
             JObject voice = FileMessage(peer, "SOUND_");
             Assert.Equal((".aac", "2"), ((string)voice["SuffixName"], (string)voice["TimeLong"]));
             // Two seconds of silent AAC frames (1024 samples each, at 16 kHz), as recorded.
@@ -198,14 +201,15 @@ namespace Tests
             MedSession session = null;
             Assert.True(jobs.Pump(() => (session = UserAppVM.Instance.GetMedSession(peer.Jid)) != null && session.NoReadCount == 12));
             jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.MedSessions).SelectedItem = session;
-            Assert.True(jobs.Pump(() => jobs.Shown is NChatPage && NChatPage.Instance.MsgData.Count == 10));
+            Assert.True(jobs.Pump(() => jobs.Shown is NChatPage && History().Count == 10));
             NChatPage chat = (NChatPage)jobs.Shown;
-            Assert.Equal(Enumerable.Range(3, 10).Reverse().Select(i => "MESSAGE_第" + i + "条"), chat.MsgData.Select(m => m.MesContent));
+            Assert.Equal(Enumerable.Range(3, 10).Reverse().Select(i => "MESSAGE_第" + i + "条"), History().Select(m => m.MesContent));
 
-            chat.TalkListview.LoadMore();
+            // The native list reports the pull at its top.
+            ((IInChatListListener)Platform.GetRenderer(chat.TalkListview)).OnLoadMore();
 
-            Assert.True(jobs.Pump(() => chat.MsgData.Count == 2));
-            Assert.Equal(new[] { "MESSAGE_第2条", "MESSAGE_第1条" }, chat.MsgData.Select(m => m.MesContent));
+            Assert.True(jobs.Pump(() => History().Count == 2));
+            Assert.Equal(new[] { "MESSAGE_第2条", "MESSAGE_第1条" }, History().Select(m => m.MesContent));
         }
 
         /// <summary>
@@ -241,7 +245,7 @@ namespace Tests
             string mention = "@" + UserAppVM.Instance.CurrentMedSession.GroupMembers.Single(m => m.MemberJID == owner.Jid).NickName + " ";
             Assert.Equal(new[] { mention }, chat.sendContent.TempList);
             chat.sendContent.Text = mention + "请看一下3床";
-            jobs.Find<MedSendButton>(chat, b => b.Text == "发送").SendMessage();
+            jobs.Tap(jobs.Find<MedSendButton>(chat, b => b.Text == "发送"));
             Assert.True(jobs.Pump(() => owner.Messages.Any(m => m.Type == MessageType.groupchat && m.Body == "MESSAGE_" + mention + "请看一下3床")));
         }
 
@@ -276,8 +280,28 @@ namespace Tests
             // The chat shows what came before the second it opens.
             jobs.Pump(() => false, 1);
             jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.MedSessions).SelectedItem = session;
-            Assert.True(jobs.Pump(() => jobs.Shown is NChatPage && NChatPage.Instance.MsgData.Count == 1));
+            Assert.True(jobs.Pump(() => jobs.Shown is NChatPage && History().Count == 1));
             return (NChatPage)jobs.Shown;
+        }
+
+        /// <summary>The messages the chat's native list was last given as its history (its renderer
+        /// hands them on), newest first; none before the chat opened.</summary>
+        static List<ChatMsgModel> History()
+        {
+            JavaCall call = JavaCall.Made.LastOrDefault(c => c.Class == ChatList && c.Name == "AddHistory");
+            return call == null || call.Arguments[0] == null ? new List<ChatMsgModel>() : JsonConvert.DeserializeObject<List<ChatMsgModel>>((string)call.Arguments[0]);
+        }
+
+        /// <summary>The messages added to the chat's native list one by one, oldest first.</summary>
+        static List<ChatMsgModel> Added() =>
+            JavaCall.Made.Where(c => c.Class == ChatList && c.Name == "AddNewMessage").Select(c => JsonConvert.DeserializeObject<ChatMsgModel>((string)c.Arguments[0])).ToList();
+
+        /// <summary>A finger touches the element's native view (its renderer's control).</summary>
+        static void Touch(VisualElement element, MotionEventActions action)
+        {
+            IVisualElementRenderer renderer = Platform.GetRenderer(element);
+            var control = (Android.Views.View)renderer.GetType().GetProperty("Control").GetValue(renderer);
+            control.DispatchTouchEvent(MotionEvent.Obtain(0, 0, action, 0, 0, MetaKeyStates.None));
         }
 
         /// <summary>The file message (a kind's prefix, then its JSON) the peer received.</summary>

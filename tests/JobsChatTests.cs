@@ -13,6 +13,7 @@ using Java.Interop;
 using agsXMPP.protocol.client;
 using BrinoVik;
 using BrinoVik.DataBase;
+using BrinoVik.Droid;
 using BrinoVik.MedService;
 using BrinoVik.Model;
 using BrinoVik.UserControls;
@@ -66,7 +67,7 @@ namespace Tests
             Assert.True(jobs.Pump(() => (session = UserAppVM.Instance.GetMedSession(peer.Jid)) != null && session.NoReadCount == 2), "no unread session");
             Assert.Equal("请回复", session.LateMsg);
 
-            list.SelectedItem = session;
+            Select(list, session);
 
             Assert.True(jobs.Pump(() => jobs.Shown is NChatPage && History().Count == 2));
             Assert.Equal(0, session.NoReadCount);
@@ -89,7 +90,7 @@ namespace Tests
             MedSession session = Assert.Single(UserAppVM.Instance.MedSessions, s => s.MedSessionJID == peer.Jid);
 
             Tab(main, "信息");
-            jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.MedSessions).SelectedItem = session;
+            Select(jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.MedSessions), session);
             Assert.True(jobs.Pump(() => jobs.Shown is NChatPage && History().Count == 2));
             Assert.False(Dot(main.MessageTab));
             Assert.Equal(0, session.NoReadCount);
@@ -200,7 +201,7 @@ namespace Tests
             Tab(main, "信息");
             MedSession session = null;
             Assert.True(jobs.Pump(() => (session = UserAppVM.Instance.GetMedSession(peer.Jid)) != null && session.NoReadCount == 12));
-            jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.MedSessions).SelectedItem = session;
+            Select(jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.MedSessions), session);
             Assert.True(jobs.Pump(() => jobs.Shown is NChatPage && History().Count == 10));
             NChatPage chat = (NChatPage)jobs.Shown;
             Assert.Equal(Enumerable.Range(3, 10).Reverse().Select(i => "MESSAGE_第" + i + "条"), History().Select(m => m.MesContent));
@@ -230,7 +231,7 @@ namespace Tests
             jobs.Tap(main, "圈子");
             IMGroup listed = null;
             Assert.True(jobs.Pump(() => (listed = UserAppVM.Instance.IMGroups.FirstOrDefault(g => g.Jid == group.Jid)) != null));
-            jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.IMGroups).SelectedItem = listed;
+            Select(jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.IMGroups), listed);
             Assert.True(jobs.Pump(() => jobs.Shown is NChatPage));
             var chat = (NChatPage)jobs.Shown;
 
@@ -239,7 +240,7 @@ namespace Tests
             Assert.True(jobs.Pump(() => jobs.Shown is SelectReplyPage));
             var members = jobs.Find<MedListView>(jobs.Shown);
             Assert.Equal(new[] { owner.Jid, "doctorj30r@localhost" }, UserAppVM.Instance.CurrentMedSession.GroupMembers.Select(m => m.MemberJID).OrderByDescending(j => j));
-            members.SelectedItem = UserAppVM.Instance.CurrentMedSession.GroupMembers.Single(m => m.MemberJID == owner.Jid);
+            Select(members, UserAppVM.Instance.CurrentMedSession.GroupMembers.Single(m => m.MemberJID == owner.Jid));
 
             Assert.True(jobs.Pump(() => jobs.Shown == chat));
             string mention = "@" + UserAppVM.Instance.CurrentMedSession.GroupMembers.Single(m => m.MemberJID == owner.Jid).NickName + " ";
@@ -247,6 +248,31 @@ namespace Tests
             chat.sendContent.Text = mention + "请看一下3床";
             jobs.Tap(jobs.Find<MedSendButton>(chat, b => b.Text == "发送"));
             Assert.True(jobs.Pump(() => owner.Messages.Any(m => m.Type == MessageType.groupchat && m.Body == "MESSAGE_" + mention + "请看一下3床")));
+        }
+
+        [ProsodyFact]
+        public void J34MutedConversationRaisesNoNotification()
+        {
+            using Peer peer = jobs.Peer("peerj34", Password);
+            var notices = (Android.App.NotificationManager)MainActivity.Instance.GetSystemService(Android.Content.Context.NotificationService);
+            NChatPage chat = OpenChat("doctorj34", peer, "MESSAGE_周末值班安排");
+            // The first message came while the list was shown: it was announced.
+            Assert.Contains(notices.Posted.Values, n => n.ContentText == "周末值班安排");
+
+            jobs.Tap(jobs.Find<Image>(chat, i => (i.Source as FileImageSource)?.File == "MessageRemind_Open.png"));
+            MedSession session = UserAppVM.Instance.CurrentMedSession;
+            Assert.True(jobs.Pump(() => session.IsUnDIsturb));
+            jobs.Find<Image>(chat, i => (i.Source as FileImageSource)?.File == "MessageRemind_Close.png");
+            lock (jobs.Store)
+                Assert.Contains(jobs.Store.Data.UnDisturbs, u => u.UserJID == "doctorj34@localhost" && u.ObjJid == peer.Jid && u.IsDIsturb);
+
+            ((NavigationPage)Application.Current.MainPage).PopAsync(false);
+            Assert.True(jobs.Pump(() => jobs.Shown is MainPage));
+            int posted = notices.Posted.Count;
+            Say(peer, "doctorj34@localhost", "MESSAGE_改到周日");
+            Assert.True(jobs.Pump(() => session.NoReadCount == 1));
+            jobs.Pump(() => false, 1);
+            Assert.Equal(posted, notices.Posted.Count);
         }
 
         /// <summary>
@@ -277,9 +303,7 @@ namespace Tests
             Say(peer, user + "@localhost", first);
             MedSession session = null;
             Assert.True(jobs.Pump(() => (session = UserAppVM.Instance.GetMedSession(peer.Jid)) != null && session.NoReadCount == 1));
-            // The chat shows what came before the second it opens.
-            jobs.Pump(() => false, 1);
-            jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.MedSessions).SelectedItem = session;
+            Select(jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.MedSessions), session);
             Assert.True(jobs.Pump(() => jobs.Shown is NChatPage && History().Count == 1));
             return (NChatPage)jobs.Shown;
         }
@@ -348,6 +372,16 @@ namespace Tests
             client.SaveP2pMsgLogBackModelAsync(session.Result.ID, peer.Jid, to, body);
             Assert.True(jobs.Pump(() => saved != null) && saved.Error == null && saved.Result != null, "not saved");
             peer.Xmpp.SendMessage(to, body, MessageType.chat, JsonConvert.SerializeObject(saved.Result));
+        }
+
+        /// <summary>Taps a list's row as a finger would, a second apart from other taps (the app takes
+        /// quicker ones for a repeated tap), which also lets the chat show what came before the
+        /// second it opens.</summary>
+        void Select(ListView list, object item)
+        {
+            jobs.Pump(() => false, 1.1);
+            list.SelectedItem = item;
+            jobs.Pump(() => false, 1.1);
         }
 
         /// <summary>Whether the tab shows its badge dot.</summary>

@@ -14,6 +14,8 @@ using agsXMPP.protocol.client;
 using BrinoVik;
 using BrinoVik.DataBase;
 using BrinoVik.Droid;
+using BrinoVik.Droid.YunWuService;
+using AlertDialog = Android.App.AlertDialog;
 using BrinoVik.MedService;
 using BrinoVik.Model;
 using BrinoVik.UserControls;
@@ -38,6 +40,7 @@ namespace Tests
     {
         const string Password = "pa55word";
         const string ChatList = "com/lansaren/chat/ChatListUtils";
+        const string YunWu = "com/lansaren/yunwulibrary/LansaRenYunWuHelper";
 
         readonly JobsFixture jobs;
 
@@ -276,6 +279,41 @@ namespace Tests
         }
 
         /// <summary>
+        /// A colleague calls: the app rings with a dialog; joining opens the call page, whose
+        /// answer enters the voice room the caller gave in the video SDK and whose hang-up leaves
+        /// it. A second call, refused, answers the caller so. (The chat page's own call buttons
+        /// are built but never put on its more panel, and nothing opens the video ring page.)
+        /// </summary>
+        [ProsodyFact]
+        public void J35IncomingVoiceCallIsAnsweredInItsRoomOrRefused()
+        {
+            using Peer caller = jobs.Peer("callerj35", Password);
+            jobs.Register("doctorj35", Password);
+            MainPage main = jobs.LogIn("doctorj35", Password);
+            while (AlertDialog.Shown.TryDequeue(out _))
+            {
+            }
+
+            Call(caller, "doctorj35@localhost", "35001", "pw35");
+            AlertDialog ring = Dialog();
+            Assert.Equal(("提醒", "对方邀请您语音通话！"), (ring.Title, ring.Message));
+            ring.Press("加入");
+            Assert.True(jobs.Pump(() => jobs.Shown is JoinVoiceCallPage));
+            jobs.Tap(jobs.Shown, "接听");
+            YunWuLoginHelper.Instance.OnLoginSuccess();
+            JavaCall join = null;
+            Assert.True(jobs.Pump(() => (join = JavaCall.Made.LastOrDefault(c => c.Class == YunWu && c.Name == "JoinVoiceCall")) != null));
+            Assert.Equal(new object[] { "doctorj35", 35001, "pw35" }, join.Arguments.Take(3));
+            jobs.Tap(jobs.Shown, "挂断");
+            Assert.True(jobs.Pump(() => jobs.Shown is MainPage && JavaCall.Made.Any(c => c.Class == YunWu && c.Name == "ExitVoiceCall")));
+
+            Call(caller, "doctorj35@localhost", "35002", "pw35b");
+            Dialog().Press("拒绝");
+            JObject reply = JObject.Parse(Received(caller, m => m.Body.StartsWith("VOICE_")).Body.Substring("VOICE_".Length));
+            Assert.Equal(("OpenReply", "doctorj35@localhost", "F", "35002"), ((string)reply["CommandType"], (string)reply["ReplyUserJid"], (string)reply["State"], (string)reply["MeetingId"]));
+        }
+
+        /// <summary>
         /// The user, who signed in on this phone before, is away from it: the peer's messages reach
         /// the user's desktop client, and the phone has them from the storage service only.
         /// </summary>
@@ -348,6 +386,26 @@ namespace Tests
         {
             using var http = new HttpClient();
             return http.GetByteArrayAsync(url).GetAwaiter().GetResult();
+        }
+
+        /// <summary>The peer's app calls (a voice call in a video SDK room it made).</summary>
+        static void Call(Peer caller, string to, string room, string password) =>
+            caller.Xmpp.SendMessage(to, "VOICE_" + JsonConvert.SerializeObject(new { CommandType = "Open", ApplyUserJid = caller.Jid, MeetingId = room, MeetingPwd = password }), MessageType.chat);
+
+        /// <summary>The next Android dialog the app shows.</summary>
+        AlertDialog Dialog()
+        {
+            AlertDialog shown = null;
+            Assert.True(jobs.Pump(() => AlertDialog.Shown.TryDequeue(out shown)), "no dialog shown");
+            return shown;
+        }
+
+        /// <summary>The peer's first message that passes the test (waited for).</summary>
+        Message Received(Peer peer, Func<Message, bool> test)
+        {
+            Message message = null;
+            Assert.True(jobs.Pump(() => (message = peer.Messages.FirstOrDefault(test)) != null), "the peer has no such message");
+            return message;
         }
 
         /// <summary>The peer's first message with that body (waited for).</summary>

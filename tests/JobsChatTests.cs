@@ -314,6 +314,65 @@ namespace Tests
         }
 
         /// <summary>
+        /// A file the peer sent is tapped in the chat: its page downloads it with progress (a
+        /// download cancelled at once leaves nothing), opens it in another app, and forwards it to
+        /// a contact.
+        /// </summary>
+        [ProsodyFact]
+        public void J36FileIsDownloadedOpenedInAnotherAppAndForwarded()
+        {
+            using Peer peer = jobs.Peer("peerj36", Password);
+            using Peer colleague = jobs.Peer("colleaguej36", Password);
+            jobs.Register("doctorj36", Password);
+            Service.AddUserToCatalogBackModel("doctorj36@localhost", colleague.Jid, "U", "我的好友");
+            byte[] scan = Enumerable.Range(0, 12 * 1024 * 1024).Select(i => (byte)(i % 253)).ToArray();
+            string file = Upload(peer, "scan36.pdf", scan).ToString(Formatting.None);
+            NChatPage chat = OpenChat("doctorj36", peer, "FILE_" + file, true);
+
+            Click(chat, "FILE", file);
+            Assert.True(jobs.Pump(() => jobs.Shown is DownLoadFilePage));
+            Page page = jobs.Shown;
+            jobs.Find<Label>(page, l => l.Text == "scan36.pdf");
+            jobs.Tap(page, "下载文件");
+            // Pressed at once, while the download runs (not a second later, as jobs.Tap would).
+            ((IButtonController)jobs.Find<Button>(page, b => b.Text == "取消下载")).SendClicked();
+            jobs.Find<Button>(page, b => b.Text == "下载文件");
+            Assert.DoesNotContain("文件下载成功！", jobs.Toasts);
+
+            jobs.Tap(page, "下载文件");
+            Assert.True(jobs.Pump(() => jobs.Toasts.Contains("文件下载成功！")));
+            jobs.Tap(page, "用其他应用打开");
+            Android.Content.Intent view = null;
+            Assert.True(jobs.Pump(() => (view = AndroidHost.Host.OtherApps.LastOrDefault(i => i.Action == "android.intent.action.VIEW")) != null));
+            Assert.Equal("application/pdf", view.Type);
+            Assert.Equal(scan, File.ReadAllBytes("/" + view.Data.ToString().Substring("content://com.medcare.fileprovider/".Length)));
+
+            jobs.Tap(page, "转发");
+            Assert.True(jobs.Pump(() => jobs.Shown is ShareUrlToCalnoDorPage));
+            MedFriend friend = null;
+            Assert.True(jobs.Pump(() => (friend = UserAppVM.Instance.GetMedFriend(colleague.Jid)) != null));
+            Select(jobs.Find<ListView>(jobs.Shown), friend);
+            jobs.Answer(true);
+            Assert.Equal(JObject.Parse(file), FileMessage(colleague, "FILE_"));
+            Assert.True(jobs.Pump(() => jobs.Toasts.Contains("分享成功！")));
+        }
+
+        /// <summary>A photo the peer sent is tapped in the chat: the image page shows it in the
+        /// portal's viewer. (Its annotation page is opened on iOS only.)</summary>
+        [ProsodyFact]
+        public void J36PhotoOpensInTheImageViewer()
+        {
+            using Peer peer = jobs.Peer("peerj36p", Password);
+            JObject photo = Upload(peer, "xray36.jpg", new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 });
+            NChatPage chat = OpenChat("doctorj36p", peer, "PHOTO_" + photo.ToString(Formatting.None));
+
+            Click(chat, "Photo", (string)photo["url"]);
+
+            Assert.True(jobs.Pump(() => jobs.Shown is ShowImagePage));
+            Assert.Equal("http://127.0.0.1:8080/ShowImagePath" + photo["url"], jobs.Find<MedWebView>(jobs.Shown, w => w.Uri != null).Uri.OriginalString);
+        }
+
+        /// <summary>
         /// The user, who signed in on this phone before, is away from it: the peer's messages reach
         /// the user's desktop client, and the phone has them from the storage service only.
         /// </summary>
@@ -331,13 +390,24 @@ namespace Tests
 
         /// <summary>
         /// Signed in as the user (registered on first use), the peer's first message opens a
-        /// session, and the doctor opens it from the chat tab's list.
+        /// session, and the doctor opens it from the chat tab's list (having seen the contacts
+        /// first when asked).
         /// </summary>
-        NChatPage OpenChat(string user, Peer peer, string first)
+        NChatPage OpenChat(string user, Peer peer, string first, bool contacts = false)
         {
-            jobs.Register(user, Password);
+            bool known;
+            lock (jobs.Store)
+                known = jobs.Store.Data.Accounts.Any(a => a.Name == user);
+            if (!known)
+                jobs.Register(user, Password);
             MainPage main = jobs.LogIn(user, Password);
             Tab(main, "信息");
+            if (contacts)
+            {
+                // The contact list, which loads the user's friends, seen first.
+                jobs.Tap(main, "通讯录");
+                jobs.Tap(main, "消息");
+            }
             Say(peer, user + "@localhost", first);
             MedSession session = null;
             Assert.True(jobs.Pump(() => (session = UserAppVM.Instance.GetMedSession(peer.Jid)) != null && session.NoReadCount == 1));
@@ -358,12 +428,20 @@ namespace Tests
         static List<ChatMsgModel> Added() =>
             JavaCall.Made.Where(c => c.Class == ChatList && c.Name == "AddNewMessage").Select(c => JsonConvert.DeserializeObject<ChatMsgModel>((string)c.Arguments[0])).ToList();
 
-        /// <summary>A finger touches the element's native view (its renderer's control).</summary>
-        static void Touch(VisualElement element, MotionEventActions action)
+        /// <summary>A finger touches the element's native view (its renderer's control), once shown.</summary>
+        void Touch(VisualElement element, MotionEventActions action)
         {
-            IVisualElementRenderer renderer = Platform.GetRenderer(element);
-            var control = (Android.Views.View)renderer.GetType().GetProperty("Control").GetValue(renderer);
+            Android.Views.View control = null;
+            Assert.True(jobs.Pump(() => (control = Control(Platform.GetRenderer(element))) != null), "no native view for " + element);
             control.DispatchTouchEvent(MotionEvent.Obtain(0, 0, action, 0, 0, MetaKeyStates.None));
+        }
+
+        static Android.Views.View Control(IVisualElementRenderer renderer)
+        {
+            for (Type type = renderer?.GetType(); type != null; type = type.BaseType)
+                if (type.GetProperty("Control", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly) is System.Reflection.PropertyInfo control)
+                    return (Android.Views.View)control.GetValue(renderer);
+            return null;
         }
 
         /// <summary>The file message (a kind's prefix, then its JSON) the peer received.</summary>
@@ -387,6 +465,22 @@ namespace Tests
             using var http = new HttpClient();
             return http.GetByteArrayAsync(url).GetAwaiter().GetResult();
         }
+
+        /// <summary>The peer's app puts a file on the storage service; the file message's content.</summary>
+        JObject Upload(Peer peer, string name, byte[] content)
+        {
+            var client = new MStorageContractClient(MStorageContractClient.EndpointConfiguration.IMService_HTTP);
+            App.SetImServicePath(client);
+            UploadXmppFileCompletedEventArgs uploaded = null;
+            client.UploadXmppFileCompleted += (s, e) => uploaded = e;
+            client.UploadXmppFileAsync(peer.Jid, new TBFileContentInfo { m_sFileName = name, m_content = content });
+            Assert.True(jobs.Pump(() => uploaded != null, 30) && uploaded.Error == null, "not uploaded");
+            return JObject.FromObject(new { name = Path.GetFileNameWithoutExtension(name), url = uploaded.Result.HttpURL, id = uploaded.Result.ID, SuffixName = Path.GetExtension(name) });
+        }
+
+        /// <summary>The chat's native list reports a tap on a message of that kind.</summary>
+        static void Click(NChatPage chat, string kind, string data) =>
+            ((IInChatListListener)Platform.GetRenderer(chat.TalkListview)).OnViewClick(kind, data);
 
         /// <summary>The peer's app calls (a voice call in a video SDK room it made).</summary>
         static void Call(Peer caller, string to, string room, string password) =>

@@ -21,11 +21,20 @@ namespace Tests
     /// <summary>
     /// The patient and case jobs (J39–J46 of the jobs list) as a doctor does them in the app, with
     /// the examination workstation a program of its own on 127.0.0.1 (stubs/WorkStation).
+    /// No run: J41 (CameraAddPatientPage opens only from TypicalCaseWareHouse.ImgCameTap_Tapped,
+    /// which no recognizer calls), J44 (CreatePatientPage opens only from TopTitleStackLayout's
+    /// ImagAddTap_Tapped, likewise), J46 (SelectCaseDiscussionFriend opens only from
+    /// ShowMyPatientInfo.SelectFriend, whose sharetaolunLayoutTap_Tapped no recognizer calls); nor
+    /// J42's menu (LocalMyPatientView is shown only in MyPatientsView's LAN edition, which
+    /// PatientMorePage hosts, opened only by WorkSpaceView, which nothing opens) or J43's list
+    /// (GetPatientInfoPath is asked only by WorkSpaceView and by TypicalCaseWareHouse's cloud-list
+    /// handlers, which nothing shown calls).
     /// </summary>
     [Collection("Jobs")]
     public class JobsPatientTests : IDisposable
     {
         readonly JobsFixture jobs;
+        DateTime lastBridge;
 
         public JobsPatientTests(JobsFixture jobs) => this.jobs = jobs;
 
@@ -121,6 +130,70 @@ namespace Tests
             Assert.All(App.DBHelper.SelectTableData<M_PatientCheckFile>("select * from M_PatientCheckFile where PatientID=?", check.ID), f => Assert.Equal("2", f.UploadState));
         }
 
+        /// <summary>
+        /// A cloud case opened from a portal page (the bridge's OpenPatient) and shared: to WeChat
+        /// (a forum thread of the workstation patient service, its link to the WeChat SDK), to a
+        /// contact in the app (ShareToCalnoDorPage) and to the forum.
+        /// </summary>
+        [ProsodyFact]
+        public void J43CloudCaseOpensFromThePortalAndIsShared()
+        {
+            using Peer colleague = jobs.Peer("colleaguej43", "pa55word");
+            jobs.Register("doctorj43", "pa55word");
+            Service.AddUserToCatalogBackModel("doctorj43@localhost", colleague.Jid, "U", "我的好友");
+            // Uploaded earlier from a workstation.
+            var patients = new WkStationService(jobs.Store);
+            patients.UploadStudy("127.0.0.1", "8080", "wsj43@localhost", "BHosCheckUS", "A43", new[] { "PatientID", "AccessNO", "UltrasonicDiagnosis" }, new[] { "P43", "A43", "Fatty liver" });
+            patients.CreateMyPatient("127.0.0.1", "8080", "wsj43@localhost", "BHosCheckUS", "A43", "P43");
+            MainPage main = jobs.LogIn("doctorj43", "pa55word");
+            Assert.True(jobs.Pump(() => main.MessageTab != null && main.MyWorkTab != null));
+            jobs.Tap(main.MessageTab);
+            jobs.Tap(main, "通讯录");
+            Assert.True(jobs.Pump(() => UserAppVM.Instance.MedFriends.Any(f => f.UserJID == colleague.Jid)));
+
+            jobs.Tap(main.MyWorkTab);
+            Bridge(jobs.Find<MedWebView>(main, w => w.Uri?.AbsolutePath == "/MyWorkPath"), "OpenUrl", new { url = "http://127.0.0.1:8080/Cases", title = "病例" });
+            Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl));
+            Bridge(jobs.Find<MedWebView>(jobs.Shown, w => w.Uri != null), "OpenPatient", new { url = "http://127.0.0.1:8080/MyPatientPath?PPIndex=P43", patientname = "Qian Jiu", patientindex = "P43", HealthOrgID = "H43", StudyName = "BHosCheckUS", AccessNo = "A43" });
+            Assert.True(jobs.Pump(() => jobs.Shown is ShowMyPatientInfo));
+            Page record = jobs.Shown;
+            string signed = "http://127.0.0.1:8080/MyPatientPath?PPIndex=P43&userJID=" + BrinoVik.Http.Tools.StringtoBase64("doctorj43@localhost") + "&key=";
+            Assert.StartsWith(signed, jobs.Find<MedWebView>(record, w => w.Uri != null).Uri.OriginalString);
+
+            // To a WeChat friend: the case's forum thread.
+            jobs.Tap(record, "分享");
+            jobs.Tap(record, "分享到微信");
+            (string Url, string Title, string Description, bool IsFriend) wechat = default;
+            Assert.True(jobs.Pump(() => CalnoDor.CalnoDor.Helper.WeiXinService.Shared.TryDequeue(out wechat)));
+            ForumThread thread;
+            lock (jobs.Store)
+                thread = jobs.Store.Data.ForumThreads.Last();
+            Assert.Equal(("http://127.0.0.1:8080/ForumPath?thread=" + thread.ID, "BHosCheckUS A43", "Fatty liver", true), wechat);
+            Assert.Equal("doctorj43@localhost", thread.UserJid);
+
+            // To a contact: the record's link in a chat message.
+            jobs.Tap(record, "分享");
+            jobs.Tap(record, "分享到AnyMed");
+            Assert.True(jobs.Pump(() => jobs.Shown is ShareToCalnoDorPage));
+            Select(jobs.Find<ListView>(jobs.Shown), UserAppVM.Instance.MedFriends.First(f => f.UserJID == colleague.Jid));
+            jobs.Answer(true);
+            Assert.True(jobs.Pump(() => colleague.Messages.Any(m => m.Body.StartsWith("URL_"))));
+            var link = Newtonsoft.Json.Linq.JObject.Parse(colleague.Messages.First(m => m.Body.StartsWith("URL_")).Body.Substring(4));
+            Assert.StartsWith(signed, (string)link["url"]);
+            Assert.EndsWith("&share=true", (string)link["url"]);
+            Assert.Equal("PatientUrl", (string)link["UrlType"]);
+            Assert.True(jobs.Pump(() => jobs.Shown == record));
+
+            // To the forum: its thread opens as the user.
+            jobs.Tap(record, "分享");
+            jobs.Tap(record, "发起讨论");
+            Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl && jobs.Shown.Title == "论坛"));
+            lock (jobs.Store)
+                thread = jobs.Store.Data.ForumThreads.Last();
+            Assert.StartsWith("http://127.0.0.1:8080/ForumPath?thread=" + thread.ID + "&userJID=" + BrinoVik.Http.Tools.StringtoBase64("doctorj43@localhost") + "&key=",
+                jobs.Find<MedWebView>(jobs.Shown, w => w.Uri != null).Uri.OriginalString);
+        }
+
         [ProsodyFact]
         public void J45CasesSharedInAGroupChatOpenAndAreTakenOff()
         {
@@ -162,6 +235,15 @@ namespace Tests
             Assert.True(jobs.Pump(() => jobs.Shown is ShowTalkPatient));
             MedWebView page = jobs.Find<MedWebView>(jobs.Shown, w => w.Uri != null);
             Assert.StartsWith("http://127.0.0.1:8080/PatientInspectionPath?PPIndex=PP45b&userJID=" + BrinoVik.Http.Tools.StringtoBase64("doctorj45@localhost") + "&key=", page.Uri.OriginalString);
+        }
+
+        /// <summary>The page's script calls the app (the JS bridge), a second after its last call.</summary>
+        void Bridge(MedWebView web, string method, object parameters)
+        {
+            jobs.Pump(() => DateTime.UtcNow > lastBridge.AddSeconds(1.1));
+            lastBridge = DateTime.UtcNow;
+            web.MobileReceiveScriptMessage(JsonConvert.SerializeObject(new { MethodName = method, Parameters = parameters }));
+            jobs.Pump(() => true);
         }
 
         /// <summary>The storage service, for what other people's clients do there.</summary>

@@ -1,7 +1,7 @@
 // Stand-in for the WeChat sign-in, payment and share service binding (CalnoDor.CalnoDor.Helper,
 // over the WeChat SDK): only the members the project calls. There is no WeChat app on the device:
 // registering does nothing, sign-in never completes by itself, payment answers that WeChat is not
-// installed (so nothing is paid), sharing sends nothing.
+// installed (so nothing is paid), sharing sends nothing (a shared link is kept in Shared).
 using Android.Graphics;
 
 namespace CalnoDor.CalnoDor.Helper
@@ -25,8 +25,13 @@ namespace CalnoDor.CalnoDor.Helper
 		public bool WeiXinPay (string orderInfo, Android.Runtime.IJavaObject callBack)
 			=> false;
 
-		public void ShareUrl (string url, Bitmap thumb, string title, string description, bool toTimeline)
+		/// <summary>The links handed over to share, oldest first.</summary>
+		public static readonly System.Collections.Concurrent.ConcurrentQueue<(string Url, string Title, string Description, bool IsFriend)> Shared
+			= new System.Collections.Concurrent.ConcurrentQueue<(string, string, string, bool)> ();
+
+		public void ShareUrl (string url, Bitmap thumb, string title, string description, bool isFriend)
 		{
+			Shared.Enqueue ((url, title, description, isFriend));
 		}
 
 		public void SendMessage (string text, string description, bool toTimeline)

@@ -24,6 +24,7 @@ using IMStorageService;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using ObdaTra.IMService;
+using SkiaSharp;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
@@ -122,21 +123,31 @@ namespace Tests
         }
 
         /// <summary>
-        /// A file from the downloads and a voice note go up to the storage service and reach the
-        /// peer as messages with their addresses. A photo from the gallery is compressed first,
-        /// which the device's decoder (the Android stand-in has no image codec) cannot: the user
-        /// is told the sending failed.
+        /// A photo from the gallery (compressed to at most 1280 pixels a side), a file from the
+        /// downloads and a voice note go up to the storage service and reach the peer as messages
+        /// with their addresses.
         /// </summary>
         [ProsodyFact]
-        public void J30FileVoiceNoteAndPhotoFromTheMorePanel()
+        public void J30PhotoFileAndVoiceNoteFromTheMorePanel()
         {
             using Peer peer = jobs.Peer("peerj30m", Password);
-            NChatPage chat = OpenChat("doctorj30m", peer, "MESSAGE_把报告发我看看");
+            NChatPage chat = OpenChat("doctorj30m", peer, "MESSAGE_把片子和报告发我看看");
+            string picture = Device("Pictures", "ct30.jpg"), download = Device("Download", "report30.pdf");
+            using (var ct = new SKBitmap(2000, 1500))
+            {
+                ct.Erase(SKColors.DarkGray);
+                File.WriteAllBytes(picture, ct.Encode(SKEncodedImageFormat.Jpeg, 90).ToArray());
+            }
             byte[] report = Encoding.UTF8.GetBytes("检验报告 J30");
-            File.WriteAllBytes(Device("Download", "report30.pdf"), report);
-            File.WriteAllBytes(Device("Pictures", "ct30.jpg"), new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 });
+            File.WriteAllBytes(download, report);
 
             jobs.Tap(jobs.Find<Image>(chat, i => (i.Source as FileImageSource)?.File == "jiahao.png"));
+            jobs.Tap(chat, "相册");
+            JObject photo = FileMessage(peer, "PHOTO_");
+            Assert.Equal(".jpg", (string)photo["SuffixName"]);
+            SKImageInfo sent = SKBitmap.DecodeBounds(Fetch((string)photo["url"]));
+            Assert.Equal((1280, 960), (sent.Width, sent.Height));
+
             jobs.Tap(chat, "文件");
             JObject file = FileMessage(peer, "FILE_");
             Assert.Equal(("report30", ".pdf"), ((string)file["name"], (string)file["SuffixName"]));
@@ -149,16 +160,12 @@ namespace Tests
             Touch(recorder, MotionEventActions.Up);
             JObject voice = FileMessage(peer, "SOUND_");
             Assert.Equal((".aac", "2"), ((string)voice["SuffixName"], (string)voice["TimeLong"]));
-            // Two seconds of silent AAC frames (1024 samples each, at 16 kHz), as recorded.
+            // Two seconds and a half of silent AAC frames (1024 samples each, at 16 kHz), as recorded.
             byte[] sound = Fetch((string)voice["url"]);
             Assert.Equal(new byte[] { 0xFF, 0xF1 }, sound.Take(2));
             Assert.InRange(sound.Length / 11, 2 * 16000 / 1024, 3 * 16000 / 1024 + 1);
-
-            int toasts = jobs.Toasts.Length;
-            jobs.Tap(jobs.Find<Image>(chat, i => (i.Source as FileImageSource)?.File == "jiahao.png"));
-            jobs.Tap(chat, "相册");
-            Assert.True(jobs.Pump(() => jobs.Toasts.Skip(toasts).Contains("发送失败")));
-            Assert.DoesNotContain(peer.Messages, m => m.Body.StartsWith("PHOTO_"));
+            File.Delete(picture);
+            File.Delete(download);
         }
 
         /// <summary>A file over 10 MB goes up in 1 MB chunks, checked by its MD5 on the service; one
@@ -183,6 +190,8 @@ namespace Tests
             jobs.Tap(chat, "文件");
             Assert.True(jobs.Pump(() => jobs.Toasts.Skip(toasts).Contains("文件超出最大限度50M！")));
             Assert.Single(peer.Messages, m => m.Body.StartsWith("FILE_"));
+            File.Delete(Device("Download", "surgery30.mp4"));
+            File.Delete(Device("Download", "archive30.zip"));
         }
 
         /// <summary>The chat opens on the last ten messages stored on the phone; pulling down at the
@@ -370,6 +379,46 @@ namespace Tests
 
             Assert.True(jobs.Pump(() => jobs.Shown is ShowImagePage));
             Assert.Equal("http://127.0.0.1:8080/ShowImagePath" + photo["url"], jobs.Find<MedWebView>(jobs.Shown, w => w.Uri != null).Uri.OriginalString);
+        }
+
+        /// <summary>
+        /// A system message not read yet comes at sign-in (GetSysMessageByType): the system
+        /// session shows it, counted, with the message tab's dot. Opening it opens the portal's
+        /// system message page, signed for the user, which clears the count; the page's links
+        /// open through its bridge. (The native system message page, which marks them read with
+        /// UpdateAllSysMsgLog, is opened by nothing; on the portal's page its own script does.)
+        /// </summary>
+        [ProsodyFact]
+        public void J38SystemMessagesCountAtSignInAndOpenTheirSignedPage()
+        {
+            jobs.Register("doctorj38", Password);
+            // Signed in on this phone before: its tabs are up (the modules are the user's now).
+            jobs.Find<MedTabView>(jobs.LogIn("doctorj38", Password));
+            jobs.LogOut();
+            Service.SaveSysMsgLogByPhone("system@localhost", "doctorj38@localhost", "SYSMESSAGE_您的会诊申请已通过", ChatType.SYSMESSAGE);
+
+            MainPage main = jobs.LogIn("doctorj38", Password);
+            MedSession system = null;
+            Assert.True(jobs.Pump(() => (system = UserAppVM.Instance.GetMedSession("system")) != null && system.NoReadCount == 1
+                && main.MessageTab != null && Dot(main.MessageTab)));
+            Assert.Equal(("系统消息", "您的会诊申请已通过"), (system.MedSessionName, system.LateMsg));
+            Tab(main, "信息");
+            Select(jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.MedSessions), system);
+
+            Assert.True(jobs.Pump(() => jobs.Shown is WebSystemMessage));
+            Page page = jobs.Shown;
+            Assert.Equal(0, system.NoReadCount);
+            MedWebView web = jobs.Find<MedWebView>(page, w => w.Uri != null);
+            string signed = "http://127.0.0.1:8080/SystemMessagePath?userJID=" + Convert.ToBase64String(Encoding.UTF8.GetBytes("doctorj38@localhost")) + "&key=";
+            Assert.StartsWith(signed, web.Uri.OriginalString);
+            lock (jobs.Store)
+                Assert.Contains(jobs.Store.Codes, c => c.User == "doctorj38" && c.Code == web.Uri.OriginalString.Substring(signed.Length));
+
+            jobs.Script(web, JsonConvert.SerializeObject(new { MethodName = "OpenUrl", Parameters = new { url = "http://127.0.0.1:8080/Consultation/38", title = "会诊详情" } }));
+            Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl && jobs.Shown.Title == "会诊详情"));
+            ((NavigationPage)Application.Current.MainPage).PopAsync(false);
+            jobs.Tap(jobs.Find<Image>(page, i => (i.Source as FileImageSource)?.File == "back.png"));
+            Assert.True(jobs.Pump(() => jobs.Shown is MainPage && WebSystemMessage.Instance == null));
         }
 
         /// <summary>

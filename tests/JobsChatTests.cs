@@ -124,11 +124,11 @@ namespace Tests
 
         /// <summary>
         /// A photo from the gallery (compressed to at most 1280 pixels a side), a file from the
-        /// downloads and a voice note go up to the storage service and reach the peer as messages
-        /// with their addresses.
+        /// downloads, a voice note and a short video go up to the storage service and reach the
+        /// peer as messages with their addresses.
         /// </summary>
         [ProsodyFact]
-        public void J30PhotoFileAndVoiceNoteFromTheMorePanel()
+        public void J30PhotoFileVoiceNoteAndVideoFromTheMorePanel()
         {
             using Peer peer = jobs.Peer("peerj30m", Password);
             NChatPage chat = OpenChat("doctorj30m", peer, "MESSAGE_把片子和报告发我看看");
@@ -164,8 +164,22 @@ namespace Tests
             byte[] sound = Fetch((string)voice["url"]);
             Assert.Equal(new byte[] { 0xFF, 0xF1 }, sound.Take(2));
             Assert.InRange(sound.Length / 11, 2 * 16000 / 1024, 3 * 16000 / 1024 + 1);
+
+            // A short video: the camera library records it and hands its file back.
+            string video = Device("Movies", "walk30.mp4");
+            File.WriteAllBytes(video, Encoding.ASCII.GetBytes("....ftypmp42 video 30"));
+            jobs.Tap(jobs.Find<Image>(chat, i => (i.Source as FileImageSource)?.File == "jiahao.png"));
+            jobs.Tap(chat, "录像");
+            JavaCall record = null;
+            Assert.True(jobs.Pump(() => (record = JavaCall.Made.LastOrDefault(c => c.Class == "com/lansaren/chat/MedCameraHelper" && c.Name == "TakeShortVideo")) != null));
+            Assert.Equal(60000, record.Arguments[1]);
+            ((IInMedCameraMessListener)record.Arguments[2]).OnReceiveCameraMessEvent("VIDEO", video);
+            JObject clip = FileMessage(peer, "VIDEO_");
+            Assert.Equal(("walk30", ".mp4"), ((string)clip["name"], (string)clip["SuffixName"]));
+            Assert.Equal(File.ReadAllBytes(video), Fetch((string)clip["url"]));
             File.Delete(picture);
             File.Delete(download);
+            File.Delete(video);
         }
 
         /// <summary>A file over 10 MB goes up in 1 MB chunks, checked by its MD5 on the service; one
@@ -366,19 +380,39 @@ namespace Tests
             Assert.True(jobs.Pump(() => jobs.Toasts.Contains("分享成功！")));
         }
 
-        /// <summary>A photo the peer sent is tapped in the chat: the image page shows it in the
-        /// portal's viewer. (Its annotation page is opened on iOS only.)</summary>
+        /// <summary>A photo the peer sent, tapped in the chat, shows in the portal's image viewer (its
+        /// annotation page opens on iOS only); a video plays in the video library's player.</summary>
         [ProsodyFact]
-        public void J36PhotoOpensInTheImageViewer()
+        public void J36PhotoAndVideoOpenInTheirViewers()
         {
             using Peer peer = jobs.Peer("peerj36p", Password);
             JObject photo = Upload(peer, "xray36.jpg", new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 });
             NChatPage chat = OpenChat("doctorj36p", peer, "PHOTO_" + photo.ToString(Formatting.None));
 
             Click(chat, "Photo", (string)photo["url"]);
-
             Assert.True(jobs.Pump(() => jobs.Shown is ShowImagePage));
             Assert.Equal("http://127.0.0.1:8080/ShowImagePath" + photo["url"], jobs.Find<MedWebView>(jobs.Shown, w => w.Uri != null).Uri.OriginalString);
+            ((NavigationPage)Application.Current.MainPage).PopAsync(false);
+            Assert.True(jobs.Pump(() => jobs.Shown == chat));
+
+            JObject video = Upload(peer, "endo36.mp4", Encoding.ASCII.GetBytes("....ftypmp42 video 36"));
+            Say(peer, "doctorj36p@localhost", "VIDEO_" + video.ToString(Formatting.None));
+            var host = (AndroidHost.Host)Android.App.Instrumentation.Host;
+            Android.App.Activity player = null;
+            Action<Android.App.Activity> resumed = a => player = a;
+            host.ActivityResumed += resumed;
+            try
+            {
+                jobs.Pump(() => false, 1.1);
+                Click(chat, "Video", (string)video["url"]);
+                Assert.True(jobs.Pump(() => player is Com.Lansaren.Yunwulibrary.NetVideoPlayActivity));
+            }
+            finally
+            {
+                host.ActivityResumed -= resumed;
+            }
+            Assert.Equal((string)video["url"], player.Intent.GetStringExtra("VideoPath"));
+            player.Finish();
         }
 
         /// <summary>

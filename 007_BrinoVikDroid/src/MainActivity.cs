@@ -44,7 +44,10 @@ namespace BrinoVik.Droid
                             App.StopXmppCheck();
                             IsReconnect = true;
                             agsXMPP.LansaRen.WorkSpace.Instance.CloseXmppConnect();
-                            ReConnectXmpp();
+                            // The check runs on the main thread; ReConnectXmpp waits for the IM
+                            // service's authorize code, whose answer comes back on the main
+                            // thread: it runs on a thread of its own.
+                            new System.Threading.Thread(ReConnectXmpp).Start();
                         }
                         else
                         {
@@ -66,7 +69,7 @@ namespace BrinoVik.Droid
                                 App.StopXmppCheck();
                                 IsReconnect = true;
                                 agsXMPP.LansaRen.WorkSpace.Instance.CloseXmppConnect();//断开Xmpp
-                                ReConnectXmpp();//重连
+                                new System.Threading.Thread(ReConnectXmpp).Start();//重连
                             }
                             else
                             {
@@ -86,7 +89,7 @@ namespace BrinoVik.Droid
                         App.StopXmppCheck();
                         IsReconnect = true;
                         agsXMPP.LansaRen.WorkSpace.Instance.CloseXmppConnect();
-                        ReConnectXmpp();//重连
+                        new System.Threading.Thread(ReConnectXmpp).Start();//重连
                     }
                     else
                     {

@@ -43,16 +43,19 @@ namespace BrinoVik.Droid.Renderers
                 imageView.SetBackgroundColor(Color.Black);
                 SetNativeControl(imageView);
                 // Decoding runs on a worker thread, and the bitmap is set back on the main thread.
-                var thread = new System.Threading.Thread(UpdateImage);
+                // The thread is given the element: the renderer may be disposed (its page closed,
+                // Element cleared) while it runs.
+                var element = Element;
+                var thread = new System.Threading.Thread(() => UpdateImage(element));
                 thread.Start();
             }
         }
 
-        public async void UpdateImage()
+        public async void UpdateImage(MedDicomPreviewView element)
         {
-            if (!string.IsNullOrEmpty(Element.Path))
+            if (!string.IsNullOrEmpty(element.Path))
             {
-                if (Element.Path.Equals("tianjia.png"))
+                if (element.Path.Equals("tianjia.png"))
                 {
                     Control.SetScaleType(ImageView.ScaleType.FitXy);
                     Control.SetImageResource(Resource.Drawable.tianjia);
@@ -63,14 +66,14 @@ namespace BrinoVik.Droid.Renderers
                     // This first pass reads only the image bounds and allocates no pixels, so a
                     // sample size can be chosen before the real decode.
                     var options = new BitmapFactory.Options {InJustDecodeBounds = true};
-                    BitmapFactory.DecodeFile(Element.Path, options);
+                    BitmapFactory.DecodeFile(element.Path, options);
                     // The requested pixel count is width × height, e.g. 200 × 150 gives 30000.
                     options.InSampleSize = PathTool.computeSampleSize(
-                        options, -1, (int) Element.WidthRequest * (int) Element.HeightRequest);
+                        options, -1, (int) element.WidthRequest * (int) element.HeightRequest);
 
                     // This must be reset, or the second decode would again return bounds only.
                     options.InJustDecodeBounds = false;
-                    var bitmap = await BitmapFactory.DecodeFileAsync(Element.Path, options);
+                    var bitmap = await BitmapFactory.DecodeFileAsync(element.Path, options);
                     Device.BeginInvokeOnMainThread(() =>
                     {
                         Control.SetImageBitmap(bitmap);

@@ -138,9 +138,11 @@ namespace Tests
                 return Store.Data.Vcards.Any(v => v.UserJID == jid);
         }
 
-        /// <summary>Logs out as the app does (its SwitchUser), back to a Login page.</summary>
+        /// <summary>Logs out as the app does (its SwitchUser, from the main thread as its button
+        /// calls it: what it awaits goes on on the main loop), back to a Login page.</summary>
         public void LogOut()
         {
+            Looper.PrepareMainLooper();
             App.SwitchUser();
             Assert.True(Pump(() => Shown is Login), "no Login page after logging out");
         }

@@ -254,9 +254,11 @@ namespace Tests
             if (UserAppVM.Instance.LoginState)
                 LogOut();
             WorkSpace.Instance.CloseXmppConnect();
-            // As at the end of the process: the next start gets a fresh login form.
+            // As at the end of the process: the next start gets a fresh login form, and the main
+            // loop ends with the work still queued (the app's timers).
             LoginVM.InstanceNull();
             App.DBHelper = null;
+            Looper.MainLooper.Quit();
             // This thread stops being the main thread: what the server posts must not wait for it.
             SynchronizationContext.SetSynchronizationContext(runner);
             server.StopAsync().GetAwaiter().GetResult();

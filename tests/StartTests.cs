@@ -24,11 +24,13 @@ namespace Tests
         readonly TempHome home = new TempHome();
 
         // The home goes once the start's database setup (InitDataBaseHelper's thread) is done;
-        // later log lines find no database.
+        // later log lines find no database. As at the end of the process, the main loop ends with
+        // the work still queued (the app's timers).
         public void Dispose()
         {
             SpinWait.SpinUntil(() => App.Ldata != null, 10000);
             App.DBHelper = null;
+            Android.OS.Looper.MainLooper.Quit();
             home.Dispose();
         }
 

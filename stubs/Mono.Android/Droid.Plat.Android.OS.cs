@@ -72,11 +72,12 @@ namespace Android.OS
 			}
 		}
 
-		/// <summary>Ends Loop; work still queued stays for a later run.</summary>
+		/// <summary>Ends Loop; as on Android, the work still queued is dropped.</summary>
 		public void Quit ()
 		{
 			lock (gate) {
 				quitting = true;
+				queue.Clear ();
 				Monitor.PulseAll (gate);
 			}
 		}

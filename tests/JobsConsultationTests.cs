@@ -379,9 +379,9 @@ namespace Tests
         void Bridge(MedWebView web, string method, object parameters = null)
         {
             jobs.Pump(() => DateTime.UtcNow > lastBridge.AddSeconds(1.1));
-            lastBridge = DateTime.UtcNow;
             web.MobileReceiveScriptMessage(JsonConvert.SerializeObject(new { MethodName = method, Parameters = parameters ?? new { } }));
             jobs.Pump(() => true);
+            lastBridge = DateTime.UtcNow;
         }
     }
 }

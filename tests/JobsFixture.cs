@@ -172,8 +172,9 @@ namespace Tests
             Tap(Find<Element>(root, v => (v as Label)?.Text == text || (v as Button)?.Text == text));
 
         /// <summary>
-        /// Taps the view as a finger would, a second after the last tap (the app takes quicker taps
-        /// for a repeated one, ButtonHelp.isFastClick): a check box is toggled, a button clicked
+        /// Taps the view as a finger would, a second after the last tap was handled (the app takes
+        /// quicker taps for a repeated one, ButtonHelp.isFastClick, timed from its handler): a
+        /// check box is toggled, a button clicked
         /// (touched down and up on its renderer's native button when it has one), else the nearest
         /// view up from it with a tap recognizer is tapped; then runs what that posted to the main
         /// loop.
@@ -181,7 +182,6 @@ namespace Tests
         public void Tap(Element e)
         {
             Pump(() => DateTime.UtcNow > lastTap.AddSeconds(1.1));
-            lastTap = DateTime.UtcNow;
             if (e is CheckBox box)
                 box.IsChecked = !box.IsChecked;
             else if (e is Button button)
@@ -201,6 +201,7 @@ namespace Tests
                 ((View)e).GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped((View)e);
             }
             Pump(() => true);
+            lastTap = DateTime.UtcNow;
         }
 
         /// <summary>Waits for the dialog the app shows (a Forms alert) and answers it as the user taps.</summary>
@@ -212,7 +213,7 @@ namespace Tests
             Pump(() => true);
         }
 
-        /// <summary>Holds a finger on the list's row of the item (its renderer's native row), a second after the last tap.</summary>
+        /// <summary>Holds a finger on the list's row of the item (its renderer's native row), a second after the last tap was handled.</summary>
         public void LongPress(ListView list, object item)
         {
             var cells = ((ITemplatedItemsView<Cell>)list).TemplatedItems;
@@ -220,9 +221,9 @@ namespace Tests
             Assert.True(Pump(() => (row = (cells.OfType<ViewCell>().FirstOrDefault(c => c.BindingContext == item)?.View is View view
                 ? Platform.GetRenderer(view)?.View : null)) is { IsAttachedToWindow: true }), "no row shown for " + item);
             Pump(() => DateTime.UtcNow > lastTap.AddSeconds(1.1));
-            lastTap = DateTime.UtcNow;
             row.PerformLongClick();
             Pump(() => true);
+            lastTap = DateTime.UtcNow;
         }
 
         /// <summary>The native web view of the shown web view element (its renderer's).</summary>

@@ -299,8 +299,8 @@ namespace Tests
         void Send(MedWebView web, string method, object parameters)
         {
             jobs.Pump(() => DateTime.UtcNow > lastWebMessage.AddSeconds(1.1));
-            lastWebMessage = DateTime.UtcNow;
             jobs.Script(web, Newtonsoft.Json.JsonConvert.SerializeObject(new { MethodName = method, Parameters = parameters }));
+            lastWebMessage = DateTime.UtcNow;
         }
 
         /// <summary>The medical portal's page opens the link in the app's browser.</summary>

@@ -493,8 +493,8 @@ namespace Tests
         void Bridge(VisualElement web, string method, object parameters = null)
         {
             jobs.Pump(() => DateTime.UtcNow > lastBridge.AddSeconds(1.1));
-            lastBridge = DateTime.UtcNow;
             jobs.Script(web, JsonConvert.SerializeObject(new { MethodName = method, Parameters = parameters ?? new { } }));
+            lastBridge = DateTime.UtcNow;
         }
 
         /// <summary>The video SDK's latest call of that method for the user, once the app has made it.</summary>

@@ -96,6 +96,15 @@ namespace Tests
             List<string> joined = Raised(h => App.JoinYunWuMeetEvent += h, h => App.JoinYunWuMeetEvent -= h,
                 () => Bridge(tasks, "ConsultationBegins", new { ConsultationCMD = Task("48003", expert.Jid, dispatcher.Jid) }));
             Assert.Equal(new[] { "48003", "pw", "V1", "True", "True", expert.Jid, "48003" }, joined.Take(7));
+
+            // The page's photo: the picture picked, fitted in 1024x768, goes up to the portal and its address back to the page.
+            string picture = jobs.Picture("j48.jpg", 1600, 1200);
+            Bridge(tasks, "SelectPhoto");
+            Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "上传成功！"));
+            string url = jobs.WebView(tasks).Scripts.Select(js => System.Text.RegularExpressions.Regex.Match(js, @"OnPictureSelected\('(.*)'\)")).Single(m => m.Success).Groups[1].Value;
+            SkiaSharp.SKImageInfo size = SkiaSharp.SKBitmap.DecodeBounds(System.IO.File.ReadAllBytes(System.IO.Path.Combine(jobs.Store.Folder, "files", new Uri(url).Segments[3].TrimEnd('/'))));
+            Assert.Equal((1024, 768), (size.Width, size.Height));
+            System.IO.File.Delete(picture);
         }
 
         /// <summary>From the consultation tasks page, the page's scans: a training workstation gets

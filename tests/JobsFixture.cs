@@ -245,6 +245,22 @@ namespace Tests
         /// <summary>The XMPP server the storage stand-in runs (stopped and started by a test).</summary>
         public ProsodyHost Prosody => server.Services.GetServices<Microsoft.Extensions.Hosting.IHostedService>().OfType<ProsodyHost>().Single();
 
+        /// <summary>Puts a JPEG picture of that size in the device storage's Pictures/, the newest
+        /// there (the photo the media picker gives); answers its path.</summary>
+        public string Picture(string name, int width, int height)
+        {
+            string pictures = Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures).Path;
+            Directory.CreateDirectory(pictures);
+            string path = Path.Combine(pictures, name);
+            using (var picture = new SkiaSharp.SKBitmap(width, height))
+            {
+                picture.Erase(SkiaSharp.SKColors.SteelBlue);
+                File.WriteAllBytes(path, picture.Encode(SkiaSharp.SKEncodedImageFormat.Jpeg, 90).ToArray());
+            }
+            File.SetLastWriteTimeUtc(path, DateTime.UtcNow);
+            return path;
+        }
+
         public void Dispose()
         {
             var runner = SynchronizationContext.Current;

@@ -96,13 +96,7 @@ namespace Tests
             jobs.Register("doctorj8", "pa55word");
             MainPage main = jobs.LogIn("doctorj8", "pa55word");
             using Peer peer = jobs.Peer("peerj8", "pa55word");
-            string pictures = Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures).Path;
-            Directory.CreateDirectory(pictures);
-            using (var picture = new SKBitmap(1600, 1200))
-            {
-                picture.Erase(SKColors.SteelBlue);
-                File.WriteAllBytes(Path.Combine(pictures, "j8.jpg"), picture.Encode(SKEncodedImageFormat.Jpeg, 90).ToArray());
-            }
+            string picture = jobs.Picture("j8.jpg", 1600, 1200);
 
             jobs.Tap(main, "我的");
             jobs.Tap(jobs.Find<MedRoundImageView>(main.My, i => i.GestureRecognizers.Count > 0));
@@ -114,7 +108,7 @@ namespace Tests
             SKImageInfo size = SKBitmap.DecodeBounds(photo);
             Assert.Equal((960, 960), (size.Width, size.Height));
             Assert.True(jobs.Pump(() => VcardPhoto(peer, "doctorj8@localhost") == Convert.ToBase64String(photo)));
-            File.Delete(Path.Combine(pictures, "j8.jpg"));
+            File.Delete(picture);
         }
 
         [ProsodyFact]

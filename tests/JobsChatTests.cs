@@ -1,19 +1,31 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.IO;
 using System.Linq;
+using System.Net.Http;
+using System.Text;
 using System.Threading.Tasks;
 using agsXMPP.LansaRen;
+using Android.Views;
+using Com.Lansaren.Chat;
+using Java.Interop;
 using agsXMPP.protocol.client;
 using BrinoVik;
 using BrinoVik.DataBase;
+using BrinoVik.Droid;
+using BrinoVik.Droid.YunWuService;
+using AlertDialog = Android.App.AlertDialog;
 using BrinoVik.MedService;
 using BrinoVik.Model;
 using BrinoVik.UserControls;
 using BrinoVik.ViewModel;
 using IMStorageService;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using ObdaTra.IMService;
 using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 namespace Tests
@@ -27,6 +39,8 @@ namespace Tests
     public class JobsChatTests : IDisposable
     {
         const string Password = "pa55word";
+        const string ChatList = "com/lansaren/chat/ChatListUtils";
+        const string YunWu = "com/lansaren/yunwulibrary/LansaRenYunWuHelper";
 
         readonly JobsFixture jobs;
 
@@ -47,17 +61,7 @@ namespace Tests
         public void J29ConversationListShowsWhatCameWhileAwayAndOpensTheChat()
         {
             using Peer peer = jobs.Peer("peerj29", Password);
-            jobs.Register("doctorj29", Password);
-            // Signed in on this phone before: its tabs are up (the modules are the user's now).
-            jobs.Find<MedTabView>(jobs.LogIn("doctorj29", Password));
-            jobs.LogOut();
-            // The messages reach the doctor's desktop client; the phone has them from the service.
-            using (var desktop = new Peer(jobs, "doctorj29", Password, false))
-            {
-                Say(peer, "doctorj29@localhost", "MESSAGE_明天的会诊改到下午");
-                Say(peer, "doctorj29@localhost", "MESSAGE_请回复");
-                Assert.True(jobs.Pump(() => desktop.Messages.Count == 2));
-            }
+            WhileAway("doctorj29", peer, "MESSAGE_明天的会诊改到下午", "MESSAGE_请回复");
 
             MainPage main = jobs.LogIn("doctorj29", Password);
             Tab(main, "信息");
@@ -66,11 +70,11 @@ namespace Tests
             Assert.True(jobs.Pump(() => (session = UserAppVM.Instance.GetMedSession(peer.Jid)) != null && session.NoReadCount == 2), "no unread session");
             Assert.Equal("请回复", session.LateMsg);
 
-            list.SelectedItem = session;
+            Select(list, session);
 
-            Assert.True(jobs.Pump(() => jobs.Shown is NChatPage && NChatPage.Instance.MsgData.Count == 2));
+            Assert.True(jobs.Pump(() => jobs.Shown is NChatPage && History().Count == 2));
             Assert.Equal(0, session.NoReadCount);
-            Assert.Equal(new[] { "MESSAGE_请回复", "MESSAGE_明天的会诊改到下午" }, NChatPage.Instance.MsgData.Select(m => m.MesContent).OrderBy(m => m.Length));
+            Assert.Equal(new[] { "MESSAGE_请回复", "MESSAGE_明天的会诊改到下午" }, History().Select(m => m.MesContent).OrderBy(m => m.Length));
         }
 
         [ProsodyFact]
@@ -89,10 +93,421 @@ namespace Tests
             MedSession session = Assert.Single(UserAppVM.Instance.MedSessions, s => s.MedSessionJID == peer.Jid);
 
             Tab(main, "信息");
-            jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.MedSessions).SelectedItem = session;
-            Assert.True(jobs.Pump(() => jobs.Shown is NChatPage && NChatPage.Instance.MsgData.Count == 2));
+            Select(jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.MedSessions), session);
+            Assert.True(jobs.Pump(() => jobs.Shown is NChatPage && History().Count == 2));
             Assert.False(Dot(main.MessageTab));
             Assert.Equal(0, session.NoReadCount);
+        }
+
+        [ProsodyFact]
+        public void J30TextGoesToThePeerAndTheReplyShowsInTheOpenChat()
+        {
+            using Peer peer = jobs.Peer("peerj30", Password);
+            NChatPage chat = OpenChat("doctorj30", peer, "MESSAGE_在吗？");
+
+            chat.sendContent.Text = "在，请讲";
+            jobs.Tap(jobs.Find<MedSendButton>(chat, b => b.Text == "发送"));
+
+            Message sent = Received(peer, "MESSAGE_在，请讲");
+            var log = JsonConvert.DeserializeObject<IMP2PMsgLOG>(sent.GetTag("msglog"));
+            Assert.Equal(("doctorj30@localhost", peer.Jid, UserAppVM.Instance.CurrentMedSession.ID), (log.FromJID, log.ToJID, log.SessionID));
+            lock (jobs.Store)
+                Assert.Contains(jobs.Store.Data.P2PMessages, m => m.ID == log.ID && m.MsgBody == "MESSAGE_在，请讲");
+            Assert.True(jobs.Pump(() => Added().Any(m => m.MsgID == log.ID && m.IsMyself)));
+            Assert.Equal("", chat.sendContent.Text);
+
+            Say(peer, "doctorj30@localhost", "MESSAGE_下午三点会诊");
+            Assert.True(jobs.Pump(() => Added().Any(m => m.MesContent == "MESSAGE_下午三点会诊" && !m.IsMyself)));
+            Assert.Equal(0, UserAppVM.Instance.CurrentMedSession.NoReadCount);
+        }
+
+        /// <summary>
+        /// A file from the downloads and a voice note go up to the storage service and reach the
+        /// peer as messages with their addresses. A photo from the gallery is compressed first,
+        /// which the device's decoder (the Android stand-in has no image codec) cannot: the user
+        /// is told the sending failed.
+        /// </summary>
+        [ProsodyFact]
+        public void J30FileVoiceNoteAndPhotoFromTheMorePanel()
+        {
+            using Peer peer = jobs.Peer("peerj30m", Password);
+            NChatPage chat = OpenChat("doctorj30m", peer, "MESSAGE_把报告发我看看");
+            byte[] report = Encoding.UTF8.GetBytes("检验报告 J30");
+            File.WriteAllBytes(Device("Download", "report30.pdf"), report);
+            File.WriteAllBytes(Device("Pictures", "ct30.jpg"), new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 });
+
+            jobs.Tap(jobs.Find<Image>(chat, i => (i.Source as FileImageSource)?.File == "jiahao.png"));
+            jobs.Tap(chat, "文件");
+            JObject file = FileMessage(peer, "FILE_");
+            Assert.Equal(("report30", ".pdf"), ((string)file["name"], (string)file["SuffixName"]));
+            Assert.Equal(report, Fetch((string)file["url"]));
+
+            jobs.Tap(jobs.Find<Image>(chat, i => (i.Source as FileImageSource)?.File == "input_voice.png"));
+            MedRecordVoiceView recorder = jobs.Find<MedRecordVoiceView>(chat);
+            Touch(recorder, MotionEventActions.Down);
+            jobs.Pump(() => false, 2.5);
+            Touch(recorder, MotionEventActions.Up);
+            JObject voice = FileMessage(peer, "SOUND_");
+            Assert.Equal((".aac", "2"), ((string)voice["SuffixName"], (string)voice["TimeLong"]));
+            // Two seconds of silent AAC frames (1024 samples each, at 16 kHz), as recorded.
+            byte[] sound = Fetch((string)voice["url"]);
+            Assert.Equal(new byte[] { 0xFF, 0xF1 }, sound.Take(2));
+            Assert.InRange(sound.Length / 11, 2 * 16000 / 1024, 3 * 16000 / 1024 + 1);
+
+            int toasts = jobs.Toasts.Length;
+            jobs.Tap(jobs.Find<Image>(chat, i => (i.Source as FileImageSource)?.File == "jiahao.png"));
+            jobs.Tap(chat, "相册");
+            Assert.True(jobs.Pump(() => jobs.Toasts.Skip(toasts).Contains("发送失败")));
+            Assert.DoesNotContain(peer.Messages, m => m.Body.StartsWith("PHOTO_"));
+        }
+
+        /// <summary>A file over 10 MB goes up in 1 MB chunks, checked by its MD5 on the service; one
+        /// over 50 MB is refused on the page.</summary>
+        [ProsodyFact]
+        public void J30BigFileGoesUpInChunksAndOneOver50MBIsRefused()
+        {
+            using Peer peer = jobs.Peer("peerj30b", Password);
+            NChatPage chat = OpenChat("doctorj30b", peer, "MESSAGE_录像文件发一下");
+            byte[] video = Enumerable.Range(0, 12 * 1024 * 1024 + 5).Select(i => (byte)(i % 251)).ToArray();
+            File.WriteAllBytes(Device("Download", "surgery30.mp4"), video);
+
+            jobs.Tap(jobs.Find<Image>(chat, i => (i.Source as FileImageSource)?.File == "jiahao.png"));
+            jobs.Tap(chat, "文件");
+            JObject file = FileMessage(peer, "FILE_");
+            Assert.Equal(("surgery30", ".mp4"), ((string)file["name"], (string)file["SuffixName"]));
+            Assert.Equal(video, Fetch((string)file["url"]));
+
+            using (var huge = new FileStream(Device("Download", "archive30.zip"), FileMode.Create))
+                huge.SetLength(52428800);
+            int toasts = jobs.Toasts.Length;
+            jobs.Tap(chat, "文件");
+            Assert.True(jobs.Pump(() => jobs.Toasts.Skip(toasts).Contains("文件超出最大限度50M！")));
+            Assert.Single(peer.Messages, m => m.Body.StartsWith("FILE_"));
+        }
+
+        /// <summary>The chat opens on the last ten messages stored on the phone; pulling down at the
+        /// top of the list shows the ten before.</summary>
+        [ProsodyFact]
+        public void J30HistoryPagesBackTenMessagesAtATime()
+        {
+            using Peer peer = jobs.Peer("peerj30h", Password);
+            WhileAway("doctorj30h", peer, Enumerable.Range(1, 12).Select(i => "MESSAGE_第" + i + "条").ToArray());
+            // Written over the last hour, a few minutes apart.
+            lock (jobs.Store)
+            {
+                var written = jobs.Store.Data.P2PMessages.Where(m => m.FromJID == peer.Jid).OrderBy(m => m.ID).ToList();
+                for (int i = 0; i < written.Count; i++)
+                    written[i].MsgTime = DateTime.Now.AddMinutes(5 * (i - written.Count));
+            }
+
+            MainPage main = jobs.LogIn("doctorj30h", Password);
+            Tab(main, "信息");
+            MedSession session = null;
+            Assert.True(jobs.Pump(() => (session = UserAppVM.Instance.GetMedSession(peer.Jid)) != null && session.NoReadCount == 12));
+            Select(jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.MedSessions), session);
+            Assert.True(jobs.Pump(() => jobs.Shown is NChatPage && History().Count == 10));
+            NChatPage chat = (NChatPage)jobs.Shown;
+            Assert.Equal(Enumerable.Range(3, 10).Reverse().Select(i => "MESSAGE_第" + i + "条"), History().Select(m => m.MesContent));
+
+            // The native list reports the pull at its top.
+            ((IInChatListListener)Platform.GetRenderer(chat.TalkListview)).OnLoadMore();
+
+            Assert.True(jobs.Pump(() => History().Count == 2));
+            Assert.Equal(new[] { "MESSAGE_第2条", "MESSAGE_第1条" }, History().Select(m => m.MesContent));
+        }
+
+        /// <summary>
+        /// In a group chat, typing "@" (the editor's renderer reports it) opens the members to
+        /// reply to; the doctor picks one, who is mentioned in the message the group gets.
+        /// </summary>
+        [ProsodyFact]
+        public void J30ReplyMentionsAGroupMember()
+        {
+            using Peer owner = jobs.Peer("ownerj30r", Password);
+            jobs.Register("doctorj30r", Password);
+            IMGroup group = Service.CreateGroupAndGetGroupBackModel(owner.Jid, "Ward 30", "", GROUP_TYPE.MY_GROUP, CLINIC_TYPE.sp_PATIENT, new ObservableCollection<string> { "doctorj30r@localhost" });
+            string room = group.Jid.Replace("@", "@conference.");
+            owner.Xmpp.CreateRoom(room, owner.Jid, new string[0], true, "", "");
+            Assert.True(jobs.Pump(() => owner.Presences.Any(p => p.From?.Bare == room)), "owner not in " + room);
+            MainPage main = jobs.LogIn("doctorj30r", Password);
+            Tab(main, "信息");
+            jobs.Tap(main, "圈子");
+            IMGroup listed = null;
+            Assert.True(jobs.Pump(() => (listed = UserAppVM.Instance.IMGroups.FirstOrDefault(g => g.Jid == group.Jid)) != null));
+            Select(jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.IMGroups), listed);
+            Assert.True(jobs.Pump(() => jobs.Shown is NChatPage));
+            var chat = (NChatPage)jobs.Shown;
+
+            chat.sendContent.Text = "@";
+            chat.sendContent.MedShowHuiFu();
+            Assert.True(jobs.Pump(() => jobs.Shown is SelectReplyPage));
+            var members = jobs.Find<MedListView>(jobs.Shown);
+            Assert.Equal(new[] { owner.Jid, "doctorj30r@localhost" }, UserAppVM.Instance.CurrentMedSession.GroupMembers.Select(m => m.MemberJID).OrderByDescending(j => j));
+            Select(members, UserAppVM.Instance.CurrentMedSession.GroupMembers.Single(m => m.MemberJID == owner.Jid));
+
+            Assert.True(jobs.Pump(() => jobs.Shown == chat));
+            string mention = "@" + UserAppVM.Instance.CurrentMedSession.GroupMembers.Single(m => m.MemberJID == owner.Jid).NickName + " ";
+            Assert.Equal(new[] { mention }, chat.sendContent.TempList);
+            chat.sendContent.Text = mention + "请看一下3床";
+            jobs.Tap(jobs.Find<MedSendButton>(chat, b => b.Text == "发送"));
+            Assert.True(jobs.Pump(() => owner.Messages.Any(m => m.Type == MessageType.groupchat && m.Body == "MESSAGE_" + mention + "请看一下3床")));
+        }
+
+        [ProsodyFact]
+        public void J34MutedConversationRaisesNoNotification()
+        {
+            using Peer peer = jobs.Peer("peerj34", Password);
+            var notices = (Android.App.NotificationManager)MainActivity.Instance.GetSystemService(Android.Content.Context.NotificationService);
+            NChatPage chat = OpenChat("doctorj34", peer, "MESSAGE_周末值班安排");
+            // The first message came while the list was shown: it was announced.
+            Assert.Contains(notices.Posted.Values, n => n.ContentText == "周末值班安排");
+
+            jobs.Tap(jobs.Find<Image>(chat, i => (i.Source as FileImageSource)?.File == "MessageRemind_Open.png"));
+            MedSession session = UserAppVM.Instance.CurrentMedSession;
+            Assert.True(jobs.Pump(() => session.IsUnDIsturb));
+            jobs.Find<Image>(chat, i => (i.Source as FileImageSource)?.File == "MessageRemind_Close.png");
+            lock (jobs.Store)
+                Assert.Contains(jobs.Store.Data.UnDisturbs, u => u.UserJID == "doctorj34@localhost" && u.ObjJid == peer.Jid && u.IsDIsturb);
+
+            ((NavigationPage)Application.Current.MainPage).PopAsync(false);
+            Assert.True(jobs.Pump(() => jobs.Shown is MainPage));
+            int posted = notices.Posted.Count;
+            Say(peer, "doctorj34@localhost", "MESSAGE_改到周日");
+            Assert.True(jobs.Pump(() => session.NoReadCount == 1));
+            jobs.Pump(() => false, 1);
+            Assert.Equal(posted, notices.Posted.Count);
+        }
+
+        /// <summary>
+        /// A colleague calls: the app rings with a dialog; joining opens the call page, whose
+        /// answer enters the voice room the caller gave in the video SDK and whose hang-up leaves
+        /// it. A second call, refused, answers the caller so. (The chat page's own call buttons
+        /// are built but never put on its more panel, and nothing opens the video ring page.)
+        /// </summary>
+        [ProsodyFact]
+        public void J35IncomingVoiceCallIsAnsweredInItsRoomOrRefused()
+        {
+            using Peer caller = jobs.Peer("callerj35", Password);
+            jobs.Register("doctorj35", Password);
+            MainPage main = jobs.LogIn("doctorj35", Password);
+            while (AlertDialog.Shown.TryDequeue(out _))
+            {
+            }
+
+            Call(caller, "doctorj35@localhost", "35001", "pw35");
+            AlertDialog ring = Dialog();
+            Assert.Equal(("提醒", "对方邀请您语音通话！"), (ring.Title, ring.Message));
+            ring.Press("加入");
+            Assert.True(jobs.Pump(() => jobs.Shown is JoinVoiceCallPage));
+            jobs.Tap(jobs.Shown, "接听");
+            YunWuLoginHelper.Instance.OnLoginSuccess();
+            JavaCall join = null;
+            Assert.True(jobs.Pump(() => (join = JavaCall.Made.LastOrDefault(c => c.Class == YunWu && c.Name == "JoinVoiceCall")) != null));
+            Assert.Equal(new object[] { "doctorj35", 35001, "pw35" }, join.Arguments.Take(3));
+            jobs.Tap(jobs.Shown, "挂断");
+            Assert.True(jobs.Pump(() => jobs.Shown is MainPage && JavaCall.Made.Any(c => c.Class == YunWu && c.Name == "ExitVoiceCall")));
+
+            Call(caller, "doctorj35@localhost", "35002", "pw35b");
+            Dialog().Press("拒绝");
+            JObject reply = JObject.Parse(Received(caller, m => m.Body.StartsWith("VOICE_")).Body.Substring("VOICE_".Length));
+            Assert.Equal(("OpenReply", "doctorj35@localhost", "F", "35002"), ((string)reply["CommandType"], (string)reply["ReplyUserJid"], (string)reply["State"], (string)reply["MeetingId"]));
+        }
+
+        /// <summary>
+        /// A file the peer sent is tapped in the chat: its page downloads it with progress (a
+        /// download cancelled at once leaves nothing), opens it in another app, and forwards it to
+        /// a contact.
+        /// </summary>
+        [ProsodyFact]
+        public void J36FileIsDownloadedOpenedInAnotherAppAndForwarded()
+        {
+            using Peer peer = jobs.Peer("peerj36", Password);
+            using Peer colleague = jobs.Peer("colleaguej36", Password);
+            jobs.Register("doctorj36", Password);
+            Service.AddUserToCatalogBackModel("doctorj36@localhost", colleague.Jid, "U", "我的好友");
+            byte[] scan = Enumerable.Range(0, 12 * 1024 * 1024).Select(i => (byte)(i % 253)).ToArray();
+            string file = Upload(peer, "scan36.pdf", scan).ToString(Formatting.None);
+            NChatPage chat = OpenChat("doctorj36", peer, "FILE_" + file, true);
+
+            Click(chat, "FILE", file);
+            Assert.True(jobs.Pump(() => jobs.Shown is DownLoadFilePage));
+            Page page = jobs.Shown;
+            jobs.Find<Label>(page, l => l.Text == "scan36.pdf");
+            jobs.Tap(page, "下载文件");
+            // Pressed at once, while the download runs (not a second later, as jobs.Tap would).
+            ((IButtonController)jobs.Find<Button>(page, b => b.Text == "取消下载")).SendClicked();
+            jobs.Find<Button>(page, b => b.Text == "下载文件");
+            Assert.DoesNotContain("文件下载成功！", jobs.Toasts);
+
+            jobs.Tap(page, "下载文件");
+            Assert.True(jobs.Pump(() => jobs.Toasts.Contains("文件下载成功！")));
+            jobs.Tap(page, "用其他应用打开");
+            Android.Content.Intent view = null;
+            Assert.True(jobs.Pump(() => (view = AndroidHost.Host.OtherApps.LastOrDefault(i => i.Action == "android.intent.action.VIEW")) != null));
+            Assert.Equal("application/pdf", view.Type);
+            Assert.Equal(scan, File.ReadAllBytes("/" + view.Data.ToString().Substring("content://com.medcare.fileprovider/".Length)));
+
+            jobs.Tap(page, "转发");
+            Assert.True(jobs.Pump(() => jobs.Shown is ShareUrlToCalnoDorPage));
+            MedFriend friend = null;
+            Assert.True(jobs.Pump(() => (friend = UserAppVM.Instance.GetMedFriend(colleague.Jid)) != null));
+            Select(jobs.Find<ListView>(jobs.Shown), friend);
+            jobs.Answer(true);
+            Assert.Equal(JObject.Parse(file), FileMessage(colleague, "FILE_"));
+            Assert.True(jobs.Pump(() => jobs.Toasts.Contains("分享成功！")));
+        }
+
+        /// <summary>A photo the peer sent is tapped in the chat: the image page shows it in the
+        /// portal's viewer. (Its annotation page is opened on iOS only.)</summary>
+        [ProsodyFact]
+        public void J36PhotoOpensInTheImageViewer()
+        {
+            using Peer peer = jobs.Peer("peerj36p", Password);
+            JObject photo = Upload(peer, "xray36.jpg", new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 });
+            NChatPage chat = OpenChat("doctorj36p", peer, "PHOTO_" + photo.ToString(Formatting.None));
+
+            Click(chat, "Photo", (string)photo["url"]);
+
+            Assert.True(jobs.Pump(() => jobs.Shown is ShowImagePage));
+            Assert.Equal("http://127.0.0.1:8080/ShowImagePath" + photo["url"], jobs.Find<MedWebView>(jobs.Shown, w => w.Uri != null).Uri.OriginalString);
+        }
+
+        /// <summary>
+        /// The user, who signed in on this phone before, is away from it: the peer's messages reach
+        /// the user's desktop client, and the phone has them from the storage service only.
+        /// </summary>
+        void WhileAway(string user, Peer peer, params string[] bodies)
+        {
+            jobs.Register(user, Password);
+            // Signed in on this phone before: its tabs are up (the modules are the user's now).
+            jobs.Find<MedTabView>(jobs.LogIn(user, Password));
+            jobs.LogOut();
+            using var desktop = new Peer(jobs, user, Password, false);
+            foreach (string body in bodies)
+                Say(peer, user + "@localhost", body);
+            Assert.True(jobs.Pump(() => desktop.Messages.Count == bodies.Length));
+        }
+
+        /// <summary>
+        /// Signed in as the user (registered on first use), the peer's first message opens a
+        /// session, and the doctor opens it from the chat tab's list (having seen the contacts
+        /// first when asked).
+        /// </summary>
+        NChatPage OpenChat(string user, Peer peer, string first, bool contacts = false)
+        {
+            bool known;
+            lock (jobs.Store)
+                known = jobs.Store.Data.Accounts.Any(a => a.Name == user);
+            if (!known)
+                jobs.Register(user, Password);
+            MainPage main = jobs.LogIn(user, Password);
+            Tab(main, "信息");
+            if (contacts)
+            {
+                // The contact list, which loads the user's friends, seen first.
+                jobs.Tap(main, "通讯录");
+                jobs.Tap(main, "消息");
+            }
+            Say(peer, user + "@localhost", first);
+            MedSession session = null;
+            Assert.True(jobs.Pump(() => (session = UserAppVM.Instance.GetMedSession(peer.Jid)) != null && session.NoReadCount == 1));
+            Select(jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.MedSessions), session);
+            Assert.True(jobs.Pump(() => jobs.Shown is NChatPage && History().Count == 1));
+            return (NChatPage)jobs.Shown;
+        }
+
+        /// <summary>The messages the chat's native list was last given as its history (its renderer
+        /// hands them on), newest first; none before the chat opened.</summary>
+        static List<ChatMsgModel> History()
+        {
+            JavaCall call = JavaCall.Made.LastOrDefault(c => c.Class == ChatList && c.Name == "AddHistory");
+            return call == null || call.Arguments[0] == null ? new List<ChatMsgModel>() : JsonConvert.DeserializeObject<List<ChatMsgModel>>((string)call.Arguments[0]);
+        }
+
+        /// <summary>The messages added to the chat's native list one by one, oldest first.</summary>
+        static List<ChatMsgModel> Added() =>
+            JavaCall.Made.Where(c => c.Class == ChatList && c.Name == "AddNewMessage").Select(c => JsonConvert.DeserializeObject<ChatMsgModel>((string)c.Arguments[0])).ToList();
+
+        /// <summary>A finger touches the element's native view (its renderer's control), once shown.</summary>
+        void Touch(VisualElement element, MotionEventActions action)
+        {
+            Android.Views.View control = null;
+            Assert.True(jobs.Pump(() => (control = Control(Platform.GetRenderer(element))) != null), "no native view for " + element);
+            control.DispatchTouchEvent(MotionEvent.Obtain(0, 0, action, 0, 0, MetaKeyStates.None));
+        }
+
+        static Android.Views.View Control(IVisualElementRenderer renderer)
+        {
+            for (Type type = renderer?.GetType(); type != null; type = type.BaseType)
+                if (type.GetProperty("Control", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly) is System.Reflection.PropertyInfo control)
+                    return (Android.Views.View)control.GetValue(renderer);
+            return null;
+        }
+
+        /// <summary>The file message (a kind's prefix, then its JSON) the peer received.</summary>
+        JObject FileMessage(Peer peer, string prefix)
+        {
+            Message message = null;
+            Assert.True(jobs.Pump(() => (message = peer.Messages.FirstOrDefault(m => m.Body.StartsWith(prefix))) != null), "the peer has no " + prefix);
+            return JObject.Parse(message.Body.Substring(prefix.Length));
+        }
+
+        /// <summary>A file of the device storage (the folder made when missing).</summary>
+        static string Device(string folder, string name)
+        {
+            string path = Path.Combine(Android.OS.Environment.ExternalStorageDirectory.Path, folder);
+            Directory.CreateDirectory(path);
+            return Path.Combine(path, name);
+        }
+
+        static byte[] Fetch(string url)
+        {
+            using var http = new HttpClient();
+            return http.GetByteArrayAsync(url).GetAwaiter().GetResult();
+        }
+
+        /// <summary>The peer's app puts a file on the storage service; the file message's content.</summary>
+        JObject Upload(Peer peer, string name, byte[] content)
+        {
+            var client = new MStorageContractClient(MStorageContractClient.EndpointConfiguration.IMService_HTTP);
+            App.SetImServicePath(client);
+            UploadXmppFileCompletedEventArgs uploaded = null;
+            client.UploadXmppFileCompleted += (s, e) => uploaded = e;
+            client.UploadXmppFileAsync(peer.Jid, new TBFileContentInfo { m_sFileName = name, m_content = content });
+            Assert.True(jobs.Pump(() => uploaded != null, 30) && uploaded.Error == null, "not uploaded");
+            return JObject.FromObject(new { name = Path.GetFileNameWithoutExtension(name), url = uploaded.Result.HttpURL, id = uploaded.Result.ID, SuffixName = Path.GetExtension(name) });
+        }
+
+        /// <summary>The chat's native list reports a tap on a message of that kind.</summary>
+        static void Click(NChatPage chat, string kind, string data) =>
+            ((IInChatListListener)Platform.GetRenderer(chat.TalkListview)).OnViewClick(kind, data);
+
+        /// <summary>The peer's app calls (a voice call in a video SDK room it made).</summary>
+        static void Call(Peer caller, string to, string room, string password) =>
+            caller.Xmpp.SendMessage(to, "VOICE_" + JsonConvert.SerializeObject(new { CommandType = "Open", ApplyUserJid = caller.Jid, MeetingId = room, MeetingPwd = password }), MessageType.chat);
+
+        /// <summary>The next Android dialog the app shows.</summary>
+        AlertDialog Dialog()
+        {
+            AlertDialog shown = null;
+            Assert.True(jobs.Pump(() => AlertDialog.Shown.TryDequeue(out shown)), "no dialog shown");
+            return shown;
+        }
+
+        /// <summary>The peer's first message that passes the test (waited for).</summary>
+        Message Received(Peer peer, Func<Message, bool> test)
+        {
+            Message message = null;
+            Assert.True(jobs.Pump(() => (message = peer.Messages.FirstOrDefault(test)) != null), "the peer has no such message");
+            return message;
+        }
+
+        /// <summary>The peer's first message with that body (waited for).</summary>
+        Message Received(Peer peer, string body)
+        {
+            Message message = null;
+            Assert.True(jobs.Pump(() => (message = peer.Messages.FirstOrDefault(m => m.Body == body)) != null), "the peer has no " + body);
+            return message;
         }
 
         /// <summary>The peer writes as the app does: the message saved in their session with the
@@ -111,11 +526,24 @@ namespace Tests
             peer.Xmpp.SendMessage(to, body, MessageType.chat, JsonConvert.SerializeObject(saved.Result));
         }
 
+        /// <summary>Taps a list's row as a finger would, a second apart from other taps (the app takes
+        /// quicker ones for a repeated tap), which also lets the chat show what came before the
+        /// second it opens.</summary>
+        void Select(ListView list, object item)
+        {
+            jobs.Pump(() => false, 1.1);
+            list.SelectedItem = item;
+            jobs.Pump(() => false, 1.1);
+        }
+
         /// <summary>Whether the tab shows its badge dot.</summary>
         static bool Dot(MedTabView tab) => Descendants(tab).OfType<Image>().Single(i => (i.Source as FileImageSource)?.File == "dot.png").IsVisible;
 
         static IEnumerable<Element> Descendants(Element root) =>
             new[] { root }.Concat(((IElementController)root).LogicalChildren.SelectMany(Descendants));
+
+        /// <summary>The storage service, for what other people's clients do there.</summary>
+        IIMStorageContract Service => new StorageService(jobs.Store, JobsFixture.Domain, new Microsoft.AspNetCore.Http.HttpContextAccessor());
 
         void Tab(MainPage main, string title) => jobs.Tap(jobs.Find<MedTabView>(main, t => t.LblTitle.Text == title));
     }

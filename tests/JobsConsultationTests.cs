@@ -72,7 +72,7 @@ namespace Tests
         }
 
         /// <summary>From the consultation tasks page: a task is allocated to an expert, one is refused
-        /// back to its dispatcher, one begins (the video meeting is joined).</summary>
+        /// back to its dispatcher, one begins (the video meeting is joined); a photo goes up.</summary>
         [ProsodyFact]
         public void J48ConsultationTasksAllocateRefuseAndBegin()
         {
@@ -101,9 +101,7 @@ namespace Tests
             string picture = jobs.Picture("j48.jpg", 1600, 1200);
             Bridge(tasks, "SelectPhoto");
             Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "上传成功！"));
-            string url = jobs.WebView(tasks).Scripts.Select(js => System.Text.RegularExpressions.Regex.Match(js, @"OnPictureSelected\('(.*)'\)")).Single(m => m.Success).Groups[1].Value;
-            SkiaSharp.SKImageInfo size = SkiaSharp.SKBitmap.DecodeBounds(System.IO.File.ReadAllBytes(System.IO.Path.Combine(jobs.Store.Folder, "files", new Uri(url).Segments[3].TrimEnd('/'))));
-            Assert.Equal((1024, 768), (size.Width, size.Height));
+            Assert.Equal((1024, 768), Uploaded(tasks));
             System.IO.File.Delete(picture);
         }
 
@@ -129,7 +127,7 @@ namespace Tests
         }
 
         /// <summary>The dispatch page allocates a consultation to an expert (their app's invitation is
-        /// ConsultationInvitationJoinsOrAnswersTheApplicant).</summary>
+        /// ConsultationInvitationJoinsOrAnswersTheApplicant), and a photo goes up.</summary>
         [ProsodyFact]
         public void J49DispatchAllocatesToAnExpert()
         {
@@ -143,6 +141,13 @@ namespace Tests
 
             Bridge(dispatch, "AllocationConsultation", new { ToUserJid = expert.Jid, ConsultationCMD = Task("49001", "applyj49@localhost", "doctorj49@localhost") });
             Assert.Equal(("JoinConsultation", "49001", "doctorj49@localhost"), Fields(Command(expert, "MedCareMessage_"), "Type", "ConsultationID", "DispatcherJid"));
+
+            // A photo taken at the size the page asks for goes up to the portal, its address back to the page.
+            string picture = jobs.Picture("j49.jpg", 1600, 1200);
+            Bridge(dispatch, "TakePhoto", new { Width = 640, Hieght = 480, IsCompression = true });
+            Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "上传成功！"));
+            Assert.Equal((640, 480), Uploaded(dispatch));
+            System.IO.File.Delete(picture);
         }
 
         /// <summary>An expert's app receiving a consultation: the invitation's join enters the
@@ -280,6 +285,15 @@ namespace Tests
             Type = "JoinConsultation", ApplyUserName = applicant.Split('@')[0], ApplyUserJid = applicant, DispatcherJid = dispatcher, ConsultationID = id,
             ConsultationPwd = "pw", VideoStartId = "V1", PatientInfo = BrinoVik.Http.Tools.StringtoBase64("{\"IsShowPatientInfo\":false}")
         });
+
+        /// <summary>The size of the picture last uploaded for the page (the address it was given,
+        /// OnPictureSelected), as the portal keeps it.</summary>
+        (int, int) Uploaded(MedWebView web)
+        {
+            string url = jobs.WebView(web).Scripts.Select(js => System.Text.RegularExpressions.Regex.Match(js, @"OnPictureSelected\('(.*)'\)")).Last(m => m.Success).Groups[1].Value;
+            SkiaSharp.SKImageInfo size = SkiaSharp.SKBitmap.DecodeBounds(System.IO.File.ReadAllBytes(System.IO.Path.Combine(jobs.Store.Folder, "files", new Uri(url).Segments[3].TrimEnd('/'))));
+            return (size.Width, size.Height);
+        }
 
         /// <summary>The JSON of the first command with that prefix the peer receives.</summary>
         JObject Command(Peer peer, string prefix)

@@ -169,8 +169,8 @@ namespace Android.Media
 		Rotate270 = 8,
 	}
 
-	// The orientation the image records (EXIF values, as Skia reads them); a file with none, and
-	// every other attribute, answers the caller's default.
+	// The orientation the image records (EXIF values, as Skia reads them; 1, normal, when it records
+	// none); a file that is no image, and every other attribute, answers the caller's default.
 	public partial class ExifInterface : Java.Lang.Object
 	{
 		public const string TagOrientation = "Orientation";

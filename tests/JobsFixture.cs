@@ -213,15 +213,20 @@ namespace Tests
         /// <summary>Holds a finger on the list's row of the item (its renderer's native row), a second after the last tap.</summary>
         public void LongPress(ListView list, object item)
         {
-            var cells = ((ITemplatedItemsView<Cell>)list).TemplatedItems;
+            // The rows the native list shows (a list of recycled cells makes its cells anew each
+            // time they are read, so the row is found from the native side).
             Android.Views.View row = null;
-            Assert.True(Pump(() => (row = (cells.OfType<ViewCell>().FirstOrDefault(c => c.BindingContext == item)?.View is View view
-                ? Platform.GetRenderer(view)?.View : null)) is { IsAttachedToWindow: true }), "no row shown for " + item);
+            Assert.True(Pump(() => (row = NativeViews(Platform.GetRenderer(list)?.View).FirstOrDefault(r => r is IVisualElementRenderer shown
+                && shown.Element.Parent is ViewCell cell && cell.BindingContext == item)) is { IsAttachedToWindow: true }), "no row shown for " + item);
             Pump(() => DateTime.UtcNow > lastTap.AddSeconds(1.1));
             lastTap = DateTime.UtcNow;
             row.PerformLongClick();
             Pump(() => true);
         }
+
+        static IEnumerable<Android.Views.View> NativeViews(Android.Views.View view) =>
+            view == null ? Enumerable.Empty<Android.Views.View>() : new[] { view }.Concat(view is Android.Views.ViewGroup group
+                ? Enumerable.Range(0, group.ChildCount).SelectMany(i => NativeViews(group.GetChildAt(i))) : Enumerable.Empty<Android.Views.View>());
 
         /// <summary>The native web view of the shown web view element (its renderer's).</summary>
         public Android.Webkit.WebView WebView(VisualElement web)

@@ -83,23 +83,42 @@ namespace Tests
         public void J40BrowseAReceivedCaseThenDeleteIt()
         {
             using var station = new Station();
-            TypicalCaseWareHouse cases = CaseLibrary("doctorj40");
+            TypicalCaseWareHouse cases = CaseLibrary("doctorj40", "Ward 5 only");
             Examination exam = Receive(cases, station, Exam("Li Si"));
             var list = jobs.Find<MedListView>(cases);
             MyPatientCheckModel row = UserAppVM.Instance.MyPatientChecks.Single(p => p.Guid == exam.Guid);
 
-            // The case opens on its study and images.
+            // The case opens on its study and images; an image opens in the viewer, marked with
+            // the doctor's watermark.
             Select(list, row);
             Assert.True(jobs.Pump(() => jobs.Shown is MyPatientInfoNativePage));
             Page page = jobs.Shown;
             foreach (string text in new[] { "Li Si", "52岁", "检查日期：2024-03-05", "镜下所见：Mucosa smooth", "镜下诊断：Chronic gastritis", "图像(2)" })
                 jobs.Find<Label>(page, l => l.Text == text);
+            Android.App.Activity viewer = null;
+            Action<Android.App.Activity> resumed = a => viewer = a as DicomPreviewActivity ?? viewer;
+            var host = (AndroidHost.Host)Android.App.Instrumentation.Host;
+            host.ActivityResumed += resumed;
+            try
+            {
+                jobs.Tap(jobs.Find<MedDicomPreviewView>(page, v => v.Path.EndsWith("/2.jpg")));
+                Assert.True(jobs.Pump(() => viewer != null));
+            }
+            finally
+            {
+                host.ActivityResumed -= resumed;
+            }
+            var shown = Newtonsoft.Json.Linq.JObject.Parse(viewer.Intent.GetStringExtra("ImageData"));
+            Assert.Equal(new[] { "1.jpg", "2.jpg" }, shown["Image_Info"].Select(i => Path.GetFileName((string)i["Image_filepath"])));
+            Assert.Equal("Ward 5 only", (string)shown["watermark"]);
+            Assert.Equal("2/2", viewer.FindViewById<Android.Widget.TextView>(Resource.Id.FrameNum).Text);
+            viewer.Finish();
             page.Navigation.PopAsync(false);
             Assert.True(jobs.Pump(() => jobs.Shown is MainPage));
 
             // A long press deletes it, once confirmed: the row, its records and its files.
             string folder = row.SaveFileDirectory;
-            list.FireLongTappedEvent(0, UserAppVM.Instance.MyPatientChecks.IndexOf(row));
+            jobs.LongPress(list, row);
             jobs.Answer(true);
             Assert.True(jobs.Pump(() => !UserAppVM.Instance.MyPatientChecks.Contains(row)));
             Assert.Empty(App.DBHelper.SelectTableData<M_MyPatientCheck>("select * from M_MyPatientCheck where Guid=?", exam.Guid));
@@ -223,7 +242,7 @@ namespace Tests
             Assert.True(jobs.Pump(() => shared.Count == 2));
 
             // A long press takes a case off the chat, once confirmed.
-            cases.FireLongTappedEvent(0, shared.IndexOf(shared.Single(p => p.PPIndex == "PP45a")));
+            jobs.LongPress(cases, shared.Single(p => p.PPIndex == "PP45a"));
             jobs.Answer(true);
             Assert.True(jobs.Pump(() => shared.Count == 1));
             Assert.Equal("PP45b", Assert.Single(Web.TalkPatients(jobs.Store, group.Jid)).PPIndex);
@@ -242,8 +261,7 @@ namespace Tests
         {
             jobs.Pump(() => DateTime.UtcNow > lastBridge.AddSeconds(1.1));
             lastBridge = DateTime.UtcNow;
-            web.MobileReceiveScriptMessage(JsonConvert.SerializeObject(new { MethodName = method, Parameters = parameters }));
-            jobs.Pump(() => true);
+            jobs.Script(web, JsonConvert.SerializeObject(new { MethodName = method, Parameters = parameters }));
         }
 
         /// <summary>The storage service, for what other people's clients do there.</summary>
@@ -292,9 +310,12 @@ namespace Tests
         /// Signs the doctor in with the case library as the home tab (their region's first module)
         /// and answers the library.
         /// </summary>
-        TypicalCaseWareHouse CaseLibrary(string doctor)
+        TypicalCaseWareHouse CaseLibrary(string doctor, string watermark = null)
         {
             jobs.Register(doctor, "pa55word");
+            // The share watermark, set earlier on another device.
+            if (watermark != null)
+                Service.AddVcardInformation(new VcardInformation { UserJID = doctor + "@localhost", NickName = doctor, Reserve4 = watermark });
             Web.JoinOrg(jobs.Store, doctor + "@localhost", "ORG-" + doctor, "R-" + doctor);
             Web.SetRegionModules(jobs.Store, "R-" + doctor, "TypicalCaseWareHouse", "My");
             MainPage main = jobs.LogIn(doctor, "pa55word");

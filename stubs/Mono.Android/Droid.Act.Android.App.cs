@@ -65,14 +65,22 @@ namespace Android.App
 
 		public bool IsFinishing { get; private set; }
 
-		// The layout resource or view last set; nothing is inflated.
+		// The layout resource or view last set; a layout is inflated when its views are all known.
 		public int ContentLayoutId { get; private set; }
 		public View ContentView { get; private set; }
 
 		public virtual void SetContentView (int layoutResID)
 		{
+			View inflated = null;
+			try {
+				inflated = LayoutInflater.From (this).Inflate (layoutResID, null);
+			} catch (InflateException) {
+			}
+			if (inflated != null)
+				SetContentView (inflated);
+			else
+				ContentView = null;
 			ContentLayoutId = layoutResID;
-			ContentView = null;
 		}
 
 		public virtual void SetContentView (View view)
@@ -84,8 +92,8 @@ namespace Android.App
 			decor.AddView (view);
 		}
 
-		// Only views of a content view set as a view can be found: a layout id inflates nothing,
-		// but a view of it looked up by its type is made then (once per id), blank.
+		// Only views of the content view can be found; a view of a layout that did not inflate,
+		// looked up by its type, is made then (once per id), blank.
 		public virtual View FindViewById (int id) => ContentView?.FindViewById (id);
 
 		public T FindViewById<T> (int id) where T : View

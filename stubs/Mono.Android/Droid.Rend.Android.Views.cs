@@ -6,7 +6,8 @@
 // a long click with no listener of its own asks its parents for a context menu (a list: its
 // item's long click). Nothing is drawn.
 // Inflating one of the app's layouts (Droid.Rend.Android.Content.cs) makes its views, of the
-// Android widget classes it names, with their ids, orientation and text.
+// Android widget classes it names (or the library classes it names in full, as AndroidX's), with
+// their ids, orientation and text.
 using System;
 using System.Collections.Generic;
 using System.Xml.Linq;
@@ -139,7 +140,8 @@ namespace Android.Views
 
 			View Make (XElement element)
 			{
-				Type type = typeof (View).Assembly.GetType ("Android.Widget." + element.Name.LocalName) ?? typeof (View).Assembly.GetType ("Android.Views." + element.Name.LocalName);
+				Type type = typeof (View).Assembly.GetType ("Android.Widget." + element.Name.LocalName) ?? typeof (View).Assembly.GetType ("Android.Views." + element.Name.LocalName)
+					?? typeof (View).Assembly.GetType (element.Name.LocalName, false, true);
 				if (type == null)
 					throw new InflateException ("no view class " + element.Name.LocalName);
 				var view = (View) Activator.CreateInstance (type, context);

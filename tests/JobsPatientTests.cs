@@ -28,7 +28,8 @@ namespace Tests
     /// J42's menu (LocalMyPatientView is shown only in MyPatientsView's LAN edition, which
     /// PatientMorePage hosts, opened only by WorkSpaceView, which nothing opens) or J43's list
     /// (GetPatientInfoPath is asked only by WorkSpaceView and by TypicalCaseWareHouse's cloud-list
-    /// handlers, which nothing shown calls).
+    /// handlers, which nothing shown calls) or the record's ECG and PACS (ShowMyPatientInfo's
+    /// btnECG_Clicked and btnPacs_Clicked, which nothing calls).
     /// </summary>
     [Collection("Jobs")]
     public class JobsPatientTests : IDisposable

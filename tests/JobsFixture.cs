@@ -216,15 +216,20 @@ namespace Tests
         /// <summary>Holds a finger on the list's row of the item (its renderer's native row), a second after the last tap was handled.</summary>
         public void LongPress(ListView list, object item)
         {
-            var cells = ((ITemplatedItemsView<Cell>)list).TemplatedItems;
+            // The rows the native list shows (a list of recycled cells makes its cells anew each
+            // time they are read, so the row is found from the native side).
             Android.Views.View row = null;
-            Assert.True(Pump(() => (row = (cells.OfType<ViewCell>().FirstOrDefault(c => c.BindingContext == item)?.View is View view
-                ? Platform.GetRenderer(view)?.View : null)) is { IsAttachedToWindow: true }), "no row shown for " + item);
+            Assert.True(Pump(() => (row = NativeViews(Platform.GetRenderer(list)?.View).FirstOrDefault(r => r is IVisualElementRenderer shown
+                && shown.Element.Parent is ViewCell cell && cell.BindingContext == item)) is { IsAttachedToWindow: true }), "no row shown for " + item);
             Pump(() => DateTime.UtcNow > lastTap.AddSeconds(1.1));
             row.PerformLongClick();
             Pump(() => true);
             lastTap = DateTime.UtcNow;
         }
+
+        static IEnumerable<Android.Views.View> NativeViews(Android.Views.View view) =>
+            view == null ? Enumerable.Empty<Android.Views.View>() : new[] { view }.Concat(view is Android.Views.ViewGroup group
+                ? Enumerable.Range(0, group.ChildCount).SelectMany(i => NativeViews(group.GetChildAt(i))) : Enumerable.Empty<Android.Views.View>());
 
         /// <summary>The native web view of the shown web view element (its renderer's).</summary>
         public Android.Webkit.WebView WebView(VisualElement web)
@@ -247,6 +252,22 @@ namespace Tests
 
         /// <summary>The XMPP server the storage stand-in runs (stopped and started by a test).</summary>
         public ProsodyHost Prosody => server.Services.GetServices<Microsoft.Extensions.Hosting.IHostedService>().OfType<ProsodyHost>().Single();
+
+        /// <summary>Puts a JPEG picture of that size in the device storage's Pictures/, the newest
+        /// there (the photo the media picker gives); answers its path.</summary>
+        public string Picture(string name, int width, int height)
+        {
+            string pictures = Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures).Path;
+            Directory.CreateDirectory(pictures);
+            string path = Path.Combine(pictures, name);
+            using (var picture = new SkiaSharp.SKBitmap(width, height))
+            {
+                picture.Erase(SkiaSharp.SKColors.SteelBlue);
+                File.WriteAllBytes(path, picture.Encode(SkiaSharp.SKEncodedImageFormat.Jpeg, 90).ToArray());
+            }
+            File.SetLastWriteTimeUtc(path, DateTime.UtcNow);
+            return path;
+        }
 
         public void Dispose()
         {

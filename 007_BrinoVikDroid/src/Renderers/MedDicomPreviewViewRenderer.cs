@@ -43,26 +43,26 @@ namespace BrinoVik.Droid.Renderers
                 imageView.SetBackgroundColor(Color.Black);
                 SetNativeControl(imageView);
                 // Decoding runs on a worker thread, and the bitmap is set back on the main thread.
-                // The thread is given the element: the renderer may be disposed (its page closed,
-                // Element cleared) while it runs.
-                var element = Element;
-                var thread = new System.Threading.Thread(() => UpdateImage(element));
+                // The thread keeps its element and view: the page may close (and this renderer let
+                // go of them) before it is done.
+                MedDicomPreviewView element = Element;
+                var thread = new System.Threading.Thread(() => UpdateImage(element, imageView));
                 thread.Start();
             }
         }
 
-        public async void UpdateImage(MedDicomPreviewView element)
+        public async void UpdateImage(MedDicomPreviewView element, ImageView control)
         {
             if (!string.IsNullOrEmpty(element.Path))
             {
                 if (element.Path.Equals("tianjia.png"))
                 {
-                    Control.SetScaleType(ImageView.ScaleType.FitXy);
-                    Control.SetImageResource(Resource.Drawable.tianjia);
+                    control.SetScaleType(ImageView.ScaleType.FitXy);
+                    control.SetImageResource(Resource.Drawable.tianjia);
                 }
                 else
                 {
-                    Control.SetScaleType(ImageView.ScaleType.FitCenter);
+                    control.SetScaleType(ImageView.ScaleType.FitCenter);
                     // This first pass reads only the image bounds and allocates no pixels, so a
                     // sample size can be chosen before the real decode.
                     var options = new BitmapFactory.Options {InJustDecodeBounds = true};
@@ -76,7 +76,7 @@ namespace BrinoVik.Droid.Renderers
                     var bitmap = await BitmapFactory.DecodeFileAsync(element.Path, options);
                     Device.BeginInvokeOnMainThread(() =>
                     {
-                        Control.SetImageBitmap(bitmap);
+                        control.SetImageBitmap(bitmap);
                     });
                 }
             }

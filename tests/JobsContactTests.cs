@@ -96,7 +96,9 @@ namespace Tests
 
             Entry search = jobs.Find<Entry>(jobs.Shown, e => e.Placeholder == "请输入要搜索的账号");
             search.Text = "zhou";
-            ((IEntryController)search).SendCompleted();
+            // The keyboard's search key, on the box's native editor.
+            var editor = ((Xamarin.Forms.Platform.Android.EntryRenderer)Xamarin.Forms.Platform.Android.Platform.GetRenderer(search)).Control;
+            editor.OnEditorAction(Android.Views.InputMethods.ImeAction.Search);
             MedListView found = jobs.Find<MedListView>(jobs.Shown, l => l.ItemsSource != null);
             Select(found, Assert.Single(found.ItemsSource.Cast<MappingAndVcard>(), m => m.Vcard.UserJID == peer.Jid));
             Assert.True(jobs.Pump(() => jobs.Shown is SearchFriendInfoPage));
@@ -126,7 +128,7 @@ namespace Tests
             MainPage main = jobs.LogIn("doctorj25a", Password);
             Assert.True(jobs.Pump(() => UserAppVM.Instance.NickName == "Dr. Qian"));
             jobs.Tap(jobs.Find<MedTabView>(main, t => t.LblTitle.Text == "信息"));
-            main.TopTitle.ImgMore.MenuItemClick("添加好友");
+            jobs.Menu(main, "添加好友");
             Assert.True(jobs.Pump(() => jobs.Shown is AddFriendPage));
             jobs.Tap(jobs.Shown, "我的二维码");
             var card = Assert.IsType<ShowBarcodePage>(Popup());
@@ -140,7 +142,7 @@ namespace Tests
             using var shown = new Peer(jobs, "doctorj25a", Password, false);
             main = (MainPage)jobs.Shown;
             jobs.Tap(jobs.Find<MedTabView>(main, t => t.LblTitle.Text == "信息"));
-            main.TopTitle.ImgMore.MenuItemClick("添加好友");
+            jobs.Menu(main, "添加好友");
             Assert.True(jobs.Pump(() => jobs.Shown is AddFriendPage));
             jobs.Tap(jobs.Shown, "扫一扫添加好友");
             Camera(code);
@@ -220,10 +222,10 @@ namespace Tests
             Befriend("doctorj27", peer);
             MainPage main = jobs.LogIn("doctorj27", Password);
             MedListView list = jobs.Find<MedListView>(Contacts(main));
-            Assert.True(jobs.Pump(() => Friend(list, "D", peer.Jid) != null), "no friend under D");
+            MedFriend friend = null;
+            Assert.True(jobs.Pump(() => (friend = Friend(list, "D", peer.Jid)) != null), "no friend under D");
 
-            // The platform's long press on the row under the first letter's header.
-            list.FireLongTappedEvent(0, 1);
+            jobs.LongPress(list, friend);
             jobs.Answer(true);
 
             Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "删除成功！"));

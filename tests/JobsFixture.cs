@@ -210,13 +210,14 @@ namespace Tests
             Pump(() => true);
         }
 
-        /// <summary>Holds a finger on the list's row of the item (its renderer's native row), a second after the last tap.</summary>
+        /// <summary>Holds a finger on the list's row of the item (the row of its renderer's native list
+        /// that shows the item's cell), a second after the last tap.</summary>
         public void LongPress(ListView list, object item)
         {
-            var cells = ((ITemplatedItemsView<Cell>)list).TemplatedItems;
             Android.Views.View row = null;
-            Assert.True(Pump(() => (row = (cells.OfType<ViewCell>().FirstOrDefault(c => c.BindingContext == item)?.View is View view
-                ? Platform.GetRenderer(view)?.View : null)) is { IsAttachedToWindow: true }), "no row shown for " + item);
+            Assert.True(Pump(() => (row = Platform.GetRenderer(list) is ListViewRenderer { Control: { } native }
+                ? Enumerable.Range(0, native.ChildCount).Select(native.GetChildAt).FirstOrDefault(r => r is Android.Views.ViewGroup { ChildCount: > 0 } g
+                    && (g.GetChildAt(0) as IVisualElementRenderer)?.Element?.BindingContext == item) : null) is { IsAttachedToWindow: true }), "no row shown for " + item);
             Pump(() => DateTime.UtcNow > lastTap.AddSeconds(1.1));
             lastTap = DateTime.UtcNow;
             row.PerformLongClick();
@@ -239,6 +240,16 @@ namespace Tests
         public void Script(VisualElement web, string message)
         {
             WebView(web).CallJavascriptInterface("MobileNa", "call", message);
+            Pump(() => true);
+        }
+
+        /// <summary>Taps the main page's "+" (its title bar's end) and the item of the drop-down menu its renderer shows.</summary>
+        public void Menu(MainPage main, string item)
+        {
+            Tap(main.TopTitle.EndStack);
+            Com.Lansaren.Medtitlepopup.TitlePopup menu = null;
+            Assert.True(Pump(() => (menu = Com.Lansaren.Medtitlepopup.TitlePopup.Shown.LastOrDefault(p => p.IsShowing)) != null), "no menu shown");
+            menu.Press(item);
             Pump(() => true);
         }
 

@@ -46,7 +46,7 @@ namespace Tests
             MainPage main = jobs.LogIn("doctorj31", "pa55word");
             OpenContacts(main);
 
-            main.TopTitle.ImgMore.MenuItemClick("发起群聊");
+            jobs.Menu(main, "发起群聊");
             Assert.True(jobs.Pump(() => jobs.Shown is SelectManyFriend));
             Page select = jobs.Shown;
             jobs.Find<Entry>(select, e => e.Placeholder == "请输入讨论名称").Text = "Ward 3";
@@ -68,7 +68,7 @@ namespace Tests
             // What the doctor writes there reaches the members, and the group's log.
             var chat = (NChatPage)jobs.Shown;
             chat.sendContent.Text = "Rounds at nine";
-            jobs.Find<MedSendButton>(chat, b => b.Text == "发送").SendMessage();
+            jobs.Tap(jobs.Find<MedSendButton>(chat, b => b.Text == "发送"));
             foreach (Peer peer in new[] { anna, ben })
                 Assert.True(jobs.Pump(() => peer.Messages.Any(m => m.Type == MessageType.groupchat && m.From.Bare == room && m.Body == "MESSAGE_Rounds at nine")));
             lock (jobs.Store)

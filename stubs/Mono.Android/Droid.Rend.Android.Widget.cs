@@ -1,14 +1,22 @@
-// Stand-in for the Android host (Mono.Android): the list members the Forms renderers run on.
-// A list view shows its adapter's rows as its children, all of them (nothing is scrolled), and
-// lays them out again, on the main queue, when the adapter's data change. A long click on a row is
-// the list's item long click, with the row's position and its adapter's id.
+// Stand-in for the Android host (Mono.Android): the list and editor members the Forms renderers
+// run on. A list view shows its adapter's rows as its children, all of them (nothing is
+// scrolled), and lays them out again, on the main queue, when the adapter's data change. A long
+// click on a row is the list's item long click, with the row's position and its adapter's id. An
+// editor's action key (the input method's search, done...) goes to its editor action listeners.
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
 using Android.Views;
+using Android.Views.InputMethods;
 
 namespace Android.Widget
 {
+	public partial class TextView
+	{
+		public virtual void OnEditorAction (ImeAction actionCode)
+			=> EditorAction?.Invoke (this, new EditorActionEventArgs (true, actionCode, null));
+	}
+
 	public partial interface IListAdapter : IJavaObject, Java.Interop.IJavaPeerable
 	{
 		int Count { get; }

@@ -90,7 +90,7 @@ namespace Tests
 
             // A long press deletes it, once confirmed: the row, its records and its files.
             string folder = row.SaveFileDirectory;
-            list.FireLongTappedEvent(0, UserAppVM.Instance.MyPatientChecks.IndexOf(row));
+            jobs.LongPress(list, row);
             jobs.Answer(true);
             Assert.True(jobs.Pump(() => !UserAppVM.Instance.MyPatientChecks.Contains(row)));
             Assert.Empty(App.DBHelper.SelectTableData<M_MyPatientCheck>("select * from M_MyPatientCheck where Guid=?", exam.Guid));
@@ -150,7 +150,7 @@ namespace Tests
             Assert.True(jobs.Pump(() => shared.Count == 2));
 
             // A long press takes a case off the chat, once confirmed.
-            cases.FireLongTappedEvent(0, shared.IndexOf(shared.Single(p => p.PPIndex == "PP45a")));
+            jobs.LongPress(cases, shared.Single(p => p.PPIndex == "PP45a"));
             jobs.Answer(true);
             Assert.True(jobs.Pump(() => shared.Count == 1));
             Assert.Equal("PP45b", Assert.Single(Web.TalkPatients(jobs.Store, group.Jid)).PPIndex);

@@ -186,26 +186,17 @@ namespace Tests
             Assert.Equal("/ConsultationAssignPath", jobs.Find<MedWebView>(jobs.Shown).Uri.AbsolutePath);
         }
 
-        /// <summary>Instant consultation from the "+" menu joins the room by number; a workstation's
-        /// YunXin meeting code invites a contact, whose app takes a YunXin account from the portal
-        /// when they accept.</summary>
+        /// <summary>A workstation's YunXin meeting code invites a contact, whose app takes a YunXin
+        /// account from the portal when they accept. Joining an instant consultation by number
+        /// (JoinConsultationPage) has no path on Android: the "+" menu its renderer shows has four
+        /// items (发起群聊, 添加好友, 我的二维码, 加入会议), none 即时会诊.</summary>
         [ProsodyFact]
-        public void J51InstantConsultationAndYunXinInvitation()
+        public void J51YunXinMeetingCodeInvitesAContact()
         {
             using Peer colleague = jobs.Peer("colleaguej51", "pa55word");
             jobs.Register("doctorj51", "pa55word");
             Service.AddUserToCatalogBackModel("doctorj51@localhost", colleague.Jid, "U", "我的好友");
             MainPage main = jobs.LogIn("doctorj51", "pa55word");
-
-            main.TopTitle.ImgMore.MenuItemClick("即时会诊");
-            Assert.True(jobs.Pump(() => jobs.Shown is JoinConsultationPage));
-            Page join = jobs.Shown;
-            jobs.Find<Entry>(join, e => e.Placeholder == "请输入会诊号").Text = "51001";
-            jobs.Find<Entry>(join, e => e.Placeholder == "请输入会诊密码").Text = "pw51";
-            List<string> joined = Raised(h => App.JoinYunWuMeetEvent += h, h => App.JoinYunWuMeetEvent -= h,
-                () => jobs.Tap(jobs.Find<Button>(join, b => b.Text == "加入会诊")));
-            Assert.Equal(new[] { "51001", "pw51" }, joined.Take(2));
-            join.Navigation.PopAsync();
 
             // The contacts are loaded where the user sees them.
             jobs.Tap(main, "信息");
@@ -380,8 +371,7 @@ namespace Tests
         {
             jobs.Pump(() => DateTime.UtcNow > lastBridge.AddSeconds(1.1));
             lastBridge = DateTime.UtcNow;
-            web.MobileReceiveScriptMessage(JsonConvert.SerializeObject(new { MethodName = method, Parameters = parameters ?? new { } }));
-            jobs.Pump(() => true);
+            jobs.Script(web, JsonConvert.SerializeObject(new { MethodName = method, Parameters = parameters ?? new { } }));
         }
     }
 }

@@ -72,7 +72,7 @@ namespace Tests
         }
 
         /// <summary>From the consultation tasks page: a task is allocated to an expert, one is refused
-        /// back to its dispatcher, one begins (the video meeting is joined).</summary>
+        /// back to its dispatcher, one begins (the video meeting is joined); a photo goes up.</summary>
         [ProsodyFact]
         public void J48ConsultationTasksAllocateRefuseAndBegin()
         {
@@ -96,6 +96,13 @@ namespace Tests
             List<string> joined = Raised(h => App.JoinYunWuMeetEvent += h, h => App.JoinYunWuMeetEvent -= h,
                 () => Bridge(tasks, "ConsultationBegins", new { ConsultationCMD = Task("48003", expert.Jid, dispatcher.Jid) }));
             Assert.Equal(new[] { "48003", "pw", "V1", "True", "True", expert.Jid, "48003" }, joined.Take(7));
+
+            // The page's photo: the picture picked, fitted in 1024x768, goes up to the portal and its address back to the page.
+            string picture = jobs.Picture("j48.jpg", 1600, 1200);
+            Bridge(tasks, "SelectPhoto");
+            Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "上传成功！"));
+            Assert.Equal((1024, 768), Uploaded(tasks));
+            System.IO.File.Delete(picture);
         }
 
         /// <summary>From the consultation tasks page, the page's scans: a training workstation gets
@@ -120,7 +127,7 @@ namespace Tests
         }
 
         /// <summary>The dispatch page allocates a consultation to an expert (their app's invitation is
-        /// ConsultationInvitationJoinsOrAnswersTheApplicant).</summary>
+        /// ConsultationInvitationJoinsOrAnswersTheApplicant), and a photo goes up.</summary>
         [ProsodyFact]
         public void J49DispatchAllocatesToAnExpert()
         {
@@ -134,6 +141,13 @@ namespace Tests
 
             Bridge(dispatch, "AllocationConsultation", new { ToUserJid = expert.Jid, ConsultationCMD = Task("49001", "applyj49@localhost", "doctorj49@localhost") });
             Assert.Equal(("JoinConsultation", "49001", "doctorj49@localhost"), Fields(Command(expert, "MedCareMessage_"), "Type", "ConsultationID", "DispatcherJid"));
+
+            // A photo taken at the size the page asks for goes up to the portal, its address back to the page.
+            string picture = jobs.Picture("j49.jpg", 1600, 1200);
+            Bridge(dispatch, "TakePhoto", new { Width = 640, Hieght = 480, IsCompression = true });
+            Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "上传成功！"));
+            Assert.Equal((640, 480), Uploaded(dispatch));
+            System.IO.File.Delete(picture);
         }
 
         /// <summary>An expert's app receiving a consultation: the invitation's join enters the
@@ -186,26 +200,17 @@ namespace Tests
             Assert.Equal("/ConsultationAssignPath", jobs.Find<MedWebView>(jobs.Shown).Uri.AbsolutePath);
         }
 
-        /// <summary>Instant consultation from the "+" menu joins the room by number; a workstation's
-        /// YunXin meeting code invites a contact, whose app takes a YunXin account from the portal
-        /// when they accept.</summary>
+        /// <summary>A workstation's YunXin meeting code invites a contact, whose app takes a YunXin
+        /// account from the portal when they accept. Joining an instant consultation by number
+        /// (JoinConsultationPage) has no path on Android: the "+" menu its renderer shows has four
+        /// items (发起群聊, 添加好友, 我的二维码, 加入会议), none 即时会诊.</summary>
         [ProsodyFact]
-        public void J51InstantConsultationAndYunXinInvitation()
+        public void J51YunXinMeetingCodeInvitesAContact()
         {
             using Peer colleague = jobs.Peer("colleaguej51", "pa55word");
             jobs.Register("doctorj51", "pa55word");
             Service.AddUserToCatalogBackModel("doctorj51@localhost", colleague.Jid, "U", "我的好友");
             MainPage main = jobs.LogIn("doctorj51", "pa55word");
-
-            main.TopTitle.ImgMore.MenuItemClick("即时会诊");
-            Assert.True(jobs.Pump(() => jobs.Shown is JoinConsultationPage));
-            Page join = jobs.Shown;
-            jobs.Find<Entry>(join, e => e.Placeholder == "请输入会诊号").Text = "51001";
-            jobs.Find<Entry>(join, e => e.Placeholder == "请输入会诊密码").Text = "pw51";
-            List<string> joined = Raised(h => App.JoinYunWuMeetEvent += h, h => App.JoinYunWuMeetEvent -= h,
-                () => jobs.Tap(jobs.Find<Button>(join, b => b.Text == "加入会诊")));
-            Assert.Equal(new[] { "51001", "pw51" }, joined.Take(2));
-            join.Navigation.PopAsync();
 
             // The contacts are loaded where the user sees them.
             jobs.Tap(main, "信息");
@@ -271,6 +276,15 @@ namespace Tests
             Type = "JoinConsultation", ApplyUserName = applicant.Split('@')[0], ApplyUserJid = applicant, DispatcherJid = dispatcher, ConsultationID = id,
             ConsultationPwd = "pw", VideoStartId = "V1", PatientInfo = BrinoVik.Http.Tools.StringtoBase64("{\"IsShowPatientInfo\":false}")
         });
+
+        /// <summary>The size of the picture last uploaded for the page (the address it was given,
+        /// OnPictureSelected), as the portal keeps it.</summary>
+        (int, int) Uploaded(MedWebView web)
+        {
+            string url = jobs.WebView(web).Scripts.Select(js => System.Text.RegularExpressions.Regex.Match(js, @"OnPictureSelected\('(.*)'\)")).Last(m => m.Success).Groups[1].Value;
+            SkiaSharp.SKImageInfo size = SkiaSharp.SKBitmap.DecodeBounds(System.IO.File.ReadAllBytes(System.IO.Path.Combine(jobs.Store.Folder, "files", new Uri(url).Segments[3].TrimEnd('/'))));
+            return (size.Width, size.Height);
+        }
 
         /// <summary>The JSON of the first command with that prefix the peer receives.</summary>
         JObject Command(Peer peer, string prefix)
@@ -379,9 +393,8 @@ namespace Tests
         void Bridge(MedWebView web, string method, object parameters = null)
         {
             jobs.Pump(() => DateTime.UtcNow > lastBridge.AddSeconds(1.1));
+            jobs.Script(web, JsonConvert.SerializeObject(new { MethodName = method, Parameters = parameters ?? new { } }));
             lastBridge = DateTime.UtcNow;
-            web.MobileReceiveScriptMessage(JsonConvert.SerializeObject(new { MethodName = method, Parameters = parameters ?? new { } }));
-            jobs.Pump(() => true);
         }
     }
 }

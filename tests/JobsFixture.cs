@@ -138,9 +138,11 @@ namespace Tests
                 return Store.Data.Vcards.Any(v => v.UserJID == jid);
         }
 
-        /// <summary>Logs out as the app does (its SwitchUser), back to a Login page.</summary>
+        /// <summary>Logs out as the app does (its SwitchUser, from the main thread as its button
+        /// calls it: what it awaits goes on on the main loop), back to a Login page.</summary>
         public void LogOut()
         {
+            Looper.PrepareMainLooper();
             App.SwitchUser();
             Assert.True(Pump(() => Shown is Login), "no Login page after logging out");
         }
@@ -170,8 +172,9 @@ namespace Tests
             Tap(Find<Element>(root, v => (v as Label)?.Text == text || (v as Button)?.Text == text));
 
         /// <summary>
-        /// Taps the view as a finger would, a second after the last tap (the app takes quicker taps
-        /// for a repeated one, ButtonHelp.isFastClick): a check box is toggled, a button clicked
+        /// Taps the view as a finger would, a second after the last tap was handled (the app takes
+        /// quicker taps for a repeated one, ButtonHelp.isFastClick, timed from its handler): a
+        /// check box is toggled, a button clicked
         /// (touched down and up on its renderer's native button when it has one), else the nearest
         /// view up from it with a tap recognizer is tapped; then runs what that posted to the main
         /// loop.
@@ -179,7 +182,6 @@ namespace Tests
         public void Tap(Element e)
         {
             Pump(() => DateTime.UtcNow > lastTap.AddSeconds(1.1));
-            lastTap = DateTime.UtcNow;
             if (e is CheckBox box)
                 box.IsChecked = !box.IsChecked;
             else if (e is Button button)
@@ -199,6 +201,7 @@ namespace Tests
                 ((View)e).GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped((View)e);
             }
             Pump(() => true);
+            lastTap = DateTime.UtcNow;
         }
 
         /// <summary>Waits for the dialog the app shows (a Forms alert) and answers it as the user taps.</summary>
@@ -210,18 +213,23 @@ namespace Tests
             Pump(() => true);
         }
 
-        /// <summary>Holds a finger on the list's row of the item (its renderer's native row), a second after the last tap.</summary>
+        /// <summary>Holds a finger on the list's row of the item (its renderer's native row), a second after the last tap was handled.</summary>
         public void LongPress(ListView list, object item)
         {
-            var cells = ((ITemplatedItemsView<Cell>)list).TemplatedItems;
+            // The rows the native list shows (a list of recycled cells makes its cells anew each
+            // time they are read, so the row is found from the native side).
             Android.Views.View row = null;
-            Assert.True(Pump(() => (row = (cells.OfType<ViewCell>().FirstOrDefault(c => c.BindingContext == item)?.View is View view
-                ? Platform.GetRenderer(view)?.View : null)) is { IsAttachedToWindow: true }), "no row shown for " + item);
+            Assert.True(Pump(() => (row = NativeViews(Platform.GetRenderer(list)?.View).FirstOrDefault(r => r is IVisualElementRenderer shown
+                && shown.Element.Parent is ViewCell cell && cell.BindingContext == item)) is { IsAttachedToWindow: true }), "no row shown for " + item);
             Pump(() => DateTime.UtcNow > lastTap.AddSeconds(1.1));
-            lastTap = DateTime.UtcNow;
             row.PerformLongClick();
             Pump(() => true);
+            lastTap = DateTime.UtcNow;
         }
+
+        static IEnumerable<Android.Views.View> NativeViews(Android.Views.View view) =>
+            view == null ? Enumerable.Empty<Android.Views.View>() : new[] { view }.Concat(view is Android.Views.ViewGroup group
+                ? Enumerable.Range(0, group.ChildCount).SelectMany(i => NativeViews(group.GetChildAt(i))) : Enumerable.Empty<Android.Views.View>());
 
         /// <summary>The native web view of the shown web view element (its renderer's).</summary>
         public Android.Webkit.WebView WebView(VisualElement web)
@@ -242,8 +250,34 @@ namespace Tests
             Pump(() => true);
         }
 
+        /// <summary>Taps the main page's "+" (its title bar's end) and the item of the drop-down menu its renderer shows.</summary>
+        public void Menu(MainPage main, string item)
+        {
+            Tap(main.TopTitle.EndStack);
+            Com.Lansaren.Medtitlepopup.TitlePopup menu = null;
+            Assert.True(Pump(() => (menu = Com.Lansaren.Medtitlepopup.TitlePopup.Shown.LastOrDefault(p => p.IsShowing)) != null), "no menu shown");
+            menu.Press(item);
+            Pump(() => true);
+        }
+
         /// <summary>The XMPP server the storage stand-in runs (stopped and started by a test).</summary>
         public ProsodyHost Prosody => server.Services.GetServices<Microsoft.Extensions.Hosting.IHostedService>().OfType<ProsodyHost>().Single();
+
+        /// <summary>Puts a JPEG picture of that size in the device storage's Pictures/, the newest
+        /// there (the photo the media picker gives); answers its path.</summary>
+        public string Picture(string name, int width, int height)
+        {
+            string pictures = Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures).Path;
+            Directory.CreateDirectory(pictures);
+            string path = Path.Combine(pictures, name);
+            using (var picture = new SkiaSharp.SKBitmap(width, height))
+            {
+                picture.Erase(SkiaSharp.SKColors.SteelBlue);
+                File.WriteAllBytes(path, picture.Encode(SkiaSharp.SKEncodedImageFormat.Jpeg, 90).ToArray());
+            }
+            File.SetLastWriteTimeUtc(path, DateTime.UtcNow);
+            return path;
+        }
 
         public void Dispose()
         {
@@ -252,9 +286,11 @@ namespace Tests
             if (UserAppVM.Instance.LoginState)
                 LogOut();
             WorkSpace.Instance.CloseXmppConnect();
-            // As at the end of the process: the next start gets a fresh login form.
+            // As at the end of the process: the next start gets a fresh login form, and the main
+            // loop ends with the work still queued (the app's timers).
             LoginVM.InstanceNull();
             App.DBHelper = null;
+            Looper.MainLooper.Quit();
             // This thread stops being the main thread: what the server posts must not wait for it.
             SynchronizationContext.SetSynchronizationContext(runner);
             server.StopAsync().GetAwaiter().GetResult();

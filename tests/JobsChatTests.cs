@@ -132,12 +132,7 @@ namespace Tests
         {
             using Peer peer = jobs.Peer("peerj30m", Password);
             NChatPage chat = OpenChat("doctorj30m", peer, "MESSAGE_把片子和报告发我看看");
-            string picture = Device("Pictures", "ct30.jpg"), download = Device("Download", "report30.pdf");
-            using (var ct = new SKBitmap(2000, 1500))
-            {
-                ct.Erase(SKColors.DarkGray);
-                File.WriteAllBytes(picture, ct.Encode(SKEncodedImageFormat.Jpeg, 90).ToArray());
-            }
+            string picture = jobs.Picture("ct30.jpg", 2000, 1500), download = Device("Download", "report30.pdf");
             byte[] report = Encoding.UTF8.GetBytes("检验报告 J30");
             File.WriteAllBytes(download, report);
 

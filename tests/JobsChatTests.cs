@@ -7,20 +7,19 @@ using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
 using agsXMPP.LansaRen;
-using Android.Views;
-using Com.Lansaren.Chat;
-using Java.Interop;
 using agsXMPP.protocol.client;
+using Android.Views;
 using BrinoVik;
 using BrinoVik.DataBase;
 using BrinoVik.Droid;
 using BrinoVik.Droid.YunWuService;
-using AlertDialog = Android.App.AlertDialog;
 using BrinoVik.MedService;
 using BrinoVik.Model;
 using BrinoVik.UserControls;
 using BrinoVik.ViewModel;
+using Com.Lansaren.Chat;
 using IMStorageService;
+using Java.Interop;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using ObdaTra.IMService;
@@ -28,6 +27,7 @@ using SkiaSharp;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
+using AlertDialog = Android.App.AlertDialog;
 
 namespace Tests
 {

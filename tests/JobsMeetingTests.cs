@@ -390,18 +390,19 @@ namespace Tests
             Assert.True(jobs.Pump(() => Logs().Any(l => l.ID == earlier.ID)));
             Assert.Single(App.DBHelper.SelectTableData<M_IMWorkLOG>("select * from M_IMWorkLOG where ID=?", earlier.ID));
 
-            // A photo log: the picture the page took goes up as a file, then as a log.
-            string photo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "worklog63.jpg");
-            System.IO.File.WriteAllBytes(photo, Enumerable.Range(0, 3000).Select(i => (byte)i).ToArray());
-            App.SaveWorkLogFile("PHOTO", photo, "0");
+            // A photo log: the photo icon picks the newest picture of the gallery; its compressed
+            // copy goes up as a file, then as a log.
+            string picture = jobs.Picture("worklog63.jpg", 1600, 1200);
+            jobs.Tap(jobs.Find<Image>(jobs.Shown, i => (i.Source as FileImageSource)?.File == "tupian.png"));
             ObdaTra.IMService.IMWorkLOG stored = null;
             Assert.True(jobs.Pump(() => (stored = StoredLogs().FirstOrDefault(l => l.MsgBody.StartsWith("PHOTO_"))) != null));
             JObject body = JObject.Parse(stored.MsgBody.Substring("PHOTO_".Length));
-            Assert.Equal(("worklog63", ".jpg"), ((string)body["name"], (string)body["SuffixName"]));
-            lock (jobs.Store)
-                Assert.Contains(jobs.Store.Data.Files, f => f.ID.ToString() == (string)body["id"] && f.FileName == "worklog63.jpg");
             Assert.True(jobs.Pump(() => Logs().Any(l => l.ID == stored.ID)));
-            Assert.Equal(photo, Assert.Single(App.DBHelper.SelectTableData<M_IMWorkLOG>("select * from M_IMWorkLOG where ID=?", stored.ID)).LocalUrl);
+            string copy = Assert.Single(App.DBHelper.SelectTableData<M_IMWorkLOG>("select * from M_IMWorkLOG where ID=?", stored.ID)).LocalUrl;
+            Assert.NotEqual(picture, copy);
+            Assert.Equal((System.IO.Path.GetFileNameWithoutExtension(copy), ".jpg"), ((string)body["name"], (string)body["SuffixName"]));
+            lock (jobs.Store)
+                Assert.Contains(jobs.Store.Data.Files, f => f.ID.ToString() == (string)body["id"] && f.FileName == System.IO.Path.GetFileName(copy));
 
             // A long press on its row deletes a log, once confirmed.
             jobs.LongPress(list, Logs().Single(l => l.ID == earlier.ID));
@@ -410,7 +411,7 @@ namespace Tests
             Assert.Equal("T", StoredLogs(true).Single(l => l.ID == earlier.ID).Deleted);
             Assert.DoesNotContain(Logs(), l => l.ID == earlier.ID);
             Assert.Empty(App.DBHelper.SelectTableData<M_IMWorkLOG>("select * from M_IMWorkLOG where ID=?", earlier.ID));
-            System.IO.File.Delete(photo);
+            System.IO.File.Delete(picture);
         }
 
         /// <summary>The peer makes the group's chat room and is in it.</summary>

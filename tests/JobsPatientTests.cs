@@ -261,8 +261,8 @@ namespace Tests
         void Bridge(MedWebView web, string method, object parameters)
         {
             jobs.Pump(() => DateTime.UtcNow > lastBridge.AddSeconds(1.1));
-            lastBridge = DateTime.UtcNow;
             jobs.Script(web, JsonConvert.SerializeObject(new { MethodName = method, Parameters = parameters }));
+            lastBridge = DateTime.UtcNow;
         }
 
         /// <summary>The storage service, for what other people's clients do there.</summary>

@@ -250,6 +250,16 @@ namespace Tests
             Pump(() => true);
         }
 
+        /// <summary>Taps the main page's "+" (its title bar's end) and the item of the drop-down menu its renderer shows.</summary>
+        public void Menu(MainPage main, string item)
+        {
+            Tap(main.TopTitle.EndStack);
+            Com.Lansaren.Medtitlepopup.TitlePopup menu = null;
+            Assert.True(Pump(() => (menu = Com.Lansaren.Medtitlepopup.TitlePopup.Shown.LastOrDefault(p => p.IsShowing)) != null), "no menu shown");
+            menu.Press(item);
+            Pump(() => true);
+        }
+
         /// <summary>The XMPP server the storage stand-in runs (stopped and started by a test).</summary>
         public ProsodyHost Prosody => server.Services.GetServices<Microsoft.Extensions.Hosting.IHostedService>().OfType<ProsodyHost>().Single();
 

@@ -12,6 +12,7 @@ using Android.Views;
 using BrinoVik;
 using BrinoVik.DataBase;
 using BrinoVik.Droid;
+using BrinoVik.Droid.Renderers;
 using BrinoVik.Droid.YunWuService;
 using BrinoVik.MedService;
 using BrinoVik.Model;
@@ -257,7 +258,7 @@ namespace Tests
             var chat = (NChatPage)jobs.Shown;
 
             chat.sendContent.Text = "@";
-            chat.sendContent.MedShowHuiFu();
+            ((MedEditorRenderer)Platform.GetRenderer(chat.sendContent)).Control.Text = "@";
             Assert.True(jobs.Pump(() => jobs.Shown is SelectReplyPage));
             var members = jobs.Find<MedListView>(jobs.Shown);
             Assert.Equal(new[] { owner.Jid, "doctorj30r@localhost" }, UserAppVM.Instance.CurrentMedSession.GroupMembers.Select(m => m.MemberJID).OrderByDescending(j => j));

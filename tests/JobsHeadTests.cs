@@ -183,7 +183,7 @@ namespace Tests
         void SaveImage(MainPage main, string path)
         {
             jobs.Pump(() => false, 1.1);
-            jobs.Find<MedWebView>(main.MyWorkView, w => w.Uri != null).MobileReceiveScriptMessage(
+            jobs.Script(jobs.Find<MedWebView>(main.MyWorkView, w => w.Uri != null),
                 Newtonsoft.Json.JsonConvert.SerializeObject(new { MethodName = "DownloadImage", Parameters = new { ImagePath = path } }));
         }
 

@@ -3,15 +3,12 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using System.Threading.Tasks;
 using agsXMPP.LansaRen;
 using AndroidHost;
 using BrinoVik;
 using BrinoVik.DataBase;
 using BrinoVik.Droid;
-using BrinoVik.Droid.AndroidService;
 using BrinoVik.Droid.MINETIA;
-using BrinoVik.Service;
 using BrinoVik.UserControls;
 using BrinoVik.ViewModel;
 using CN.Org.Minetia.Signet.Coss.Bean;
@@ -205,6 +202,24 @@ namespace Tests
         }
 
         [ProsodyFact]
+        public void J64CodeInAPictureIsReadForThePage()
+        {
+            MainPage main = Home();
+            OpenUrl page = Open(main, Portal + "Cases?type=1", "病例");
+            var code = new ZXing.BarcodeWriterPixelData { Format = ZXing.BarcodeFormat.QR_CODE, Options = new ZXing.Common.EncodingOptions { Width = 240, Height = 240 } }.Write("ward-64/bed-12");
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "code64.png");
+            using (var picture = new SkiaSharp.SKBitmap(new SkiaSharp.SKImageInfo(code.Width, code.Height, SkiaSharp.SKColorType.Bgra8888)))
+            {
+                System.Runtime.InteropServices.Marshal.Copy(code.Pixels, 0, picture.GetPixels(), code.Pixels.Length);
+                System.IO.File.WriteAllBytes(path, picture.Encode(SkiaSharp.SKEncodedImageFormat.Png, 100).ToArray());
+            }
+
+            Send(WebOf(page), "DistinguishQRCode", new { ImagePath = path });
+
+            Assert.True(jobs.Pump(() => jobs.WebView(WebOf(page)).Scripts.Contains("javascript: DistinguishQRCodeResult('ward-64/bed-12')")));
+        }
+
+        [ProsodyFact]
         public void J65ShareWatermarkIsSavedOnTheVcard()
         {
             MainPage main = Home();
@@ -311,18 +326,14 @@ namespace Tests
             return (OpenUrl)jobs.Shown;
         }
 
-        /// <summary>Taps the title bar's scan icon with the device camera seeing the text.</summary>
+        /// <summary>Taps the title bar's scan icon: the device camera in the scan activity the app
+        /// started reads the text.</summary>
         void Scan(MainPage main, string text)
         {
-            DependencyService.RegisterSingleton<IQrCodeScanningService>(new Camera(text));
-            try
-            {
-                jobs.Tap(main.TopTitle.ImgSaoYiSaoStack);
-            }
-            finally
-            {
-                DependencyService.Register<IQrCodeScanningService, QrCodeScanningService>();
-            }
+            jobs.Tap(main.TopTitle.ImgSaoYiSaoStack);
+            Assert.True(jobs.Pump(() => ScanActivity.Instance != null), "no scan started");
+            ScanActivity.Instance.OnAnalyzeSuccess(null, text);
+            jobs.Pump(() => ScanActivity.Instance == null);
         }
 
         /// <summary>
@@ -338,20 +349,6 @@ namespace Tests
             string key = text.Substring(head.Length, text.Length - head.Length - rest.Length);
             lock (jobs.Store)
                 Assert.Contains(jobs.Store.Codes, c => c.User == XmppAccounts.Node(jid) && c.Code == key);
-        }
-
-        /// <summary>The device camera: it sees the one code.</summary>
-        sealed class Camera : IQrCodeScanningService
-        {
-            readonly string text;
-
-            public Camera(string text) => this.text = text;
-
-            public Task<string> ScanAsync() => Task.FromResult(text);
-
-            public Task<string> ScanBarCodeAsync() => Task.FromResult(text);
-
-            public string DistinguishQRCode(string ImagePath) => "";
         }
 
         /// <summary>The signing SDK's answer to a certificate request.</summary>

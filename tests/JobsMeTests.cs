@@ -209,15 +209,14 @@ namespace Tests
             MainPage main = jobs.LogIn("doctorpay", "pa55word");
             jobs.Tap(jobs.Find<MedTabView>(main, t => t.LblTitle.Text == "医疗"));
             MedWebView web = jobs.Find<MedWebView>(main.MyWorkView, w => w.Uri != null);
-            var scripts = new ConcurrentQueue<string>();
-            web.JavaScriptLoadRequested = (s, js) => scripts.Enqueue(js);
+            Android.Webkit.WebView native = jobs.WebView(web);
 
-            web.MobileReceiveScriptMessage(JsonConvert.SerializeObject(new { MethodName = "ALiPay", Parameters = new { Data = "app_id=2021&biz_content=order67" } }));
-            Assert.True(jobs.Pump(() => scripts.Contains("ALiPayResult('6001','','')")));
+            jobs.Script(web, JsonConvert.SerializeObject(new { MethodName = "ALiPay", Parameters = new { Data = "app_id=2021&biz_content=order67" } }));
+            Assert.True(jobs.Pump(() => native.Scripts.Contains("javascript: ALiPayResult('6001','','')")));
 
             jobs.Pump(() => false, 1.1);
-            web.MobileReceiveScriptMessage(JsonConvert.SerializeObject(new { MethodName = "WeiXinPay", Parameters = new { Data = "{\"prepayid\":\"wx67\"}" } }));
-            Assert.True(jobs.Pump(() => scripts.Contains("WeiXinPayResult('-3','未安装微信程序！')")));
+            jobs.Script(web, JsonConvert.SerializeObject(new { MethodName = "WeiXinPay", Parameters = new { Data = "{\"prepayid\":\"wx67\"}" } }));
+            Assert.True(jobs.Pump(() => native.Scripts.Contains("javascript: WeiXinPayResult('-3','未安装微信程序！')")));
         }
 
         int Rows(string table) => App.DBHelper.SelectTableData<Count>("select count(*) as N from " + table).Single().N;

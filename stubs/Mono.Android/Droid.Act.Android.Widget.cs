@@ -45,8 +45,17 @@ namespace Android.Widget
 	public partial class TextView
 	{
 		Android.Text.TextPaint paint;
+		string text;
 
-		public virtual string Text { get; set; }
+		/// <summary>Setting the text, as typing does, tells TextChanged listeners what changed.</summary>
+		public virtual string Text {
+			get => text;
+			set {
+				int before = text?.Length ?? 0;
+				text = value;
+				TextChanged?.Invoke (this, new Android.Text.TextChangedEventArgs (value ?? "", 0, before, value?.Length ?? 0));
+			}
+		}
 		public virtual GravityFlags Gravity { get; set; }
 		public Android.Text.TextPaint Paint => paint ??= new Android.Text.TextPaint ();
 

@@ -74,6 +74,15 @@ namespace Android.Graphics
 					colors [(y + row) * Width + x + column] = (uint) pixels [offset + row * stride + column];
 			this.pixels.Pixels = colors;
 		}
+
+		// The area's colours as ARGB ints, row by row.
+		public void GetPixels (int[] pixels, int offset, int stride, int x, int y, int width, int height)
+		{
+			SkiaSharp.SKColor[] colors = this.pixels.Pixels;
+			for (int row = 0; row < height; row++)
+				for (int column = 0; column < width; column++)
+					pixels [offset + row * stride + column] = (int) (uint) colors [(y + row) * Width + x + column];
+		}
 	}
 
 	public partial class BitmapFactory

@@ -23,30 +23,39 @@ namespace BrinoVik
         {
         }
 
+        /// <summary>
+        /// Held while the tables are made: the start's thread and the first page may open the
+        /// database at once, and a second connection's writes meanwhile find it locked.
+        /// </summary>
+        static readonly object creating = new object();
+
         public DataBaseHelper(SQLiteConnection connection)
         {
             this.connection = connection;
-            connection.CreateTable<UserSetInfo>();
-            connection.CreateTable<FunctionalModule>();
-            connection.CreateTable<LanguageValues>();
-            // A new database knows the app's language, zh-CN, not yet updated from the language
-            // service (App.InitDataBaseHelper refreshes the languages it knows).
-            if (connection.CreateTable<MLanguage>() == CreateTableResult.Created)
-                connection.Insert(new MLanguage { LName = "zh-CN", LTimeStamp = "" });
-            connection.CreateTable<LocalHost>();
-            connection.CreateTable<Log>();
-            connection.CreateTable<DataBase.M_IMCatalogUsers>();
-            connection.CreateTable<DataBase.M_VcardInformation>();
-            connection.CreateTable<DataBase.M_IMGroup>();
-            connection.CreateTable<DataBase.M_IMGroupMember>();
-            connection.CreateTable<DataBase.M_IMGroupMsgLOG>();
-            connection.CreateTable<DataBase.M_IMP2PMsgLOG>();
-            connection.CreateTable<DataBase.M_IMP2PSession>();
-            connection.CreateTable<DataBase.M_IMWorkLOG>();
-            connection.CreateTable<DataBase.M_MessageNotification>();
-            connection.CreateTable<DataBase.M_MyPatientCheck>();
-            connection.CreateTable<DataBase.M_PatientCheckFile>();
-            connection.CreateTable<DataBase.M_IMCatalogUserGroups>();
+            lock (creating)
+            {
+                connection.CreateTable<UserSetInfo>();
+                connection.CreateTable<FunctionalModule>();
+                connection.CreateTable<LanguageValues>();
+                // A new database knows the app's language, zh-CN, not yet updated from the language
+                // service (App.InitDataBaseHelper refreshes the languages it knows).
+                if (connection.CreateTable<MLanguage>() == CreateTableResult.Created)
+                    connection.Insert(new MLanguage { LName = "zh-CN", LTimeStamp = "" });
+                connection.CreateTable<LocalHost>();
+                connection.CreateTable<Log>();
+                connection.CreateTable<DataBase.M_IMCatalogUsers>();
+                connection.CreateTable<DataBase.M_VcardInformation>();
+                connection.CreateTable<DataBase.M_IMGroup>();
+                connection.CreateTable<DataBase.M_IMGroupMember>();
+                connection.CreateTable<DataBase.M_IMGroupMsgLOG>();
+                connection.CreateTable<DataBase.M_IMP2PMsgLOG>();
+                connection.CreateTable<DataBase.M_IMP2PSession>();
+                connection.CreateTable<DataBase.M_IMWorkLOG>();
+                connection.CreateTable<DataBase.M_MessageNotification>();
+                connection.CreateTable<DataBase.M_MyPatientCheck>();
+                connection.CreateTable<DataBase.M_PatientCheckFile>();
+                connection.CreateTable<DataBase.M_IMCatalogUserGroups>();
+            }
         }
 
         private static SQLiteConnection OpenConnection()

@@ -81,7 +81,7 @@ namespace IMStorageService
                 if (isUpdatePhoto && _vcard.Photo != null)
                 {
                     vcard.Photo = _vcard.Photo;
-                    vcard.PhotoUrl = Url(SaveFile(XmppAccounts.Node(vcard.UserJID) + "_96.jpg", _vcard.Photo));
+                    vcard.PhotoUrl = Url(store.SaveFile(XmppAccounts.Node(vcard.UserJID) + "_96.jpg", _vcard.Photo));
                 }
                 Touch((s, t) => { vcard.DateTimeStamp = s; vcard.UpdDate = t; });
                 UserMapping mapping = Mapping(vcard.UserJID);

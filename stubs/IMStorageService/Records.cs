@@ -5,7 +5,6 @@
 using System;
 using System.Collections.ObjectModel;
 using System.IO;
-using System.IO.Compression;
 using System.Linq;
 using System.Security.Cryptography;
 using Microsoft.AspNetCore.Http;
@@ -120,14 +119,6 @@ namespace IMStorageService
             return host + "/IMService/Files/" + file.ID + "/" + Uri.EscapeDataString(file.FileName ?? "");
         }
 
-        FileStore SaveFile(string fileName, byte[] content)
-        {
-            var file = new FileStore { ID = store.NextId().ToString(), FileName = fileName, FileSize = content.Length.ToString(), MD5 = Convert.ToHexString(MD5.HashData(content)) };
-            File.WriteAllBytes(FilePath(file.ID), content);
-            D.Files.Add(file);
-            return file;
-        }
-
         FileStore Served(FileStore file)
         {
             if (file == null)
@@ -144,17 +135,10 @@ namespace IMStorageService
 
         public FileStore UploadXmppFile(string UploadJID, TBFileContentInfo content)
         {
-            byte[] bytes = content.m_content ?? new byte[0];
-            if (content.m_bCompressed)
-                using (var gzip = new GZipStream(new MemoryStream(bytes), CompressionMode.Decompress))
-                using (var plain = new MemoryStream())
-                {
-                    gzip.CopyTo(plain);
-                    bytes = plain.ToArray();
-                }
+            byte[] bytes = Store.Unpacked(content.m_content ?? new byte[0], content.m_bCompressed);
             lock (store)
             {
-                FileStore file = SaveFile(content.m_sFileName, bytes);
+                FileStore file = store.SaveFile(content.m_sFileName, bytes);
                 store.Save();
                 return Served(file);
             }
@@ -183,7 +167,7 @@ namespace IMStorageService
         {
             lock (store)
             {
-                FileStore file = SaveFile(content.FileName, new byte[0]);
+                FileStore file = store.SaveFile(content.FileName, new byte[0]);
                 file.FileSize = content.FileSize.ToString();
                 file.MD5 = content.HashCode;
                 store.Save();

@@ -5,7 +5,9 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.IO.Compression;
 using System.Runtime.Serialization;
+using System.Security.Cryptography;
 using System.Xml;
 using ObdaTra.IMService;
 
@@ -148,6 +150,26 @@ namespace IMStorageService
         public int NextId()
         {
             return ++Data.LastId;
+        }
+
+        /// <summary>Keeps the content with the store's files (under the caller's lock); answers its record.</summary>
+        public FileStore SaveFile(string fileName, byte[] content)
+        {
+            var file = new FileStore { ID = NextId().ToString(), FileName = fileName, FileSize = content.Length.ToString(), MD5 = Convert.ToHexString(MD5.HashData(content)) };
+            File.WriteAllBytes(Path.Combine(Folder, "files", file.ID), content);
+            Data.Files.Add(file);
+            return file;
+        }
+
+        /// <summary>The content of an upload, unpacked when the client sent it gzipped.</summary>
+        public static byte[] Unpacked(byte[] content, bool compressed)
+        {
+            if (!compressed)
+                return content;
+            using var gzip = new GZipStream(new MemoryStream(content), CompressionMode.Decompress);
+            using var plain = new MemoryStream();
+            gzip.CopyTo(plain);
+            return plain.ToArray();
         }
 
         public void Save()

@@ -6,7 +6,6 @@
 // 400 (the app reads "": 上传失败).
 using System;
 using System.IO;
-using System.Security.Cryptography;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 using ObdaTra.IMService;
@@ -25,14 +24,7 @@ namespace IMStorageService
                     return Results.BadRequest();
                 var content = new MemoryStream();
                 await posted.CopyToAsync(content);
-                byte[] bytes = content.ToArray();
-                FileStore file = Change(store, () =>
-                {
-                    var saved = new FileStore { ID = store.NextId().ToString(), FileName = Path.GetFileName(posted.FileName), FileSize = bytes.Length.ToString(), MD5 = Convert.ToHexString(MD5.HashData(bytes)) };
-                    File.WriteAllBytes(Path.Combine(store.Folder, "files", saved.ID), bytes);
-                    store.Data.Files.Add(saved);
-                    return saved;
-                });
+                FileStore file = Change(store, () => store.SaveFile(Path.GetFileName(posted.FileName), content.ToArray()));
                 return Results.Text(request.Scheme + "://" + request.Host + "/IMService/Files/" + file.ID + "/" + Uri.EscapeDataString(file.FileName));
             });
         }

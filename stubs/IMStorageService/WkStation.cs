@@ -10,14 +10,10 @@
 // who report themselves in (ReportDrState).
 using System;
 using System.Collections.Generic;
-using System.IO;
-using System.IO.Compression;
 using System.Linq;
 using System.Runtime.Serialization;
-using System.Security.Cryptography;
 using System.ServiceModel;
 using System.Text.Json;
-using ObdaTra.IMService;
 using TBFileContent = ObdaTra.MyPatientService.TBFileContent;
 
 namespace IMStorageService
@@ -138,23 +134,13 @@ namespace IMStorageService
         {
             if (content?.Content == null)
                 return Done(false, "文件为空");
-            byte[] bytes = content.Content;
-            if (content.Compressed)
-                using (var gzip = new GZipStream(new MemoryStream(bytes), CompressionMode.Decompress))
-                using (var plain = new MemoryStream())
-                {
-                    gzip.CopyTo(plain);
-                    bytes = plain.ToArray();
-                }
+            byte[] bytes = Store.Unpacked(content.Content, content.Compressed);
             return Change(() =>
             {
                 CloudStudy study = Find(user, studyName, accessNo);
                 if (study == null)
                     return Done(false, "检查不存在");
-                var file = new FileStore { ID = store.NextId().ToString(), FileName = System.IO.Path.GetFileName(content.FileName), FileSize = bytes.Length.ToString(), MD5 = Convert.ToHexString(MD5.HashData(bytes)) };
-                File.WriteAllBytes(System.IO.Path.Combine(store.Folder, "files", file.ID), bytes);
-                store.Data.Files.Add(file);
-                list(study).Add(file.ID);
+                list(study).Add(store.SaveFile(System.IO.Path.GetFileName(content.FileName), bytes).ID);
                 return Done(true);
             });
         }

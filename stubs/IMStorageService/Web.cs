@@ -53,7 +53,7 @@ namespace IMStorageService
         }
 
         /// <summary>Runs a change under the store's lock and saves the store.</summary>
-        static T Change<T>(Store store, Func<T> change)
+        internal static T Change<T>(Store store, Func<T> change)
         {
             lock (store)
             {

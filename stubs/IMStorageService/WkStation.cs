@@ -97,22 +97,11 @@ namespace IMStorageService
         CloudStudy Find(string user, string studyName, string accessNo) =>
             Studies.FirstOrDefault(s => (user == null || string.Equals(s.UserJid, user, StringComparison.OrdinalIgnoreCase)) && s.StudyName == studyName && s.AccessNo == accessNo);
 
-        /// <summary>Runs a change under the store's lock and saves the store.</summary>
-        T Change<T>(Func<T> change)
-        {
-            lock (store)
-            {
-                T answer = change();
-                store.Save();
-                return answer;
-            }
-        }
-
         public string UploadStudy(string sWebSvrIP, string sWebSvrPort, string sUserJID, string sStudyName, string sAccessNo, string[] arFields, string[] arValues)
         {
             if (string.IsNullOrEmpty(sStudyName) || arFields == null || arValues == null || arFields.Length != arValues.Length)
                 return Done(false, "上传数据无效：字段与值不对应");
-            return Change(() =>
+            return Web.Change(store, () =>
             {
                 CloudStudy study = Find(sUserJID, sStudyName, sAccessNo);
                 if (study == null)
@@ -135,7 +124,7 @@ namespace IMStorageService
             if (content?.Content == null)
                 return Done(false, "文件为空");
             byte[] bytes = Store.Unpacked(content.Content, content.Compressed);
-            return Change(() =>
+            return Web.Change(store, () =>
             {
                 CloudStudy study = Find(user, studyName, accessNo);
                 if (study == null)
@@ -147,7 +136,7 @@ namespace IMStorageService
 
         public string CreateMyPatient(string sWebSvrIP, string sWebSvrPort, string sUserJID, string sStudyName, string sAccessNo, string sPatientID)
         {
-            return Change(() =>
+            return Web.Change(store, () =>
             {
                 CloudStudy study = Find(sUserJID, sStudyName, sAccessNo);
                 if (study == null)
@@ -168,7 +157,7 @@ namespace IMStorageService
 
         public string ShareToForum(string sWebSvrIP, string sWebSvrPort, string sUserJid, string sStudyName, string sAccessNo)
         {
-            return Change(() =>
+            return Web.Change(store, () =>
             {
                 CloudStudy study = Find(null, sStudyName, sAccessNo);
                 if (study == null)
@@ -191,7 +180,7 @@ namespace IMStorageService
 
         public bool ReportDrState(string sGroupJID, bool bState)
         {
-            return Change(() =>
+            return Web.Change(store, () =>
             {
                 var rooms = store.Data.TeachRoomDoctors ??= new List<Pair>();
                 Pair room = rooms.FirstOrDefault(p => p.Key == sGroupJID);

@@ -147,7 +147,7 @@ namespace Android.Runtime
 		// A Java string: one per text, kept (Host.Java.Interop.cs).
 		public static IntPtr NewString (string text) => text == null ? IntPtr.Zero : Java.Lang.Object.StringHandle (text);
 		public static IntPtr NewString (Java.Lang.ICharSequence text) => NewString (text?.ToString ());
-		public static string GetString (IntPtr value, JniHandleOwnership transfer) => (Java.Lang.Object.PeerOf (value) as Java.Lang.ICharSequence)?.ToString ();
+		public static string GetString (IntPtr value, JniHandleOwnership transfer) => Java.Lang.Object.GetObject<Java.Lang.ICharSequence> (value, transfer)?.ToString ();
 
 		public static IntPtr FindClass (string classname) => IntPtr.Zero;
 		public static IntPtr FindClass (Type type) => IntPtr.Zero;

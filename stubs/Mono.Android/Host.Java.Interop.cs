@@ -30,9 +30,6 @@ namespace Java.Lang
 		}
 
 		internal static IntPtr StringHandle (string text) => strings.GetOrAdd (text, t => GCHandle.ToIntPtr (GCHandle.Alloc (new String (t))));
-
-		/// <summary>The peer a handle stands for (a Java string for a string's), or null.</summary>
-		internal static object PeerOf (IntPtr handle) => handle == IntPtr.Zero ? null : GCHandle.FromIntPtr (handle).Target;
 	}
 }
 
@@ -53,7 +50,7 @@ namespace Java.Interop
 			case 'F': return f;
 			case 'D': return d;
 			default:
-				object peer = Java.Lang.Object.PeerOf (l);
+				object peer = Java.Lang.Object.GetObject<object> (l, Android.Runtime.JniHandleOwnership.DoNotTransfer);
 				return peer is Java.Lang.String text ? text.ToString () : peer;
 			}
 		}

@@ -42,7 +42,7 @@ namespace Xamarin.Forms.Platform.Android
 			MessagingCenter.Subscribe<Page, AlertArguments> (this, Page.AlertSignalName, (page, args) => Dialogs.Enqueue (args));
 			MessagingCenter.Subscribe<Page, ActionSheetArguments> (this, Page.ActionSheetSignalName, (page, args) => Dialogs.Enqueue (args));
 			MessagingCenter.Subscribe<Page, PromptArguments> (this, Page.PromptSignalName, (page, args) => Dialogs.Enqueue (args));
-			application.ModalPushed += (s, e) => AddRenderer (e.Modal);
+			application.ModalPushed += (s, e) => Platform.AddRenderer (e.Modal, layout);
 			application.ModalPopped += (s, e) => RemoveRenderer (e.Modal);
 			application.PropertyChanged += (s, e) => {
 				if (e.PropertyName == nameof (Application.MainPage))
@@ -54,13 +54,6 @@ namespace Xamarin.Forms.Platform.Android
 
 		Page shown;
 		FrameLayout layout;
-
-		void AddRenderer (Page page)
-		{
-			IVisualElementRenderer renderer = Platform.CreateRendererWithContext (page, this);
-			Platform.SetRenderer (page, renderer);
-			layout.AddView (renderer.View);
-		}
 
 		void RemoveRenderer (Page page)
 		{
@@ -78,7 +71,7 @@ namespace Xamarin.Forms.Platform.Android
 			if (old != null && old != page)
 				RemoveRenderer (old);
 			if (page != null && Platform.GetRenderer (page) == null)
-				AddRenderer (page);
+				Platform.AddRenderer (page, layout);
 			if (old is NavigationPage oldNavigation) {
 				oldNavigation.Pushed -= Pushed;
 				oldNavigation.Popped -= Popped;

@@ -41,6 +41,15 @@ namespace Xamarin.Forms.Platform.Android
 			renderer.SetElement (element);
 			return renderer;
 		}
+
+		// The element's renderer, made and set on it, its view put in the parent.
+		internal static IVisualElementRenderer AddRenderer (VisualElement element, AViewGroup parent)
+		{
+			IVisualElementRenderer renderer = CreateRendererWithContext (element, parent.Context);
+			SetRenderer (element, renderer);
+			parent.AddView (renderer.View);
+			return renderer;
+		}
 	}
 
 	/// <summary>The renderer of an element with none of its own: a view group for its children's renderers.</summary>
@@ -91,10 +100,7 @@ namespace Xamarin.Forms.Platform.Android
 		{
 			if (!(child is VisualElement view) || children.ContainsKey (view))
 				return;
-			IVisualElementRenderer childRenderer = Platform.CreateRendererWithContext (view, renderer.View.Context);
-			Platform.SetRenderer (view, childRenderer);
-			children [view] = childRenderer;
-			((AViewGroup) renderer.View).AddView (childRenderer.View);
+			children [view] = Platform.AddRenderer (view, (AViewGroup) renderer.View);
 		}
 
 		void RemoveChild (Element child)

@@ -419,9 +419,7 @@ namespace Xamarin.Forms.Platform.Android
 				}
 				if (Cell.View == null)
 					return;
-				view = Platform.CreateRendererWithContext (Cell.View, Context);
-				Platform.SetRenderer (Cell.View, view);
-				AddView (view.View);
+				view = Platform.AddRenderer (Cell.View, this);
 			}
 
 			protected override void Dispose (bool disposing)

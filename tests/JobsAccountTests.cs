@@ -128,7 +128,7 @@ namespace Tests
             jobs.Tap(jobs.Find<Button>(page, b => b.Command == ChangeInfoVM.Instance.ChangeInfoCommand));
             Assert.True(jobs.Pump(() => jobs.Shown is MainPage));
 
-            Assert.Equal("Dr. Seven", Vcard("doctorj7@localhost").NickName);
+            Assert.Equal("Dr. Seven", jobs.Vcard("doctorj7@localhost").NickName);
             Assert.True(jobs.Pump(() => peer.Nickname("doctorj7@localhost") == "Dr. Seven"));
         }
 
@@ -168,12 +168,6 @@ namespace Tests
         {
             lock (jobs.Store)
                 return jobs.Store.Data.OnlineRecords?.Count(r => r.UserJID == jid && r.RecordType == type) ?? 0;
-        }
-
-        ObdaTra.IMService.VcardInformation Vcard(string jid)
-        {
-            lock (jobs.Store)
-                return jobs.Store.Data.Vcards.FirstOrDefault(v => v.UserJID == jid);
         }
     }
 }

@@ -19,7 +19,6 @@ using BrinoVik.Model;
 using BrinoVik.UserControls;
 using BrinoVik.ViewModel;
 using Com.Lansaren.Chat;
-using IMStorageService;
 using Java.Interop;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -49,15 +48,7 @@ namespace Tests
         public JobsChatTests(JobsFixture jobs) => this.jobs = jobs;
 
         /// <summary>Back to the home page, as the user goes before the next job.</summary>
-        public void Dispose()
-        {
-            var popups = Rg.Plugins.Popup.Services.PopupNavigation.Instance;
-            foreach (var popup in popups.PopupStack.ToList())
-                popups.RemovePageAsync(popup, false);
-            if (Application.Current?.MainPage is NavigationPage nav && nav.Navigation.NavigationStack.Count > 1)
-                nav.PopToRootAsync(false);
-            jobs.Pump(() => popups.PopupStack.Count == 0 && !(Application.Current?.MainPage is NavigationPage n && n.Navigation.NavigationStack.Count > 1), 2);
-        }
+        public void Dispose() => jobs.BackHome();
 
         [ProsodyFact]
         public void J29ConversationListShowsWhatCameWhileAwayAndOpensTheChat()
@@ -66,7 +57,7 @@ namespace Tests
             WhileAway("doctorj29", peer, "MESSAGE_明天的会诊改到下午", "MESSAGE_请回复");
 
             MainPage main = jobs.LogIn("doctorj29", Password);
-            Tab(main, "信息");
+            jobs.Tab(main, "信息");
             MedListView list = jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.MedSessions);
             MedSession session = null;
             Assert.True(jobs.Pump(() => (session = UserAppVM.Instance.GetMedSession(peer.Jid)) != null && session.NoReadCount == 2), "no unread session");
@@ -94,7 +85,7 @@ namespace Tests
             Assert.True(jobs.Pump(() => main.MessageTab != null && Dot(main.MessageTab) && UserAppVM.Instance.GetMedSession(peer.Jid)?.NoReadCount == 2));
             MedSession session = Assert.Single(UserAppVM.Instance.MedSessions, s => s.MedSessionJID == peer.Jid);
 
-            Tab(main, "信息");
+            jobs.Tab(main, "信息");
             Select(jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.MedSessions), session);
             Assert.True(jobs.Pump(() => jobs.Shown is NChatPage && History().Count == 2));
             Assert.False(Dot(main.MessageTab));
@@ -139,13 +130,13 @@ namespace Tests
 
             jobs.Tap(jobs.Find<Image>(chat, i => (i.Source as FileImageSource)?.File == "jiahao.png"));
             jobs.Tap(chat, "相册");
-            JObject photo = FileMessage(peer, "PHOTO_");
+            JObject photo = jobs.Command(peer, "PHOTO_");
             Assert.Equal(".jpg", (string)photo["SuffixName"]);
             SKImageInfo sent = SKBitmap.DecodeBounds(Fetch((string)photo["url"]));
             Assert.Equal((1280, 960), (sent.Width, sent.Height));
 
             jobs.Tap(chat, "文件");
-            JObject file = FileMessage(peer, "FILE_");
+            JObject file = jobs.Command(peer, "FILE_");
             Assert.Equal(("report30", ".pdf"), ((string)file["name"], (string)file["SuffixName"]));
             Assert.Equal(report, Fetch((string)file["url"]));
 
@@ -154,7 +145,7 @@ namespace Tests
             Touch(recorder, MotionEventActions.Down);
             jobs.Pump(() => false, 2.5);
             Touch(recorder, MotionEventActions.Up);
-            JObject voice = FileMessage(peer, "SOUND_");
+            JObject voice = jobs.Command(peer, "SOUND_");
             Assert.Equal((".aac", "2"), ((string)voice["SuffixName"], (string)voice["TimeLong"]));
             // Two seconds and a half of silent AAC frames (1024 samples each, at 16 kHz), as recorded.
             byte[] sound = Fetch((string)voice["url"]);
@@ -170,7 +161,7 @@ namespace Tests
             Assert.True(jobs.Pump(() => (record = JavaCall.Made.LastOrDefault(c => c.Class == "com/lansaren/chat/MedCameraHelper" && c.Name == "TakeShortVideo")) != null));
             Assert.Equal(60000, record.Arguments[1]);
             ((IInMedCameraMessListener)record.Arguments[2]).OnReceiveCameraMessEvent("VIDEO", video);
-            JObject clip = FileMessage(peer, "VIDEO_");
+            JObject clip = jobs.Command(peer, "VIDEO_");
             Assert.Equal(("walk30", ".mp4"), ((string)clip["name"], (string)clip["SuffixName"]));
             Assert.Equal(File.ReadAllBytes(video), Fetch((string)clip["url"]));
             File.Delete(picture);
@@ -190,7 +181,7 @@ namespace Tests
 
             jobs.Tap(jobs.Find<Image>(chat, i => (i.Source as FileImageSource)?.File == "jiahao.png"));
             jobs.Tap(chat, "文件");
-            JObject file = FileMessage(peer, "FILE_");
+            JObject file = jobs.Command(peer, "FILE_");
             Assert.Equal(("surgery30", ".mp4"), ((string)file["name"], (string)file["SuffixName"]));
             Assert.Equal(video, Fetch((string)file["url"]));
 
@@ -220,7 +211,7 @@ namespace Tests
             }
 
             MainPage main = jobs.LogIn("doctorj30h", Password);
-            Tab(main, "信息");
+            jobs.Tab(main, "信息");
             MedSession session = null;
             Assert.True(jobs.Pump(() => (session = UserAppVM.Instance.GetMedSession(peer.Jid)) != null && session.NoReadCount == 12));
             Select(jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.MedSessions), session);
@@ -244,12 +235,12 @@ namespace Tests
         {
             using Peer owner = jobs.Peer("ownerj30r", Password);
             jobs.Register("doctorj30r", Password);
-            IMGroup group = Service.CreateGroupAndGetGroupBackModel(owner.Jid, "Ward 30", "", GROUP_TYPE.MY_GROUP, CLINIC_TYPE.sp_PATIENT, new ObservableCollection<string> { "doctorj30r@localhost" });
+            IMGroup group = jobs.Service.CreateGroupAndGetGroupBackModel(owner.Jid, "Ward 30", "", GROUP_TYPE.MY_GROUP, CLINIC_TYPE.sp_PATIENT, new ObservableCollection<string> { "doctorj30r@localhost" });
             string room = group.Jid.Replace("@", "@conference.");
             owner.Xmpp.CreateRoom(room, owner.Jid, new string[0], true, "", "");
             Assert.True(jobs.Pump(() => owner.Presences.Any(p => p.From?.Bare == room)), "owner not in " + room);
             MainPage main = jobs.LogIn("doctorj30r", Password);
-            Tab(main, "信息");
+            jobs.Tab(main, "信息");
             jobs.Tap(main, "圈子");
             IMGroup listed = null;
             Assert.True(jobs.Pump(() => (listed = UserAppVM.Instance.IMGroups.FirstOrDefault(g => g.Jid == group.Jid)) != null));
@@ -314,7 +305,7 @@ namespace Tests
             }
 
             Call(caller, "doctorj35@localhost", "35001", "pw35");
-            AlertDialog ring = Dialog();
+            AlertDialog ring = jobs.Dialog();
             Assert.Equal(("提醒", "对方邀请您语音通话！"), (ring.Title, ring.Message));
             ring.Press("加入");
             Assert.True(jobs.Pump(() => jobs.Shown is JoinVoiceCallPage));
@@ -327,7 +318,7 @@ namespace Tests
             Assert.True(jobs.Pump(() => jobs.Shown is MainPage && JavaCall.Made.Any(c => c.Class == YunWu && c.Name == "ExitVoiceCall")));
 
             Call(caller, "doctorj35@localhost", "35002", "pw35b");
-            Dialog().Press("拒绝");
+            jobs.Dialog().Press("拒绝");
             JObject reply = JObject.Parse(Received(caller, m => m.Body.StartsWith("VOICE_")).Body.Substring("VOICE_".Length));
             Assert.Equal(("OpenReply", "doctorj35@localhost", "F", "35002"), ((string)reply["CommandType"], (string)reply["ReplyUserJid"], (string)reply["State"], (string)reply["MeetingId"]));
         }
@@ -343,7 +334,7 @@ namespace Tests
             using Peer peer = jobs.Peer("peerj36", Password);
             using Peer colleague = jobs.Peer("colleaguej36", Password);
             jobs.Register("doctorj36", Password);
-            Service.AddUserToCatalogBackModel("doctorj36@localhost", colleague.Jid, "U", "我的好友");
+            jobs.Service.AddUserToCatalogBackModel("doctorj36@localhost", colleague.Jid, "U", "我的好友");
             byte[] scan = Enumerable.Range(0, 12 * 1024 * 1024).Select(i => (byte)(i % 253)).ToArray();
             string file = Upload(peer, "scan36.pdf", scan).ToString(Formatting.None);
             NChatPage chat = OpenChat("doctorj36", peer, "FILE_" + file, true);
@@ -372,7 +363,7 @@ namespace Tests
             Assert.True(jobs.Pump(() => (friend = UserAppVM.Instance.GetMedFriend(colleague.Jid)) != null));
             Select(jobs.Find<ListView>(jobs.Shown), friend);
             jobs.Answer(true);
-            Assert.Equal(JObject.Parse(file), FileMessage(colleague, "FILE_"));
+            Assert.Equal(JObject.Parse(file), jobs.Command(colleague, "FILE_"));
             Assert.True(jobs.Pump(() => jobs.Toasts.Contains("分享成功！")));
         }
 
@@ -425,14 +416,14 @@ namespace Tests
             // Signed in on this phone before: its tabs are up (the modules are the user's now).
             jobs.Find<MedTabView>(jobs.LogIn("doctorj38", Password));
             jobs.LogOut();
-            Service.SaveSysMsgLogByPhone("system@localhost", "doctorj38@localhost", "SYSMESSAGE_您的会诊申请已通过", ChatType.SYSMESSAGE);
+            jobs.Service.SaveSysMsgLogByPhone("system@localhost", "doctorj38@localhost", "SYSMESSAGE_您的会诊申请已通过", ChatType.SYSMESSAGE);
 
             MainPage main = jobs.LogIn("doctorj38", Password);
             MedSession system = null;
             Assert.True(jobs.Pump(() => (system = UserAppVM.Instance.GetMedSession("system")) != null && system.NoReadCount == 1
                 && main.MessageTab != null && Dot(main.MessageTab)));
             Assert.Equal(("系统消息", "您的会诊申请已通过"), (system.MedSessionName, system.LateMsg));
-            Tab(main, "信息");
+            jobs.Tab(main, "信息");
             Select(jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.MedSessions), system);
 
             Assert.True(jobs.Pump(() => jobs.Shown is WebSystemMessage));
@@ -444,7 +435,7 @@ namespace Tests
             lock (jobs.Store)
                 Assert.Contains(jobs.Store.Codes, c => c.User == "doctorj38" && c.Code == web.Uri.OriginalString.Substring(signed.Length));
 
-            jobs.Script(web, JsonConvert.SerializeObject(new { MethodName = "OpenUrl", Parameters = new { url = "http://127.0.0.1:8080/Consultation/38", title = "会诊详情" } }));
+            jobs.Bridge(web, "OpenUrl", new { url = "http://127.0.0.1:8080/Consultation/38", title = "会诊详情" });
             Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl && jobs.Shown.Title == "会诊详情"));
             ((NavigationPage)Application.Current.MainPage).PopAsync(false);
             jobs.Tap(jobs.Find<Image>(page, i => (i.Source as FileImageSource)?.File == "back.png"));
@@ -474,13 +465,9 @@ namespace Tests
         /// </summary>
         NChatPage OpenChat(string user, Peer peer, string first, bool contacts = false)
         {
-            bool known;
-            lock (jobs.Store)
-                known = jobs.Store.Data.Accounts.Any(a => a.Name == user);
-            if (!known)
-                jobs.Register(user, Password);
+            jobs.Registered(user, Password);
             MainPage main = jobs.LogIn(user, Password);
-            Tab(main, "信息");
+            jobs.Tab(main, "信息");
             if (contacts)
             {
                 // The contact list, which loads the user's friends, seen first.
@@ -523,14 +510,6 @@ namespace Tests
             return null;
         }
 
-        /// <summary>The file message (a kind's prefix, then its JSON) the peer received.</summary>
-        JObject FileMessage(Peer peer, string prefix)
-        {
-            Message message = null;
-            Assert.True(jobs.Pump(() => (message = peer.Messages.FirstOrDefault(m => m.Body.StartsWith(prefix))) != null), "the peer has no " + prefix);
-            return JObject.Parse(message.Body.Substring(prefix.Length));
-        }
-
         /// <summary>A file of the device storage (the folder made when missing).</summary>
         static string Device(string folder, string name)
         {
@@ -564,14 +543,6 @@ namespace Tests
         /// <summary>The peer's app calls (a voice call in a video SDK room it made).</summary>
         static void Call(Peer caller, string to, string room, string password) =>
             caller.Xmpp.SendMessage(to, "VOICE_" + JsonConvert.SerializeObject(new { CommandType = "Open", ApplyUserJid = caller.Jid, MeetingId = room, MeetingPwd = password }), MessageType.chat);
-
-        /// <summary>The next Android dialog the app shows.</summary>
-        AlertDialog Dialog()
-        {
-            AlertDialog shown = null;
-            Assert.True(jobs.Pump(() => AlertDialog.Shown.TryDequeue(out shown)), "no dialog shown");
-            return shown;
-        }
 
         /// <summary>The peer's first message that passes the test (waited for).</summary>
         Message Received(Peer peer, Func<Message, bool> test)
@@ -610,20 +581,11 @@ namespace Tests
         /// second it opens.</summary>
         void Select(ListView list, object item)
         {
-            jobs.Pump(() => false, 1.1);
-            list.SelectedItem = item;
+            jobs.Select(list, item);
             jobs.Pump(() => false, 1.1);
         }
 
         /// <summary>Whether the tab shows its badge dot.</summary>
-        static bool Dot(MedTabView tab) => Descendants(tab).OfType<Image>().Single(i => (i.Source as FileImageSource)?.File == "dot.png").IsVisible;
-
-        static IEnumerable<Element> Descendants(Element root) =>
-            new[] { root }.Concat(((IElementController)root).LogicalChildren.SelectMany(Descendants));
-
-        /// <summary>The storage service, for what other people's clients do there.</summary>
-        IIMStorageContract Service => new StorageService(jobs.Store, JobsFixture.Domain, new Microsoft.AspNetCore.Http.HttpContextAccessor());
-
-        void Tab(MainPage main, string title) => jobs.Tap(jobs.Find<MedTabView>(main, t => t.LblTitle.Text == title));
+        static bool Dot(MedTabView tab) => JobsFixture.Descendants(tab).OfType<Image>().Single(i => (i.Source as FileImageSource)?.File == "dot.png").IsVisible;
     }
 }

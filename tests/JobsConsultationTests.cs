@@ -29,19 +29,13 @@ namespace Tests
     public class JobsConsultationTests : IDisposable
     {
         readonly JobsFixture jobs;
-        DateTime lastBridge;
 
         public JobsConsultationTests(JobsFixture jobs) => this.jobs = jobs;
 
         /// <summary>Back to the home page, as the user goes before the next job; dialogs left are closed.</summary>
         public void Dispose()
         {
-            var popups = Rg.Plugins.Popup.Services.PopupNavigation.Instance;
-            foreach (var popup in popups.PopupStack.ToList())
-                popups.RemovePageAsync(popup, false);
-            if (Application.Current?.MainPage is NavigationPage nav && nav.Navigation.NavigationStack.Count > 1)
-                nav.PopToRootAsync(false);
-            jobs.Pump(() => popups.PopupStack.Count == 0 && !(Application.Current?.MainPage is NavigationPage n && n.Navigation.NavigationStack.Count > 1), 2);
+            jobs.BackHome();
             AlertDialog.Shown.Clear();
         }
 
@@ -54,10 +48,10 @@ namespace Tests
             jobs.Register("doctorj47", "pa55word");
             MainPage main = jobs.LogIn("doctorj47", "pa55word");
             SdkLogsIn();
-            Bridge(Portal(main), "OpenUrl", new { url = "http://127.0.0.1:8080/Interrogation?id=47", title = "问诊" });
+            jobs.Bridge(jobs.Portal(main), "OpenUrl", new { url = "http://127.0.0.1:8080/Interrogation?id=47", title = "问诊" });
             Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl));
 
-            Bridge(jobs.Find<MedWebView>(jobs.Shown), "StartInterrogation", new { ToUserJid = patient.Jid, PatientUrl = "http://127.0.0.1:8080/Patient?id=47",
+            jobs.Bridge(jobs.Find<MedWebView>(jobs.Shown), "StartInterrogation", new { ToUserJid = patient.Jid, PatientUrl = "http://127.0.0.1:8080/Patient?id=47",
                 QuestionnaireUrl = "http://127.0.0.1:8080/Questionnaire?id=47", DoctorAdviceUrl = "http://127.0.0.1:8080/Advice?id=47" });
             Assert.Equal(("http://127.0.0.1:8080/Patient?id=47", "http://127.0.0.1:8080/Questionnaire?id=47", "http://127.0.0.1:8080/Advice?id=47"),
                 (App.InterrogationPatientUrl, App.InterrogationQuestionnaireUrl, App.InterrogationDoctorAdviceUrl));
@@ -66,7 +60,7 @@ namespace Tests
             SdkCalled("JoinMeetingPhone");
             MainActivity.Instance.EnterMeetingRslt("SUCCESS");
 
-            JObject told = Command(patient, "LansaRenMessage_");
+            JObject told = jobs.Command(patient, "LansaRenMessage_");
             Assert.Equal(("StartInterrogation", "doctorj47@localhost", "47001", "pw47"),
                 ((string)told["Type"], (string)told["DoctorUserJid"], (string)told["InterrogationID"], (string)told["InterrogationPwd"]));
         }
@@ -80,26 +74,26 @@ namespace Tests
             using Peer dispatcher = jobs.Peer("dispatchj48", "pa55word");
             jobs.Register("doctorj48", "pa55word");
             MainPage main = jobs.LogIn("doctorj48", "pa55word");
-            Bridge(Portal(main), "OpenConsultationList", new { url = "http://127.0.0.1:8080/ConsultationAllClinicPath", title = "会诊任务" });
+            jobs.Bridge(jobs.Portal(main), "OpenConsultationList", new { url = "http://127.0.0.1:8080/ConsultationAllClinicPath", title = "会诊任务" });
             Assert.True(jobs.Pump(() => jobs.Shown is ConsultationListPage));
             MedWebView tasks = jobs.Find<MedWebView>(jobs.Shown);
             Assert.StartsWith("?userJID=" + BrinoVik.Http.Tools.StringtoBase64("doctorj48@localhost") + "&key=", tasks.Uri.Query);
 
             string task = Task("48001", "doctorj48@localhost", dispatcher.Jid);
-            Bridge(tasks, "AllocationConsultation", new { ToUserJid = expert.Jid, ConsultationCMD = task });
-            Assert.Equal("48001", (string)Command(expert, "MedCareMessage_")["ConsultationID"]);
+            jobs.Bridge(tasks, "AllocationConsultation", new { ToUserJid = expert.Jid, ConsultationCMD = task });
+            Assert.Equal("48001", (string)jobs.Command(expert, "MedCareMessage_")["ConsultationID"]);
 
             string refusal = JsonConvert.SerializeObject(new { Type = "JoinConsultationReply", Result = "F", ReplyUserName = "doctorj48", ReplyUserJid = "doctorj48@localhost", ApplyUserJid = expert.Jid, DispatcherJid = dispatcher.Jid, ConsultationID = "48002" });
-            Bridge(tasks, "RefusalToConsult", new { ConsultationCMD = refusal });
-            Assert.Equal(("JoinConsultationReply", "F", "48002"), Fields(Command(dispatcher, "MedCareMessage_"), "Type", "Result", "ConsultationID"));
+            jobs.Bridge(tasks, "RefusalToConsult", new { ConsultationCMD = refusal });
+            Assert.Equal(("JoinConsultationReply", "F", "48002"), Fields(jobs.Command(dispatcher, "MedCareMessage_"), "Type", "Result", "ConsultationID"));
 
             List<string> joined = Raised(h => App.JoinYunWuMeetEvent += h, h => App.JoinYunWuMeetEvent -= h,
-                () => Bridge(tasks, "ConsultationBegins", new { ConsultationCMD = Task("48003", expert.Jid, dispatcher.Jid) }));
+                () => jobs.Bridge(tasks, "ConsultationBegins", new { ConsultationCMD = Task("48003", expert.Jid, dispatcher.Jid) }));
             Assert.Equal(new[] { "48003", "pw", "V1", "True", "True", expert.Jid, "48003" }, joined.Take(7));
 
             // The page's photo: the picture picked, fitted in 1024x768, goes up to the portal and its address back to the page.
             string picture = jobs.Picture("j48.jpg", 1600, 1200);
-            Bridge(tasks, "SelectPhoto");
+            jobs.Bridge(tasks, "SelectPhoto");
             Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "上传成功！"));
             Assert.Equal((1024, 768), Uploaded(tasks));
             System.IO.File.Delete(picture);
@@ -113,16 +107,16 @@ namespace Tests
             using Peer station = jobs.Peer("trainj48", "pa55word");
             jobs.Register("doctorj48b", "pa55word");
             MainPage main = jobs.LogIn("doctorj48b", "pa55word");
-            Bridge(Portal(main), "OpenConsultationList", new { url = "http://127.0.0.1:8080/ConsultationAllClinicPath", title = "会诊任务" });
+            jobs.Bridge(jobs.Portal(main), "OpenConsultationList", new { url = "http://127.0.0.1:8080/ConsultationAllClinicPath", title = "会诊任务" });
             Assert.True(jobs.Pump(() => jobs.Shown is ConsultationListPage));
             MedWebView tasks = jobs.Find<MedWebView>(jobs.Shown);
 
-            Bridge(tasks, "StartTrainingWorkStation", new { CourseType = "ECG", ReportID = "R48", PatientName = "Zhang San", Age = "45", Gender = "M", ReportUrl = "http://127.0.0.1:8080/Report?id=R48" });
-            Camera(QR(new { Type = "StartTrainWorkstation", WorkStationJid = station.Jid }));
-            Assert.Equal(("StartTrainingWorkStation", "doctorj48b@localhost", "R48", "Zhang San"), Fields(Command(station, "MedCareMessage_"), "Type", "UserJid", "ReportID", "ReportName"));
+            jobs.Bridge(tasks, "StartTrainingWorkStation", new { CourseType = "ECG", ReportID = "R48", PatientName = "Zhang San", Age = "45", Gender = "M", ReportUrl = "http://127.0.0.1:8080/Report?id=R48" });
+            jobs.Camera(JobsFixture.QR(new { Type = "StartTrainWorkstation", WorkStationJid = station.Jid }));
+            Assert.Equal(("StartTrainingWorkStation", "doctorj48b@localhost", "R48", "Zhang San"), Fields(jobs.Command(station, "MedCareMessage_"), "Type", "UserJid", "ReportID", "ReportName"));
 
-            Bridge(tasks, "ScanQRCode");
-            Camera(QR(new { Type = "StartExpertRT", WorkStationJid = "rtj48@localhost" }));
+            jobs.Bridge(tasks, "ScanQRCode");
+            jobs.Camera(JobsFixture.QR(new { Type = "StartExpertRT", WorkStationJid = "rtj48@localhost" }));
             Assert.True(jobs.Pump(() => jobs.Shown is StartExpertRTPage));
         }
 
@@ -134,17 +128,17 @@ namespace Tests
             using Peer expert = jobs.Peer("expertj49", "pa55word");
             jobs.Register("doctorj49", "pa55word");
             MainPage main = jobs.LogIn("doctorj49", "pa55word");
-            Bridge(Portal(main), "OpenConsultationScheduling", new { url = "http://127.0.0.1:8080/ConsultationAssignPath", title = "会诊调度" });
+            jobs.Bridge(jobs.Portal(main), "OpenConsultationScheduling", new { url = "http://127.0.0.1:8080/ConsultationAssignPath", title = "会诊调度" });
             Assert.True(jobs.Pump(() => jobs.Shown is ConsultationSchedulingPage));
             MedWebView dispatch = jobs.Find<MedWebView>(jobs.Shown);
             Assert.StartsWith("?userJID=" + BrinoVik.Http.Tools.StringtoBase64("doctorj49@localhost") + "&key=", dispatch.Uri.Query);
 
-            Bridge(dispatch, "AllocationConsultation", new { ToUserJid = expert.Jid, ConsultationCMD = Task("49001", "applyj49@localhost", "doctorj49@localhost") });
-            Assert.Equal(("JoinConsultation", "49001", "doctorj49@localhost"), Fields(Command(expert, "MedCareMessage_"), "Type", "ConsultationID", "DispatcherJid"));
+            jobs.Bridge(dispatch, "AllocationConsultation", new { ToUserJid = expert.Jid, ConsultationCMD = Task("49001", "applyj49@localhost", "doctorj49@localhost") });
+            Assert.Equal(("JoinConsultation", "49001", "doctorj49@localhost"), Fields(jobs.Command(expert, "MedCareMessage_"), "Type", "ConsultationID", "DispatcherJid"));
 
             // A photo taken at the size the page asks for goes up to the portal, its address back to the page.
             string picture = jobs.Picture("j49.jpg", 1600, 1200);
-            Bridge(dispatch, "TakePhoto", new { Width = 640, Hieght = 480, IsCompression = true });
+            jobs.Bridge(dispatch, "TakePhoto", new { Width = 640, Hieght = 480, IsCompression = true });
             Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "上传成功！"));
             Assert.Equal((640, 480), Uploaded(dispatch));
             System.IO.File.Delete(picture);
@@ -161,15 +155,15 @@ namespace Tests
             SdkLogsIn();
 
             applicant.Xmpp.SendMessage("expertc1@localhost", "MedCareMessage_" + Task("50001", applicant.Jid, ""), agsXMPP.protocol.client.MessageType.chat, "");
-            AlertDialog invitation = Dialog();
+            AlertDialog invitation = jobs.Dialog();
             Assert.Equal(("会议提醒", "applyc1邀请您加入会议！"), (invitation.Title, invitation.Message));
             int calls = YunWuSdk.Calls.Count;
             invitation.Press("加入会议");
             SdkCalled("JoinYunWuMeet", calls);
 
             applicant.Xmpp.SendMessage("expertc1@localhost", "MedCareMessage_" + Task("50002", applicant.Jid, ""), agsXMPP.protocol.client.MessageType.chat, "");
-            Dialog().Press("拒绝");
-            Assert.Equal(("JoinConsultationReply", "F", "50002", "expertc1@localhost"), Fields(Command(applicant, "LansaRenMessage_"), "Type", "Result", "ConsultationID", "ReplyUserJid"));
+            jobs.Dialog().Press("拒绝");
+            Assert.Equal(("JoinConsultationReply", "F", "50002", "expertc1@localhost"), Fields(jobs.Command(applicant, "LansaRenMessage_"), "Type", "Result", "ConsultationID", "ReplyUserJid"));
         }
 
         /// <summary>The applicant's side: a refusal, a new offer and a request for dispatch each show
@@ -183,17 +177,17 @@ namespace Tests
 
             expert.Xmpp.SendMessage("applyc2@localhost", "LansaRenMessage_" + JsonConvert.SerializeObject(new { Type = "JoinConsultationReply", Result = "F", ReplyUserName = "expertc2", ReplyUserJid = expert.Jid }),
                 agsXMPP.protocol.client.MessageType.chat, "");
-            Assert.Equal("expertc2拒绝了您的分配！", Dialog().Message);
+            Assert.Equal("expertc2拒绝了您的分配！", jobs.Dialog().Message);
 
             expert.Xmpp.SendMessage("applyc2@localhost", "CSLT_" + JsonConvert.SerializeObject(new { BizType = "AE" }), agsXMPP.protocol.client.MessageType.chat, "");
-            AlertDialog offer = Dialog();
+            AlertDialog offer = jobs.Dialog();
             Assert.Equal("您有新的会诊邀约！", offer.Message);
             offer.Press("进入会诊任务");
             Assert.True(jobs.Pump(() => jobs.Shown is ConsultationListPage));
             Assert.Equal("/ConsultationAllClinicPath", jobs.Find<MedWebView>(jobs.Shown).Uri.AbsolutePath);
 
             expert.Xmpp.SendMessage("applyc2@localhost", "LansaRenMessage_" + JsonConvert.SerializeObject(new { Type = "ConsultationScheduling", ApplyUserName = "expertc2" }), agsXMPP.protocol.client.MessageType.chat, "");
-            AlertDialog scheduling = Dialog();
+            AlertDialog scheduling = jobs.Dialog();
             Assert.Equal(("会诊请求", "expertc2请求会诊调度！"), (scheduling.Title, scheduling.Message));
             scheduling.Press("进入会诊调度");
             Assert.True(jobs.Pump(() => jobs.Shown is ConsultationSchedulingPage));
@@ -209,24 +203,24 @@ namespace Tests
         {
             using Peer colleague = jobs.Peer("colleaguej51", "pa55word");
             jobs.Register("doctorj51", "pa55word");
-            Service.AddUserToCatalogBackModel("doctorj51@localhost", colleague.Jid, "U", "我的好友");
+            jobs.Service.AddUserToCatalogBackModel("doctorj51@localhost", colleague.Jid, "U", "我的好友");
             MainPage main = jobs.LogIn("doctorj51", "pa55word");
 
             // The contacts are loaded where the user sees them.
             jobs.Tap(main, "信息");
             jobs.Tap(main, "通讯录");
             Assert.True(jobs.Pump(() => UserAppVM.Instance.MedFriends.Any(f => f.UserJID == colleague.Jid)));
-            Scan(main, QR(new { Type = "StartYunXinMeeting", MeetingId = "51002" }));
+            jobs.Scan(main, JobsFixture.QR(new { Type = "StartYunXinMeeting", MeetingId = "51002" }));
             Assert.True(jobs.Pump(() => jobs.Shown is SelectConsultationFriend));
             var friends = jobs.Find<ListView>(jobs.Shown);
-            Select(friends, UserAppVM.Instance.MedFriends.First(f => f.UserJID == colleague.Jid));
+            jobs.Select(friends, UserAppVM.Instance.MedFriends.First(f => f.UserJID == colleague.Jid));
             jobs.Answer(true);
-            Assert.Equal(("JoinYunXinMeeting", "51002", "doctorj51@localhost"), Fields(Command(colleague, "LansaRenMessage_"), "Type", "MeetingId", "ApplyUserJid"));
+            Assert.Equal(("JoinYunXinMeeting", "51002", "doctorj51@localhost"), Fields(jobs.Command(colleague, "LansaRenMessage_"), "Type", "MeetingId", "ApplyUserJid"));
 
             // The colleague's own invitation to this doctor: accepted, it takes a YunXin account.
             colleague.Xmpp.SendMessage("doctorj51@localhost", "LansaRenMessage_" + JsonConvert.SerializeObject(new { Type = "JoinYunXinMeeting", MeetingId = "51003", ApplyUserName = "colleaguej51", ApplyUserJid = colleague.Jid }),
                 agsXMPP.protocol.client.MessageType.chat, "");
-            Dialog().Press("是");
+            jobs.Dialog().Press("是");
             Assert.True(jobs.Pump(() => Web.YunXinAccountOf(jobs.Store, "doctorj51@localhost") != null));
         }
 
@@ -240,7 +234,7 @@ namespace Tests
             jobs.LogIn("doctorj51b", "pa55word");
             station.Xmpp.SendMessage("doctorj51b@localhost", "MedLive_" + JsonConvert.SerializeObject(new { CommandType = "Join", UID = "U_51004", StartUser = station.Jid, State = "T" }),
                 agsXMPP.protocol.client.MessageType.chat, "");
-            Dialog().Press("是");
+            jobs.Dialog().Press("是");
             Assert.True(jobs.Pump(() => MedVideoPlayActivity.instance?.UID == "51004"));
             Assert.Equal("即时会诊", MedVideoPlayActivity.instance.Intent.GetStringExtra("Title"));
             // The audio/video library has no service to connect to: the user is told.
@@ -255,15 +249,15 @@ namespace Tests
             using Peer station = jobs.Peer("rtj54", "pa55word");
             jobs.Register("doctorj54", "pa55word");
             MainPage main = jobs.LogIn("doctorj54", "pa55word");
-            Scan(main, QR(new { Type = "StartExpertRT", WorkStationJid = station.Jid }));
+            jobs.Scan(main, JobsFixture.QR(new { Type = "StartExpertRT", WorkStationJid = station.Jid }));
             Assert.True(jobs.Pump(() => jobs.Shown is StartExpertRTPage));
             MedWebView page = jobs.Find<MedWebView>(jobs.Shown);
             Assert.Equal(("/ExpertRTPath", "?saoma=true&userJID=" + BrinoVik.Http.Tools.StringtoBase64("doctorj54@localhost")), (page.Uri.AbsolutePath, page.Uri.Query));
 
             // The page takes the expert's number a while after the scan (it takes no quick repeated tap).
             jobs.Pump(() => false, 1.1);
-            Bridge(page, "StartExpertRT", new { Data = "13800000054" });
-            JObject told = Command(station, "MedCareMessage_");
+            jobs.Bridge(page, "StartExpertRT", new { Data = "13800000054" });
+            JObject told = jobs.Command(station, "MedCareMessage_");
             Assert.Equal("ProductOMS", (string)told["Type"]);
             JObject inner = JObject.Parse(BrinoVik.Http.Tools.Base64toString((string)told["Content"]).Substring("MedCareMessage_".Length));
             Assert.Equal(("StartExpertRT", "13800000054"), ((string)inner["Type"], BrinoVik.Http.Tools.Base64toString((string)inner["Data"])));
@@ -284,14 +278,6 @@ namespace Tests
             string url = jobs.WebView(web).Scripts.Select(js => System.Text.RegularExpressions.Regex.Match(js, @"OnPictureSelected\('(.*)'\)")).Last(m => m.Success).Groups[1].Value;
             SkiaSharp.SKImageInfo size = SkiaSharp.SKBitmap.DecodeBounds(System.IO.File.ReadAllBytes(System.IO.Path.Combine(jobs.Store.Folder, "files", new Uri(url).Segments[3].TrimEnd('/'))));
             return (size.Width, size.Height);
-        }
-
-        /// <summary>The JSON of the first command with that prefix the peer receives.</summary>
-        JObject Command(Peer peer, string prefix)
-        {
-            agsXMPP.protocol.client.Message got = null;
-            Assert.True(jobs.Pump(() => (got = peer.Messages.FirstOrDefault(m => m.Body?.StartsWith(prefix) == true)) != null), "nothing reached " + peer.Jid);
-            return JObject.Parse(got.Body.Substring(prefix.Length));
         }
 
         static (string, string, string) Fields(JObject o, string a, string b, string c) => ((string)o[a], (string)o[b], (string)o[c]);
@@ -333,68 +319,6 @@ namespace Tests
                     SdkLogsIn();
                 return YunWuSdk.Calls.Skip(after).Contains(method);
             }), "the video SDK's " + method + " was not called");
-        }
-
-        /// <summary>The Android dialog the app shows next.</summary>
-        AlertDialog Dialog()
-        {
-            AlertDialog shown = null;
-            Assert.True(jobs.Pump(() => AlertDialog.Shown.TryDequeue(out shown)), "no dialog shown");
-            return shown;
-        }
-
-        /// <summary>The storage service, for what other people's clients do there.</summary>
-        IIMStorageContract Service => new StorageService(jobs.Store, JobsFixture.Domain, new Microsoft.AspNetCore.Http.HttpContextAccessor());
-
-        /// <summary>A workstation's QR code: "EN_" and the base64 of its JSON.</summary>
-        static string QR(object content) => "EN_" + BrinoVik.Http.Tools.StringtoBase64(JsonConvert.SerializeObject(content));
-
-        /// <summary>Scans the code with the title bar's scan icon.</summary>
-        void Scan(MainPage main, string code)
-        {
-            jobs.Tap(main.TopTitle.ImgSaoYiSao);
-            Camera(code);
-        }
-
-        /// <summary>The scanner the app opened reads the code.</summary>
-        void Camera(string code)
-        {
-            Assert.True(jobs.Pump(() => ScanActivity.Instance != null), "no scanner opened");
-            ScanActivity.Instance.OnAnalyzeSuccess(null, code);
-            jobs.Pump(() => ScanActivity.Instance == null);
-        }
-
-        /// <summary>Taps a list's row as a finger would, a second after the last tap.</summary>
-        void Select(ListView list, object item)
-        {
-            jobs.Pump(() => false, 1.1);
-            list.SelectedItem = item;
-            jobs.Pump(() => true);
-        }
-
-        /// <summary>The popup shown on top, once there is one.</summary>
-        Rg.Plugins.Popup.Pages.PopupPage Popup()
-        {
-            var stack = Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack;
-            Assert.True(jobs.Pump(() => stack.Count > 0), "no popup shown");
-            return stack.Last();
-        }
-
-        /// <summary>The medical portal's web view ("医疗"), once it has its address.</summary>
-        MedWebView Portal(MainPage main)
-        {
-            Assert.True(jobs.Pump(() => main.MyWorkTab != null));
-            if (main.CurrentShowModular != "MyWork")
-                jobs.Tap(main.MyWorkTab);
-            return jobs.Find<MedWebView>(main, w => w.Uri?.AbsolutePath == "/MyWorkPath");
-        }
-
-        /// <summary>The page's script calls the app (the JS bridge), a second after its last call.</summary>
-        void Bridge(MedWebView web, string method, object parameters = null)
-        {
-            jobs.Pump(() => DateTime.UtcNow > lastBridge.AddSeconds(1.1));
-            jobs.Script(web, JsonConvert.SerializeObject(new { MethodName = method, Parameters = parameters ?? new { } }));
-            lastBridge = DateTime.UtcNow;
         }
     }
 }

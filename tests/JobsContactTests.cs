@@ -6,7 +6,6 @@ using BrinoVik;
 using BrinoVik.Model;
 using BrinoVik.UserControls;
 using BrinoVik.ViewModel;
-using IMStorageService;
 using ObdaTra.IMService;
 using Xamarin.Forms;
 using Xunit;
@@ -28,15 +27,7 @@ namespace Tests
         public JobsContactTests(JobsFixture jobs) => this.jobs = jobs;
 
         /// <summary>Back to the home page, as the user goes before the next job.</summary>
-        public void Dispose()
-        {
-            var popups = Rg.Plugins.Popup.Services.PopupNavigation.Instance;
-            foreach (var popup in popups.PopupStack.ToList())
-                popups.RemovePageAsync(popup, false);
-            if (Application.Current?.MainPage is NavigationPage nav && nav.Navigation.NavigationStack.Count > 1)
-                nav.PopToRootAsync(false);
-            jobs.Pump(() => popups.PopupStack.Count == 0 && !(Application.Current?.MainPage is NavigationPage n && n.Navigation.NavigationStack.Count > 1), 2);
-        }
+        public void Dispose() => jobs.BackHome();
 
         [ProsodyFact]
         public void J22ContactListShowsFriendsByLetterWithPresence()
@@ -108,11 +99,11 @@ namespace Tests
             // The request reaches the peer, the dictionary keeps it.
             Assert.True(jobs.Pump(() => peer.Presences.Any(p => p.Type == agsXMPP.protocol.client.PresenceType.subscribe && p.From.Bare == "doctorj24@localhost")));
             Assert.Contains("已发送好友请求,等待对方同意！", jobs.Toasts);
-            Assert.Contains(peer.Jid, Service.GetUserDictionaryValue("doctorj24@localhost", BrinoVik.AppResource.AddUserDictionaryKey));
+            Assert.Contains(peer.Jid, jobs.Service.GetUserDictionaryValue("doctorj24@localhost", BrinoVik.AppResource.AddUserDictionaryKey));
 
             peer.Xmpp.ApproveSubscription("doctorj24@localhost");
             Assert.True(jobs.Pump(() => UserAppVM.Instance.MedFriends.Any(f => f.UserJID == peer.Jid && f.ShowName == "Dr. Zhou")));
-            Assert.NotNull(Service.GetUserByJid("doctorj24@localhost", peer.Jid));
+            Assert.NotNull(jobs.Service.GetUserByJid("doctorj24@localhost", peer.Jid));
         }
 
         /// <summary>
@@ -127,11 +118,11 @@ namespace Tests
             Nickname("doctorj25a@localhost", "Dr. Qian");
             MainPage main = jobs.LogIn("doctorj25a", Password);
             Assert.True(jobs.Pump(() => UserAppVM.Instance.NickName == "Dr. Qian"));
-            jobs.Tap(jobs.Find<MedTabView>(main, t => t.LblTitle.Text == "信息"));
+            jobs.Tab(main, "信息");
             jobs.Menu(main, "添加好友");
             Assert.True(jobs.Pump(() => jobs.Shown is AddFriendPage));
             jobs.Tap(jobs.Shown, "我的二维码");
-            var card = Assert.IsType<ShowBarcodePage>(Popup());
+            var card = Assert.IsType<ShowBarcodePage>(jobs.Popup());
             jobs.Find<Label>(card, l => l.Text == "Dr. Qian");
             // The code as the card's renderer draws it: "EN_" and the content.
             string code = "EN_" + jobs.Find<MedBarcodeView>(card).ShowContent;
@@ -141,17 +132,17 @@ namespace Tests
             jobs.LogIn("doctorj25b", Password);
             using var shown = new Peer(jobs, "doctorj25a", Password, false);
             main = (MainPage)jobs.Shown;
-            jobs.Tap(jobs.Find<MedTabView>(main, t => t.LblTitle.Text == "信息"));
+            jobs.Tab(main, "信息");
             jobs.Menu(main, "添加好友");
             Assert.True(jobs.Pump(() => jobs.Shown is AddFriendPage));
             jobs.Tap(jobs.Shown, "扫一扫添加好友");
-            Camera(code);
+            jobs.Camera(code);
             var confirm = Alert();
             Assert.Equal("Dr. Qian", confirm.Message);
             confirm.SetResult(true);
 
             Assert.True(jobs.Pump(() => shown.Presences.Any(p => p.Type == agsXMPP.protocol.client.PresenceType.subscribe && p.From.Bare == "doctorj25b@localhost")));
-            Assert.Contains("doctorj25a@localhost", Service.GetUserDictionaryValue("doctorj25b@localhost", BrinoVik.AppResource.AddUserDictionaryKey));
+            Assert.Contains("doctorj25a@localhost", jobs.Service.GetUserDictionaryValue("doctorj25b@localhost", BrinoVik.AppResource.AddUserDictionaryKey));
         }
 
         /// <summary>The title bar's scan (its own add) takes a card the same way.</summary>
@@ -163,7 +154,7 @@ namespace Tests
             MainPage main = jobs.LogIn("doctorj25c", Password);
 
             jobs.Tap(main.TopTitle.ImgSaoYiSao);
-            Camera("EN_" + BrinoVik.Http.Tools.StringtoBase64(peer.Jid + "|Dr. Sun"));
+            jobs.Camera("EN_" + BrinoVik.Http.Tools.StringtoBase64(peer.Jid + "|Dr. Sun"));
             var confirm = Alert();
             Assert.Equal("Dr. Sun", confirm.Message);
             confirm.SetResult(true);
@@ -186,8 +177,8 @@ namespace Tests
 
             Assert.True(jobs.Pump(() => peer.Presences.Any(p => p.Type == agsXMPP.protocol.client.PresenceType.subscribed && p.From.Bare == "doctorj26@localhost")));
             Assert.True(jobs.Pump(() => UserAppVM.Instance.MedFriends.Any(f => f.UserJID == peer.Jid && f.ShowName == "Dr. Wu")));
-            Assert.Equal("U", Service.GetUserByJid("doctorj26@localhost", peer.Jid).UserType);
-            Assert.Contains(peer.Jid, Service.GetUserDictionaryValue("doctorj26@localhost", BrinoVik.AppResource.AddUserDictionaryKey));
+            Assert.Equal("U", jobs.Service.GetUserByJid("doctorj26@localhost", peer.Jid).UserType);
+            Assert.Contains(peer.Jid, jobs.Service.GetUserDictionaryValue("doctorj26@localhost", BrinoVik.AppResource.AddUserDictionaryKey));
             // The app asks back, so each sees the other.
             Assert.True(jobs.Pump(() => peer.Presences.Any(p => p.Type == agsXMPP.protocol.client.PresenceType.subscribe && p.From.Bare == "doctorj26@localhost"), 5));
         }
@@ -209,7 +200,7 @@ namespace Tests
 
             // The peer's request is turned down: their roster stops waiting for an answer.
             Assert.True(jobs.Pump(() => roster.Any(i => i.Jid.Bare == "doctorj26b@localhost" && i.GetAttribute("ask") == null && i.Subscription == agsXMPP.protocol.iq.roster.SubscriptionType.none)));
-            Assert.Null(Service.GetUserByJid("doctorj26b@localhost", peer.Jid));
+            Assert.Null(jobs.Service.GetUserByJid("doctorj26b@localhost", peer.Jid));
             Assert.DoesNotContain(UserAppVM.Instance.MedFriends, f => f.UserJID == peer.Jid);
         }
 
@@ -232,8 +223,8 @@ namespace Tests
             Assert.Null(Friend(list, "D", peer.Jid));
             Assert.DoesNotContain(UserAppVM.Instance.MedFriends, f => f.UserJID == peer.Jid);
             Assert.Empty(App.DBHelper.SelectTableData<BrinoVik.DataBase.M_IMCatalogUsers>("select * from M_IMCatalogUsers where UserJID=?", peer.Jid));
-            Assert.Null(Service.GetUserByJid("doctorj27@localhost", peer.Jid));
-            Assert.DoesNotContain(peer.Jid, Service.GetUserDictionaryValue("doctorj27@localhost", BrinoVik.AppResource.AddUserDictionaryKey));
+            Assert.Null(jobs.Service.GetUserByJid("doctorj27@localhost", peer.Jid));
+            Assert.DoesNotContain(peer.Jid, jobs.Service.GetUserDictionaryValue("doctorj27@localhost", BrinoVik.AppResource.AddUserDictionaryKey));
             Assert.True(jobs.Pump(() => peer.Messages.Any(m => m.Body == BrinoVik.AppResource.CMD_RALATION_DISMISS && m.From.Bare == "doctorj27@localhost")));
         }
 
@@ -244,9 +235,7 @@ namespace Tests
             {
             }
             peer.Xmpp.SendAddFriendMessage(jid, true);
-            AlertDialog shown = null;
-            Assert.True(jobs.Pump(() => AlertDialog.Shown.TryDequeue(out shown)), "no request shown");
-            return shown;
+            return jobs.Dialog();
         }
 
         /// <summary>
@@ -264,30 +253,22 @@ namespace Tests
                 peer.Xmpp.ApproveSubscription(jid);
                 Assert.True(jobs.Pump(() => self.Presences.Any(p => p.Type == agsXMPP.protocol.client.PresenceType.subscribed && p.From.Bare == peer.Jid)));
             }
-            Service.SetUserDictionaryValueForMobile(jid, BrinoVik.AppResource.AddUserDictionaryKey,
+            jobs.Service.SetUserDictionaryValueForMobile(jid, BrinoVik.AppResource.AddUserDictionaryKey,
                 Newtonsoft.Json.JsonConvert.SerializeObject(new AddUserDictionaryModel { BmName = peer.Jid, BmType = "我的好友", BmKey = "", BmValue = "" }), peer.Jid);
-            Service.AddUserToCatalogBackModel(jid, peer.Jid, "U", "我的好友");
-            Service.AddUserToCatalogBackModel(peer.Jid, jid, "U", "我的好友");
+            jobs.Service.AddUserToCatalogBackModel(jid, peer.Jid, "U", "我的好友");
+            jobs.Service.AddUserToCatalogBackModel(peer.Jid, jid, "U", "我的好友");
         }
 
         /// <summary>The user's nickname on the storage service, as their own app saves it.</summary>
         void Nickname(string jid, string nickname) =>
-            Service.SaveVcardInformationBackModel(new VcardInformation { UserJID = jid, NickName = nickname }, false);
+            jobs.Service.SaveVcardInformationBackModel(new VcardInformation { UserJID = jid, NickName = nickname }, false);
 
         /// <summary>"信息" → "通讯录": the contact list.</summary>
         FriendView Contacts(MainPage main)
         {
-            jobs.Tap(jobs.Find<MedTabView>(main, t => t.LblTitle.Text == "信息"));
+            jobs.Tab(main, "信息");
             jobs.Tap(main, "通讯录");
             return jobs.Find<FriendView>(main);
-        }
-
-        /// <summary>The device camera sees the code in the scan activity the app started.</summary>
-        void Camera(string code)
-        {
-            Assert.True(jobs.Pump(() => BrinoVik.Droid.ScanActivity.Instance != null), "no scan started");
-            BrinoVik.Droid.ScanActivity.Instance.OnAnalyzeSuccess(null, code);
-            jobs.Pump(() => BrinoVik.Droid.ScanActivity.Instance == null);
         }
 
         /// <summary>The alert the app shows, taken to be answered.</summary>
@@ -298,19 +279,10 @@ namespace Tests
             return Assert.IsType<Xamarin.Forms.Internals.AlertArguments>(dialog);
         }
 
-        /// <summary>The popup shown on top, once there is one.</summary>
-        Rg.Plugins.Popup.Pages.PopupPage Popup()
-        {
-            var stack = Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack;
-            Assert.True(jobs.Pump(() => stack.Count > 0), "no popup shown");
-            return stack.Last();
-        }
-
         /// <summary>Taps a list's row as a finger would, a second after the last tap and before the next.</summary>
         void Select(ListView list, object item)
         {
-            jobs.Pump(() => false, 1.1);
-            list.SelectedItem = item;
+            jobs.Select(list, item);
             jobs.Pump(() => false, 1.1);
         }
 
@@ -318,8 +290,5 @@ namespace Tests
         static MedFriend Friend(ListView list, string letter, string jid) =>
             ((IEnumerable)list.ItemsSource)?.Cast<MedFriendGroupModel>().FirstOrDefault(g => g.ShortName == letter)?
                 .Cast<MedFriend>().FirstOrDefault(f => f.UserJID == jid);
-
-        /// <summary>The storage service, for what other people's clients do there.</summary>
-        IIMStorageContract Service => new StorageService(jobs.Store, JobsFixture.Domain, new Microsoft.AspNetCore.Http.HttpContextAccessor());
     }
 }

@@ -12,11 +12,14 @@ using AndroidHost;
 using BrinoVik;
 using BrinoVik.Droid;
 using BrinoVik.MedService;
+using BrinoVik.UserControls;
 using BrinoVik.Utils;
 using BrinoVik.ViewModel;
 using IMStorageService;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Platform.Android;
@@ -57,7 +60,7 @@ namespace Tests
         readonly string folder = Directory.CreateTempSubdirectory("imstorage-").FullName;
         readonly WebApplication server;
         readonly TempHome home;
-        DateTime lastTap;
+        DateTime lastTap, lastBridge;
 
         public JobsFixture()
         {
@@ -116,6 +119,15 @@ namespace Tests
         /// </summary>
         public MainPage LogIn(string user, string password)
         {
+            SignIn(OnLogin(), user, password);
+            Assert.True(Pump(() => Application.Current.MainPage is NavigationPage nav && nav.RootPage is MainPage && UserAppVM.Instance.LoginState
+                && WorkSpace.Instance.Jid?.User == user && Vcard(user + "@" + Domain) != null), "not signed in as " + user);
+            return (MainPage)((NavigationPage)Application.Current.MainPage).RootPage;
+        }
+
+        /// <summary>The Login page, signed out, with the privacy consent given.</summary>
+        public Login OnLogin()
+        {
             if (!(Shown is Login))
                 LogOut();
             Login login = Assert.IsType<Login>(Shown);
@@ -124,18 +136,15 @@ namespace Tests
                 Tap(popup, "同意");
             else if (!login.AgreePrivacyCheckbox.Checked)
                 Tap(Find<CheckBox>(login.AgreePrivacyCheckbox));
+            return login;
+        }
+
+        /// <summary>Signs in on the Login page with the name and password.</summary>
+        public void SignIn(Login login, string user, string password)
+        {
             Find<Entry>(login, e => e.Placeholder == "用户名").Text = user;
             Find<Entry>(login, e => e.Placeholder == "密码").Text = password;
             Tap(login, "登录");
-            Assert.True(Pump(() => Application.Current.MainPage is NavigationPage nav && nav.RootPage is MainPage && UserAppVM.Instance.LoginState
-                && WorkSpace.Instance.Jid?.User == user && HasVcard(user + "@" + Domain)), "not signed in as " + user);
-            return (MainPage)((NavigationPage)Application.Current.MainPage).RootPage;
-        }
-
-        bool HasVcard(string jid)
-        {
-            lock (Store)
-                return Store.Data.Vcards.Any(v => v.UserJID == jid);
         }
 
         /// <summary>Logs out as the app does (its SwitchUser, from the main thread as its button
@@ -279,6 +288,135 @@ namespace Tests
             return path;
         }
 
+        /// <summary>Signed in as the user (registered on first use), on the main page.</summary>
+        public MainPage Home(string user, string password)
+        {
+            Registered(user, password);
+            if (!(UserAppVM.Instance.LoginState && WorkSpace.Instance.Jid?.User == user
+                && Application.Current.MainPage is NavigationPage nav && nav.RootPage is MainPage))
+                return LogIn(user, password);
+            nav.PopToRootAsync(false);
+            Assert.True(Pump(() => Shown is MainPage));
+            return (MainPage)Shown;
+        }
+
+        /// <summary>Registers the user on first use.</summary>
+        public void Registered(string user, string password)
+        {
+            bool known;
+            lock (Store)
+                known = Store.Data.Accounts.Any(a => a.Name == user);
+            if (!known)
+                Register(user, password);
+        }
+
+        /// <summary>Back to the home page, as the user goes before the next job: the popups closed, the pages popped.</summary>
+        public void BackHome()
+        {
+            var popups = Rg.Plugins.Popup.Services.PopupNavigation.Instance;
+            foreach (var popup in popups.PopupStack.ToList())
+                popups.RemovePageAsync(popup, false);
+            if (Application.Current?.MainPage is NavigationPage nav && nav.Navigation.NavigationStack.Count > 1)
+                nav.PopToRootAsync(false);
+            Pump(() => popups.PopupStack.Count == 0 && !(Application.Current?.MainPage is NavigationPage n && n.Navigation.NavigationStack.Count > 1), 2);
+        }
+
+        /// <summary>Taps the main page's bottom tab of that title.</summary>
+        public void Tab(MainPage main, string title) => Tap(Find<MedTabView>(main, t => t.LblTitle.Text == title));
+
+        /// <summary>The elements under root (root included, depth first), shown or not.</summary>
+        public static IEnumerable<Element> Descendants(Element root) =>
+            new[] { root }.Concat(((IElementController)root).LogicalChildren.SelectMany(Descendants));
+
+        /// <summary>Taps a list's row as a finger would, a second after the last tap.</summary>
+        public void Select(ListView list, object item)
+        {
+            Pump(() => false, 1.1);
+            list.SelectedItem = item;
+            Pump(() => true);
+        }
+
+        /// <summary>The popup shown on top, once there is one.</summary>
+        public Rg.Plugins.Popup.Pages.PopupPage Popup()
+        {
+            var stack = Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack;
+            Assert.True(Pump(() => stack.Count > 0), "no popup shown");
+            return stack.Last();
+        }
+
+        /// <summary>Waits for the action sheet the app shows and picks the button.</summary>
+        public void Choose(string button)
+        {
+            object dialog = null;
+            Assert.True(Pump(() => FormsApplicationActivity.Dialogs.TryDequeue(out dialog)), "no action sheet shown");
+            var sheet = Assert.IsType<ActionSheetArguments>(dialog);
+            Assert.Contains(button, sheet.Buttons);
+            sheet.SetResult(button);
+            Pump(() => true);
+        }
+
+        /// <summary>The next Android dialog the app shows.</summary>
+        public Android.App.AlertDialog Dialog()
+        {
+            Android.App.AlertDialog shown = null;
+            Assert.True(Pump(() => Android.App.AlertDialog.Shown.TryDequeue(out shown)), "no dialog shown");
+            return shown;
+        }
+
+        /// <summary>Scans the code with the title bar's scan icon.</summary>
+        public void Scan(MainPage main, string code)
+        {
+            Tap(main.TopTitle.ImgSaoYiSao);
+            Camera(code);
+        }
+
+        /// <summary>The device camera sees the code in the scan activity the app started.</summary>
+        public void Camera(string code)
+        {
+            Assert.True(Pump(() => ScanActivity.Instance != null), "no scan started");
+            ScanActivity.Instance.OnAnalyzeSuccess(null, code);
+            Pump(() => ScanActivity.Instance == null);
+        }
+
+        /// <summary>A workstation's QR code: "EN_" and the base64 of its JSON.</summary>
+        public static string QR(object content) => "EN_" + BrinoVik.Http.Tools.StringtoBase64(JsonConvert.SerializeObject(content));
+
+        /// <summary>The storage service, for what other people's clients do there.</summary>
+        public IIMStorageContract Service => new StorageService(Store, Domain, new Microsoft.AspNetCore.Http.HttpContextAccessor());
+
+        /// <summary>The user's vCard on the storage service, null when there is none.</summary>
+        public ObdaTra.IMService.VcardInformation Vcard(string jid)
+        {
+            lock (Store)
+                return Store.Data.Vcards.FirstOrDefault(v => v.UserJID == jid);
+        }
+
+        /// <summary>The medical portal's web view ("医疗"), once it has its address.</summary>
+        public MedWebView Portal(MainPage main)
+        {
+            Assert.True(Pump(() => main.MyWorkTab != null));
+            if (main.CurrentShowModular != "MyWork")
+                Tap(main.MyWorkTab);
+            return Find<MedWebView>(main, w => w.Uri?.AbsolutePath == "/MyWorkPath");
+        }
+
+        /// <summary>The page's script calls the app (the JS bridge), a second after its last call
+        /// (the app takes quicker ones for a repeat, ButtonHelp.WebIsFastClick).</summary>
+        public void Bridge(VisualElement web, string method, object parameters = null)
+        {
+            Pump(() => DateTime.UtcNow > lastBridge.AddSeconds(1.1));
+            Script(web, JsonConvert.SerializeObject(new { MethodName = method, Parameters = parameters ?? new { } }));
+            lastBridge = DateTime.UtcNow;
+        }
+
+        /// <summary>The JSON of the first message with that prefix the peer receives.</summary>
+        public JObject Command(Peer peer, string prefix)
+        {
+            Message got = null;
+            Assert.True(Pump(() => (got = peer.Messages.FirstOrDefault(m => m.Body?.StartsWith(prefix) == true)) != null), "nothing reached " + peer.Jid);
+            return JObject.Parse(got.Body.Substring(prefix.Length));
+        }
+
         public void Dispose()
         {
             var runner = SynchronizationContext.Current;
@@ -342,15 +480,18 @@ namespace Tests
 
         /// <summary>The nickname on jid's vCard as the XMPP server has it now; null when it has no
         /// vCard (the server's refusal does not reach WorkSpace's event: a second's wait).</summary>
-        public string Nickname(string jid)
+        public string Nickname(string jid) => Vcard(jid, 1)?.Nickname;
+
+        /// <summary>jid's vCard as the XMPP server gives it, waited for the seconds; null when none came.</summary>
+        public agsXMPP.protocol.iq.vcard.Vcard Vcard(string jid, double seconds)
         {
             IQ answer = null;
             EventHandler got = (s, e) => answer = (IQ)s;
             Xmpp.FriendVcardEvent += got;
             Xmpp.GetFriendVcard(new Jid(jid));
-            jobs.Pump(() => answer != null, 1);
+            jobs.Pump(() => answer != null, seconds);
             Xmpp.FriendVcardEvent -= got;
-            return answer?.Vcard.Nickname;
+            return answer?.Vcard;
         }
 
         public void Dispose() => Xmpp.CloseXmppConnect();

@@ -29,12 +29,7 @@ namespace Tests
         public JobsGroupTests(JobsFixture jobs) => this.jobs = jobs;
 
         /// <summary>Back to the home page, as the user goes before the next job.</summary>
-        public void Dispose()
-        {
-            if (Application.Current?.MainPage is NavigationPage nav && nav.Navigation.NavigationStack.Count > 1)
-                nav.PopToRootAsync(false);
-            jobs.Pump(() => !(Application.Current?.MainPage is NavigationPage n && n.Navigation.NavigationStack.Count > 1), 2);
-        }
+        public void Dispose() => jobs.BackHome();
 
         [ProsodyFact]
         public void J31CreateGroupChatAndTalkInIt()
@@ -52,7 +47,7 @@ namespace Tests
             jobs.Find<Entry>(select, e => e.Placeholder == "请输入讨论名称").Text = "Ward 3";
             var friends = jobs.Find<MedListView>(select);
             foreach (Peer peer in new[] { anna, ben })
-                Select(friends, UserAppVM.Instance.MedFriends.Single(f => f.UserJID == peer.Jid));
+                jobs.Select(friends, UserAppVM.Instance.MedFriends.Single(f => f.UserJID == peer.Jid));
             jobs.Tap(select, "完成");
 
             // The group on the storage service, its room made and the members invited to it.
@@ -80,7 +75,7 @@ namespace Tests
         {
             using Peer owner = jobs.Peer("ownerj32", "pa55word");
             jobs.Register("doctorj32", "pa55word");
-            IMGroup group = Service.CreateGroupAndGetGroupBackModel(owner.Jid, "Clinic 32", "", GROUP_TYPE.MY_GROUP, CLINIC_TYPE.sp_PATIENT, new ObservableCollection<string> { "doctorj32@localhost" });
+            IMGroup group = jobs.Service.CreateGroupAndGetGroupBackModel(owner.Jid, "Clinic 32", "", GROUP_TYPE.MY_GROUP, CLINIC_TYPE.sp_PATIENT, new ObservableCollection<string> { "doctorj32@localhost" });
             string room = Room(group);
             Enter(owner, room);
             MainPage main = jobs.LogIn("doctorj32", "pa55word");
@@ -94,7 +89,7 @@ namespace Tests
             Assert.Equal("Clinic 32", Assert.Single(App.DBHelper.SelectTableData<M_IMGroup>("select * from M_IMGroup where GroupJID=?", group.Jid)).GroupName);
             Assert.True(jobs.Pump(() => owner.Presences.Any(p => p.From?.Bare == room && p.From.Resource == "doctorj32@localhost")), "the doctor is not in " + room);
 
-            Select(jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.IMGroups), listed);
+            jobs.Select(jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.IMGroups), listed);
             Assert.True(jobs.Pump(() => jobs.Shown is NChatPage));
             MedSession session = UserAppVM.Instance.CurrentMedSession;
             Assert.Equal((group.Jid, room, "groupchat", "Clinic 32"), (session.MedSessionJID, session.RoomJid, session.MedSessionType.ToString(), session.MedSessionName));
@@ -107,7 +102,7 @@ namespace Tests
             using Peer ben = jobs.Peer("benj33", "pa55word");
             jobs.Register("doctorj33", "pa55word");
             Befriend("doctorj33@localhost", anna, ben);
-            IMGroup group = Service.CreateGroupAndGetGroupBackModel("doctorj33@localhost", "Team 33", "", GROUP_TYPE.MY_GROUP, CLINIC_TYPE.sp_PATIENT, new ObservableCollection<string> { anna.Jid });
+            IMGroup group = jobs.Service.CreateGroupAndGetGroupBackModel("doctorj33@localhost", "Team 33", "", GROUP_TYPE.MY_GROUP, CLINIC_TYPE.sp_PATIENT, new ObservableCollection<string> { anna.Jid });
             string room = Room(group);
             Enter(anna, room);
             MainPage main = jobs.LogIn("doctorj33", "pa55word");
@@ -119,15 +114,15 @@ namespace Tests
             jobs.Tap(jobs.Find<Image>(info, i => (i.Source as FileImageSource)?.File == "menugengduo.png"));
             Assert.True(jobs.Pump(() => jobs.Shown is AddMemberInGroup));
             Page add = jobs.Shown;
-            Select(jobs.Find<MedListView>(add), UserAppVM.Instance.MedFriends.Single(f => f.UserJID == ben.Jid));
+            jobs.Select(jobs.Find<MedListView>(add), UserAppVM.Instance.MedFriends.Single(f => f.UserJID == ben.Jid));
             jobs.Tap(add, "完成");
             Assert.True(jobs.Pump(() => jobs.Shown == info && jobs.Toasts.LastOrDefault() == "添加成功！"));
             Assert.Contains(ben.Jid, Group("Team 33").Members.Where(m => m.Deleted == "F").Select(m => m.MemberJID));
             Accept(ben, room);
 
             // Anna is removed: the members hear it in the room.
-            Select(jobs.Find<MedListView>(info), UserAppVM.Instance.CurrentMedSession.GroupMembers.Single(m => m.MemberJID == anna.Jid));
-            Choose("删除成员");
+            jobs.Select(jobs.Find<MedListView>(info), UserAppVM.Instance.CurrentMedSession.GroupMembers.Single(m => m.MemberJID == anna.Jid));
+            jobs.Choose("删除成员");
             Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "删除成功！"));
             Assert.Equal("T", Group("Team 33").Members.Single(m => m.MemberJID == anna.Jid).Deleted);
             foreach (Peer peer in new[] { anna, ben })
@@ -148,7 +143,7 @@ namespace Tests
         {
             using Peer owner = jobs.Peer("ownerj33b", "pa55word");
             jobs.Register("doctorj33b", "pa55word");
-            IMGroup group = Service.CreateGroupAndGetGroupBackModel(owner.Jid, "Team 33b", "", GROUP_TYPE.MY_GROUP, CLINIC_TYPE.sp_PATIENT, new ObservableCollection<string> { "doctorj33b@localhost" });
+            IMGroup group = jobs.Service.CreateGroupAndGetGroupBackModel(owner.Jid, "Team 33b", "", GROUP_TYPE.MY_GROUP, CLINIC_TYPE.sp_PATIENT, new ObservableCollection<string> { "doctorj33b@localhost" });
             string room = Room(group);
             Enter(owner, room);
             MainPage main = jobs.LogIn("doctorj33b", "pa55word");
@@ -169,7 +164,7 @@ namespace Tests
             using Peer owner = jobs.Peer("ownerj33c", "pa55word");
             using Peer anna = jobs.Peer("annaj33c", "pa55word");
             jobs.Register("doctorj33c", "pa55word");
-            IMGroup group = Service.CreateGroupAndGetGroupBackModel(owner.Jid, "Team 33c", "", GROUP_TYPE.MY_GROUP, CLINIC_TYPE.sp_PATIENT, new ObservableCollection<string> { anna.Jid, "doctorj33c@localhost" });
+            IMGroup group = jobs.Service.CreateGroupAndGetGroupBackModel(owner.Jid, "Team 33c", "", GROUP_TYPE.MY_GROUP, CLINIC_TYPE.sp_PATIENT, new ObservableCollection<string> { anna.Jid, "doctorj33c@localhost" });
             string room = Room(group);
             Enter(owner, room);
             MainPage main = jobs.LogIn("doctorj33c", "pa55word");
@@ -192,7 +187,7 @@ namespace Tests
         /// <summary>What the owner's app does to remove a member: the storage service, then the room told.</summary>
         void Remove(Peer owner, IMGroup group, string member)
         {
-            Assert.True(Service.DeleteGroupMember_Deleted(owner.Jid, group.Jid, member));
+            Assert.True(jobs.Service.DeleteGroupMember_Deleted(owner.Jid, group.Jid, member));
             owner.Xmpp.SendMessage(Room(group), "CMD_RALATION_GROUP_USER_DELT_" + member, MessageType.groupchat);
         }
 
@@ -204,7 +199,7 @@ namespace Tests
             jobs.Tap(main, "圈子");
             IMGroup listed = null;
             Assert.True(jobs.Pump(() => (listed = UserAppVM.Instance.IMGroups.FirstOrDefault(g => g.Jid == group.Jid)) != null));
-            Select(jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.IMGroups), listed);
+            jobs.Select(jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.IMGroups), listed);
             Assert.True(jobs.Pump(() => jobs.Shown is NChatPage));
             jobs.Tap(jobs.Find<Image>(jobs.Shown, i => (i.Source as FileImageSource)?.File == "TalkGroup.png"));
             Assert.True(jobs.Pump(() => jobs.Shown is GroupMember));
@@ -221,22 +216,11 @@ namespace Tests
             Assert.True(jobs.Pump(() => peer.Presences.Any(p => p.From?.Bare == room)), peer.Jid + " not in " + room);
         }
 
-        /// <summary>Waits for the action sheet the app shows and picks the button.</summary>
-        void Choose(string button)
-        {
-            object dialog = null;
-            Assert.True(jobs.Pump(() => Xamarin.Forms.Platform.Android.FormsApplicationActivity.Dialogs.TryDequeue(out dialog)), "no action sheet shown");
-            var sheet = Assert.IsType<Xamarin.Forms.Internals.ActionSheetArguments>(dialog);
-            Assert.Contains(button, sheet.Buttons);
-            sheet.SetResult(button);
-            jobs.Pump(() => true);
-        }
-
         /// <summary>The peers are the user's friends on the storage service (as an accepted request leaves them).</summary>
         void Befriend(string user, params Peer[] peers)
         {
             foreach (Peer peer in peers)
-                Service.AddUserToCatalogBackModel(user, peer.Jid, "U", "我的好友");
+                jobs.Service.AddUserToCatalogBackModel(user, peer.Jid, "U", "我的好友");
         }
 
         /// <summary>"信息" → "通讯录": the contact list loads the friends.</summary>
@@ -263,16 +247,5 @@ namespace Tests
         }
 
         static string Room(IMGroup group) => group.Jid.Split('@')[0] + "@conference." + group.Jid.Split('@')[1];
-
-        /// <summary>Taps a list's row as a finger would, a second after the last tap.</summary>
-        void Select(ListView list, object item)
-        {
-            jobs.Pump(() => false, 1.1);
-            list.SelectedItem = item;
-            jobs.Pump(() => true);
-        }
-
-        /// <summary>The storage service, for what other people's clients do there.</summary>
-        IIMStorageContract Service => new StorageService(jobs.Store, JobsFixture.Domain, new Microsoft.AspNetCore.Http.HttpContextAccessor());
     }
 }

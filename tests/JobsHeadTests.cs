@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text;
-using agsXMPP.LansaRen;
 using agsXMPP.protocol.client;
 using Android.App;
 using Android.Content;
@@ -17,7 +16,6 @@ using IMStorageService;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xunit;
-using Application = Xamarin.Forms.Application;
 using Uri = Android.Net.Uri;
 
 namespace Tests
@@ -78,8 +76,7 @@ namespace Tests
 
             Launch(scan.Intent);
 
-            Assert.True(jobs.Pump(() => ScanActivity.Instance != null), "no scan");
-            ScanActivity.Instance.OnAnalyzeSuccess(null, "床位 12");
+            jobs.Camera("床位 12");
             jobs.Answer(true);
         }
 
@@ -166,7 +163,7 @@ namespace Tests
             MainPage main = Home();
             byte[] image = Encoding.ASCII.GetBytes("\x89PNG image 21");
             Web.PutObject(jobs.Store, AppResource.OssBucketName, "images/ct-21.png", image);
-            jobs.Tap(jobs.Find<MedTabView>(main, t => t.LblTitle.Text == "医疗"));
+            jobs.Tab(main, "医疗");
             int toasts = jobs.Toasts.Length;
 
             SaveImage(main, "http://127.0.0.1:8080/oss/calnodor/images/ct-21.png");
@@ -182,9 +179,7 @@ namespace Tests
         /// message: the app takes quicker ones for a repeat).</summary>
         void SaveImage(MainPage main, string path)
         {
-            jobs.Pump(() => false, 1.1);
-            jobs.Script(jobs.Find<MedWebView>(main.MyWorkView, w => w.Uri != null),
-                Newtonsoft.Json.JsonConvert.SerializeObject(new { MethodName = "DownloadImage", Parameters = new { ImagePath = path } }));
+            jobs.Bridge(jobs.Find<MedWebView>(main.MyWorkView, w => w.Uri != null), "DownloadImage", new { ImagePath = path });
         }
 
         /// <summary>The launcher or the system starts the app's activity the intent names or takes.</summary>
@@ -213,19 +208,6 @@ namespace Tests
         }
 
         /// <summary>Signed in as the head tests' doctor (registered on first use), on the main page.</summary>
-        MainPage Home()
-        {
-            bool known;
-            lock (jobs.Store)
-                known = jobs.Store.Data.Accounts.Any(a => a.Name == Doctor);
-            if (!known)
-                jobs.Register(Doctor, Password);
-            if (!(UserAppVM.Instance.LoginState && WorkSpace.Instance.Jid?.User == Doctor
-                && Application.Current.MainPage is NavigationPage nav && nav.RootPage is MainPage))
-                return jobs.LogIn(Doctor, Password);
-            nav.PopToRootAsync(false);
-            Assert.True(jobs.Pump(() => jobs.Shown is MainPage));
-            return (MainPage)jobs.Shown;
-        }
+        MainPage Home() => jobs.Home(Doctor, Password);
     }
 }

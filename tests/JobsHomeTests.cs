@@ -3,7 +3,6 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using agsXMPP.LansaRen;
 using AndroidHost;
 using BrinoVik;
 using BrinoVik.DataBase;
@@ -37,7 +36,6 @@ namespace Tests
         const string Portal = "http://127.0.0.1:8080/";
 
         readonly JobsFixture jobs;
-        static DateTime lastWebMessage;
 
         public JobsHomeTests(JobsFixture jobs) => this.jobs = jobs;
 
@@ -51,7 +49,7 @@ namespace Tests
             Assert.Equal(new[] { "MyWork", "Chat", "Teach", "My" }, App.DBHelper.SelectTableData<FunctionalModule>(
                 "select * from FunctionalModule where UserJid=? order by ModuleSort", Doctor + "@localhost").Select(m => m.ModuleName));
 
-            Tab(main, "信息");
+            jobs.Tab(main, "信息");
             Assert.Equal("信息", main.TopTitle.LblTitle.Text);
             Assert.True(main.TopTitle.ImgMore.IsVisible);
             jobs.Tap(main.TopTitle.EndStack);
@@ -89,7 +87,7 @@ namespace Tests
         public void J16MedicalPortalIsHomeSignedWithJidAndKey()
         {
             MainPage main = Home();
-            Tab(main, "医疗");
+            jobs.Tab(main, "医疗");
 
             AssertSigned(WebOf(main.MyWorkView).Uri, Portal + "MyWorkPath?", "&area=working&start=1");
         }
@@ -98,7 +96,7 @@ namespace Tests
         public void J17TeachingPortalOpensSignedFromItsTab()
         {
             MainPage main = Home();
-            Tab(main, "教学");
+            jobs.Tab(main, "教学");
 
             AssertSigned(WebOf(main.mTeachView).Uri, Portal + "TeachPath?", "&area=teach&start=1");
         }
@@ -122,7 +120,7 @@ namespace Tests
         public void J19PageLinksOpenInTheBrowserSignedOnce()
         {
             MainPage main = Home();
-            Tab(main, "医疗");
+            jobs.Tab(main, "医疗");
 
             OpenUrl page = Open(main, Portal + "Cases?type=1", "病例");
             Assert.Equal("病例", page.Title);
@@ -130,7 +128,7 @@ namespace Tests
             AssertSigned(signed, Portal + "Cases?type=1&");
 
             // A link that carries the user already is opened as it is, in a page without title bar.
-            Send(WebOf(page), "OpenUrlNoTitle", new { url = signed.OriginalString + "#part", title = "报告" });
+            jobs.Bridge(WebOf(page), "OpenUrlNoTitle", new { url = signed.OriginalString + "#part", title = "报告" });
             Assert.True(jobs.Pump(() => jobs.Shown is OpenUrlNoTitle));
             Assert.Equal(signed.OriginalString + "#part", WebOf(jobs.Shown).Uri.OriginalString);
         }
@@ -139,9 +137,9 @@ namespace Tests
         public void J20DataCenterOpensOnTheDataCenterServer()
         {
             MainPage main = Home();
-            Tab(main, "医疗");
+            jobs.Tab(main, "医疗");
 
-            Send(WebOf(main.MyWorkView), "OpendDataCenterUrl", new { url = "/DataCenter/Index", title = "数据中心" });
+            jobs.Bridge(WebOf(main.MyWorkView), "OpendDataCenterUrl", new { url = "/DataCenter/Index", title = "数据中心" });
 
             Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl));
             Assert.Equal("数据中心", jobs.Shown.Title);
@@ -152,13 +150,13 @@ namespace Tests
         public void BridgeChangesTheTitleAndClosesThePage()
         {
             MainPage main = Home();
-            Tab(main, "医疗");
+            jobs.Tab(main, "医疗");
             OpenUrl page = Open(main, Portal + "Consult", "会诊");
 
-            Send(WebOf(page), "ChangeTitle", new { Title = "会诊详情" });
+            jobs.Bridge(WebOf(page), "ChangeTitle", new { Title = "会诊详情" });
             jobs.Find<Label>(page, l => l.Text == "会诊详情");
 
-            Send(WebOf(page), "ClosePage", new { });
+            jobs.Bridge(WebOf(page), "ClosePage", new { });
             Assert.True(jobs.Pump(() => jobs.Shown is MainPage));
         }
 
@@ -166,10 +164,10 @@ namespace Tests
         public void BridgeTelephoneCallGoesToTheDialer()
         {
             MainPage main = Home();
-            Tab(main, "医疗");
+            jobs.Tab(main, "医疗");
             OpenUrl page = Open(main, Portal + "Expert", "专家");
 
-            Send(WebOf(page), "TelephoneCall", new { TelephoneNumber = "13800000064" });
+            jobs.Bridge(WebOf(page), "TelephoneCall", new { TelephoneNumber = "13800000064" });
 
             Assert.True(jobs.Pump(() => Host.OtherApps.Any(i => i.Action == Android.Content.Intent.ActionCall && i.Data?.ToString() == "tel:13800000064")));
         }
@@ -214,7 +212,7 @@ namespace Tests
                 System.IO.File.WriteAllBytes(path, picture.Encode(SkiaSharp.SKEncodedImageFormat.Png, 100).ToArray());
             }
 
-            Send(WebOf(page), "DistinguishQRCode", new { ImagePath = path });
+            jobs.Bridge(WebOf(page), "DistinguishQRCode", new { ImagePath = path });
 
             Assert.True(jobs.Pump(() => jobs.WebView(WebOf(page)).Scripts.Contains("javascript: DistinguishQRCodeResult('ward-64/bed-12')")));
         }
@@ -223,7 +221,7 @@ namespace Tests
         public void J65ShareWatermarkIsSavedOnTheVcard()
         {
             MainPage main = Home();
-            Tab(main, "我的");
+            jobs.Tab(main, "我的");
             jobs.Tap(main, "设置分享水印");
             Page popup = null;
             Assert.True(jobs.Pump(() => (popup = PopupNavigation.Instance.PopupStack.LastOrDefault()) is SetWaterMarkPopu));
@@ -245,11 +243,11 @@ namespace Tests
         public void J66CaCertificateRequestAnswersThePage()
         {
             MainPage main = Home();
-            Tab(main, "医疗");
+            jobs.Tab(main, "医疗");
             OpenUrl page = Open(main, Portal + "Sign", "电子签名");
             MedWebView web = WebOf(page);
 
-            Send(web, "BJCossReqCert", new { AppID = "APP66", ServerUrl = "https://ca.example/coss", AuthCode = "A66" });
+            jobs.Bridge(web, "BJCossReqCert", new { AppID = "APP66", ServerUrl = "https://ca.example/coss", AuthCode = "A66" });
             JavaCall request = null;
             Assert.True(jobs.Pump(() => (request = JavaCall.Made.LastOrDefault(c => c.Name == "cossReqCert")) != null));
             Assert.Equal(new object[] { "APP66", "https://ca.example/coss" }, JavaCall.Made.Last(c => c.Name == "getCossApiInstance").Arguments);
@@ -263,7 +261,7 @@ namespace Tests
         public void J68TutorialsAndAboutOpenFromMe()
         {
             MainPage main = Home();
-            Tab(main, "我的");
+            jobs.Tab(main, "我的");
 
             jobs.Tap(main, "使用教程");
             Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl && jobs.Shown.Title == "使用教程"));
@@ -276,29 +274,11 @@ namespace Tests
         }
 
         /// <summary>Signed in as the home tests' doctor (registered on first use), on the main page.</summary>
-        MainPage Home()
-        {
-            bool known;
-            lock (jobs.Store)
-                known = jobs.Store.Data.Accounts.Any(a => a.Name == Doctor);
-            if (!known)
-                jobs.Register(Doctor, Password);
-            if (!(UserAppVM.Instance.LoginState && WorkSpace.Instance.Jid?.User == Doctor
-                && Application.Current.MainPage is NavigationPage nav && nav.RootPage is MainPage))
-                return jobs.LogIn(Doctor, Password);
-            nav.PopToRootAsync(false);
-            Assert.True(jobs.Pump(() => jobs.Shown is MainPage));
-            return (MainPage)jobs.Shown;
-        }
+        MainPage Home() => jobs.Home(Doctor, Password);
 
         /// <summary>The bottom tab bar's titles, in order.</summary>
         static string[] Tabs(MainPage main) =>
-            Descendants(main).OfType<MedTabView>().Select(t => t.LblTitle.Text).ToArray();
-
-        static IEnumerable<Element> Descendants(Element root) =>
-            new[] { root }.Concat(((IElementController)root).LogicalChildren.SelectMany(Descendants));
-
-        void Tab(MainPage main, string title) => jobs.Tap(jobs.Find<MedTabView>(main, t => t.LblTitle.Text == title));
+            JobsFixture.Descendants(main).OfType<MedTabView>().Select(t => t.LblTitle.Text).ToArray();
 
         void Back()
         {
@@ -309,19 +289,10 @@ namespace Tests
         /// <summary>The web view under root once it has its address.</summary>
         MedWebView WebOf(Element root) => jobs.Find<MedWebView>(root, w => w.Uri != null);
 
-        /// <summary>A message of the page's script, {MethodName, Parameters}, a second after the last
-        /// (the app takes quicker ones of the same method for one repeated, ButtonHelp.WebIsFastClick).</summary>
-        void Send(MedWebView web, string method, object parameters)
-        {
-            jobs.Pump(() => DateTime.UtcNow > lastWebMessage.AddSeconds(1.1));
-            jobs.Script(web, Newtonsoft.Json.JsonConvert.SerializeObject(new { MethodName = method, Parameters = parameters }));
-            lastWebMessage = DateTime.UtcNow;
-        }
-
         /// <summary>The medical portal's page opens the link in the app's browser.</summary>
         OpenUrl Open(MainPage main, string url, string title)
         {
-            Send(WebOf(main.MyWorkView), "OpenUrl", new { url, title });
+            jobs.Bridge(WebOf(main.MyWorkView), "OpenUrl", new { url, title });
             Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl && jobs.Shown.Title == title));
             return (OpenUrl)jobs.Shown;
         }
@@ -331,9 +302,7 @@ namespace Tests
         void Scan(MainPage main, string text)
         {
             jobs.Tap(main.TopTitle.ImgSaoYiSaoStack);
-            Assert.True(jobs.Pump(() => ScanActivity.Instance != null), "no scan started");
-            ScanActivity.Instance.OnAnalyzeSuccess(null, text);
-            jobs.Pump(() => ScanActivity.Instance == null);
+            jobs.Camera(text);
         }
 
         /// <summary>

@@ -9,7 +9,6 @@ using BrinoVik.Droid.UtilTool;
 using BrinoVik.ViewModel;
 using BrinoVik.UserControls;
 using IMStorageService;
-using Newtonsoft.Json;
 using Rg.Plugins.Popup.Services;
 using SkiaSharp;
 using Xamarin.Forms;
@@ -32,9 +31,9 @@ namespace Tests
         public void InterfaceTextWrongPasswordShowsItsText()
         {
             jobs.Register("doctortext", "pa55word");
-            Login login = OnLogin();
+            Login login = jobs.OnLogin();
 
-            SignIn(login, "doctortext", "wrong-pass");
+            jobs.SignIn(login, "doctortext", "wrong-pass");
 
             Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "用户名或密码错误！"));
             Assert.Same(login, jobs.Shown);
@@ -44,7 +43,7 @@ namespace Tests
         public void J3SignInWithPhoneAndSmsCode()
         {
             jobs.Register("13900000003", "pa55word");
-            Login login = OnLogin();
+            Login login = jobs.OnLogin();
             jobs.Tap(login, "用验证码登录");
             jobs.Find<Entry>(login, e => e.Placeholder == "手机号").Text = "13900000003";
             string code = SendCode(login, "13900000003");
@@ -67,7 +66,7 @@ namespace Tests
         public void J5ForgottenPasswordIsResetWithAnSmsCode()
         {
             jobs.Register("13900000005", "old-pass");
-            Login login = OnLogin();
+            Login login = jobs.OnLogin();
             jobs.Tap(login, "忘记密码");
             Assert.True(jobs.Pump(() => jobs.Shown is ForgetPassword));
             Page page = jobs.Shown;
@@ -82,7 +81,7 @@ namespace Tests
             jobs.Tap(page, "提交");
             Assert.True(jobs.Pump(() => jobs.Shown is Login && jobs.Toasts.LastOrDefault() == "密码重设成功！"));
 
-            SignIn((Login)jobs.Shown, "13900000005", "old-pass");
+            jobs.SignIn((Login)jobs.Shown, "13900000005", "old-pass");
             Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "用户名或密码错误！"));
             jobs.LogIn("13900000005", "n3w-pass");
         }
@@ -104,7 +103,7 @@ namespace Tests
             jobs.Tap(jobs.Shown, "使用");
             Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "修改成功！" && jobs.Shown is MainPage));
 
-            byte[] photo = Vcard("doctorj8@localhost").Photo;
+            byte[] photo = jobs.Vcard("doctorj8@localhost").Photo;
             SKImageInfo size = SKBitmap.DecodeBounds(photo);
             Assert.Equal((960, 960), (size.Width, size.Height));
             Assert.True(jobs.Pump(() => VcardPhoto(peer, "doctorj8@localhost") == Convert.ToBase64String(photo)));
@@ -130,7 +129,7 @@ namespace Tests
             Assert.Null(Web.SmsCodeSent(jobs.Store, "13900000091"));
 
             BindPhone("13900000009");
-            Assert.Equal("13900000009", Vcard("doctorj9@localhost").Telephone);
+            Assert.Equal("13900000009", jobs.Vcard("doctorj9@localhost").Telephone);
 
             // Changing it: the bound number proves itself first, then the new one is bound.
             jobs.Tap(jobs.Shown, "更换绑定");
@@ -139,7 +138,7 @@ namespace Tests
             jobs.Tap(jobs.Shown, "确认");
             Assert.True(jobs.Pump(() => jobs.Shown is BindingCellPhonePage));
             BindPhone("13900000099");
-            Assert.Equal("13900000099", Vcard("doctorj9@localhost").Telephone);
+            Assert.Equal("13900000099", jobs.Vcard("doctorj9@localhost").Telephone);
         }
 
         /// <summary>
@@ -207,15 +206,14 @@ namespace Tests
         {
             jobs.Register("doctorpay", "pa55word");
             MainPage main = jobs.LogIn("doctorpay", "pa55word");
-            jobs.Tap(jobs.Find<MedTabView>(main, t => t.LblTitle.Text == "医疗"));
+            jobs.Tab(main, "医疗");
             MedWebView web = jobs.Find<MedWebView>(main.MyWorkView, w => w.Uri != null);
             Android.Webkit.WebView native = jobs.WebView(web);
 
-            jobs.Script(web, JsonConvert.SerializeObject(new { MethodName = "ALiPay", Parameters = new { Data = "app_id=2021&biz_content=order67" } }));
+            jobs.Bridge(web, "ALiPay", new { Data = "app_id=2021&biz_content=order67" });
             Assert.True(jobs.Pump(() => native.Scripts.Contains("javascript: ALiPayResult('6001','','')")));
 
-            jobs.Pump(() => false, 1.1);
-            jobs.Script(web, JsonConvert.SerializeObject(new { MethodName = "WeiXinPay", Parameters = new { Data = "{\"prepayid\":\"wx67\"}" } }));
+            jobs.Bridge(web, "WeiXinPay", new { Data = "{\"prepayid\":\"wx67\"}" });
             Assert.True(jobs.Pump(() => native.Scripts.Contains("javascript: WeiXinPayResult('-3','未安装微信程序！')")));
         }
 
@@ -252,45 +250,11 @@ namespace Tests
                 return jobs.Store.Data.SmsSent?.Count(s => s.Phone == phone) ?? 0;
         }
 
-        ObdaTra.IMService.VcardInformation Vcard(string jid)
-        {
-            lock (jobs.Store)
-                return jobs.Store.Data.Vcards.FirstOrDefault(v => v.UserJID == jid);
-        }
-
         /// <summary>The photo (base64) on jid's vCard as the XMPP server gives it to the peer.</summary>
         string VcardPhoto(Peer peer, string jid)
         {
-            IQ answer = null;
-            EventHandler got = (s, e) => answer = (IQ)s;
-            peer.Xmpp.FriendVcardEvent += got;
-            peer.Xmpp.GetFriendVcard(new agsXMPP.Jid(jid));
-            jobs.Pump(() => answer != null, 2);
-            peer.Xmpp.FriendVcardEvent -= got;
-            string vcard = answer?.Vcard?.ToString();
+            string vcard = peer.Vcard(jid, 2)?.ToString();
             return vcard == null ? null : System.Xml.Linq.XElement.Parse(vcard).Descendants().FirstOrDefault(e => e.Name.LocalName == "BINVAL")?.Value.Trim();
-        }
-
-        /// <summary>Signs in on the Login page with the name and password (see JobsFixture.LogIn).</summary>
-        void SignIn(Login login, string user, string password)
-        {
-            jobs.Find<Entry>(login, e => e.Placeholder == "用户名").Text = user;
-            jobs.Find<Entry>(login, e => e.Placeholder == "密码").Text = password;
-            jobs.Tap(login, "登录");
-        }
-
-        /// <summary>The Login page, signed out, with the privacy consent given.</summary>
-        Login OnLogin()
-        {
-            if (!(jobs.Shown is Login))
-                jobs.LogOut();
-            Login login = (Login)jobs.Shown;
-            var popup = Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.LastOrDefault();
-            if (popup != null)
-                jobs.Tap(popup, "同意");
-            else if (!login.AgreePrivacyCheckbox.Checked)
-                jobs.Tap(jobs.Find<CheckBox>(login.AgreePrivacyCheckbox));
-            return login;
         }
     }
 }

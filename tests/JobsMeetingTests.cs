@@ -11,7 +11,6 @@ using BrinoVik.UserControls;
 using BrinoVik.ViewModel;
 using IMStorageService;
 using Java.Interop;
-using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Xamarin.Forms;
 using Xunit;
@@ -27,20 +26,11 @@ namespace Tests
     public class JobsMeetingTests : IDisposable
     {
         readonly JobsFixture jobs;
-        DateTime lastBridge;
 
         public JobsMeetingTests(JobsFixture jobs) => this.jobs = jobs;
 
         /// <summary>Back to the home page, as the user goes before the next job (the app keeps some pages).</summary>
-        public void Dispose()
-        {
-            var popups = Rg.Plugins.Popup.Services.PopupNavigation.Instance;
-            foreach (var popup in popups.PopupStack.ToList())
-                popups.RemovePageAsync(popup, false);
-            if (Application.Current?.MainPage is NavigationPage nav && nav.Navigation.NavigationStack.Count > 1)
-                nav.PopToRootAsync(false);
-            jobs.Pump(() => popups.PopupStack.Count == 0 && !(Application.Current?.MainPage is NavigationPage n && n.Navigation.NavigationStack.Count > 1), 2);
-        }
+        public void Dispose() => jobs.BackHome();
 
         [ProsodyFact]
         public void J55CreateMeetingFromTheMedicalPortal()
@@ -52,7 +42,7 @@ namespace Tests
             App.YunWuJoinMyRoomEvent += enter;
             try
             {
-                Bridge(Portal(main), "CreateYunWuMeeting");
+                jobs.Bridge(jobs.Portal(main), "CreateYunWuMeeting");
                 Assert.True(jobs.Pump(() => entered != null));
             }
             finally
@@ -92,7 +82,7 @@ namespace Tests
             jobs.Register("doctorj55b", "pa55word");
             string room = JObject.Parse(Post("CreateYunWuPath", ("theme", "Ward round"), ("starttime", "2024-01-01 08:00:00"), ("thehost", "Host"), ("userjid", "hostj55@localhost")))["data"]["roomid"].ToString();
             MainPage main = jobs.LogIn("doctorj55b", "pa55word");
-            Bridge(Portal(main), "WebJoinYunWuMeeting");
+            jobs.Bridge(jobs.Portal(main), "WebJoinYunWuMeeting");
             Assert.True(jobs.Pump(() => jobs.Shown is JoinMeetingPage));
             var page = (JoinMeetingPage)jobs.Shown;
             List<string> joined = null;
@@ -125,10 +115,10 @@ namespace Tests
             page.Navigation.PopAsync();
             Assert.True(jobs.Pump(() => jobs.Shown is MainPage));
             page.EntRoomNum.Text = "";
-            Bridge(Portal(main), "WebJoinYunWuMeeting");
+            jobs.Bridge(jobs.Portal(main), "WebJoinYunWuMeeting");
             Assert.True(jobs.Pump(() => jobs.Shown == page));
             jobs.Tap(page.ImgHistoryMeeting);
-            var popup = Assert.IsType<MeetingNumHistoryPopu>(Popup());
+            var popup = Assert.IsType<MeetingNumHistoryPopu>(jobs.Popup());
             var history = jobs.Find<ListView>(popup);
             history.SelectedItem = ((IEnumerable<UserSetInfo>)history.ItemsSource).Single(n => n.SetInfo == room);
             Assert.True(jobs.Pump(() => page.EntRoomNum.Text == room && Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.Count == 0));
@@ -142,7 +132,7 @@ namespace Tests
             jobs.Register("doctorj56", "pa55word");
             MainPage main = jobs.LogIn("doctorj56", "pa55word");
 
-            Bridge(Portal(main), "OpenUsbCamera", new { Title = "口腔镜预览" });
+            jobs.Bridge(jobs.Portal(main), "OpenUsbCamera", new { Title = "口腔镜预览" });
             YunWuLoginHelper.Instance.OnLoginSuccess();
 
             JavaCall preview = Sdk("OpenUsbCameraActivity", "doctorj56");
@@ -155,13 +145,13 @@ namespace Tests
         {
             using Peer teacher = jobs.Peer("teacherj57", "pa55word");
             jobs.Register("doctorj57", "pa55word");
-            var group = Service.CreateGroupAndGetGroup(teacher.Jid, "Regional teaching", "", ObdaTra.IMService.GROUP_TYPE.DISCUSSIONGROUP, ObdaTra.IMService.CLINIC_TYPE.NOTCLINIC,
+            var group = jobs.Service.CreateGroupAndGetGroup(teacher.Jid, "Regional teaching", "", ObdaTra.IMService.GROUP_TYPE.DISCUSSIONGROUP, ObdaTra.IMService.CLINIC_TYPE.NOTCLINIC,
                 new System.Collections.ObjectModel.ObservableCollection<string> { "doctorj57@localhost" });
             string room = group.Jid.Split('@')[0] + "@conference.localhost";
             Enter(teacher, room);
             MainPage main = jobs.LogIn("doctorj57", "pa55word");
 
-            Bridge(Portal(main), "RegionalTeaching", new { GroupJID = group.Jid, MeetingName = "Regional teaching", MeetingID = "T57", Url = "http://127.0.0.1:8080/Ask?id=T57",
+            jobs.Bridge(jobs.Portal(main), "RegionalTeaching", new { GroupJID = group.Jid, MeetingName = "Regional teaching", MeetingID = "T57", Url = "http://127.0.0.1:8080/Ask?id=T57",
                 MeetingUrl = "http://127.0.0.1:8080/Agenda?id=T57", MeetingVideoUrl = "http://127.0.0.1:8080/Live?id=T57" });
             Assert.True(jobs.Pump(() => jobs.Shown is RegionalTeachingVideoPlay));
             var page = (RegionalTeachingVideoPlay)jobs.Shown;
@@ -179,8 +169,8 @@ namespace Tests
 
             // A question to the teacher, from the question page's popup.
             jobs.Tap(page, "现场提问");
-            Bridge(page.WebQuestion, "RegionalTeachingAskPopup");
-            var popup = Assert.IsType<RegionalTeachingAskPopup>(Popup());
+            jobs.Bridge(page.WebQuestion, "RegionalTeachingAskPopup");
+            var popup = Assert.IsType<RegionalTeachingAskPopup>(jobs.Popup());
             jobs.Find<MedEditor>(popup).Text = "Which dose for children?";
             jobs.Tap(jobs.Find<MedButton>(popup, b => b.Text == "确定"));
             Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "提交成功！"));
@@ -193,7 +183,7 @@ namespace Tests
         {
             using Peer host = jobs.Peer("hostj58", "pa55word");
             jobs.Register("doctorj58", "pa55word");
-            var group = Service.CreateGroupAndGetGroup(host.Jid, "Live meeting", "", ObdaTra.IMService.GROUP_TYPE.DISCUSSIONGROUP, ObdaTra.IMService.CLINIC_TYPE.NOTCLINIC,
+            var group = jobs.Service.CreateGroupAndGetGroup(host.Jid, "Live meeting", "", ObdaTra.IMService.GROUP_TYPE.DISCUSSIONGROUP, ObdaTra.IMService.CLINIC_TYPE.NOTCLINIC,
                 new System.Collections.ObjectModel.ObservableCollection<string> { "doctorj58@localhost" });
             string room = group.Jid.Split('@')[0] + "@conference.localhost";
             Enter(host, room);
@@ -202,7 +192,7 @@ namespace Tests
             jobs.Tap(main.TeachTab);
             MedWebView teaching = jobs.Find<MedWebView>(main, w => w.Uri?.AbsolutePath == "/TeachPath");
 
-            Bridge(teaching, "MeetingPlay", new { groupJID = group.Jid, MeetingName = "Live meeting", url = "http://127.0.0.1:8080/Live?id=M58",
+            jobs.Bridge(teaching, "MeetingPlay", new { groupJID = group.Jid, MeetingName = "Live meeting", url = "http://127.0.0.1:8080/Live?id=M58",
                 MeetingProfile = "http://127.0.0.1:8080/Profile?id=M58", PatientInfo = "http://127.0.0.1:8080/Patient?id=M58", ExpertIntroduction = "http://127.0.0.1:8080/Experts?id=M58" });
             Assert.True(jobs.Pump(() => jobs.Shown is WebViewVideoPlay));
             Page page = jobs.Shown;
@@ -220,14 +210,14 @@ namespace Tests
         {
             jobs.Register("doctorj59", "pa55word");
             MainPage main = jobs.LogIn("doctorj59", "pa55word");
-            Bridge(Portal(main), "PlayPolyvVideo", new { url = "http://127.0.0.1:8080/Polyv?vid=59", title = "Course 59" });
+            jobs.Bridge(jobs.Portal(main), "PlayPolyvVideo", new { url = "http://127.0.0.1:8080/Polyv?vid=59", title = "Course 59" });
             Assert.True(jobs.Pump(() => jobs.Shown is PolvVideoPlayPage));
             MedPolyvWebView player = jobs.Find<MedPolyvWebView>(jobs.Shown, w => w.Uri?.AbsolutePath == "/Polyv");
             // The video page is opened as the user: the JID and a key from the storage service.
             Assert.StartsWith("vid=59&userJID=" + BrinoVik.Http.Tools.StringtoBase64("doctorj59@localhost") + "&key=", player.Uri.Query.TrimStart('?'));
 
-            Bridge(player, "Share", new { url = "http://127.0.0.1:8080/Polyv?vid=59" });
-            Choose("微信好友");
+            jobs.Bridge(player, "Share", new { url = "http://127.0.0.1:8080/Polyv?vid=59" });
+            jobs.Choose("微信好友");
             var host = (AndroidHost.Host)Android.App.Instrumentation.Host;
             Assert.True(jobs.Pump(() => MicNotificationService.IsStarted));
             Assert.Equal("正在会议中...", host.RunningService(typeof(MicNotificationService)).ForegroundNotification.ContentText);
@@ -238,22 +228,22 @@ namespace Tests
         {
             using Peer station = jobs.Peer("wardj60_rcv", "pa55word");
             jobs.Register("doctorj60", "pa55word");
-            Service.AddUserToCatalogBackModel("doctorj60@localhost", station.Jid, "W", "我的工作站");
+            jobs.Service.AddUserToCatalogBackModel("doctorj60@localhost", station.Jid, "W", "我的工作站");
             MainPage main = jobs.LogIn("doctorj60", "pa55word");
 
-            Bridge(Portal(main), "MyWorkStation");
+            jobs.Bridge(jobs.Portal(main), "MyWorkStation");
             Assert.True(jobs.Pump(() => jobs.Shown is MyWorkStationPage));
             var page = (MyWorkStationPage)jobs.Shown;
             MedFriend row = null;
             Assert.True(jobs.Pump(() => (row = UserAppVM.Instance.WorkStations.FirstOrDefault(w => w.UserJID == station.Jid)) != null));
             Assert.Contains(App.DBHelper.SelectTableData<M_IMCatalogUsers>("select * from M_IMCatalogUsers"), u => u.UserJID == station.Jid && u.OwnerJID == "doctorj60@localhost");
 
-            Select(page.WorkStationList, row);
-            Choose("开始播放");
+            jobs.Select(page.WorkStationList, row);
+            jobs.Choose("开始播放");
             Assert.True(jobs.Pump(() => station.Messages.Any(m => m.Body == "StartRegionalTeachingVideo")));
 
-            Select(page.WorkStationList, row);
-            Choose("关机");
+            jobs.Select(page.WorkStationList, row);
+            jobs.Choose("关机");
             jobs.Answer(true);
             Assert.True(jobs.Pump(() => station.Messages.Any(m => m.Body == "RegionalTeachingShutdown")));
         }
@@ -262,11 +252,11 @@ namespace Tests
         public void J60WorkstationAdministratorHandsOverTheRole()
         {
             jobs.Register("doctorj60b", "pa55word");
-            Service.AddUserToCatalogBackModel("doctorj60b@localhost", "cloudj60@localhost", "W", "我的工作站");
+            jobs.Service.AddUserToCatalogBackModel("doctorj60b@localhost", "cloudj60@localhost", "W", "我的工作站");
             Post("AddCloudWSManageUser", ("WorkStationJid", "cloudj60@localhost"), ("UserJid", "doctorj60b@localhost"), ("UserRole", Web.CloudAdminRole), ("UserName", "doctorj60b"), ("SID", "S60"));
             Post("AddCloudWSManageUser", ("WorkStationJid", "cloudj60@localhost"), ("UserJid", "nursej60@localhost"), ("UserRole", "普通用户"), ("UserName", "nursej60"), ("SID", "S60"));
             MainPage main = jobs.LogIn("doctorj60b", "pa55word");
-            Bridge(Portal(main), "MyWorkStation");
+            jobs.Bridge(jobs.Portal(main), "MyWorkStation");
             Assert.True(jobs.Pump(() => jobs.Shown is MyWorkStationPage));
             var stations = ((MyWorkStationPage)jobs.Shown).WorkStationList;
             MedFriend row = null;
@@ -279,7 +269,7 @@ namespace Tests
             Page members = jobs.Shown;
             Button transfer = jobs.Find<Button>(members, b => b.Text == "移交管理员");
             jobs.Tap(transfer);
-            var popup = Assert.IsType<PopupTransferWKAdmin>(Popup());
+            var popup = Assert.IsType<PopupTransferWKAdmin>(jobs.Popup());
             var users = jobs.Find<ListView>(popup);
             users.SelectedItem = ((IEnumerable<WorkStationUserModel>)users.ItemsSource).Single(u => u.WKUserJid == "nursej60@localhost");
             jobs.Tap(jobs.Find<Button>(popup, b => b.Text == "确定"));
@@ -300,10 +290,10 @@ namespace Tests
             MainPage main = jobs.LogIn("doctorj61", "pa55word");
 
             // A workstation registered to another doctor is refused.
-            Scan(main, QR(new { Type = "RegisterWorkStation", WorkStationJid = "takenj61@localhost", WorkStationName = "Taken" }));
+            jobs.Scan(main, JobsFixture.QR(new { Type = "RegisterWorkStation", WorkStationJid = "takenj61@localhost", WorkStationName = "Taken" }));
             Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "注册失败！工作站已被注册"));
 
-            Scan(main, QR(new { Type = "RegisterWorkStation", WorkStationJid = station.Jid, WorkStationName = "Ward 61" }));
+            jobs.Scan(main, JobsFixture.QR(new { Type = "RegisterWorkStation", WorkStationJid = station.Jid, WorkStationName = "Ward 61" }));
             Assert.True(jobs.Pump(() => station.Messages.Any(m => m.Body.StartsWith("EMEBEDED_"))));
             Assert.Equal("doctorj61@localhost", Web.WorkStationOwner(jobs.Store, station.Jid));
             JObject told = JObject.Parse(station.Messages.First(m => m.Body.StartsWith("EMEBEDED_")).Body.Substring("EMEBEDED_".Length));
@@ -318,16 +308,16 @@ namespace Tests
             jobs.Register("doctorj61b", "pa55word");
             Post("AddCloudWSManageUser", ("WorkStationJid", "cloudj61@localhost"), ("UserJid", admin.Jid), ("UserRole", Web.CloudAdminRole), ("UserName", "adminj61"), ("SID", "S61"));
             MainPage main = jobs.LogIn("doctorj61b", "pa55word");
-            string qr = QR(new { Type = "BindCloudWorkStation", WorkStationJid = "cloudj61@localhost", WorkStationName = "Cloud 61", AdminUser = "adminj61", WorkStationServiceID = "S61" });
+            string qr = JobsFixture.QR(new { Type = "BindCloudWorkStation", WorkStationJid = "cloudj61@localhost", WorkStationName = "Cloud 61", AdminUser = "adminj61", WorkStationServiceID = "S61" });
 
             // The administrator needs the applicant's real name.
-            Scan(main, qr);
+            jobs.Scan(main, qr);
             jobs.Answer(true);
             Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "请在修改资料中设置姓名"));
             lock (jobs.Store)
                 jobs.Store.Data.Vcards.Single(v => v.UserJID == "doctorj61b@localhost").FullName = "Li Ming";
 
-            Scan(main, qr);
+            jobs.Scan(main, qr);
             jobs.Answer(true);
             Assert.True(jobs.Pump(() => admin.Messages.Any(m => m.Body.StartsWith("LansaRenMessage_"))));
             JObject asked = JObject.Parse(admin.Messages.First(m => m.Body.StartsWith("LansaRenMessage_")).Body.Substring("LansaRenMessage_".Length));
@@ -346,7 +336,7 @@ namespace Tests
             lock (jobs.Store)
                 jobs.Store.Data.Vcards.Single(v => v.UserJID == "doctorj61c@localhost").FullName = "Wang Fang";
 
-            Scan(main, QR(new { Type = "AdminBindCloudWorkStation", WorkStationJid = station.Jid, WorkStationName = "Cloud 61c", WorkStationServiceID = "S61c" }));
+            jobs.Scan(main, JobsFixture.QR(new { Type = "AdminBindCloudWorkStation", WorkStationJid = station.Jid, WorkStationName = "Cloud 61c", WorkStationServiceID = "S61c" }));
             jobs.Answer(true);
             Assert.True(jobs.Pump(() => station.Messages.Any(m => m.Body.StartsWith("LansaRenMessage_"))));
             var admin = Assert.Single(Web.CloudMembers(jobs.Store, station.Jid));
@@ -364,12 +354,12 @@ namespace Tests
             jobs.Register("doctorj62", "pa55word");
             MainPage main = jobs.LogIn("doctorj62", "pa55word");
 
-            Scan(main, QR(new { Type = "ProjectionPatientInfo", WorkStationJid = screen.Jid }));
+            jobs.Scan(main, JobsFixture.QR(new { Type = "ProjectionPatientInfo", WorkStationJid = screen.Jid }));
             Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl));
             MedWebView cases = jobs.Find<MedWebView>(jobs.Shown, w => w.Uri?.AbsolutePath == "/ProjectionPatientInfoPath");
             Assert.Equal("?userJID=" + BrinoVik.Http.Tools.StringtoBase64("doctorj62@localhost"), cases.Uri.Query);
 
-            Bridge(cases, "ScreenProjection", new { url = "http://127.0.0.1:8080/Case?id=62", title = "Case 62" });
+            jobs.Bridge(cases, "ScreenProjection", new { url = "http://127.0.0.1:8080/Case?id=62", title = "Case 62" });
             Assert.True(jobs.Pump(() => screen.Messages.Any(m => m.Body.StartsWith("MedCareMessage_"))));
             JObject shown = JObject.Parse(screen.Messages.First(m => m.Body.StartsWith("MedCareMessage_")).Body.Substring("MedCareMessage_".Length));
             Assert.Equal(("ScreenProjection", "WebUrl", "http://127.0.0.1:8080/Case?id=62", "Case 62"),
@@ -382,9 +372,9 @@ namespace Tests
         {
             jobs.Register("doctorj63", "pa55word");
             // Written earlier on another device.
-            var earlier = Service.SaveWorkLog(new ObdaTra.IMService.IMWorkLOG { FromJID = "doctorj63@localhost", MsgBody = "MESSAGE_Morning rounds" });
+            var earlier = jobs.Service.SaveWorkLog(new ObdaTra.IMService.IMWorkLOG { FromJID = "doctorj63@localhost", MsgBody = "MESSAGE_Morning rounds" });
             MainPage main = jobs.LogIn("doctorj63", "pa55word");
-            Bridge(Portal(main), "WorkLog");
+            jobs.Bridge(jobs.Portal(main), "WorkLog");
             Assert.True(jobs.Pump(() => jobs.Shown is WorkLogPage));
             var list = jobs.Find<MedListView>(jobs.Shown);
             Assert.True(jobs.Pump(() => Logs().Any(l => l.ID == earlier.ID)));
@@ -431,71 +421,12 @@ namespace Tests
                 return jobs.Store.Data.WorkLogs.Where(l => l.FromJID == "doctorj63@localhost" && (deleted || l.Deleted == "F")).Select(Store.Copy).ToList();
         }
 
-        /// <summary>The storage service, for what other people's clients do there.</summary>
-        IIMStorageContract Service => new StorageService(jobs.Store, JobsFixture.Domain, new Microsoft.AspNetCore.Http.HttpContextAccessor());
-
-        /// <summary>A workstation's QR code: "EN_" and the base64 of its JSON.</summary>
-        static string QR(object content) => "EN_" + BrinoVik.Http.Tools.StringtoBase64(JsonConvert.SerializeObject(content));
-
-        /// <summary>Scans the code with the title bar's scan icon: the camera reads it.</summary>
-        void Scan(MainPage main, string code)
-        {
-            jobs.Tap(main.TopTitle.ImgSaoYiSao);
-            Assert.True(jobs.Pump(() => ScanActivity.Instance != null));
-            ScanActivity.Instance.OnAnalyzeSuccess(null, code);
-            jobs.Pump(() => ScanActivity.Instance == null);
-        }
-
-        /// <summary>Taps a list's row as a finger would, a second after the last tap.</summary>
-        void Select(ListView list, object item)
-        {
-            jobs.Pump(() => false, 1.1);
-            list.SelectedItem = item;
-            jobs.Pump(() => true);
-        }
-
-        /// <summary>Waits for the action sheet the app shows and picks the button.</summary>
-        void Choose(string button)
-        {
-            object dialog = null;
-            Assert.True(jobs.Pump(() => Xamarin.Forms.Platform.Android.FormsApplicationActivity.Dialogs.TryDequeue(out dialog)), "no action sheet shown");
-            var sheet = Assert.IsType<Xamarin.Forms.Internals.ActionSheetArguments>(dialog);
-            Assert.Contains(button, sheet.Buttons);
-            sheet.SetResult(button);
-            jobs.Pump(() => true);
-        }
-
-        /// <summary>The popup shown on top, once there is one.</summary>
-        Rg.Plugins.Popup.Pages.PopupPage Popup()
-        {
-            var stack = Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack;
-            Assert.True(jobs.Pump(() => stack.Count > 0), "no popup shown");
-            return stack.Last();
-        }
-
-        /// <summary>The medical portal's web view ("医疗"), once it has its address.</summary>
-        MedWebView Portal(MainPage main)
-        {
-            Assert.True(jobs.Pump(() => main.MyWorkTab != null));
-            if (main.CurrentShowModular != "MyWork")
-                jobs.Tap(main.MyWorkTab);
-            return jobs.Find<MedWebView>(main, w => w.Uri?.AbsolutePath == "/MyWorkPath");
-        }
-
         /// <summary>What another doctor's app posts to the web portal: its answer.</summary>
         string Post(string path, params (string Name, string Value)[] form)
         {
             var answer = new BrinoVik.Http.HttpHelper().PostWebRequest("http://127.0.0.1:8080/" + path, form.ToDictionary(f => f.Name, f => f.Value), Encoding.UTF8);
             Assert.True(jobs.Pump(() => answer.IsCompleted));
             return answer.Result;
-        }
-
-        /// <summary>The page's script calls the app (the JS bridge), a second after its last call.</summary>
-        void Bridge(VisualElement web, string method, object parameters = null)
-        {
-            jobs.Pump(() => DateTime.UtcNow > lastBridge.AddSeconds(1.1));
-            jobs.Script(web, JsonConvert.SerializeObject(new { MethodName = method, Parameters = parameters ?? new { } }));
-            lastBridge = DateTime.UtcNow;
         }
 
         /// <summary>The video SDK's latest call of that method for the user, once the app has made it.</summary>

@@ -35,20 +35,11 @@ namespace Tests
     public class JobsPatientTests : IDisposable
     {
         readonly JobsFixture jobs;
-        DateTime lastBridge;
 
         public JobsPatientTests(JobsFixture jobs) => this.jobs = jobs;
 
         /// <summary>Back to the home page, as the user goes before the next job.</summary>
-        public void Dispose()
-        {
-            var popups = Rg.Plugins.Popup.Services.PopupNavigation.Instance;
-            foreach (var popup in popups.PopupStack.ToList())
-                popups.RemovePageAsync(popup, false);
-            if (Application.Current?.MainPage is NavigationPage nav && nav.Navigation.NavigationStack.Count > 1)
-                nav.PopToRootAsync(false);
-            jobs.Pump(() => popups.PopupStack.Count == 0 && !(Application.Current?.MainPage is NavigationPage n && n.Navigation.NavigationStack.Count > 1), 2);
-        }
+        public void Dispose() => jobs.BackHome();
 
         [ProsodyFact]
         public void J39ReceiveAnExaminationFromAWorkstationOverItsWiFi()
@@ -91,7 +82,7 @@ namespace Tests
 
             // The case opens on its study and images; an image opens in the viewer, marked with
             // the doctor's watermark.
-            Select(list, row);
+            jobs.Select(list, row);
             Assert.True(jobs.Pump(() => jobs.Shown is MyPatientInfoNativePage));
             Page page = jobs.Shown;
             foreach (string text in new[] { "Li Si", "52岁", "检查日期：2024-03-05", "镜下所见：Mucosa smooth", "镜下诊断：Chronic gastritis", "图像(2)" })
@@ -160,7 +151,7 @@ namespace Tests
         {
             using Peer colleague = jobs.Peer("colleaguej43", "pa55word");
             jobs.Register("doctorj43", "pa55word");
-            Service.AddUserToCatalogBackModel("doctorj43@localhost", colleague.Jid, "U", "我的好友");
+            jobs.Service.AddUserToCatalogBackModel("doctorj43@localhost", colleague.Jid, "U", "我的好友");
             // Uploaded earlier from a workstation.
             var patients = new WkStationService(jobs.Store);
             patients.UploadStudy("127.0.0.1", "8080", "wsj43@localhost", "BHosCheckUS", "A43", new[] { "PatientID", "AccessNO", "UltrasonicDiagnosis" }, new[] { "P43", "A43", "Fatty liver" });
@@ -172,9 +163,9 @@ namespace Tests
             Assert.True(jobs.Pump(() => UserAppVM.Instance.MedFriends.Any(f => f.UserJID == colleague.Jid)));
 
             jobs.Tap(main.MyWorkTab);
-            Bridge(jobs.Find<MedWebView>(main, w => w.Uri?.AbsolutePath == "/MyWorkPath"), "OpenUrl", new { url = "http://127.0.0.1:8080/Cases", title = "病例" });
+            jobs.Bridge(jobs.Find<MedWebView>(main, w => w.Uri?.AbsolutePath == "/MyWorkPath"), "OpenUrl", new { url = "http://127.0.0.1:8080/Cases", title = "病例" });
             Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl));
-            Bridge(jobs.Find<MedWebView>(jobs.Shown, w => w.Uri != null), "OpenPatient", new { url = "http://127.0.0.1:8080/MyPatientPath?PPIndex=P43", patientname = "Qian Jiu", patientindex = "P43", HealthOrgID = "H43", StudyName = "BHosCheckUS", AccessNo = "A43" });
+            jobs.Bridge(jobs.Find<MedWebView>(jobs.Shown, w => w.Uri != null), "OpenPatient", new { url = "http://127.0.0.1:8080/MyPatientPath?PPIndex=P43", patientname = "Qian Jiu", patientindex = "P43", HealthOrgID = "H43", StudyName = "BHosCheckUS", AccessNo = "A43" });
             Assert.True(jobs.Pump(() => jobs.Shown is ShowMyPatientInfo));
             Page record = jobs.Shown;
             string signed = "http://127.0.0.1:8080/MyPatientPath?PPIndex=P43&userJID=" + BrinoVik.Http.Tools.StringtoBase64("doctorj43@localhost") + "&key=";
@@ -195,7 +186,7 @@ namespace Tests
             jobs.Tap(record, "分享");
             jobs.Tap(record, "分享到AnyMed");
             Assert.True(jobs.Pump(() => jobs.Shown is ShareToCalnoDorPage));
-            Select(jobs.Find<ListView>(jobs.Shown), UserAppVM.Instance.MedFriends.First(f => f.UserJID == colleague.Jid));
+            jobs.Select(jobs.Find<ListView>(jobs.Shown), UserAppVM.Instance.MedFriends.First(f => f.UserJID == colleague.Jid));
             jobs.Answer(true);
             Assert.True(jobs.Pump(() => colleague.Messages.Any(m => m.Body.StartsWith("URL_"))));
             var link = Newtonsoft.Json.Linq.JObject.Parse(colleague.Messages.First(m => m.Body.StartsWith("URL_")).Body.Substring(4));
@@ -219,7 +210,7 @@ namespace Tests
         {
             using Peer owner = jobs.Peer("ownerj45", "pa55word");
             jobs.Register("doctorj45", "pa55word");
-            IMGroup group = Service.CreateGroupAndGetGroupBackModel(owner.Jid, "Ward 45", "", GROUP_TYPE.MY_GROUP, CLINIC_TYPE.sp_PATIENT, new ObservableCollection<string> { "doctorj45@localhost" });
+            IMGroup group = jobs.Service.CreateGroupAndGetGroupBackModel(owner.Jid, "Ward 45", "", GROUP_TYPE.MY_GROUP, CLINIC_TYPE.sp_PATIENT, new ObservableCollection<string> { "doctorj45@localhost" });
             // Shared into the group from the portal's case pages.
             Web.ShareTalkPatient(jobs.Store, new TalkPatient { GroupJID = group.Jid, PPIndex = "PP45a", PatientName = "Sun Qi", Gender = "男", Age = 47, ShareUserJID = owner.Jid, DataViewURL = "http://127.0.0.1:8080/PatientInspectionPath?PPIndex=PP45a" });
             Web.ShareTalkPatient(jobs.Store, new TalkPatient { GroupJID = group.Jid, PPIndex = "PP45b", PatientName = "Zhou Ba", Gender = "女", Age = 61, ShareUserJID = owner.Jid, DataViewURL = "http://127.0.0.1:8080/PatientInspectionPath?PPIndex=PP45b" });
@@ -229,7 +220,7 @@ namespace Tests
             jobs.Tap(main, "圈子");
             IMGroup listed = null;
             Assert.True(jobs.Pump(() => (listed = UserAppVM.Instance.IMGroups.FirstOrDefault(g => g.Jid == group.Jid)) != null));
-            Select(jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.IMGroups), listed);
+            jobs.Select(jobs.Find<MedListView>(main, l => l.ItemsSource == UserAppVM.Instance.IMGroups), listed);
             Assert.True(jobs.Pump(() => jobs.Shown is NChatPage));
             var chat = (NChatPage)jobs.Shown;
 
@@ -237,7 +228,7 @@ namespace Tests
             Assert.True(jobs.Pump(() => chat.PatientRela.IsVisible));
             jobs.Find<Label>(chat.PatientRela, l => l.Text == "Zhou Ba  女  61岁");
             jobs.Tap(jobs.Find<Image>(chat.PatientRela, i => (i.Source as FileImageSource)?.File == "more.png"));
-            var popup = Assert.IsType<TalkPatientMorePopu>(Popup());
+            var popup = Assert.IsType<TalkPatientMorePopu>(jobs.Popup());
             var cases = jobs.Find<MedListView>(popup);
             var shared = (ObservableCollection<PatientInfoModel>)cases.ItemsSource;
             Assert.True(jobs.Pump(() => shared.Count == 2));
@@ -257,17 +248,6 @@ namespace Tests
             Assert.StartsWith("http://127.0.0.1:8080/PatientInspectionPath?PPIndex=PP45b&userJID=" + BrinoVik.Http.Tools.StringtoBase64("doctorj45@localhost") + "&key=", page.Uri.OriginalString);
         }
 
-        /// <summary>The page's script calls the app (the JS bridge), a second after its last call.</summary>
-        void Bridge(MedWebView web, string method, object parameters)
-        {
-            jobs.Pump(() => DateTime.UtcNow > lastBridge.AddSeconds(1.1));
-            jobs.Script(web, JsonConvert.SerializeObject(new { MethodName = method, Parameters = parameters }));
-            lastBridge = DateTime.UtcNow;
-        }
-
-        /// <summary>The storage service, for what other people's clients do there.</summary>
-        IIMStorageContract Service => new StorageService(jobs.Store, JobsFixture.Domain, new Microsoft.AspNetCore.Http.HttpContextAccessor());
-
         /// <summary>The doctor's study on the workstation patient service, null before.</summary>
         CloudStudy Study(string jid)
         {
@@ -285,8 +265,8 @@ namespace Tests
         void Pair(TypicalCaseWareHouse cases, Station station)
         {
             jobs.Tap(jobs.Find<Image>(cases, i => (i.Source as FileImageSource)?.File == "workstation.png"));
-            jobs.Tap(jobs.Find<Label>(Popup(), l => l.FormattedText?.ToString() == "好的"));
-            Scan(QR(new { IP = "127.0.0.1", Port = station.Port.ToString(), WiFiName = "Ward5-WS", WiFiPassword = "ws-pass-5" }));
+            jobs.Tap(jobs.Find<Label>(jobs.Popup(), l => l.FormattedText?.ToString() == "好的"));
+            jobs.Camera(JobsFixture.QR(new { IP = "127.0.0.1", Port = station.Port.ToString(), WiFiName = "Ward5-WS", WiFiPassword = "ws-pass-5" }));
             Assert.True(jobs.Pump(() => station.ClientJid == UserAppVM.Instance.MyJid && jobs.Toasts.LastOrDefault() == "已连接工作站！"), "not paired");
         }
 
@@ -299,14 +279,6 @@ namespace Tests
             return exam;
         }
 
-        /// <summary>Taps a list's row as a finger would, a second after the last tap.</summary>
-        void Select(ListView list, object item)
-        {
-            jobs.Pump(() => false, 1.1);
-            list.SelectedItem = item;
-            jobs.Pump(() => true);
-        }
-
         /// <summary>
         /// Signs the doctor in with the case library as the home tab (their region's first module)
         /// and answers the library.
@@ -316,7 +288,7 @@ namespace Tests
             jobs.Register(doctor, "pa55word");
             // The share watermark, set earlier on another device.
             if (watermark != null)
-                Service.AddVcardInformation(new VcardInformation { UserJID = doctor + "@localhost", NickName = doctor, Reserve4 = watermark });
+                jobs.Service.AddVcardInformation(new VcardInformation { UserJID = doctor + "@localhost", NickName = doctor, Reserve4 = watermark });
             Web.JoinOrg(jobs.Store, doctor + "@localhost", "ORG-" + doctor, "R-" + doctor);
             Web.SetRegionModules(jobs.Store, "R-" + doctor, "TypicalCaseWareHouse", "My");
             MainPage main = jobs.LogIn(doctor, "pa55word");
@@ -350,25 +322,6 @@ namespace Tests
                     new ExamFile { FileName = "report.pdf", FileType = "Report", Content = Enumerable.Range(0, 900).Select(i => (byte)i).ToArray() },
                 },
             };
-        }
-
-        /// <summary>A workstation's code: "EN_" and the base64 of its JSON.</summary>
-        static string QR(object content) => "EN_" + BrinoVik.Http.Tools.StringtoBase64(JsonConvert.SerializeObject(content));
-
-        /// <summary>The camera the app opened reads the code.</summary>
-        void Scan(string code)
-        {
-            Assert.True(jobs.Pump(() => ScanActivity.Instance != null), "no scanner opened");
-            ScanActivity.Instance.OnAnalyzeSuccess(null, code);
-            jobs.Pump(() => ScanActivity.Instance == null);
-        }
-
-        /// <summary>The popup shown on top, once there is one.</summary>
-        Rg.Plugins.Popup.Pages.PopupPage Popup()
-        {
-            var stack = Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack;
-            Assert.True(jobs.Pump(() => stack.Count > 0), "no popup shown");
-            return stack.Last();
         }
     }
 }

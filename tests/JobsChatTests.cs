@@ -553,12 +553,7 @@ namespace Tests
         }
 
         /// <summary>The peer's first message with that body (waited for).</summary>
-        Message Received(Peer peer, string body)
-        {
-            Message message = null;
-            Assert.True(jobs.Pump(() => (message = peer.Messages.FirstOrDefault(m => m.Body == body)) != null), "the peer has no " + body);
-            return message;
-        }
+        Message Received(Peer peer, string body) => Received(peer, m => m.Body == body);
 
         /// <summary>The peer writes as the app does: the message saved in their session with the
         /// doctor on the storage service, then sent over XMPP with its record.</summary>

@@ -87,7 +87,7 @@ namespace Tests
             jobs.Bridge(tasks, "RefusalToConsult", new { ConsultationCMD = refusal });
             Assert.Equal(("JoinConsultationReply", "F", "48002"), Fields(jobs.Command(dispatcher, "MedCareMessage_"), "Type", "Result", "ConsultationID"));
 
-            List<string> joined = Raised(h => App.JoinYunWuMeetEvent += h, h => App.JoinYunWuMeetEvent -= h,
+            List<string> joined = jobs.Raised(h => App.JoinYunWuMeetEvent += h, h => App.JoinYunWuMeetEvent -= h,
                 () => jobs.Bridge(tasks, "ConsultationBegins", new { ConsultationCMD = Task("48003", expert.Jid, dispatcher.Jid) }));
             Assert.Equal(new[] { "48003", "pw", "V1", "True", "True", expert.Jid, "48003" }, joined.Take(7));
 
@@ -283,24 +283,6 @@ namespace Tests
         static (string, string, string) Fields(JObject o, string a, string b, string c) => ((string)o[a], (string)o[b], (string)o[c]);
 
         static (string, string, string, string) Fields(JObject o, string a, string b, string c, string d) => ((string)o[a], (string)o[b], (string)o[c], (string)o[d]);
-
-        /// <summary>The arguments of the app event the action raises.</summary>
-        List<string> Raised(Action<EventHandler> add, Action<EventHandler> remove, Action action)
-        {
-            List<string> args = null;
-            EventHandler got = (s, e) => args = ((LansaRenEventArgs)e).Args;
-            add(got);
-            try
-            {
-                action();
-                Assert.True(jobs.Pump(() => args != null), "the event was not raised");
-            }
-            finally
-            {
-                remove(got);
-            }
-            return args;
-        }
 
         /// <summary>The video service accepts the app's login (a login the app started, or one to come).</summary>
         void SdkLogsIn()

@@ -409,6 +409,24 @@ namespace Tests
             lastBridge = DateTime.UtcNow;
         }
 
+        /// <summary>The arguments of the app event the action raises.</summary>
+        public List<string> Raised(Action<EventHandler> add, Action<EventHandler> remove, Action action)
+        {
+            List<string> args = null;
+            EventHandler got = (s, e) => args = ((LansaRenEventArgs)e).Args;
+            add(got);
+            try
+            {
+                action();
+                Assert.True(Pump(() => args != null), "the event was not raised");
+            }
+            finally
+            {
+                remove(got);
+            }
+            return args;
+        }
+
         /// <summary>The JSON of the first message with that prefix the peer receives.</summary>
         public JObject Command(Peer peer, string prefix)
         {

@@ -37,18 +37,8 @@ namespace Tests
         {
             jobs.Register("doctorj55", "pa55word");
             MainPage main = jobs.LogIn("doctorj55", "pa55word");
-            List<string> entered = null;
-            EventHandler enter = (s, e) => entered = ((LansaRenEventArgs)e).Args;
-            App.YunWuJoinMyRoomEvent += enter;
-            try
-            {
-                jobs.Bridge(jobs.Portal(main), "CreateYunWuMeeting");
-                Assert.True(jobs.Pump(() => entered != null));
-            }
-            finally
-            {
-                App.YunWuJoinMyRoomEvent -= enter;
-            }
+            List<string> entered = jobs.Raised(h => App.YunWuJoinMyRoomEvent += h, h => App.YunWuJoinMyRoomEvent -= h,
+                () => jobs.Bridge(jobs.Portal(main), "CreateYunWuMeeting"));
 
             // The room the portal made is entered as its host, camera and microphone on.
             string room = entered[0];

@@ -384,6 +384,28 @@ namespace Tests
             lock (jobs.Store)
                 Assert.Contains(jobs.Store.Data.Files, f => f.ID.ToString() == (string)body["id"] && f.FileName == System.IO.Path.GetFileName(copy));
 
+            // A text log: the text icon shows the text bar; an empty text is refused.
+            jobs.Tap(jobs.Find<Image>(jobs.Shown, i => (i.Source as FileImageSource)?.File == "wenzi.png"));
+            jobs.Tap(jobs.Shown, "发送");
+            Assert.Equal("发送内容不能为空！", jobs.Toasts.LastOrDefault());
+            jobs.Find<Editor>(jobs.Shown).Text = "Ward round done";
+            jobs.Tap(jobs.Shown, "发送");
+            Assert.True(jobs.Pump(() => StoredLogs().Any(l => l.MsgBody == "MESSAGE_Ward round done")));
+
+            // A voice log: back to the tool bar, the voice icon shows the record button; held down
+            // 2.5 s, it saves a SOUND log.
+            jobs.Tap(jobs.Find<Image>(jobs.Shown, i => (i.Source as FileImageSource)?.File == "fanhui.png"));
+            jobs.Tap(jobs.Find<Image>(jobs.Shown, i => (i.Source as FileImageSource)?.File == "yuyin.png"));
+            var record = jobs.Find<MedRecordVoiceView>(jobs.Shown);
+            Android.Widget.ImageView button = null;
+            Assert.True(jobs.Pump(() => (button = (Xamarin.Forms.Platform.Android.Platform.GetRenderer(record) as BrinoVik.Droid.Renderers.MedRecordVoiceViewRenderer)?.Control) != null));
+            button.DispatchTouchEvent(Android.Views.MotionEvent.Obtain(0, 0, Android.Views.MotionEventActions.Down, 0, 0, Android.Views.MetaKeyStates.None));
+            jobs.Pump(() => false, 2.5);
+            button.DispatchTouchEvent(Android.Views.MotionEvent.Obtain(0, 0, Android.Views.MotionEventActions.Up, 0, 0, Android.Views.MetaKeyStates.None));
+            Assert.True(jobs.Pump(() => (stored = StoredLogs().FirstOrDefault(l => l.MsgBody.StartsWith("SOUND_"))) != null));
+            body = JObject.Parse(stored.MsgBody.Substring("SOUND_".Length));
+            Assert.Equal((".aac", "2"), ((string)body["SuffixName"], (string)body["TimeLong"]));
+
             // A long press on its row deletes a log, once confirmed.
             jobs.LongPress(list, Logs().Single(l => l.ID == earlier.ID));
             jobs.Answer(true);

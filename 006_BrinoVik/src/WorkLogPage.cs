@@ -768,6 +768,8 @@ namespace BrinoVik
         {
             //停止录音
             DependencyService.Get<InAACService>().StopRecordAudio();
+            BottomStack.Children.Clear();
+            BottomStack.Children.Add(BottomSendTextStack);
         }
 
         private async void ImgPhotoTap_Tapped(object sender, EventArgs e)
@@ -800,8 +802,9 @@ namespace BrinoVik
 
         private void ImgVoiceTap_Tapped(object sender, EventArgs e)
         {
-            //录音
-            DependencyService.Get<InAACService>().StartRecordAudio();
+            //录音界面，按住录音按钮录音
+            BottomStack.Children.Clear();
+            BottomStack.Children.Add(RecordVoiceLayout);
         }
 
         #endregion

@@ -19,7 +19,8 @@ namespace Tests
         public JobsAccountTests(JobsFixture jobs) => this.jobs = jobs;
 
         /// <summary>With no consent on the device (as at the first start), the Login page shows the
-        /// consent popup first and the doctor agrees; then the box keeps the consent on the device:
+        /// consent popup first: its terms open their pages (back on Login it shows again), and the
+        /// doctor agrees; then the box keeps the consent on the device:
         /// unticked it is gone, ticked it is kept again.</summary>
         [Fact]
         public void J1PrivacyConsentIsKeptOnTheDevice()
@@ -43,6 +44,16 @@ namespace Tests
 
             PopupPrivacyPolicy popup = null;
             Assert.True(jobs.Pump(() => (popup = popups.PopupStack.LastOrDefault() as PopupPrivacyPolicy) != null), "no consent popup");
+            foreach (var (term, path) in new[] { ("服务协议", "ServiceAgreementPath"), ("隐私政策", "PrivacyPolicyPath") })
+            {
+                // The term's link in the text (the span's click), a second after the last tap.
+                jobs.Pump(() => false, 1.1);
+                ((BrinoVik.Droid.Renderers.MedCareLabelRenderer)Xamarin.Forms.Platform.Android.Platform.GetRenderer(jobs.Find<BrinoVik.UserControls.LansaRenLabel>(popup))).SendClickEvent(term);
+                Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl && jobs.Shown.Title == term && !popups.PopupStack.Contains(popup)), "no page for " + term);
+                Assert.Equal("http://127.0.0.1:8080/" + path, jobs.Find<BrinoVik.UserControls.MedWebView>(jobs.Shown, w => w.Uri != null).Uri.OriginalString);
+                ((NavigationPage)Application.Current.MainPage).PopAsync(false);
+                Assert.True(jobs.Pump(() => jobs.Shown is Login && (popup = popups.PopupStack.LastOrDefault() as PopupPrivacyPolicy) != null), "no consent popup again");
+            }
             jobs.Tap(popup, "同意");
             var box = jobs.Find<CheckBox>(((Login)jobs.Shown).AgreePrivacyCheckbox);
             Assert.True(jobs.Pump(() => !popups.PopupStack.Contains(popup) && box.IsChecked));

@@ -378,7 +378,7 @@ namespace Tests
 
             Click(chat, "Photo", (string)photo["url"]);
             Assert.True(jobs.Pump(() => jobs.Shown is ShowImagePage));
-            Assert.Equal("http://127.0.0.1:8080/ShowImagePath" + photo["url"], jobs.Find<MedWebView>(jobs.Shown, w => w.Uri != null).Uri.OriginalString);
+            Assert.Equal("http://127.0.0.1:8080/ShowImagePath?path=" + photo["url"], jobs.Find<MedWebView>(jobs.Shown, w => w.Uri != null).Uri.OriginalString);
             ((NavigationPage)Application.Current.MainPage).PopAsync(false);
             Assert.True(jobs.Pump(() => jobs.Shown == chat));
 

@@ -244,8 +244,19 @@ namespace Tests
             Assert.True(jobs.Pump(() => Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.Count == 0));
             jobs.Tap(jobs.Find<Label>(chat.PatientRela, l => l.Text == "Zhou Ba  女  61岁"));
             Assert.True(jobs.Pump(() => jobs.Shown is ShowTalkPatient));
-            MedWebView page = jobs.Find<MedWebView>(jobs.Shown, w => w.Uri != null);
-            Assert.StartsWith("http://127.0.0.1:8080/PatientInspectionPath?PPIndex=PP45b&userJID=" + BrinoVik.Http.Tools.StringtoBase64("doctorj45@localhost") + "&key=", page.Uri.OriginalString);
+            string signed = "http://127.0.0.1:8080/PatientInspectionPath?PPIndex=PP45b&userJID=" + BrinoVik.Http.Tools.StringtoBase64("doctorj45@localhost") + "&key=";
+            Assert.StartsWith(signed, jobs.Find<MedWebView>(jobs.Shown, w => w.Uri != null).Uri.OriginalString);
+
+            // So does a tap on the case in the list, the list closing.
+            Page opened = jobs.Shown;
+            ((NavigationPage)Application.Current.MainPage).PopAsync(false);
+            Assert.True(jobs.Pump(() => jobs.Shown == chat));
+            jobs.Tap(jobs.Find<Image>(chat.PatientRela, i => (i.Source as FileImageSource)?.File == "more.png"));
+            cases = jobs.Find<MedListView>(Assert.IsType<TalkPatientMorePopu>(jobs.Popup()));
+            Assert.True(jobs.Pump(() => ((ObservableCollection<PatientInfoModel>)cases.ItemsSource).Count == 1));
+            jobs.Select(cases, ((ObservableCollection<PatientInfoModel>)cases.ItemsSource).Single());
+            Assert.True(jobs.Pump(() => jobs.Shown is ShowTalkPatient && jobs.Shown != opened && Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.Count == 0));
+            Assert.StartsWith(signed, jobs.Find<MedWebView>(jobs.Shown, w => w.Uri != null).Uri.OriginalString);
         }
 
         /// <summary>The doctor's study on the workstation patient service, null before.</summary>

@@ -194,7 +194,7 @@ namespace BrinoVik {
                 var NewsIntroductionPage = new OpenUrl(AppResource.ServiceAgreementPath, "服务协议", false, "", "", false);
                 // The document page is pushed before the popup is removed, so the consent popup
                 // does not stay on top of the page that was opened.
-                Navigation.PushAsync(NewsIntroductionPage);
+                Application.Current.MainPage.Navigation.PushAsync(NewsIntroductionPage);
                 CloseAllPopup();
             }
         }
@@ -202,7 +202,7 @@ namespace BrinoVik {
         private void PrivacyPolicySpanTap_Tapped(object sender, EventArgs e) {
             if (!ButtonHelp.isFastClick()) {
                 var NewsIntroductionPage = new OpenUrl(AppResource.PrivacyPolicyPath, "隐私政策", false, "", "", false);
-                Navigation.PushAsync(NewsIntroductionPage);
+                Application.Current.MainPage.Navigation.PushAsync(NewsIntroductionPage);
                 CloseAllPopup();
             }
         }

@@ -232,7 +232,7 @@ namespace BrinoVik
                         // back from the viewer.
                         NChatPage.Instance.IsNeedToBottom = false;
                         ShowTalkPatient p = new ShowTalkPatient(url, PatientInfo.PatientName, PatientInfo.PPIndex,"");
-                        Navigation.PushAsync(p, true);
+                        Application.Current.MainPage.Navigation.PushAsync(p, true);
                         // The viewer is pushed before the popup is removed; neither call is
                         // awaited.
                         CloseAllPopup();

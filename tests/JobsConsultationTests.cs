@@ -113,7 +113,9 @@ namespace Tests
 
             jobs.Bridge(tasks, "StartTrainingWorkStation", new { CourseType = "ECG", ReportID = "R48", PatientName = "Zhang San", Age = "45", Gender = "M", ReportUrl = "http://127.0.0.1:8080/Report?id=R48" });
             jobs.Camera(JobsFixture.QR(new { Type = "StartTrainWorkstation", WorkStationJid = station.Jid }));
-            Assert.Equal(("StartTrainingWorkStation", "doctorj48b@localhost", "R48", "Zhang San"), Fields(jobs.Command(station, "MedCareMessage_"), "Type", "UserJid", "ReportID", "ReportName"));
+            JObject train = jobs.Command(station, "MedCareMessage_");
+            Assert.Equal(("StartTrainingWorkStation", "doctorj48b@localhost", "R48", "Zhang San"), Fields(train, "Type", "UserJid", "ReportID", "ReportName"));
+            Assert.Equal(("45", "M"), ((string)train["ReportAge"], (string)train["ReportGender"]));
 
             jobs.Bridge(tasks, "ScanQRCode");
             jobs.Camera(JobsFixture.QR(new { Type = "StartExpertRT", WorkStationJid = "rtj48@localhost" }));
@@ -126,6 +128,7 @@ namespace Tests
         public void J49DispatchAllocatesToAnExpert()
         {
             using Peer expert = jobs.Peer("expertj49", "pa55word");
+            using Peer station = jobs.Peer("trainj49", "pa55word");
             jobs.Register("doctorj49", "pa55word");
             MainPage main = jobs.LogIn("doctorj49", "pa55word");
             jobs.Bridge(jobs.Portal(main), "OpenConsultationScheduling", new { url = "http://127.0.0.1:8080/ConsultationAssignPath", title = "会诊调度" });
@@ -135,6 +138,11 @@ namespace Tests
 
             jobs.Bridge(dispatch, "AllocationConsultation", new { ToUserJid = expert.Jid, ConsultationCMD = Task("49001", "applyj49@localhost", "doctorj49@localhost") });
             Assert.Equal(("JoinConsultation", "49001", "doctorj49@localhost"), Fields(jobs.Command(expert, "MedCareMessage_"), "Type", "ConsultationID", "DispatcherJid"));
+
+            // A training workstation's scan gets the report to train on.
+            jobs.Bridge(dispatch, "StartTrainingWorkStation", new { CourseType = "ECG", ReportID = "R49", PatientName = "Li Si", Age = "63", Gender = "女", ReportUrl = "http://127.0.0.1:8080/Report?id=R49" });
+            jobs.Camera(JobsFixture.QR(new { Type = "StartTrainWorkstation", WorkStationJid = station.Jid }));
+            Assert.Equal(("R49", "63", "女"), Fields(jobs.Command(station, "MedCareMessage_"), "ReportID", "ReportAge", "ReportGender"));
 
             // A photo taken at the size the page asks for goes up to the portal, its address back to the page.
             string picture = jobs.Picture("j49.jpg", 1600, 1200);

@@ -199,6 +199,27 @@ namespace Tests
             alert.SetResult(true);
         }
 
+        /// <summary>A platform's code applies to join it, to wait for the portal's review; an AnyImage
+        /// station's code gets the doctor's grant, and the password the portal gives is shown.</summary>
+        [ProsodyFact]
+        public void J64PlatformAndAnyImageCodesReachThePortal()
+        {
+            MainPage main = Home();
+            Web.AddPlatform(jobs.Store, "P64", "医联体64");
+            Scan(main, JobsFixture.QR(new { Type = "PlatformRegistration", Data = "P64" }));
+            Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "申请已提交成功，请等待审核！"));
+            Assert.Equal(new[] { Doctor + "@localhost" }, Web.PlatformApplicants(jobs.Store, "P64"));
+
+            // The station's serial encrypted as the station does it (its Base64 holds a "+").
+            Web.AddAnyImage(jobs.Store, "AI-2024-0009", Doctor + "@localhost");
+            Scan(main, "http://127.0.0.1:8080/AnyImage/Authorization?SNo=" + DesHelper.Des.ToDESEncrypt("AI-2024-0009", Web.AnyImageKey));
+            object dialog = null;
+            Assert.True(jobs.Pump(() => FormsApplicationActivity.Dialogs.TryDequeue(out dialog)), "no dialog shown");
+            var alert = Assert.IsType<AlertArguments>(dialog);
+            Assert.Equal(("授权密码", Web.AnyImageGrants(jobs.Store, "AI-2024-0009").Single().Password), (alert.Title, alert.Message));
+            alert.SetResult(true);
+        }
+
         [ProsodyFact]
         public void J64CodeInAPictureIsReadForThePage()
         {

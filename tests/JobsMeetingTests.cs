@@ -198,6 +198,7 @@ namespace Tests
         [ProsodyFact]
         public void J59PolyvVideoSharedStartsTheMeetingService()
         {
+            using Peer station = jobs.Peer("trainj59", "pa55word");
             jobs.Register("doctorj59", "pa55word");
             MainPage main = jobs.LogIn("doctorj59", "pa55word");
             jobs.Bridge(jobs.Portal(main), "PlayPolyvVideo", new { url = "http://127.0.0.1:8080/Polyv?vid=59", title = "Course 59" });
@@ -205,6 +206,12 @@ namespace Tests
             MedPolyvWebView player = jobs.Find<MedPolyvWebView>(jobs.Shown, w => w.Uri?.AbsolutePath == "/Polyv");
             // The video page is opened as the user: the JID and a key from the storage service.
             Assert.StartsWith("vid=59&userJID=" + BrinoVik.Http.Tools.StringtoBase64("doctorj59@localhost") + "&key=", player.Uri.Query.TrimStart('?'));
+
+            // The video page's scan of a training workstation gets the report to train on.
+            jobs.Bridge(player, "StartTrainingWorkStation", new { CourseType = "ECG", ReportID = "R59", PatientName = "Wang Wu", Age = "63", Gender = "女", ReportUrl = "http://127.0.0.1:8080/Report?id=R59" });
+            jobs.Camera(JobsFixture.QR(new { Type = "StartTrainWorkstation", WorkStationJid = station.Jid }));
+            JObject train = jobs.Command(station, "MedCareMessage_");
+            Assert.Equal(("R59", "63", "女"), ((string)train["ReportID"], (string)train["ReportAge"], (string)train["ReportGender"]));
 
             jobs.Bridge(player, "Share", new { url = "http://127.0.0.1:8080/Polyv?vid=59" });
             jobs.Choose("微信好友");

@@ -640,8 +640,8 @@ namespace BrinoVik
                         string CourseType = JOScrpit["Parameters"]["CourseType"].ToString();
                         string ReportID = JOScrpit["Parameters"]["ReportID"].ToString();
                         string ReportName = JOScrpit["Parameters"]["PatientName"].ToString();
-                        string ReportGender = JOScrpit["Parameters"]["Age"].ToString();
-                        string ReportAge = JOScrpit["Parameters"]["Gender"].ToString();
+                        string ReportGender = JOScrpit["Parameters"]["Gender"].ToString();
+                        string ReportAge = JOScrpit["Parameters"]["Age"].ToString();
                         string ReportUrl = JOScrpit["Parameters"]["ReportUrl"].ToString();
                         if (await MedPermissionTools.CheckCamera())
                         {

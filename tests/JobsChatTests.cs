@@ -248,8 +248,9 @@ namespace Tests
             Assert.True(jobs.Pump(() => jobs.Shown is NChatPage));
             var chat = (NChatPage)jobs.Shown;
 
-            chat.sendContent.Text = "@";
+            // "@" typed in the editor's native control: the page's editor has it too.
             ((MedEditorRenderer)Platform.GetRenderer(chat.sendContent)).Control.Text = "@";
+            Assert.Equal("@", chat.sendContent.Text);
             Assert.True(jobs.Pump(() => jobs.Shown is SelectReplyPage));
             var members = jobs.Find<MedListView>(jobs.Shown);
             Assert.Equal(new[] { owner.Jid, "doctorj30r@localhost" }, UserAppVM.Instance.CurrentMedSession.GroupMembers.Select(m => m.MemberJID).OrderByDescending(j => j));

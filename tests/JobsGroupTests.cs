@@ -136,6 +136,18 @@ namespace Tests
             Assert.Equal("T", Group("Team 33").Deleted);
             Assert.DoesNotContain(UserAppVM.Instance.IMGroups, g => g.Jid == group.Jid);
             Assert.Empty(App.DBHelper.SelectTableData<M_IMGroup>("select * from M_IMGroup where GroupJID=?", group.Jid));
+
+            // Another doctor signs in and picks Anna for a new group (J31's path): the popped
+            // 添加成员 page's rows went with it.
+            jobs.Register("doctorj33d", "pa55word");
+            Befriend("doctorj33d@localhost", anna);
+            main = jobs.LogIn("doctorj33d", "pa55word");
+            OpenContacts(main);
+            jobs.Menu(main, "发起群聊");
+            Assert.True(jobs.Pump(() => jobs.Shown is SelectManyFriend));
+            MedFriend friend = UserAppVM.Instance.MedFriends.Single(f => f.UserJID == anna.Jid);
+            jobs.Select(jobs.Find<MedListView>(jobs.Shown), friend);
+            Assert.True(friend.Checked);
         }
 
         [ProsodyFact]

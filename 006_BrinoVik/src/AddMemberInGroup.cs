@@ -294,6 +294,9 @@ namespace BrinoVik
                     mf.Checked = false;
                 }
             }
+            // Lets go of the shared friends, so the rows of a page that has gone no longer follow
+            // their checks (OnAppearing binds them again).
+            this.BindingContext = null;
         }
 
         /// <summary>
@@ -325,6 +328,7 @@ namespace BrinoVik
                     mf.Checked = false;
                 }
             }
+            this.BindingContext = UserAppVM.Instance;
             base.OnAppearing();
         }
         #endregion 方法

@@ -2,7 +2,8 @@
 // classes the app's renderers derive from. A renderer keeps its element and its native control,
 // passes element changes on and holds its children's renderers (Platform.cs); disposed, it
 // disposes them and its control and lets go of its element. A button's native click clicks its
-// element; a list view's native list shows its cells. Nothing is drawn or measured.
+// element; the text typed in an entry's or editor's native control is the element's text; a list
+// view's native list shows its cells. Nothing is drawn or measured.
 using System;
 using System.ComponentModel;
 using Android.Content;
@@ -163,8 +164,10 @@ namespace Xamarin.Forms.Platform.Android
 
 		protected override void OnElementChanged (ElementChangedEventArgs<Entry> e)
 		{
-			if (e.NewElement != null && Control == null)
+			if (e.NewElement != null && Control == null) {
 				SetNativeControl (new EditText (Context));
+				Control.TextChanged += (sender, args) => ((IElementController) Element)?.SetValueFromRenderer (Entry.TextProperty, Control.Text);
+			}
 			base.OnElementChanged (e);
 		}
 	}
@@ -182,8 +185,10 @@ namespace Xamarin.Forms.Platform.Android
 
 		protected override void OnElementChanged (ElementChangedEventArgs<Editor> e)
 		{
-			if (e.NewElement != null && Control == null)
+			if (e.NewElement != null && Control == null) {
 				SetNativeControl (new EditText (Context));
+				Control.TextChanged += (sender, args) => ((IElementController) Element)?.SetValueFromRenderer (Editor.TextProperty, Control.Text);
+			}
 			base.OnElementChanged (e);
 		}
 	}

@@ -4,7 +4,6 @@ using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
-using Xunit;
 
 namespace Tests
 {
@@ -48,12 +47,5 @@ namespace Tests
         {
             listener.Stop();
         }
-    }
-
-    /// <summary>Runs alone: the fake takes the app's address, and the upload reads the app's
-    /// UserAppVM, which other tests replace.</summary>
-    [CollectionDefinition("IM storage service", DisableParallelization = true)]
-    public class DroidStorageServiceCollection
-    {
     }
 }

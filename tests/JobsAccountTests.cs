@@ -66,6 +66,11 @@ namespace Tests
 
             Assert.Equal("doctorj2@localhost", UserAppVM.Instance.MyJid);
             Assert.True(jobs.Pump(() => OnlineRecords("doctorj2@localhost", "Login") == 1));
+
+            // Typed with capitals: the credential is keyed on the name in lower case, as the server's.
+            jobs.LogOut();
+            jobs.SignIn(jobs.OnLogin(), "DoctorJ2", "pa55word");
+            Assert.True(jobs.Pump(() => jobs.Shown is MainPage && UserAppVM.Instance.LoginState));
         }
 
         [ProsodyFact]

@@ -184,6 +184,12 @@ namespace Tests
             JObject file = jobs.Command(peer, "FILE_");
             Assert.Equal(("surgery30", ".mp4"), ((string)file["name"], (string)file["SuffixName"]));
             Assert.Equal(video, Fetch((string)file["url"]));
+            // Kept in the chat's history on the service, naming the stored file by its id.
+            lock (jobs.Store)
+            {
+                Assert.Contains(jobs.Store.Data.Files, f => f.ID == (string)file["id"] && f.FileName == "surgery30.mp4");
+                Assert.Contains(jobs.Store.Data.P2PMessages, m => m.MsgBody.StartsWith("FILE_{\"name\":\"surgery30\""));
+            }
 
             using (var huge = new FileStream(Device("Download", "archive30.zip"), FileMode.Create))
                 huge.SetLength(52428800);

@@ -53,6 +53,16 @@ namespace Tests
             others.OrderTestCollections(collections).OrderBy(c => c.DisplayName == "Jobs" ? 0 : 1);
     }
 
+    /// <summary>A test that needs Debian's prosody (.ci/run installs it); skipped where it is missing.</summary>
+    public sealed class ProsodyFactAttribute : FactAttribute
+    {
+        public ProsodyFactAttribute()
+        {
+            if (!File.Exists("/usr/bin/prosody"))
+                Skip = "prosody is not installed";
+        }
+    }
+
     public sealed class JobsFixture : IDisposable
     {
         public const string Domain = "localhost";

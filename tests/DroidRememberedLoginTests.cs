@@ -1,14 +1,14 @@
-using System.Security;
-using System.Security.Cryptography;
+using System.IO;
 using System.Threading.Tasks;
 using BrinoVik.Droid.UserInfo;
+using IMStorageService;
 using Xunit;
 
 namespace Tests
 {
     /// <summary>
     /// The remembered login the start path reads (StorageUserInformation over LoginInfoXmlHelper),
-    /// with the RSA key answered by the in-process storage service.
+    /// with the RSA key answered by the storage stand-in on the app's address.
     /// </summary>
     [Collection("Device storage")]
     public class DroidRememberedLoginTests
@@ -18,9 +18,8 @@ namespace Tests
         {
             // LoginInfoXmlHelper keeps it in the documents folder: a fresh one.
             using var home = new TempHome();
-            string key = new RSACryptoServiceProvider(1024).ToXmlString(true);
-            using var service = new DroidStorageServiceFake((action, request) =>
-                "<GetRSAStringResult>" + SecurityElement.Escape(key) + "</GetRSAStringResult>");
+            await using var service = StorageHost.Build(new[] { "--WebUrl", "", "--DataFolder", Directory.CreateTempSubdirectory("imstorage-").FullName });
+            await service.StartAsync();
             var store = new StorageUserInformation();
             await store.Set("doctor01", "pa55word", true);
 

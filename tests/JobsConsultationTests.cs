@@ -8,6 +8,7 @@ using BrinoVik.Model;
 using BrinoVik.UserControls;
 using BrinoVik.ViewModel;
 using Com.Lansaren.Yunwulibrary;
+using Com.Netease.Yunxin;
 using IMStorageService;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -195,9 +196,10 @@ namespace Tests
         }
 
         /// <summary>A workstation's YunXin meeting code invites a contact, whose app takes a YunXin
-        /// account from the portal when they accept. Joining an instant consultation by number
-        /// (JoinConsultationPage) has no path on Android: the "+" menu its renderer shows has four
-        /// items (发起群聊, 添加好友, 我的二维码, 加入会议), none 即时会诊.</summary>
+        /// account from the portal when they accept, joins the meeting with it and gives it back when
+        /// the meeting is left (hung up, or closed as its starter ends it). Joining an instant
+        /// consultation by number (JoinConsultationPage) has no path on Android: the "+" menu its
+        /// renderer shows has four items (发起群聊, 添加好友, 我的二维码, 加入会议), none 即时会诊.</summary>
         [ProsodyFact]
         public void J51YunXinMeetingCodeInvitesAContact()
         {
@@ -221,7 +223,25 @@ namespace Tests
             colleague.Xmpp.SendMessage("doctorj51@localhost", "LansaRenMessage_" + JsonConvert.SerializeObject(new { Type = "JoinYunXinMeeting", MeetingId = "51003", ApplyUserName = "colleaguej51", ApplyUserJid = colleague.Jid }),
                 agsXMPP.protocol.client.MessageType.chat, "");
             jobs.Dialog().Press("是");
-            Assert.True(jobs.Pump(() => Web.YunXinAccountOf(jobs.Store, "doctorj51@localhost") != null));
+            AssertJoinsAndGivesBack("doctorj51@localhost", "51003", false, YunXinMeeting.LeaveMeeting);
+
+            // A remote guide, with the camera: its starter ends the consultation, the app closes the meeting.
+            colleague.Xmpp.SendMessage("doctorj51@localhost", "LansaRenMessage_" + JsonConvert.SerializeObject(new { Type = "JoinKSRemoteGuide", MeetingId = "51005", ApplyUserName = "colleaguej51", ApplyUserJid = colleague.Jid }),
+                agsXMPP.protocol.client.MessageType.chat, "");
+            jobs.Dialog().Press("是");
+            AssertJoinsAndGivesBack("doctorj51@localhost", "51005", true, () => colleague.Xmpp.SendMessage("doctorj51@localhost",
+                "MedLive_" + JsonConvert.SerializeObject(new { CommandType = "Join", UID = "U_51005", StartUser = colleague.Jid, State = "F" }), agsXMPP.protocol.client.MessageType.chat, ""));
+        }
+
+        /// <summary>The YunXin meeting is joined with the account the portal leased to the user; once
+        /// left, the lease is free.</summary>
+        void AssertJoinsAndGivesBack(string user, string meetingId, bool cameraOn, Action leave)
+        {
+            Assert.True(jobs.Pump(() => YunXinMeeting.Joined.Any(j => j.MeetingId == meetingId)));
+            YunXinAccount account = Web.YunXinAccountOf(jobs.Store, user);
+            Assert.Equal((account.AccID, account.AccPws, meetingId, cameraOn), YunXinMeeting.Joined.Last());
+            leave();
+            Assert.True(jobs.Pump(() => Web.YunXinAccountOf(jobs.Store, user) == null));
         }
 
         /// <summary>A workstation's instant consultation reaches a contact's app: accepted, the

@@ -10,8 +10,6 @@ using BrinoVik.Droid;
 using BrinoVik.Droid.MINETIA;
 using BrinoVik.UserControls;
 using BrinoVik.ViewModel;
-using CN.Org.Minetia.Signet.Coss.Bean;
-using CN.Org.Minetia.Signet.Coss.Interfaces;
 using Com.Lansaren.Medtitlepopup;
 using Java.Interop;
 using IMStorageService;
@@ -237,8 +235,8 @@ namespace Tests
         }
 
         /// <summary>A CA request from a page reaches the signing SDK with the page's app, server and
-        /// code; the SDK's answer (to the callback it was handed, which its stand-in never calls:
-        /// the test does) goes back to the page.</summary>
+        /// code; the SDK's answer to the callback it was handed (with no CA service: an error code
+        /// and message) goes back to the page.</summary>
         [ProsodyFact]
         public void J66CaCertificateRequestAnswersThePage()
         {
@@ -252,9 +250,8 @@ namespace Tests
             Assert.True(jobs.Pump(() => (request = JavaCall.Made.LastOrDefault(c => c.Name == "cossReqCert")) != null));
             Assert.Equal(new object[] { "APP66", "https://ca.example/coss" }, JavaCall.Made.Last(c => c.Name == "getCossApiInstance").Arguments);
             Assert.Equal(new object[] { MainActivity.Instance, "A66" }, request.Arguments.Take(2));
-            ((ICossReqCertCallBack)request.Arguments[2]).OnCossReqCert(new SdkCertResult());
 
-            Assert.True(jobs.Pump(() => jobs.WebView(web).Scripts.Contains("javascript: BJCossReqCertResult('{\"ErrCode\":\"0\",\"ErrMsg\":\"成功\",\"MsspID\":\"M66\"}')")));
+            Assert.True(jobs.Pump(() => jobs.WebView(web).Scripts.Contains("javascript: BJCossReqCertResult('{\"ErrCode\":\"-1\",\"ErrMsg\":\"网络连接失败\",\"MsspID\":null}')")));
         }
 
         [ProsodyFact]
@@ -318,14 +315,6 @@ namespace Tests
             string key = text.Substring(head.Length, text.Length - head.Length - rest.Length);
             lock (jobs.Store)
                 Assert.Contains(jobs.Store.Codes, c => c.User == XmppAccounts.Node(jid) && c.Code == key);
-        }
-
-        /// <summary>The signing SDK's answer to a certificate request.</summary>
-        sealed class SdkCertResult : CossReqCertResult
-        {
-            public override string ErrCode => "0";
-            public override string ErrMsg => "成功";
-            public override string MsspID => "M66";
         }
     }
 }

@@ -123,8 +123,8 @@ namespace Java.Interop
 	}
 
 	// Calls into Java methods: there is no Java code behind them, so each is kept and answers the
-	// default; a bound class an SDK stand-in gives a Java side (Sdk.*.cs) has its constructors, void
-	// and boolean calls go there.
+	// default; a bound class an SDK stand-in gives a Java side (Sdk.*.cs) has its constructors, void,
+	// boolean and object calls go there.
 	public sealed unsafe partial class JniInstanceMethods
 	{
 		internal JniInstanceMethods (JniPeerMembers members)
@@ -164,7 +164,7 @@ namespace Java.Interop
 		}
 
 		public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Java (encodedMember, self, parameters);
-		public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<JniObjectReference> (encodedMember, self, parameters);
+		public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Java (encodedMember, self, parameters) is JniObjectReference answer ? answer : default;
 		public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Java (encodedMember, self, parameters) is bool answer && answer;
 		public sbyte InvokeVirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<sbyte> (encodedMember, self, parameters);
 		public char InvokeVirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Kept<char> (encodedMember, self, parameters);

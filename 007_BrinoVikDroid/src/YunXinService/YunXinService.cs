@@ -1,3 +1,6 @@
+using BrinoVik.ViewModel;
+using Com.Netease.Yunxin;
+
 namespace BrinoVik.Droid.YunXinService
 {
     public class YunXinService
@@ -7,12 +10,31 @@ namespace BrinoVik.Droid.YunXinService
 
         public static void StartYunXinApp(string user, string Password, string MeetId, string PatientInfo)
         {
+            YunXinMeeting.JoinMeeting(user, Password, MeetId, true, new MeetingLeftListener(user));
         }
         public static void StartYunXinNoCamera(string user, string Password, string MeetId, string PatientInfo)
         {
+            YunXinMeeting.JoinMeeting(user, Password, MeetId, false, new MeetingLeftListener(user));
         }
         public static void CloseYunXin()
         {
+            YunXinMeeting.LeaveMeeting();
+        }
+
+        /// <summary>Gives the leased account back once its meeting is left.</summary>
+        class MeetingLeftListener : Java.Lang.Object, IMeetingLeftListener
+        {
+            private readonly string User;
+
+            public MeetingLeftListener(string user)
+            {
+                User = user;
+            }
+
+            public void OnMeetingLeft()
+            {
+                YunXinVM.ReleaseUser(User);
+            }
         }
     }
 }

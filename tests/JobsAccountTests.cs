@@ -91,6 +91,11 @@ namespace Tests
             // Registered, then signed in on the first login, with the nickname on the vCard.
             Assert.True(jobs.Pump(() => jobs.Shown is MainPage && WorkSpace.Instance.Jid?.User == "13900000004"));
             Assert.True(jobs.Pump(() => peer.Nickname("13900000004@localhost") == "Dr. Four"));
+
+            // A later login reads the nickname from the storage vCard: "我的" shows it.
+            MainPage main = jobs.LogIn("13900000004", "pa55word");
+            jobs.Tap(main, "我的");
+            jobs.Find<Label>(main, l => l.Text == "Dr. Four");
         }
 
         [ProsodyFact]
@@ -125,11 +130,17 @@ namespace Tests
 
             Page page = jobs.Shown;
             jobs.Find<Entry>(page, e => e.Placeholder == "请填写昵称").Text = "Dr. Seven";
+            jobs.Find<Entry>(page, e => e.Placeholder == "请填写邮箱").Text = "seven@example.org";
             jobs.Tap(jobs.Find<Button>(page, b => b.Command == ChangeInfoVM.Instance.ChangeInfoCommand));
             Assert.True(jobs.Pump(() => jobs.Shown is MainPage));
 
             Assert.Equal("Dr. Seven", jobs.Vcard("doctorj7@localhost").NickName);
             Assert.True(jobs.Pump(() => peer.Nickname("doctorj7@localhost") == "Dr. Seven"));
+
+            // Opened again, the page shows the e-mail kept with the storage vCard.
+            jobs.Tap(main, "修改资料");
+            Assert.True(jobs.Pump(() => jobs.Shown is ChangePersonalInformationPage && jobs.Shown != page));
+            Assert.Equal("seven@example.org", jobs.Find<Entry>(jobs.Shown, e => e.Placeholder == "请填写邮箱").Text);
         }
 
         [ProsodyFact]

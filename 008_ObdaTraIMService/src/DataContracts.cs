@@ -1775,6 +1775,8 @@ namespace ObdaTra.IMService {
         
         private string DateTimeStampField;
         
+        private string EmailField;
+        
         private string FullNameField;
         
         private int IDField;
@@ -1826,6 +1828,17 @@ namespace ObdaTra.IMService {
             set {
                 this.DateTimeStampField = value;
                 this.RaisePropertyChanged("DateTimeStamp");
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Email {
+            get {
+                return this.EmailField;
+            }
+            set {
+                this.EmailField = value;
+                this.RaisePropertyChanged("Email");
             }
         }
         

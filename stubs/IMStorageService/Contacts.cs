@@ -73,6 +73,7 @@ namespace IMStorageService
                     D.Vcards.Add(vcard = NewVcard(_vcard.UserJID, _vcard.NickName, _vcard.Telephone));
                 vcard.NickName = _vcard.NickName ?? vcard.NickName;
                 vcard.FullName = _vcard.FullName;
+                vcard.Email = _vcard.Email;
                 vcard.Organization = _vcard.Organization;
                 vcard.UnitName = _vcard.UnitName;
                 vcard.CurrentAddress = _vcard.CurrentAddress;

@@ -140,7 +140,10 @@ namespace IMStorageService
             return Read(() => D.Mappings.FirstOrDefault(m => Same(m.sUserJID, sUserJID)));
         }
 
-        /// <summary>Marks the user as active after the first login; isToVcard also gives the user a vCard.</summary>
+        /// <summary>
+        /// Marks the user as active after the first login; isToVcard also gives the user a vCard,
+        /// with the nickname of their vCard at the XMPP server.
+        /// </summary>
         public bool UpdateUserMappingStatusEx(string sUserJID, bool isToVcard)
         {
             return Write(() =>
@@ -148,7 +151,7 @@ namespace IMStorageService
                 UserMapping mapping = Mapping(sUserJID);
                 mapping.ciStatus = 1;
                 if (isToVcard && Vcard(sUserJID) == null)
-                    D.Vcards.Add(NewVcard(sUserJID, mapping.NickName, mapping.CellPhone));
+                    D.Vcards.Add(NewVcard(sUserJID, XmppAccounts.NickName(store, sUserJID) ?? mapping.NickName, mapping.CellPhone));
                 return true;
             });
         }

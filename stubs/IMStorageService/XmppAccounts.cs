@@ -7,11 +7,15 @@
 // minutes; the DES part is DES-ECB under the first 8 bytes of the lower-cased user name. A login
 // by SMS code (the app checked the code with the SMS service) sends instead the user name, the
 // phone, DES-encrypted under the app's SMSLoginTag (setting SMSLoginTag, empty as in the app's
-// resources).
+// resources). The nickname on a user's vCard at the XMPP server is read from prosody's vcard store
+// (under <data folder>/prosody, see ProsodyHost.cs) with prosody's Lua.
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
@@ -121,6 +125,26 @@ namespace IMStorageService
             {
                 return null;
             }
+        }
+
+        /// <summary>The nickname on the user's vCard at the XMPP server; null when it has none.</summary>
+        public static string NickName(Store store, string userJid)
+        {
+            string path = Path.Combine(store.Folder, "prosody", Encode(userJid.Substring(userJid.IndexOf('@') + 1)), "vcard", Encode(Node(userJid)) + ".dat");
+            if (!File.Exists(path))
+                return null;
+            var info = new ProcessStartInfo("lua5.4") { ArgumentList = { "-e", "for _, e in ipairs(dofile(os.getenv('VCARD'))) do if e.name == 'NICKNAME' and e[1] then io.write(e[1]) end end" }, RedirectStandardOutput = true };
+            info.Environment["VCARD"] = path;
+            using Process lua = Process.Start(info);
+            string nickName = lua.StandardOutput.ReadToEnd();
+            lua.WaitForExit();
+            return nickName == "" ? null : nickName;
+        }
+
+        /// <summary>A name as prosody keeps it in a file name: all but letters and digits as %xx.</summary>
+        static string Encode(string name)
+        {
+            return Regex.Replace(name, "[^a-zA-Z0-9]", c => "%" + ((int)c.Value[0]).ToString("x2"));
         }
 
         public static string Node(string user)

@@ -62,6 +62,8 @@ namespace Tests
             MedSession session = null;
             Assert.True(jobs.Pump(() => (session = UserAppVM.Instance.GetMedSession(peer.Jid)) != null && session.NoReadCount == 2), "no unread session");
             Assert.Equal("请回复", session.LateMsg);
+            // The conversation is listed once, whichever sync or change lists it first.
+            Assert.Single((IEnumerable<MedSession>)list.ItemsSource, s => s.ID == session.ID);
 
             Select(list, session);
 

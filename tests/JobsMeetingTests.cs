@@ -156,6 +156,13 @@ namespace Tests
             Assert.True(jobs.Pump(() => teacher.Messages.Any(m => m.From?.Bare == room && m.Body == "MESSAGE_Is the slide on screen?")));
             lock (jobs.Store)
                 Assert.Contains(jobs.Store.Data.GroupMessages, m => m.GroupJid == group.Jid && m.MemberJid == "doctorj57@localhost" && m.MsgBody == "MESSAGE_Is the slide on screen?");
+            // The discussion lists it, and the teacher's answer, saved and sent as their app does.
+            var said = jobs.Service.SaveGroupMsgLogBackModel(teacher.Jid, group.Jid, "MESSAGE_Yes, slide 3");
+            teacher.Xmpp.SendMessage(room, said.MsgBody, agsXMPP.protocol.client.MessageType.groupchat, Newtonsoft.Json.JsonConvert.SerializeObject(said));
+            var talk = jobs.Find<MedListView>(page);
+            IEnumerable<agsXMPP.LansaRen.MedChatItem> Talk() => ((IEnumerable<object>)talk.ItemsSource).Cast<agsXMPP.LansaRen.MedChatItem>();
+            Assert.True(jobs.Pump(() => Talk().Any(i => i.Direction == "IN" && i.MessageBody == "Yes, slide 3")));
+            Assert.Single(Talk(), i => i.Direction == "OUT" && i.MessageBody == "Is the slide on screen?");
 
             // A question to the teacher, from the question page's popup.
             jobs.Tap(page, "现场提问");
@@ -193,6 +200,13 @@ namespace Tests
             jobs.Find<Entry>(page, e => e.Placeholder == "请输入交流内容").Text = "Good morning";
             jobs.Tap(jobs.Find<Button>(page, b => b.Text == "发送"));
             Assert.True(jobs.Pump(() => host.Messages.Any(m => m.From?.Bare == room && m.Body == "MESSAGE_Good morning")));
+            // The discussion lists it, and the host's answer, saved and sent as their app does.
+            var said = jobs.Service.SaveGroupMsgLogBackModel(host.Jid, group.Jid, "MESSAGE_Welcome");
+            host.Xmpp.SendMessage(room, said.MsgBody, agsXMPP.protocol.client.MessageType.groupchat, Newtonsoft.Json.JsonConvert.SerializeObject(said));
+            var talk = jobs.Find<MedListView>(page);
+            IEnumerable<agsXMPP.LansaRen.MedChatItem> Talk() => ((IEnumerable<object>)talk.ItemsSource).Cast<agsXMPP.LansaRen.MedChatItem>();
+            Assert.True(jobs.Pump(() => Talk().Any(i => i.Direction == "IN" && i.MessageBody == "Welcome")));
+            Assert.Single(Talk(), i => i.Direction == "OUT" && i.MessageBody == "Good morning");
         }
 
         [ProsodyFact]

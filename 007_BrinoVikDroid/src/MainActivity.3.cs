@@ -878,7 +878,7 @@ namespace BrinoVik.Droid
             }
             string medsessionJID = session.MedSessionJID;
             // This is looked up before any change, so it decides below whether the session is
-            // added or only refreshed.
+            // added (a P2P one only if still unlisted when the add runs) or only refreshed.
             var  existSession = UserAppVM.Instance.MedSessions.FirstOrDefault(x => x.MedSessionJID == medsessionJID);
 
             //存储群聊组头像
@@ -997,7 +997,9 @@ namespace BrinoVik.Droid
                 {
                     MainThread.BeginInvokeOnMainThread(() =>
                     {
-                        UserAppVM.Instance.MedSessions.Add(session);
+                        // The sync that raised the change may have queued its own add first.
+                        if (UserAppVM.Instance.MedSessions.FirstOrDefault(x => x.MedSessionJID == medsessionJID) == null)
+                            UserAppVM.Instance.MedSessions.Add(session);
                     });
                 }
               

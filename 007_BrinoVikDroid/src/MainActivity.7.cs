@@ -135,10 +135,26 @@ namespace BrinoVik.Droid
 
                     if (UserAppVM.Instance.CurrentMedSession != null)
                     {
-                        // A message is shown only when the top page is the chat or file page of
-                        // the same session. Any type other than "chat" is treated as a group
-                        // message.
-                        if (pa is NChatPage || pa is DownLoadFilePage)
+                        // A message is shown only when the top page is the chat or file page, or
+                        // the teaching or meeting page (a group's discussion), of the same
+                        // session. Any type other than "chat" is treated as a group message.
+                        if (pa is RegionalTeachingVideoPlay || pa is WebViewVideoPlay)
+                        {
+                            IMGroupMsgLog _IMGroupMsgLog = Msglog as IMGroupMsgLog;
+                            if (UserAppVM.Instance.CurrentMedSession.MedSessionJID.Equals(SessionJid))
+                            {
+                                // These pages list the session's Messages as chat items.
+                                var m = new agsXMPP.protocol.client.Message { Type = MessageType.groupchat, Body = _IMGroupMsgLog.MsgBody };
+                                MedChatItem chatitem = MessageHandle.GetChatItem(_IMGroupMsgLog.MemberJid == UserAppVM.Instance.MyJid ? ChatDirection.SendToOther : ChatDirection.FromOther, m);
+                                if (chatitem != null)
+                                {
+                                    chatitem.ID = _IMGroupMsgLog.ID;
+                                    chatitem.MsgSendTime = _IMGroupMsgLog.MsgTime.ToString("yyyy-MM-dd HH:mm:ss");
+                                    UserAppVM.Instance.CurrentMedSession.Messages.Add(chatitem);
+                                }
+                            }
+                        }
+                        else if (pa is NChatPage || pa is DownLoadFilePage)
                         {
                             if (UserAppVM.Instance.CurrentMedSession.MedSessionJID.Equals(SessionJid))
                             {

@@ -19,16 +19,16 @@ namespace BrinoVik.UserControls
         private void TalkDataTemple_BindingContextChanged(object sender ,EventArgs e)
         {
             // The dynamic cast fails at runtime, not compile time, if the item lacks Direction,
-            // ChatType or TalkType.
+            // ChatType or TalkType. TalkType (chat or groupchat) goes to the cells as its name.
             var _bindingContext = this.BindingContext as dynamic;
            
             if (_bindingContext.Direction == "OUT")
             {
-                this.View = new ListCellMyView(_bindingContext.ChatType, _bindingContext.TalkType);
+                this.View = new ListCellMyView(_bindingContext.ChatType, _bindingContext.TalkType.ToString());
             }
             else
             {
-                this.View = new ListCellFriendView(_bindingContext.ChatType, _bindingContext.TalkType);
+                this.View = new ListCellFriendView(_bindingContext.ChatType, _bindingContext.TalkType.ToString());
             }
         }
     }

@@ -65,7 +65,7 @@ namespace BrinoVik.UserControls
                     case "MESSAGE": 
                         {
                             MessageFrom messageFrom = new MessageFrom();
-                            messageFrom.SetBinding(MessageFrom.TextProperty, new Binding("MessageBody", BindingMode.TwoWay, new MessageBodyConverter()));
+                            messageFrom.SetBinding(MessageFrom.TextProperty, new Binding("MessageBody", BindingMode.OneWay, new MessageBodyConverter()));
                             messageFrom.FontSize = 14;
                             messageFrom.WidthRequest = App.ScreenWidth * 4 / 7;
                             messageFrom.TextColor = Color.FromHex(App.NormarTextColor);

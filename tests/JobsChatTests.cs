@@ -144,9 +144,9 @@ namespace Tests
 
             jobs.Tap(jobs.Find<Image>(chat, i => (i.Source as FileImageSource)?.File == "input_voice.png"));
             MedRecordVoiceView recorder = jobs.Find<MedRecordVoiceView>(chat);
-            Touch(recorder, MotionEventActions.Down);
+            jobs.Touch(recorder, MotionEventActions.Down);
             jobs.Pump(() => false, 2.5);
-            Touch(recorder, MotionEventActions.Up);
+            jobs.Touch(recorder, MotionEventActions.Up);
             JObject voice = jobs.Command(peer, "SOUND_");
             Assert.Equal((".aac", "2"), ((string)voice["SuffixName"], (string)voice["TimeLong"]));
             // Two seconds and a half of silent AAC frames (1024 samples each, at 16 kHz), as recorded.
@@ -502,22 +502,6 @@ namespace Tests
         /// <summary>The messages added to the chat's native list one by one, oldest first.</summary>
         static List<ChatMsgModel> Added() =>
             JavaCall.Made.Where(c => c.Class == ChatList && c.Name == "AddNewMessage").Select(c => JsonConvert.DeserializeObject<ChatMsgModel>((string)c.Arguments[0])).ToList();
-
-        /// <summary>A finger touches the element's native view (its renderer's control), once shown.</summary>
-        void Touch(VisualElement element, MotionEventActions action)
-        {
-            Android.Views.View control = null;
-            Assert.True(jobs.Pump(() => (control = Control(Platform.GetRenderer(element))) != null), "no native view for " + element);
-            control.DispatchTouchEvent(MotionEvent.Obtain(0, 0, action, 0, 0, MetaKeyStates.None));
-        }
-
-        static Android.Views.View Control(IVisualElementRenderer renderer)
-        {
-            for (Type type = renderer?.GetType(); type != null; type = type.BaseType)
-                if (type.GetProperty("Control", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly) is System.Reflection.PropertyInfo control)
-                    return (Android.Views.View)control.GetValue(renderer);
-            return null;
-        }
 
         /// <summary>A file of the device storage (the folder made when missing).</summary>
         static string Device(string folder, string name)

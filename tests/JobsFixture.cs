@@ -190,6 +190,22 @@ namespace Tests
         public void Tap(Element root, string text) =>
             Tap(Find<Element>(root, v => (v as Label)?.Text == text || (v as Button)?.Text == text));
 
+        /// <summary>A finger touches the element's native view (its renderer's control), once shown.</summary>
+        public void Touch(VisualElement element, Android.Views.MotionEventActions action)
+        {
+            Android.Views.View control = null;
+            Assert.True(Pump(() => (control = Control(Platform.GetRenderer(element))) != null), "no native view for " + element);
+            control.DispatchTouchEvent(Android.Views.MotionEvent.Obtain(0, 0, action, 0, 0, Android.Views.MetaKeyStates.None));
+        }
+
+        static Android.Views.View Control(IVisualElementRenderer renderer)
+        {
+            for (Type type = renderer?.GetType(); type != null; type = type.BaseType)
+                if (type.GetProperty("Control", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly) is System.Reflection.PropertyInfo control)
+                    return (Android.Views.View)control.GetValue(renderer);
+            return null;
+        }
+
         /// <summary>
         /// Taps the view as a finger would, a second after the last tap was handled (the app takes
         /// quicker taps for a repeated one, ButtonHelp.isFastClick, timed from its handler): a

@@ -156,13 +156,7 @@ namespace Tests
             Assert.True(jobs.Pump(() => teacher.Messages.Any(m => m.From?.Bare == room && m.Body == "MESSAGE_Is the slide on screen?")));
             lock (jobs.Store)
                 Assert.Contains(jobs.Store.Data.GroupMessages, m => m.GroupJid == group.Jid && m.MemberJid == "doctorj57@localhost" && m.MsgBody == "MESSAGE_Is the slide on screen?");
-            // The discussion lists it, and the teacher's answer, saved and sent as their app does.
-            var said = jobs.Service.SaveGroupMsgLogBackModel(teacher.Jid, group.Jid, "MESSAGE_Yes, slide 3");
-            teacher.Xmpp.SendMessage(room, said.MsgBody, agsXMPP.protocol.client.MessageType.groupchat, Newtonsoft.Json.JsonConvert.SerializeObject(said));
-            var talk = jobs.Find<MedListView>(page);
-            IEnumerable<agsXMPP.LansaRen.MedChatItem> Talk() => ((IEnumerable<object>)talk.ItemsSource).Cast<agsXMPP.LansaRen.MedChatItem>();
-            Assert.True(jobs.Pump(() => Talk().Any(i => i.Direction == "IN" && i.MessageBody == "Yes, slide 3")));
-            Assert.Single(Talk(), i => i.Direction == "OUT" && i.MessageBody == "Is the slide on screen?");
+            AssertDiscussionLists(page, teacher, group.Jid, "Is the slide on screen?", "Yes, slide 3");
 
             // A question to the teacher, from the question page's popup.
             jobs.Tap(page, "现场提问");
@@ -200,13 +194,19 @@ namespace Tests
             jobs.Find<Entry>(page, e => e.Placeholder == "请输入交流内容").Text = "Good morning";
             jobs.Tap(jobs.Find<Button>(page, b => b.Text == "发送"));
             Assert.True(jobs.Pump(() => host.Messages.Any(m => m.From?.Bare == room && m.Body == "MESSAGE_Good morning")));
-            // The discussion lists it, and the host's answer, saved and sent as their app does.
-            var said = jobs.Service.SaveGroupMsgLogBackModel(host.Jid, group.Jid, "MESSAGE_Welcome");
-            host.Xmpp.SendMessage(room, said.MsgBody, agsXMPP.protocol.client.MessageType.groupchat, Newtonsoft.Json.JsonConvert.SerializeObject(said));
+            AssertDiscussionLists(page, host, group.Jid, "Good morning", "Welcome");
+        }
+
+        /// <summary>The page's discussion lists the message sent, once, and the peer's answer, saved
+        /// and sent to the group's room as their app does.</summary>
+        void AssertDiscussionLists(Page page, Peer peer, string group, string sent, string answer)
+        {
+            var said = jobs.Service.SaveGroupMsgLogBackModel(peer.Jid, group, "MESSAGE_" + answer);
+            peer.Xmpp.SendMessage(group.Split('@')[0] + "@conference.localhost", said.MsgBody, agsXMPP.protocol.client.MessageType.groupchat, Newtonsoft.Json.JsonConvert.SerializeObject(said));
             var talk = jobs.Find<MedListView>(page);
             IEnumerable<agsXMPP.LansaRen.MedChatItem> Talk() => ((IEnumerable<object>)talk.ItemsSource).Cast<agsXMPP.LansaRen.MedChatItem>();
-            Assert.True(jobs.Pump(() => Talk().Any(i => i.Direction == "IN" && i.MessageBody == "Welcome")));
-            Assert.Single(Talk(), i => i.Direction == "OUT" && i.MessageBody == "Good morning");
+            Assert.True(jobs.Pump(() => Talk().Any(i => i.Direction == "IN" && i.MessageBody == answer)));
+            Assert.Single(Talk(), i => i.Direction == "OUT" && i.MessageBody == sent);
         }
 
         [ProsodyFact]
@@ -418,11 +418,9 @@ namespace Tests
             jobs.Tap(jobs.Find<Image>(jobs.Shown, i => (i.Source as FileImageSource)?.File == "fanhui.png"));
             jobs.Tap(jobs.Find<Image>(jobs.Shown, i => (i.Source as FileImageSource)?.File == "yuyin.png"));
             var record = jobs.Find<MedRecordVoiceView>(jobs.Shown);
-            Android.Widget.ImageView button = null;
-            Assert.True(jobs.Pump(() => (button = (Xamarin.Forms.Platform.Android.Platform.GetRenderer(record) as BrinoVik.Droid.Renderers.MedRecordVoiceViewRenderer)?.Control) != null));
-            button.DispatchTouchEvent(Android.Views.MotionEvent.Obtain(0, 0, Android.Views.MotionEventActions.Down, 0, 0, Android.Views.MetaKeyStates.None));
+            jobs.Touch(record, Android.Views.MotionEventActions.Down);
             jobs.Pump(() => false, 2.5);
-            button.DispatchTouchEvent(Android.Views.MotionEvent.Obtain(0, 0, Android.Views.MotionEventActions.Up, 0, 0, Android.Views.MetaKeyStates.None));
+            jobs.Touch(record, Android.Views.MotionEventActions.Up);
             Assert.True(jobs.Pump(() => (stored = StoredLogs().FirstOrDefault(l => l.MsgBody.StartsWith("SOUND_"))) != null));
             body = JObject.Parse(stored.MsgBody.Substring("SOUND_".Length));
             Assert.Equal((".aac", "2"), ((string)body["SuffixName"], (string)body["TimeLong"]));

@@ -256,8 +256,14 @@ namespace Tests
             Assert.True(jobs.Pump(() => jobs.Shown is NChatPage));
             var chat = (NChatPage)jobs.Shown;
 
-            // "@" typed in the editor's native control: the page's editor has it too.
-            ((MedEditorRenderer)Platform.GetRenderer(chat.sendContent)).Control.Text = "@";
+            // "@" typed in the editor's native control, the caret after it when the editor hears
+            // of it, as a keyboard leaves it: the page's editor has it too.
+            var field = ((MedEditorRenderer)Platform.GetRenderer(chat.sendContent)).Control;
+            chat.sendContent.IsInListener = false;
+            field.Text = "@";
+            field.SetSelection(1);
+            chat.sendContent.IsInListener = true;
+            field.Text = "@";
             Assert.Equal("@", chat.sendContent.Text);
             Assert.True(jobs.Pump(() => jobs.Shown is SelectReplyPage));
             var members = jobs.Find<MedListView>(jobs.Shown);
@@ -267,7 +273,8 @@ namespace Tests
             Assert.True(jobs.Pump(() => jobs.Shown == chat));
             string mention = "@" + UserAppVM.Instance.CurrentMedSession.GroupMembers.Single(m => m.MemberJID == owner.Jid).NickName + " ";
             Assert.Equal(new[] { mention }, chat.sendContent.TempList);
-            chat.sendContent.Text = mention + "请看一下3床";
+            Assert.Equal(mention, chat.sendContent.Text);
+            field.Text += "请看一下3床";
             jobs.Tap(jobs.Find<MedSendButton>(chat, b => b.Text == "发送"));
             Assert.True(jobs.Pump(() => owner.Messages.Any(m => m.Type == MessageType.groupchat && m.Body == "MESSAGE_" + mention + "请看一下3床")));
         }

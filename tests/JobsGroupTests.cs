@@ -118,6 +118,7 @@ namespace Tests
             jobs.Tap(add, "完成");
             Assert.True(jobs.Pump(() => jobs.Shown == info && jobs.Toasts.LastOrDefault() == "添加成功！"));
             Assert.Contains(ben.Jid, Group("Team 33").Members.Where(m => m.Deleted == "F").Select(m => m.MemberJID));
+            Assert.Contains(ben.Jid, Members());
             Accept(ben, room);
 
             // Anna is removed: the members hear it in the room.

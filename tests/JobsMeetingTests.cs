@@ -197,15 +197,16 @@ namespace Tests
             AssertDiscussionLists(page, host, group.Jid, "Good morning", "Welcome");
         }
 
-        /// <summary>The page's discussion lists the message sent, once, and the peer's answer, saved
-        /// and sent to the group's room as their app does.</summary>
+        /// <summary>The page's discussion lists the message sent, once, and the peer's answer under
+        /// the name on their vCard, saved and sent to the group's room as their app does.</summary>
         void AssertDiscussionLists(Page page, Peer peer, string group, string sent, string answer)
         {
+            jobs.Service.SaveVcardInformationBackModel(new ObdaTra.IMService.VcardInformation { UserJID = peer.Jid, NickName = "Dr " + peer.Jid }, false);
             var said = jobs.Service.SaveGroupMsgLogBackModel(peer.Jid, group, "MESSAGE_" + answer);
             peer.Xmpp.SendMessage(group.Split('@')[0] + "@conference.localhost", said.MsgBody, agsXMPP.protocol.client.MessageType.groupchat, Newtonsoft.Json.JsonConvert.SerializeObject(said));
             var talk = jobs.Find<MedListView>(page);
             IEnumerable<agsXMPP.LansaRen.MedChatItem> Talk() => ((IEnumerable<object>)talk.ItemsSource).Cast<agsXMPP.LansaRen.MedChatItem>();
-            Assert.True(jobs.Pump(() => Talk().Any(i => i.Direction == "IN" && i.MessageBody == answer)));
+            Assert.True(jobs.Pump(() => Talk().Any(i => i.Direction == "IN" && i.MessageBody == answer && i.MessageFromUser == "Dr " + peer.Jid)));
             Assert.Single(Talk(), i => i.Direction == "OUT" && i.MessageBody == sent);
         }
 

@@ -126,7 +126,7 @@ namespace BrinoVik.Droid
 
         public void ShowNewMessage(object Msglog, string type, string SessionJid)
         {
-            Xamarin.Forms.Device.BeginInvokeOnMainThread(() =>
+            Xamarin.Forms.Device.BeginInvokeOnMainThread(async () =>
             {
                 IReadOnlyList<Xamarin.Forms.Page> _NavPage = AndroidApplication.MainPage.Navigation.NavigationStack;
                 if (_NavPage.Count > 0)
@@ -150,6 +150,20 @@ namespace BrinoVik.Droid
                                 {
                                     chatitem.ID = _IMGroupMsgLog.ID;
                                     chatitem.MsgSendTime = _IMGroupMsgLog.MsgTime.ToString("yyyy-MM-dd HH:mm:ss");
+                                    // The sender's name and photo, as for the group's history.
+                                    if (chatitem.Direction == "OUT")
+                                    {
+                                        chatitem.MyPhoto = UserAppVM.Instance.MyPhoto ?? Xamarin.Forms.ImageSource.FromFile("NewFriend.png");
+                                        chatitem.MessageFromUser = UserAppVM.Instance.NickName;
+                                    }
+                                    else
+                                    {
+                                        var friend = _IMGroupMsgLog.MemberJid.StartsWith("__workstation_") ? UserAppVM.Instance.GetWorkStation(_IMGroupMsgLog.MemberJid) : UserAppVM.Instance.GetMedFriend(_IMGroupMsgLog.MemberJid);
+                                        var card = friend == null ? await UserAppVM.Instance.GetVcardInfo(_IMGroupMsgLog.MemberJid) : null;
+                                        chatitem.MessageFromUser = friend?.ShowName ?? card?.NickName;
+                                        chatitem.LocalFriendPhotoPath = friend?.LocalPhotoUrl ?? card?.LocalPhotoUrl;
+                                        chatitem.ServerFriendPhotoPath = friend?.PhotoUrl ?? card?.PhotoUrl;
+                                    }
                                     UserAppVM.Instance.CurrentMedSession.Messages.Add(chatitem);
                                 }
                             }

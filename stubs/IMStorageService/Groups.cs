@@ -94,10 +94,10 @@ namespace IMStorageService
                 IMGroup group = Group(groupJid);
                 if (group == null || group.Deleted != "F")
                     return null;
-                var added = (listMemberJid ?? new ObservableCollection<string>()).Select(m => AddMember(group, m)).ToList();
+                var added = (listMemberJid ?? new ObservableCollection<string>()).Select(m => AddMember(group, m).ID).ToList();
                 Changed(group);
                 store.Save();
-                return Present(group, added.Contains).Members;
+                return Present(group, m => added.Contains(m.ID)).Members;
             }
         }
 

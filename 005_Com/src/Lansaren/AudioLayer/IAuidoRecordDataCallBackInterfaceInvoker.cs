@@ -19,9 +19,11 @@ namespace Lansaren.AudioLayer
         {
             var __this = global::Java.Lang.Object.GetObject<IAuidoRecordDataCallBackInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // The Java byte array is read into a managed array; changes the listener makes to it
-            // are not written back on this path.
+            // are copied back into the Java array after the call.
             byte[]? p0 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
             __this.RecordDataCB (p0!, p1, p2);
+            if (p0 != null)
+                JNIEnv.CopyArray (p0, native_p0);
             global::System.GC.KeepAlive (p0);
         }
 #pragma warning restore 0169

@@ -820,9 +820,8 @@ namespace BrinoVik
             {
                 DBHelper = new DataBaseHelper();
             }
-            // Throws when the LocalHost table has no rows, which stops this method before any
-            // network request is made; the selected value itself is not used.
-            DBHelper.SelectTableData<LocalHost>("select * from LocalHost")[0].ToString();
+            // The selected value itself is not used; an empty LocalHost table is allowed.
+            DBHelper.SelectTableData<LocalHost>("select * from LocalHost").FirstOrDefault();
             HttpHelper Httphelper = new HttpHelper();
             string url = AppAddressPath.GetServicePath;
             Dictionary<string, string> param = new Dictionary<string, string>();

@@ -219,11 +219,12 @@ namespace BrinoVik
                         App.ShowToast("该手机号已绑定！");
                         return;
                     }
-                    // The button text is compared with its idle caption to decide whether a new
-                    // send may start.
-                    if (btnSms.Text.Equals("获取验证码"))
+                    // The button text is compared with its idle caption, and the button must still
+                    // be enabled, to decide whether a new send may start.
+                    if (btnSms.Text.Equals("获取验证码") && btnSms.IsEnabled)
                     {
                         CountT = 60;
+                        ChangeSendBtnState(false);
                         // The countdown and button lock begin before the send request is awaited,
                         // so they run whether or not the send succeeds.
                         Device.StartTimer(TimeSpan.FromSeconds(1), ChangeText);
@@ -297,8 +298,8 @@ namespace BrinoVik
             if (CountT == 0)
             {
                 CountT = 60;
-                // The IsEnabled guards restyle the button only on the first tick and the final
-                // tick, not every second.
+                // The IsEnabled guards restyle the button only when its state changes, not every
+                // second.
                 if (!btnSms.IsEnabled)
                 {
                     ChangeSendBtnState(true);

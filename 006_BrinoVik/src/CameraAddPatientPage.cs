@@ -210,10 +210,11 @@ namespace BrinoVik
             // starts a capture instead of opening the preview.
             if (d.FilePath.Equals("tianjia.png"))
             {
-                // A new Guid and directory are created on every tap of the add tile, so PGuid and
-                // DirectoryPath always reflect the most recent capture attempt, and SavePatient
-                // and SaveFile use that last value.
-                CreateDirectoryPath();
+                // The Guid and directory are created on the first tap of the add tile and reused
+                // for later captures, so all photos share the PGuid and DirectoryPath that
+                // SavePatient and SaveFile use.
+                if (PGuid == null)
+                    CreateDirectoryPath();
                 TakePicture();
                 return;
             }
@@ -250,8 +251,7 @@ namespace BrinoVik
                     strPackage.Append("\"");
                     strPackage.Append(":");
                     strPackage.Append("\"");
-                    // index is never incremented inside the loop, so every entry is written with
-                    // Num "0".
+                    // index counts photos from 0 in list order.
                     strPackage.Append(index.ToString());
                     strPackage.Append("\"");
                     strPackage.Append(",");
@@ -282,6 +282,7 @@ namespace BrinoVik
 
                     strPackage.Append("\"");
                     strPackage.Append("},");
+                    index++;
 
                 }
 

@@ -150,9 +150,10 @@ namespace BrinoVik
             // send.
             if (btnSms.Text.Equals("获取验证码"))
             {
-                // Reset the count and start the timer before awaiting the send, so the button is
-                // disabled on the first tick even while the request is still pending.
+                // Reset the count, disable the button and start the timer before awaiting the send,
+                // so the button stays disabled even while the request is still pending.
                 CountT = 60;
+                ChangeSendBtnState(false);
                 Device.StartTimer(TimeSpan.FromSeconds(1), ChangeText);
                 string str = await SMS.GetSMSCode(ChangeInfoVM.Instance.MyVcardInfo.Telephone);
                 // GetSMSCode signals failure with the literal "error"; any other string counts as

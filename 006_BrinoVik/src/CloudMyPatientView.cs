@@ -72,9 +72,11 @@ namespace BrinoVik
         }
             private async void WebViewPatient_ReceiveScriptMessage(object sender, EventArgs e)
             {
+              try
+              {
                 var Message = ((MedWebViewMessageEventArgs)e).Message;
-                // The message must be JSON with a MethodName and a Parameters object. Parse throws
-                // on anything else, and an unknown MethodName does nothing.
+                // The message must be JSON with a MethodName and a Parameters object; anything else
+                // is only logged, and an unknown MethodName does nothing.
                 var JOScrpit = JObject.Parse(Message);
                 switch (JOScrpit.GetValue("MethodName").ToString())
                 {
@@ -159,6 +161,11 @@ namespace BrinoVik
                         break;   
 
                 }
+              }
+              catch (Exception er)
+              {
+                App.SaveLocallog(er.ToString(), Device.OS.ToString());
+              }
             }
 
             /// <summary>

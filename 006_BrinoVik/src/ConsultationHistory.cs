@@ -99,7 +99,7 @@ namespace BrinoVik
         {
             // The check guards the loop only when the call succeeded; e.Result is read only when
             // e.Error is null.
-            if (e.Error == null && e.Result.Count > 0)
+            if (e.Error == null && e.Result != null && e.Result.Count > 0)
             {
                 foreach (var item in e.Result)
                 {

@@ -104,8 +104,8 @@ namespace BrinoVik
                         Vcard.UpdDate = SVcard.UpdDate.ToString();
                         Vcard.DateTimeStamp = SVcard.DateTimeStamp.ToString();
                         // Convert.ToBase64String throws on a null array, so a vcard without a
-                        // photo fails here.
-                        Vcard.Photo = Convert.ToBase64String(SVcard.Photo);
+                        // photo stores null instead.
+                        Vcard.Photo = SVcard.Photo == null ? null : Convert.ToBase64String(SVcard.Photo);
                         Vcard.PhotoUrl = SVcard.PhotoUrl;
                         Vcard.Organization = SVcard.Organization;
                         Vcard.CurrentAddress = SVcard.CurrentAddress;
@@ -119,7 +119,7 @@ namespace BrinoVik
                         Vcard.UserJID = SVcard.UserJID;
                         Vcard.FullName = SVcard.FullName;
                         Vcard.NickName = SVcard.NickName;
-                        Vcard.Photo = Convert.ToBase64String(SVcard.Photo);
+                        Vcard.Photo = SVcard.Photo == null ? null : Convert.ToBase64String(SVcard.Photo);
                         Vcard.DateTimeStamp = SVcard.DateTimeStamp;
                         Vcard.UpdDate = SVcard.UpdDate.ToString();
                         Vcard.PhotoUrl = SVcard.PhotoUrl;

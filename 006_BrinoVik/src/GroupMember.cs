@@ -529,7 +529,7 @@ namespace BrinoVik
                     var IMGroup = App.DBHelper.SelectTableData<M_IMGroup>(sql).FirstOrDefault();
                     // Only the group owner gets the remove option. The owner tapping their own
                     // row, and any non-owner tapping any row, go straight to the profile.
-                    if (IMGroup.Owner.Equals(UserAppVM.Instance.MyJid))
+                    if (IMGroup != null && IMGroup.Owner.Equals(UserAppVM.Instance.MyJid))
                     {
                         if (NGroupItem.OwnerJid.Equals(GroupM.MemberJID))
                         {
@@ -629,8 +629,9 @@ namespace BrinoVik
             {
                 try
                 {
-                    App.DBHelper.DeleteTableData<M_IMGroup>(NGroupItem.ID);
-                    string sql = " DELETE from M_IMGroupMember where GroupID=" + NGroupItem.ID.ToString();
+                    string GroupJid = (UserAppVM.Instance.CurrentMedSession.MedSessionJID ?? "").Replace("'", "''");
+                    App.DBHelper.MedDelete(" DELETE from M_IMGroup where GroupJID='" + GroupJid + "'");
+                    string sql = " DELETE from M_IMGroupMember where GroupJID='" + GroupJid + "'";
                     App.DBHelper.MedDelete(sql);
                     App.ShowToast("删除成功！");
                     Device.BeginInvokeOnMainThread(async () =>

@@ -196,8 +196,8 @@ namespace BrinoVik
                     frnd.UserJID = v.UserJID;
                     frnd.FullName = v.FullName;
                     frnd.NickName = v.NickName;
-                    // Convert.ToBase64String throws if the fetched Photo is null.
-                    frnd.Photo = Convert.ToBase64String(v.Photo);
+                    // A fetched profile with no photo leaves Photo null.
+                    frnd.Photo = v.Photo == null ? null : Convert.ToBase64String(v.Photo);
                     frnd.DateTimeStamp = v.DateTimeStamp;
                     frnd.UpdDate = v.UpdDate.ToString();
                     frnd.Organization = v.Organization;

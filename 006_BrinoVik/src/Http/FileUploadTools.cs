@@ -180,7 +180,6 @@ namespace BrinoVik.Http
                             else
                             {
                                 IsSendSuccEnd = false;
-                                IsSendData = false;
                             }
                         }
                         catch (Exception ex)
@@ -452,6 +451,16 @@ namespace BrinoVik.Http
                         {
                             try
                             {
+                                if (SendErrorTime > 0)
+                                {
+                                    HttpRequestMessage RetryMessage = new HttpRequestMessage(HttpMethod.Post, UploadUrl);
+                                    foreach (var header in RequestMessage.Headers)
+                                    {
+                                        RetryMessage.Headers.TryAddWithoutValidation(header.Key, header.Value);
+                                    }
+                                    RetryMessage.Content = new StreamContent(new MemoryStream(SendData, 0, SendDataLength));
+                                    RequestMessage = RetryMessage;
+                                }
                                 HttpResponseMessage response = await client.SendAsync(RequestMessage);
                                 if (response.IsSuccessStatusCode)
                                 {
@@ -479,12 +488,12 @@ namespace BrinoVik.Http
                                     {
                                         IsSendSuccEnd = false;
                                         IsSendData = false;
+                                        break;
                                     }
                                 }
                                 else
                                 {
                                     IsSendSuccEnd = false;
-                                    IsSendData = false;
                                 }
                             }
                             catch (Exception ex)

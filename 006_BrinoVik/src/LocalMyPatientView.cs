@@ -1016,7 +1016,10 @@ namespace BrinoVik
 
             Device.BeginInvokeOnMainThread(() =>
             {
-                UserAppVM.Instance.MyPatientChecks.Insert(0, PatientCheckNewM);
+                if (!UserAppVM.Instance.MyPatientChecks.Any(p => p.ID == PatientCheckNewM.ID))
+                {
+                    UserAppVM.Instance.MyPatientChecks.Insert(0, PatientCheckNewM);
+                }
             });
        
         }
@@ -1037,7 +1040,10 @@ namespace BrinoVik
                    // Marks the list item too, since it is a separate model object and not the
                    // database row.
                    var TempMyPatientCheck= UserAppVM.Instance.MyPatientChecks.Where(p => p.ID == CurrentReceivePatient.ID).FirstOrDefault();
-                    TempMyPatientCheck.ReceiveState = "1";
+                    if (TempMyPatientCheck != null)
+                    {
+                        TempMyPatientCheck.ReceiveState = "1";
+                    }
                     App.ShowToast("数据接收完成！");
                 }
                 else
@@ -1255,21 +1261,25 @@ namespace BrinoVik
 
 
         /// <summary>
-        /// Drops the examination being received: its list item, database row, file rows and folder.
-        /// The open file is closed before the folder is cleared. Does nothing when no examination
-        /// is in progress.
+        /// Drops the examination being received: its list item, database row, file rows and folder,
+        /// unless it was received whole before (ReceiveState "1") and is being sent again. The open
+        /// file is closed before the folder is cleared. Does nothing when no examination is in
+        /// progress.
         /// </summary>
         public void DeleteErrorPateintCheck()
         {
             if (CurrentReceivePatient!=null)
             {
-                var deleteMyPc= UserAppVM.Instance.MyPatientChecks.Where(p => p.ID == CurrentReceivePatient.ID).FirstOrDefault();
-                UserAppVM.Instance.MyPatientChecks.Remove(deleteMyPc);
-                App.DBHelper.DeleteTableData<M_MyPatientCheck>(CurrentReceivePatient.ID);
-                string DeleteFileSql = " DELETE from M_PatientCheckFile where PatientID=" + PatientID.ToString();
-                App.DBHelper.MedDelete(DeleteFileSql);
                 DependencyService.Get<InFiles>().CloseFile();
-                DependencyService.Get<InClearFiles>().ClearFileDirectory(CurrentReceivePatient.SaveFileDirectory);
+                if (CurrentReceivePatient.ReceiveState != "1")
+                {
+                    var deleteMyPc= UserAppVM.Instance.MyPatientChecks.Where(p => p.ID == CurrentReceivePatient.ID).FirstOrDefault();
+                    UserAppVM.Instance.MyPatientChecks.Remove(deleteMyPc);
+                    App.DBHelper.DeleteTableData<M_MyPatientCheck>(CurrentReceivePatient.ID);
+                    string DeleteFileSql = " DELETE from M_PatientCheckFile where PatientID=" + PatientID.ToString();
+                    App.DBHelper.MedDelete(DeleteFileSql);
+                    DependencyService.Get<InClearFiles>().ClearFileDirectory(CurrentReceivePatient.SaveFileDirectory);
+                }
                 CurrentReceivePatient = null;
                 CurrentReceivePatientFile = null;
              

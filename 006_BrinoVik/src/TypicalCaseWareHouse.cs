@@ -1115,25 +1115,28 @@ namespace BrinoVik
 
         
         /// <summary>
-        /// This rolls back a patient whose transfer did not finish. It removes the list item and
-        /// the database row, deletes its file rows by PatientID, closes any open file and clears
-        /// its directory. It does nothing when no patient is being received.
+        /// This rolls back a patient whose transfer did not finish. It closes any open file and,
+        /// unless the patient was received whole before (ReceiveState "1") and is being sent
+        /// again, removes the list item and the database row, deletes its file rows by PatientID
+        /// and clears its directory. It does nothing when no patient is being received.
         /// </summary>
         public void DeleteErrorPateintCheck()
         {
             if (CurrentReceivePatient != null)
             {
-               
-                // DeleteItem may be null if the UI insert queued by SavePatient has not run yet.
-                // In that case Remove does nothing.
-                MyPatientCheckModel DeleteItem = UserAppVM.Instance.MyPatientChecks.Where(p => p.ID == CurrentReceivePatient.ID).FirstOrDefault();
-                UserAppVM.Instance.MyPatientChecks.Remove(DeleteItem);
-                App.DBHelper.DeleteTableData<M_MyPatientCheck>(CurrentReceivePatient.ID);
-                string sqlDeleteFile = " DELETE from M_PatientCheckFile where PatientID=" + PatientID;
-                App.DBHelper.MedDelete(sqlDeleteFile);
                 //关闭文件，并且删除
                 DependencyService.Get<InFiles>().CloseFile();
-                DependencyService.Get<InClearFiles>().ClearFileDirectory(CurrentReceivePatient.SaveFileDirectory);
+                if (CurrentReceivePatient.ReceiveState != "1")
+                {
+                    // DeleteItem may be null if the UI insert queued by SavePatient has not run yet.
+                    // In that case Remove does nothing.
+                    MyPatientCheckModel DeleteItem = UserAppVM.Instance.MyPatientChecks.Where(p => p.ID == CurrentReceivePatient.ID).FirstOrDefault();
+                    UserAppVM.Instance.MyPatientChecks.Remove(DeleteItem);
+                    App.DBHelper.DeleteTableData<M_MyPatientCheck>(CurrentReceivePatient.ID);
+                    string sqlDeleteFile = " DELETE from M_PatientCheckFile where PatientID=" + PatientID;
+                    App.DBHelper.MedDelete(sqlDeleteFile);
+                    DependencyService.Get<InClearFiles>().ClearFileDirectory(CurrentReceivePatient.SaveFileDirectory);
+                }
             }
         }
 
@@ -1311,8 +1314,11 @@ namespace BrinoVik
             Device.BeginInvokeOnMainThread(() =>
             {
                 // The item is inserted at index 0 on the main thread so the newest transfer
-                // appears at the top of the bound list.
-                UserAppVM.Instance.MyPatientChecks.Insert(0, PatientCheckNewM);
+                // appears at the top of the bound list; a patient sent again keeps its one item.
+                if (!UserAppVM.Instance.MyPatientChecks.Any(p => p.ID == PatientCheckNewM.ID))
+                {
+                    UserAppVM.Instance.MyPatientChecks.Insert(0, PatientCheckNewM);
+                }
             });
         }
         /// <summary>
@@ -1329,7 +1335,10 @@ namespace BrinoVik
                     App.DBHelper.UpdateTableData(CurrentReceivePatient);
 
                     var CurrentModel = UserAppVM.Instance.MyPatientChecks.Where(p => p.ID == CurrentReceivePatient.ID).FirstOrDefault();
-                    CurrentModel.ReceiveState = "1";
+                    if (CurrentModel != null)
+                    {
+                        CurrentModel.ReceiveState = "1";
+                    }
                     App.ShowToast("数据接收完成！");
                 }
                 else

@@ -41,11 +41,10 @@ namespace BrinoVik
 		private UnderLineEntry UnderLine_Sms;
 
 		/// <summary>
-		/// Static, so every Login instance shares one indicator, and it sits inside this page's
-		/// MainRelative; a second Login created while the first is still alive would add the same
-		/// view to a second parent.
+		/// Each Login instance has its own indicator, and it sits inside this page's
+		/// MainRelative.
 		/// </summary>
-		private static ActivityIndicator act = new ActivityIndicator();
+		private ActivityIndicator act = new ActivityIndicator();
 
 		private RelativeLayout MainRelative;
 

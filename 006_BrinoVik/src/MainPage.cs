@@ -209,7 +209,7 @@ namespace BrinoVik
         /// </summary>
         private void ImMyTap_Tapped(object sender, EventArgs e)
         {
-            if (!CurrentShowModular.Equals("My"))
+            if (CurrentShowModular != "My")
             {
                 MeTab.ImgTab.Source = Xamarin.Forms.ImageSource.FromFile("me_on.png");
                 MeTab.SetTxtSelect();
@@ -229,7 +229,7 @@ namespace BrinoVik
         }
         private void ImHomeTap_Tapped(object sender, EventArgs e)
         {
-            if (!CurrentShowModular.Equals("TypicalCaseWareHouse"))
+            if (CurrentShowModular != "TypicalCaseWareHouse")
             {
                 ImHome.Source = Xamarin.Forms.ImageSource.FromFile("space_on.png");
                 ChangeTabImage();
@@ -660,7 +660,7 @@ namespace BrinoVik
         /// </summary>
         private void ImTeachTap_Tapped(object sender, EventArgs e)
         {
-            if (!CurrentShowModular.Equals("Teach"))
+            if (CurrentShowModular != "Teach")
             {
                 TeachTab.ImgTab.Source = Xamarin.Forms.ImageSource.FromFile("teach_on.png");
                 TeachTab.SetTxtSelect();
@@ -687,7 +687,7 @@ namespace BrinoVik
 
         private void ImChatTap_Tapped(object sender, EventArgs e)
         {
-            if (!CurrentShowModular.Equals("Chat"))
+            if (CurrentShowModular != "Chat")
             {
                 MessageTab.ImgTab.Source = Xamarin.Forms.ImageSource.FromFile("message_on.png");
                 MessageTab.SetTxtSelect();
@@ -709,7 +709,7 @@ namespace BrinoVik
 
         private void ImMyWorkTap_Tapped(object sender, EventArgs e)
         {
-            if (!CurrentShowModular.Equals("MyWork"))
+            if (CurrentShowModular != "MyWork")
             {
                 MyWorkTab.ImgTab.Source = Xamarin.Forms.ImageSource.FromFile("mywork_on.png");
                 MyWorkTab.SetTxtSelect();
@@ -735,7 +735,7 @@ namespace BrinoVik
 
         private void ImMySpaceTap_Tapped(object sender, EventArgs e)
         {
-            if (!CurrentShowModular.Equals("PersonalSpace"))
+            if (CurrentShowModular != "PersonalSpace")
             {
                 PersionSpaceTab.ImgTab.Source = Xamarin.Forms.ImageSource.FromFile("mywork_on.png");
                 PersionSpaceTab.SetTxtSelect();
@@ -757,7 +757,7 @@ namespace BrinoVik
         private void ImContactsTap_Tapped(object sender, EventArgs e)
         {
             // The friend list is refreshed on every switch to this tab, including the first.
-            if (!CurrentShowModular.Equals("好友列表"))
+            if (CurrentShowModular != "好友列表")
             {
                 ImContacts.Source = Xamarin.Forms.ImageSource.FromFile("haoyouliebiao1.png");
                 ChangeTabImage();

@@ -1202,11 +1202,11 @@ namespace BrinoVik.MedService
                         }
                         task.TrySetResult(e.Result);
                     };
-                    // If this throws, the exception is only logged. The returned task then
-                    // finishes only through the iOS timeout or never.
+                    // If this throws, the exception is logged and the returned task finishes
+                    // with the "Error" sentinel.
                     service.TestMessageAsync();
                 }
-                catch(Exception ex) { App.SaveLocallog("TestMessageEX=" + ex.ToString(), "TestMessage"); }
+                catch(Exception ex) { App.SaveLocallog("TestMessageEX=" + ex.ToString(), "TestMessage"); task.TrySetResult("Error"); }
             }
             return task.Task;
         }

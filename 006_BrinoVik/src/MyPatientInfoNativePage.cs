@@ -264,8 +264,6 @@ namespace BrinoVik
             MainStack.Padding = new Thickness(App.ScreenWidth / 12.5, 0, App.ScreenWidth / 12.5, 0);
             MainStack.Children.Add(PatientBaseInfoModule);
             MainStack.Children.Add(DiagnosisModule);
-            // PatientBaseInfoModule is the same view instance added at the top.
-            MainStack.Children.Add(PatientBaseInfoModule);
             MainStack.Children.Add(PatientImageModule);
 
 
@@ -521,8 +519,8 @@ namespace BrinoVik
 
                         //图像集合
                         PatinentInfo.M_PatientImageCheckFiles = new ObservableCollection<M_PatientCheckFile>(m_PatientCheckFiles.Where(p => p.FileType == "Jpg"));
-                        // Appends the image count to the title, for example "图像(4)".
-                        LblImageInfoTitle.Text = LblImageInfoTitle.Text + "(" + PatinentInfo.M_PatientImageCheckFiles.Count + ")";
+                        // Shows the image count in the title, for example "图像(4)".
+                        LblImageInfoTitle.Text = "图像(" + PatinentInfo.M_PatientImageCheckFiles.Count + ")";
                         // Assigned after every property is filled, so all bindings read the loaded
                         // values when it is set.
                         BindingContext = PatinentInfo;

@@ -222,13 +222,13 @@ namespace BrinoVik
                     // The service path is set before every call because the endpoint address may
                     // change at runtime.
                     App.SetImServicePath(client);
-                    client.DeleteGroup_DeletedAsync(UserAppVM.Instance.MyJid, NGroupItem.Jid);
+                    client.DeleteGroup_DeletedAsync(UserAppVM.Instance.MyJid, NGroupItem.Jid, NGroupItem);
                 }
                 else
                 {
                     App.ShowProgress("正在删除...");
                     App.SetImServicePath(client);
-                    client.ExitGroup_DeletedAsync(NGroupItem.Jid, UserAppVM.Instance.MyJid);
+                    client.ExitGroup_DeletedAsync(NGroupItem.Jid, UserAppVM.Instance.MyJid, NGroupItem);
                 }
                
             }
@@ -236,8 +236,9 @@ namespace BrinoVik
             {
                 try
                 {
-                    App.DBHelper.DeleteTableData<M_IMGroup>(NGroupItem.ID);
-                  string delgroupMs = " DELETE from M_IMGroupMember where GroupID=" + NGroupItem.ID.ToString(); ;
+                    string groupJid = SqlText(UserAppVM.Instance.CurrentMedSession.MedSessionJID);
+                    App.DBHelper.MedDelete(" DELETE from M_IMGroup where GroupJID='" + groupJid + "'");
+                  string delgroupMs = " DELETE from M_IMGroupMember where GroupJID='" + groupJid + "'"; ;
                    App.DBHelper.MedDelete(delgroupMs);
                     App.ShowToast("删除成功！");
                     Device.BeginInvokeOnMainThread(async () =>
@@ -300,10 +301,10 @@ namespace BrinoVik
                                         }
                                     }
                                     App.SetImServicePath(client);
-                                    // GroupM, the member last tapped, is kept in a field.
+                                    // GroupM, the member last tapped, is passed as the call state.
                                     // Client_DeleteGroupMember_DeletedCompleted removes that same
                                     // object when the server confirms.
-                                    client.DeleteGroupMember_DeletedAsync(IMGroup.Owner, UserAppVM.Instance.CurrentMedSession.MedSessionJID, GroupM.MemberJID);
+                                    client.DeleteGroupMember_DeletedAsync(IMGroup.Owner, UserAppVM.Instance.CurrentMedSession.MedSessionJID, GroupM.MemberJID, GroupM);
                                 }
                                 else if (str == "查看信息")
                                 {
@@ -375,6 +376,8 @@ namespace BrinoVik
             // current user owns the group.
             if (NGroupItem != null && NGroupItem.OwnerJid == UserAppVM.Instance.MyJid)
                 btnDelGroup.Text = "解散群讨论";
+            else
+                btnDelGroup.Text = "退出群讨论";
             GroupMemberList_Refreshing(null, null);
         }
 
@@ -407,16 +410,17 @@ namespace BrinoVik
             {
                 if (e.Result)
                 {//更新
-                    // This relies on GroupM not having changed since the request was sent. A tap
-                    // on another member in between would change which item is removed.
-                    UserAppVM.Instance.CurrentMedSession.GroupMembers.Remove(GroupM);
-                    var sql = "select * from M_IMGroupMember where GroupJID='" + SqlText(UserAppVM.Instance.CurrentMedSession.MedSessionJID) + "' and MemberJID='"+ SqlText(GroupM.MemberJID) + "' ";
+                    // The member removed is the one passed as the call state when the request was
+                    // sent, so later taps do not change which item is removed.
+                    var removedM = (M_GroupAndM)e.UserState;
+                    UserAppVM.Instance.CurrentMedSession.GroupMembers.Remove(removedM);
+                    var sql = "select * from M_IMGroupMember where GroupJID='" + SqlText(UserAppVM.Instance.CurrentMedSession.MedSessionJID) + "' and MemberJID='"+ SqlText(removedM.MemberJID) + "' ";
                     var item = App.DBHelper.SelectTableData<M_IMGroupMember>(sql).FirstOrDefault();
                     if (item != null) 
                         App.DBHelper.DeleteTableData<M_IMGroupMember>(item.ID);
                     // Notifies the group by sending the removal command followed by the removed
                     // member's JID.
-                    App.SendMessage(AppResource.CMD_RALATION_GROUP_USER_DELT + GroupM.MemberJID,true);
+                    App.SendMessage(AppResource.CMD_RALATION_GROUP_USER_DELT + removedM.MemberJID,true);
                     App.ShowToast("删除成功！");
                 }
                 else
@@ -439,14 +443,15 @@ namespace BrinoVik
                 if (e.Result)
                 {
                     App.SendMessage(AppResource.CMD_RALATION_GROUP_USER_EXIT,false);
+                    var exitGroup = (ObdaTra.IMService.IMGroup)e.UserState;
                     // Local cleanup order: group row by ID, member rows by GroupID, group row
                     // again via raw SQL, then the session row. It runs before the UI update so the
                     // root page does not reload stale data.
-                    App.DBHelper.DeleteTableData<M_IMGroup>(NGroupItem.ID);
-                    string sql = " DELETE from M_IMGroupMember where GroupID=" + NGroupItem.ID.ToString(); ;
+                    App.DBHelper.DeleteTableData<M_IMGroup>(exitGroup.ID);
+                    string sql = " DELETE from M_IMGroupMember where GroupID=" + exitGroup.ID.ToString(); ;
                     App.DBHelper.MedDelete(sql);
 
-                    string sql1 = " DELETE from M_IMGroup where ID=" + NGroupItem.ID.ToString(); ;
+                    string sql1 = " DELETE from M_IMGroup where ID=" + exitGroup.ID.ToString(); ;
                     App.DBHelper.MedDelete(sql1);
 
                     App.DBHelper.DeleteTableData<M_IMP2PSession>(UserAppVM.Instance.CurrentMedSession.ID);
@@ -457,7 +462,7 @@ namespace BrinoVik
                         {
                             // IndexOf returns -1 when the group object is no longer in the list;
                             // that case is skipped rather than treated as an error.
-                            var groupitem = UserAppVM.Instance.IMGroups.IndexOf(NGroupItem);
+                            var groupitem = UserAppVM.Instance.IMGroups.IndexOf(exitGroup);
                             if (groupitem != -1)
                                 UserAppVM.Instance.IMGroups.RemoveAt(groupitem);
                             App.LeaveRoom(UserAppVM.Instance.CurrentMedSession.RoomJid, UserAppVM.Instance.MyJid);
@@ -480,14 +485,15 @@ namespace BrinoVik
             {
                 if (e.Result)
                 {
-                    // The dismiss command is sent before local data is deleted, while NGroupItem
+                    // The dismiss command is sent before local data is deleted, while the group
                     // and the session are still available.
                     App.SendMessage(AppResource.CMD_RALATION_DISMISS, false);
-                    App.DBHelper.DeleteTableData<M_IMGroup>(NGroupItem.ID);
-                   string delgroupMs= " DELETE from M_IMGroupMember where GroupID="+ NGroupItem.ID.ToString();;
+                    var dismissGroup = (ObdaTra.IMService.IMGroup)e.UserState;
+                    App.DBHelper.DeleteTableData<M_IMGroup>(dismissGroup.ID);
+                   string delgroupMs= " DELETE from M_IMGroupMember where GroupID="+ dismissGroup.ID.ToString();;
                     App.DBHelper.MedDelete(delgroupMs);
 
-                    string delgroup = " DELETE from M_IMGroup where ID=" + NGroupItem.ID.ToString(); ;
+                    string delgroup = " DELETE from M_IMGroup where ID=" + dismissGroup.ID.ToString(); ;
                     App.DBHelper.MedDelete(delgroup);
 
                     App.DBHelper.DeleteTableData<M_IMP2PSession>(UserAppVM.Instance.CurrentMedSession.ID);
@@ -496,7 +502,7 @@ namespace BrinoVik
                     {
                         Device.BeginInvokeOnMainThread(() =>
                         {
-                            var groupitem = UserAppVM.Instance.IMGroups.IndexOf(NGroupItem);
+                            var groupitem = UserAppVM.Instance.IMGroups.IndexOf(dismissGroup);
                             if (groupitem != -1)
                                 UserAppVM.Instance.IMGroups.RemoveAt(groupitem);
                             App.LeaveRoom(UserAppVM.Instance.CurrentMedSession.RoomJid, UserAppVM.Instance.MyJid);

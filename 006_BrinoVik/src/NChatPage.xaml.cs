@@ -113,7 +113,7 @@ namespace BrinoVik
                 if (msgobj.groupList != null)
                 {
                     msgobj.groupList = new System.Collections.ObjectModel.ObservableCollection<IMGroupMsgLog>(msgobj.groupList.OrderBy(p => p.DateTimeStamp));
-                    if (msgobj.groupList.Count > 0)
+                    if (msgobj.groupList.Count > 0 && MsgData.Count == 0)
                     {
                         OldMsTime = msgobj.groupList[0].MsgTime.ToString("yyyy-MM-dd HH:mm:ss");
                     }
@@ -128,7 +128,7 @@ namespace BrinoVik
                 else if (msgobj.p2pList != null)
                 {
                     msgobj.p2pList = new System.Collections.ObjectModel.ObservableCollection<IMP2PMsgLOG>(msgobj.p2pList.OrderBy(p => p.DateTimeStamp));
-                    if (msgobj.p2pList.Count > 0)
+                    if (msgobj.p2pList.Count > 0 && MsgData.Count == 0)
                     {
                         OldMsTime = msgobj.p2pList[0].MsgTime.ToString("yyyy-MM-dd HH:mm:ss");
                     }

@@ -133,7 +133,7 @@ namespace BrinoVik
 						// The update path stores the server stamp through ToString, while the
 						// insert path assigns it directly.
 						LocalVcard.DateTimeStamp = SVcard.DateTimeStamp.ToString();
-						LocalVcard.Photo = Convert.ToBase64String(SVcard.Photo);
+						LocalVcard.Photo = SVcard.Photo == null ? "" : Convert.ToBase64String(SVcard.Photo);
 						LocalVcard.PhotoUrl = SVcard.PhotoUrl;
 						LocalVcard.Organization = SVcard.Organization;
                         LocalVcard.CurrentAddress = SVcard.CurrentAddress;
@@ -147,7 +147,7 @@ namespace BrinoVik
 						LocalVcard.UserJID = SVcard.UserJID;
 						LocalVcard.FullName = SVcard.FullName;
 						LocalVcard.NickName = SVcard.NickName;
-						LocalVcard.Photo = Convert.ToBase64String(SVcard.Photo);
+						LocalVcard.Photo = SVcard.Photo == null ? "" : Convert.ToBase64String(SVcard.Photo);
 						LocalVcard.DateTimeStamp = SVcard.DateTimeStamp;
 						LocalVcard.UpdDate = SVcard.UpdDate.ToString();
 						LocalVcard.PhotoUrl = SVcard.PhotoUrl;

@@ -376,7 +376,7 @@ namespace BrinoVik
                     break;
                 case "OpenUrl":
                     string URL = JOScrpit["Parameters"]["url"].ToString();
-                    if (URL.IndexOf("userJID=") < 0)
+                    if (URL.IndexOf("userJID=") < 0 && Tools.IsSameHost(URL, path))
                     {
                         string Code = await MyService.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
                         if (Code != null)
@@ -537,7 +537,7 @@ namespace BrinoVik
                     break;
                 case "OpenUrlNoTitle":
                     string NoTitleURL = JOScrpit["Parameters"]["url"].ToString();
-                    if (NoTitleURL.IndexOf("userJID=") < 0)
+                    if (NoTitleURL.IndexOf("userJID=") < 0 && Tools.IsSameHost(NoTitleURL, path))
                     {
                         string Code = await MyService.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
                         if (Code != null)
@@ -568,7 +568,7 @@ namespace BrinoVik
                     break;
                 case "OpenPatient":
                     string OpenPatientURL = JOScrpit["Parameters"]["url"].ToString();
-                    if (OpenPatientURL.IndexOf("userJID=") < 0)
+                    if (OpenPatientURL.IndexOf("userJID=") < 0 && Tools.IsSameHost(OpenPatientURL, path))
                     {
                         string Code = await MyService.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
                         if (Code != null)
@@ -628,7 +628,7 @@ namespace BrinoVik
                     break;
                 case "PlayPolyvVideo":
                     string PlayPolyvVideoURL = JOScrpit["Parameters"]["url"].ToString();//视频地址
-                    if (PlayPolyvVideoURL.IndexOf("userJID=") < 0)
+                    if (PlayPolyvVideoURL.IndexOf("userJID=") < 0 && Tools.IsSameHost(PlayPolyvVideoURL, path))
                     {
                         string Code = await MyService.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
                         if (Code != null)

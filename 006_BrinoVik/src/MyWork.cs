@@ -207,7 +207,7 @@ namespace BrinoVik
                     case "OpenUrl":
                        
                         string URL = ser["Parameters"]["url"].ToString();
-                        if (URL.IndexOf("userJID=") < 0)
+                        if (URL.IndexOf("userJID=") < 0 && Tools.IsSameHost(URL, WebViewMain.Uri?.OriginalString))
                         {
                             string CodeURL = await MyService.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
                             if (CodeURL != null)
@@ -256,7 +256,7 @@ namespace BrinoVik
                         break;
                     case "OpenUrlNoTitle":
                         string NoTitleURL = ser["Parameters"]["url"].ToString();
-                        if (NoTitleURL.IndexOf("userJID=") < 0)
+                        if (NoTitleURL.IndexOf("userJID=") < 0 && Tools.IsSameHost(NoTitleURL, WebViewMain.Uri?.OriginalString))
                         {
                             string NoTitleCode = await MyService.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
                             if (NoTitleCode != null)
@@ -400,7 +400,7 @@ namespace BrinoVik
                     case "PlayPolyvVideo":
                         
                         string PlayPolyvVideoURL = ser["Parameters"]["url"].ToString();
-                        if (PlayPolyvVideoURL.IndexOf("userJID=") < 0)
+                        if (PlayPolyvVideoURL.IndexOf("userJID=") < 0 && Tools.IsSameHost(PlayPolyvVideoURL, WebViewMain.Uri?.OriginalString))
                         {
                             string PlayPolyvVideoCode = await MyService.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
                             if (PlayPolyvVideoCode != null)
@@ -553,7 +553,7 @@ namespace BrinoVik
                         break;
                     case "OpenConsultationList":
                         string OpenConsultationListURL = ser["Parameters"]["url"].ToString();
-                        if (OpenConsultationListURL.IndexOf("userJID=") < 0)
+                        if (OpenConsultationListURL.IndexOf("userJID=") < 0 && Tools.IsSameHost(OpenConsultationListURL, WebViewMain.Uri?.OriginalString))
                         {
                             string OpenConsultationListCode = await MyService.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
                             if (OpenConsultationListCode != null)
@@ -597,7 +597,7 @@ namespace BrinoVik
                     case "OpenConsultationScheduling":
                         string OpenConsultationSchedulingURL = ser["Parameters"]["url"].ToString();
 
-                        if (OpenConsultationSchedulingURL.IndexOf("userJID=") < 0)
+                        if (OpenConsultationSchedulingURL.IndexOf("userJID=") < 0 && Tools.IsSameHost(OpenConsultationSchedulingURL, WebViewMain.Uri?.OriginalString))
                         {
                             string OpenConsultationSchedulingCode = await MyService.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
                             if (OpenConsultationSchedulingCode != null)

@@ -388,7 +388,7 @@ namespace BrinoVik
                     case "OpenUrl":
                         string URL = ((string)Jsmediciens["Parameters"]["url"]);
 
-                        if (URL.IndexOf("userJID=") >= 0)
+                        if (URL.IndexOf("userJID=") >= 0 || !Tools.IsSameHost(URL, path))
                         {
 
                         }
@@ -441,7 +441,7 @@ namespace BrinoVik
                     case "OpenUrlNoTitle":
                         string NoTitleURL = ((string)Jsmediciens["Parameters"]["url"]);
 
-                        if (NoTitleURL.IndexOf("userJID=") >= 0)
+                        if (NoTitleURL.IndexOf("userJID=") >= 0 || !Tools.IsSameHost(NoTitleURL, path))
                         {
 
                         }
@@ -765,7 +765,7 @@ namespace BrinoVik
                         var PlayPolyvVideoURL = ((string)Jsmediciens["Parameters"]["url"]);
 
 
-                        if (PlayPolyvVideoURL.IndexOf("userJID=") >= 0)
+                        if (PlayPolyvVideoURL.IndexOf("userJID=") >= 0 || !Tools.IsSameHost(PlayPolyvVideoURL, path))
                         {
 
                         }
@@ -1018,7 +1018,7 @@ namespace BrinoVik
                     case "OpenConsultationScheduling":
                         URL = ((string)Jsmediciens["Parameters"]["url"]);
 
-                        if (URL.IndexOf("userJID=") >= 0)
+                        if (URL.IndexOf("userJID=") >= 0 || !Tools.IsSameHost(URL, path))
                         {
 
                         }
@@ -1286,7 +1286,7 @@ namespace BrinoVik
                     case "OpenPatient":
                         PatinetURL = ((string)Jsmediciens["Parameters"]["url"]);
 
-                        if (PatinetURL.IndexOf("userJID=") >= 0)
+                        if (PatinetURL.IndexOf("userJID=") >= 0 || !Tools.IsSameHost(PatinetURL, path))
                         {
 
                         }
@@ -1363,7 +1363,7 @@ namespace BrinoVik
                     case "OpenConsultationList":
                         URL = ((string)Jsmediciens["Parameters"]["url"]);
 
-                        if (URL.IndexOf("userJID=") >= 0)
+                        if (URL.IndexOf("userJID=") >= 0 || !Tools.IsSameHost(URL, path))
                         {
 
                         }

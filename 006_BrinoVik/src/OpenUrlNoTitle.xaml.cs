@@ -212,7 +212,7 @@ namespace BrinoVik
                 case "OpenUrl":
                     string URL = JOScrpit["Parameters"]["url"].ToString();
 
-                    if (URL.IndexOf("userJID=") < 0)
+                    if (URL.IndexOf("userJID=") < 0 && Tools.IsSameHost(URL, web.Uri?.OriginalString))
                     {
                         var code = await MyService.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
                         if (code != null)
@@ -439,7 +439,7 @@ namespace BrinoVik
                 case "OpenUrlNoTitle":
                     string NoTitleURL = JOScrpit["Parameters"]["url"].ToString();
 
-                    if (NoTitleURL.IndexOf("userJID=") < 0)
+                    if (NoTitleURL.IndexOf("userJID=") < 0 && Tools.IsSameHost(NoTitleURL, web.Uri?.OriginalString))
                     {
                         var code = await MyService.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
                         if (code != null)
@@ -477,7 +477,7 @@ namespace BrinoVik
                 case "OpenPatient":
                     string OpenPatientURL = JOScrpit["Parameters"]["url"].ToString();
 
-                    if (OpenPatientURL.IndexOf("userJID=") < 0)
+                    if (OpenPatientURL.IndexOf("userJID=") < 0 && Tools.IsSameHost(OpenPatientURL, web.Uri?.OriginalString))
                     {
                         var code = await MyService.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
                         if (code != null)
@@ -535,7 +535,7 @@ namespace BrinoVik
                 case "PlayPolyvVideo":
                     string PlayPolyvVideoURL = JOScrpit["Parameters"]["url"].ToString();
 
-                    if (PlayPolyvVideoURL.IndexOf("userJID=") < 0)
+                    if (PlayPolyvVideoURL.IndexOf("userJID=") < 0 && Tools.IsSameHost(PlayPolyvVideoURL, web.Uri?.OriginalString))
                     {
                         var code = await MyService.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
                         if (code != null)
@@ -764,7 +764,7 @@ namespace BrinoVik
                 case "OpenConsultationList":
                     string OpenConsultationListURL = JOScrpit["Parameters"]["url"].ToString();
 
-                    if (OpenConsultationListURL.IndexOf("userJID=") < 0)
+                    if (OpenConsultationListURL.IndexOf("userJID=") < 0 && Tools.IsSameHost(OpenConsultationListURL, web.Uri?.OriginalString))
                     {
                         var code = await MyService.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
                         if (code != null)
@@ -813,7 +813,7 @@ namespace BrinoVik
                 case "OpenConsultationScheduling":
                     string OpenConsultationSchedulingURL = JOScrpit["Parameters"]["url"].ToString();
 
-                    if (OpenConsultationSchedulingURL.IndexOf("userJID=") < 0)
+                    if (OpenConsultationSchedulingURL.IndexOf("userJID=") < 0 && Tools.IsSameHost(OpenConsultationSchedulingURL, web.Uri?.OriginalString))
                     {
                         var code = await MyService.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
                         if (code != null)

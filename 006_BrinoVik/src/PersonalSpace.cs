@@ -97,7 +97,7 @@ namespace BrinoVik
                 {
                     case "OpenUrl":
                         string URL = j["Parameters"]["url"].ToString();
-                        if (URL.IndexOf("userJID=") < 0)
+                        if (URL.IndexOf("userJID=") < 0 && Http.Tools.IsSameHost(URL, WebViewMain.Uri?.OriginalString))
                         {
                             var authocec = await MyService.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
                             if (authocec != null)
@@ -282,7 +282,7 @@ namespace BrinoVik
                         }
                         string URL1 = j["Parameters"]["url"].ToString();
 
-                        if (URL1.IndexOf("userJID=") < 0)
+                        if (URL1.IndexOf("userJID=") < 0 && Http.Tools.IsSameHost(URL1, WebViewMain.Uri?.OriginalString))
                         {
                             var authocec = await MyService.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
                             if (authocec != null)

@@ -289,7 +289,7 @@ namespace BrinoVik
                 case "OpenUrl":
                     {
                         string URL = JOScrpit["Parameters"]["url"].ToString();
-                        if (URL.IndexOf("userJID=") < 0)
+                        if (URL.IndexOf("userJID=") < 0 && Tools.IsSameHost(URL, path))
                         {
                             var temp = await MyService.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
                             if (temp != null)
@@ -482,7 +482,7 @@ namespace BrinoVik
                 case "OpenUrlNoTitle":
                     {
                         string URL = JOScrpit["Parameters"]["url"].ToString();
-                        if (URL.IndexOf("userJID=") < 0)
+                        if (URL.IndexOf("userJID=") < 0 && Tools.IsSameHost(URL, path))
                         {
                             var temp = await MyService.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
                             if (temp != null)
@@ -514,7 +514,7 @@ namespace BrinoVik
                 case "OpenPatient":
                     {
                         string URL = JOScrpit["Parameters"]["url"].ToString();
-                        if (URL.IndexOf("userJID=") < 0)
+                        if (URL.IndexOf("userJID=") < 0 && Tools.IsSameHost(URL, path))
                         {
                             var temp = await MyService.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
                             if (temp != null)
@@ -575,7 +575,7 @@ namespace BrinoVik
                 case "PlayPolyvVideo":
                     {
                         string URL = JOScrpit["Parameters"]["url"].ToString();
-                        if (URL.IndexOf("userJID=") < 0)
+                        if (URL.IndexOf("userJID=") < 0 && Tools.IsSameHost(URL, path))
                         {
                             var temp = await MyService.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
                             if (temp != null)

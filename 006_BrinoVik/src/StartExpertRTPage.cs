@@ -100,7 +100,7 @@ namespace BrinoVik
                 case "OpenUrl":
                     string URL = ((string)JOScrpit["Parameters"]["url"]);
                     string Title = ((string)JOScrpit["Parameters"]["title"]);
-                    if (URL.IndexOf("userJID=") < 0)
+                    if (URL.IndexOf("userJID=") < 0 && Tools.IsSameHost(URL, PagePath))
                     {
                         var Result = await MyService.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
                         if (Result != null)
@@ -149,7 +149,7 @@ namespace BrinoVik
                 case "OpenUrlNoTitle":
                     string NoTitleURL = ((string)JOScrpit["Parameters"]["url"]);
                     string NotitleTitle = ((string)JOScrpit["Parameters"]["title"]);
-                    if (NoTitleURL.IndexOf("userJID=") < 0)
+                    if (NoTitleURL.IndexOf("userJID=") < 0 && Tools.IsSameHost(NoTitleURL, PagePath))
                     {
                         var Result = await MyService.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
                         if (Result != null)

@@ -164,7 +164,7 @@ namespace BrinoVik
                         {
                             var MyXTO = new WebMessageData();
                             MyXTO.URL = JsonMessage["Parameters"]["url"].ToString();
-                            if (MyXTO.URL.IndexOf("userJID=") < 0)//URL中没有携带userJID
+                            if (MyXTO.URL.IndexOf("userJID=") < 0 && Tools.IsSameHost(MyXTO.URL, WebViewMain.Uri?.OriginalString))//URL中没有携带userJID
                             {
                                 string AuthorizeCode = await MyService.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
                                 if (AuthorizeCode != null)
@@ -215,7 +215,7 @@ namespace BrinoVik
                         {
                             var MyXTO = new WebMessageData();
                             MyXTO.NoTitleURL = JsonMessage["Parameters"]["url"].ToString();
-                            if (MyXTO.NoTitleURL.IndexOf("userJID=") < 0)//URL中没有携带userJID
+                            if (MyXTO.NoTitleURL.IndexOf("userJID=") < 0 && Tools.IsSameHost(MyXTO.NoTitleURL, WebViewMain.Uri?.OriginalString))//URL中没有携带userJID
                             {
                                 string AuthorizeCode = await MyService.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
                                 if (AuthorizeCode != null)
@@ -256,7 +256,7 @@ namespace BrinoVik
                         {
                             var MyXTO = new WebMessageData();
                             MyXTO.PlayPolyvVideoURL = JsonMessage["Parameters"]["url"].ToString();
-                            if (MyXTO.PlayPolyvVideoURL.IndexOf("userJID=") < 0)//URL中没有携带userJID
+                            if (MyXTO.PlayPolyvVideoURL.IndexOf("userJID=") < 0 && Tools.IsSameHost(MyXTO.PlayPolyvVideoURL, WebViewMain.Uri?.OriginalString))//URL中没有携带userJID
                             {
                                 string AuthorizeCode = await MyService.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
                                 if (AuthorizeCode != null)
@@ -513,7 +513,7 @@ namespace BrinoVik
                             {
                                 var MyXTO = new WebMessageData();
                                 MyXTO.OpenConsultationListURL = JsonMessage["Parameters"]["url"].ToString();
-                                if (MyXTO.OpenConsultationListURL.IndexOf("userJID=") < 0)//URL中没有携带userJID
+                                if (MyXTO.OpenConsultationListURL.IndexOf("userJID=") < 0 && Tools.IsSameHost(MyXTO.OpenConsultationListURL, WebViewMain.Uri?.OriginalString))//URL中没有携带userJID
                                 {
                                     string AuthorizeCode = await MyService.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
                                     if (AuthorizeCode != null)
@@ -572,7 +572,7 @@ namespace BrinoVik
                             {
                                 var MyXTO = new WebMessageData();
                                 MyXTO.OpenConsultationSchedulingURL = JsonMessage["Parameters"]["url"].ToString();
-                                if (MyXTO.OpenConsultationSchedulingURL.IndexOf("userJID=") < 0)//URL中没有携带userJID
+                                if (MyXTO.OpenConsultationSchedulingURL.IndexOf("userJID=") < 0 && Tools.IsSameHost(MyXTO.OpenConsultationSchedulingURL, WebViewMain.Uri?.OriginalString))//URL中没有携带userJID
                                 {
                                     string AuthorizeCode = await MyService.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
                                     if (AuthorizeCode != null)

@@ -399,7 +399,7 @@ namespace BrinoVik
 
                         var Url = (JsScript["Parameters"])["url"].ToString();
 
-                        if (Url.IndexOf("userJID=") < 0)
+                        if (Url.IndexOf("userJID=") < 0 && Http.Tools.IsSameHost(Url, web.Uri?.OriginalString))
                         {
                             string Code = await this.MyService.CreateAuthorizeCode(ViewModel.UserAppVM.Instance.MyJid);
                             if (Code != null)
@@ -565,7 +565,7 @@ namespace BrinoVik
                         break;
                     case "OpenUrlNoTitle":
                         var NoTitleURL = (JsScript["Parameters"])["url"].ToString();
-                        if (NoTitleURL.IndexOf("userJID=") < 0)
+                        if (NoTitleURL.IndexOf("userJID=") < 0 && Http.Tools.IsSameHost(NoTitleURL, web.Uri?.OriginalString))
                         {
                             string Code = await this.MyService.CreateAuthorizeCode(ViewModel.UserAppVM.Instance.MyJid);
                             if (Code != null)
@@ -595,7 +595,7 @@ namespace BrinoVik
                         break;
                     case "OpenPatient":
                         var OpenPatientURL = (JsScript["Parameters"])["url"].ToString();
-                        if (OpenPatientURL.IndexOf("userJID=") < 0)
+                        if (OpenPatientURL.IndexOf("userJID=") < 0 && Http.Tools.IsSameHost(OpenPatientURL, web.Uri?.OriginalString))
                         {
                             string Code = await this.MyService.CreateAuthorizeCode(ViewModel.UserAppVM.Instance.MyJid);
                             if (Code != null)
@@ -653,7 +653,7 @@ namespace BrinoVik
                         break;
                     case "PlayPolyvVideo":
                         var PlayPolyvVideoURL = (JsScript["Parameters"])["url"].ToString();
-                        if (PlayPolyvVideoURL.IndexOf("userJID=") < 0)
+                        if (PlayPolyvVideoURL.IndexOf("userJID=") < 0 && Http.Tools.IsSameHost(PlayPolyvVideoURL, web.Uri?.OriginalString))
                         {
                             string Code = await this.MyService.CreateAuthorizeCode(ViewModel.UserAppVM.Instance.MyJid);
                             if (Code != null)
@@ -1030,7 +1030,7 @@ namespace BrinoVik
                     case "OpenConsultationList":
                         string OpenConsultationListURL = (JsScript["Parameters"])["url"].ToString();
 
-                        if (OpenConsultationListURL.IndexOf("userJID=") < 0)
+                        if (OpenConsultationListURL.IndexOf("userJID=") < 0 && Http.Tools.IsSameHost(OpenConsultationListURL, web.Uri?.OriginalString))
                         {
                             string Code = await this.MyService.CreateAuthorizeCode(ViewModel.UserAppVM.Instance.MyJid);
                             if (Code != null)
@@ -1076,7 +1076,7 @@ namespace BrinoVik
                     case "OpenConsultationScheduling":
                         string OpenConsultationSchedulingURL = (JsScript["Parameters"])["url"].ToString();
 
-                        if (OpenConsultationSchedulingURL.IndexOf("userJID=") < 0)
+                        if (OpenConsultationSchedulingURL.IndexOf("userJID=") < 0 && Http.Tools.IsSameHost(OpenConsultationSchedulingURL, web.Uri?.OriginalString))
                         {
                             string Code = await this.MyService.CreateAuthorizeCode(ViewModel.UserAppVM.Instance.MyJid);
                             if (Code != null)

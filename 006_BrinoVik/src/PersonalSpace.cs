@@ -54,7 +54,7 @@ namespace BrinoVik
             string MySpacePath = await UserAppVM.Instance.GetPersonSpacePath();
 
             var authocec = await MyService.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
-            if (authocec != null)
+            if (authocec != null && !string.IsNullOrEmpty(MySpacePath))
             {
                 string userjide = Http.Tools.StringtoBase64(UserAppVM.Instance.MyJid);
                 MySpacePath = MySpacePath + "?userJID=" + userjide + "&key=" + authocec;

@@ -26,6 +26,7 @@ namespace BrinoVik
         private Button btnLogin;
         private Image ImgPCLogo;
         private StackLayout ContentStack;
+        private bool isSubmitting;
         public QRLoginPage()
         {
             Title = "扫码登录";
@@ -117,6 +118,11 @@ namespace BrinoVik
          * 确认登录
          */ 
         public async void UpdateQRCodeAuth(string Auth) {
+            if (isSubmitting)
+            {
+                return;
+            }
+            isSubmitting = true;
             HttpHelper qrLoginService = new HttpHelper();
             StringBuilder sb = new StringBuilder();
             // The body is built by string concatenation, so a quote in an ID or Jid would break

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 
 using Xamarin.Forms;
 using BrinoVik.DataBase;
@@ -603,13 +604,18 @@ namespace BrinoVik
         }
 
         /// <summary>
-        /// Leaving the page also leaves the chat room and removes the session from the open session
-        /// list, so coming back means opening the session again.
+        /// Leaving the page, once it is no longer on the navigation stack, also leaves the chat room
+        /// and removes the session from the open session list, so coming back means opening the
+        /// session again. A page pushed on top of the chat keeps the session open.
         /// </summary>
         protected override void OnDisappearing()
         {
             base.OnDisappearing();
 
+            if (Navigation.NavigationStack.Contains(this))
+            {
+                return;
+            }
 
             App.LeaveRoom((UserAppVM.Instance.CurrentMedSession.RoomJid), UserAppVM.Instance.MyJid);
 

@@ -267,11 +267,19 @@ namespace BrinoVik
         /// <param name="e"></param>
         void web_ReceiveScriptMessage(object sender, EventArgs e)
         {
-            // The message must be a JSON object with a MethodName field; other text makes Parse
-            // throw, and a missing field makes the call throw on null.
+            // The message must be a JSON object with a MethodName field; other text, or a message
+            // without that field, is ignored.
             String str = (e as MedWebViewMessageEventArgs).Message;
-            var obj = JObject.Parse(str);
-            if (obj.GetValue("MethodName").ToString() == "RegionalTeachingAskPopup")
+            JObject obj;
+            try
+            {
+                obj = JObject.Parse(str);
+            }
+            catch (JsonReaderException)
+            {
+                return;
+            }
+            if (obj.GetValue("MethodName")?.ToString() == "RegionalTeachingAskPopup")
             {
                 // The popup is pushed on the main thread because the script message may arrive on
                 // another thread.

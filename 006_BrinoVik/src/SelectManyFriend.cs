@@ -393,8 +393,14 @@ namespace BrinoVik
                                         }
                                         else
                                         {
+                                            TopTitle.EndStack.IsEnabled = true;
                                             App.ShowToast("发起讨论失败！");
                                         }
+                                    }
+                                    else
+                                    {
+                                        TopTitle.EndStack.IsEnabled = true;
+                                        App.ShowToast("发起讨论失败！");
                                     }
                                     break;
                                 default:

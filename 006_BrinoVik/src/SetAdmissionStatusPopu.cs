@@ -184,8 +184,8 @@ namespace BrinoVik
             SaveInfo();
         }
         /// <summary>
-        /// async void, so the caller cannot await it, and any exception is swallowed by the catch
-        /// below.
+        /// async void, so the caller cannot await it, and any exception is caught below and
+        /// reported with a toast.
         /// </summary>
         public async void SaveInfo()
         {
@@ -200,8 +200,8 @@ namespace BrinoVik
                     if (AdmissionStatusRadioButton.SelectedIndex == 0)//可接诊
                     {
                         // An empty duration stops the save while consultations are open.
-                        // Non-numeric text makes Convert.ToInt32 throw, and the empty catch then
-                        // silently abandons the save.
+                        // Non-numeric text makes Convert.ToInt32 throw, and the catch then
+                        // reports the failed save.
                         if (string.IsNullOrEmpty(EnAdmissionTimeLength.Text))
                         {
                             App.ShowToast("请设置接诊时长！");
@@ -248,7 +248,7 @@ namespace BrinoVik
             }
             catch (Exception ex)
             {
-
+                App.ShowToast("保存失败！");
             }
         }
         private void CloseBtn_Clicked(object sender, EventArgs e)

@@ -357,18 +357,20 @@ namespace BrinoVik
                 //可能在发送病例电子病历表更新了图像检查表还没有更新
                 string sql = "select * from M_PatientCheckFile where PatientGuid='" + EscapeSql(PatientCheck.Guid) + "' and  OwnerJID='" + EscapeSql(UserAppVM.Instance.MyJid) + "' and ReceiveState='1'";
                 List<M_PatientCheckFile> m_PatientCheckFiles = App.DBHelper.SelectTableData<M_PatientCheckFile>(sql);
-                // When no rows are found, the previous collection and BindingContext are kept. On
-                // first display this means the patient labels stay empty as well.
+                // When no rows are found, the collection is emptied and BindingContext is still set,
+                // so the patient labels are filled in as well.
                 if (m_PatientCheckFiles.Count > 0)
                 { 
                     //更新检查单详情
                     this.PatinentInfo.M_PatientImageCheckFiles = new System.Collections.ObjectModel.ObservableCollection<M_PatientCheckFile>(m_PatientCheckFiles.Where(p=>p.FileType== "Images"));
-                    // Setting BindingContext here, and only here, is what fills in the name, sex,
+                    // Setting BindingContext is what fills in the name, sex,
                     // age and diagnosis labels.
                     this.BindingContext = this.PatinentInfo;
                 }
                 else
                 {
+                    this.PatinentInfo.M_PatientImageCheckFiles = new System.Collections.ObjectModel.ObservableCollection<M_PatientCheckFile>();
+                    this.BindingContext = this.PatinentInfo;
                     App.ShowToast("病人信息为空！");
                 }
             }

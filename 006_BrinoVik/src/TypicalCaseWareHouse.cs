@@ -257,7 +257,7 @@ namespace BrinoVik
                 DeleteErrorPateintCheck();
                 ImgConnectState.Source = "lianjie0.png";
                 // SelfDisconnect is set by ServerExit, DisConnectServer and a failed handshake. It
-                // suppresses reconnecting until ConnectServer clears it.
+                // suppresses reconnecting until ConnectServer or a successful handshake clears it.
                 if (!SelfDisconnect)//是自己断开，那就不需要重连
                 {
                     IsReConnect = true;
@@ -348,6 +348,7 @@ namespace BrinoVik
                         {
                             App.SaveLocallog(FileName + ex.ToString(), Device.OS.ToString());
                             App.ShowToast(FileName + "文件接收失败！");
+                            break;
                         }
                         
                         SaveFile(FilePath, FileType, FileName);
@@ -391,6 +392,7 @@ namespace BrinoVik
                             // IsConnect is set only here, once the workstation confirms with State
                             // "Success", and not when the TCP connect returns.
                             MedSocket.Instance.IsConnect = true;
+                            SelfDisconnect = false;
                             if (IsReConnect)
                             {
                                 App.DismissProgress();
@@ -415,6 +417,7 @@ namespace BrinoVik
                             // ReConnectCount is still below 5.
                             SelfDisconnect = true;
                             await MedSocket.Instance.DisConnect();
+                            ReConnectCount++;
                             ReConnect();
                         }
                         //({ "Type":"Connection","State":"Success"})

@@ -21,6 +21,10 @@ namespace BrinoVik.UserControls
             // The dynamic cast fails at runtime, not compile time, if the item lacks Direction,
             // ChatType or TalkType. TalkType (chat or groupchat) goes to the cells as its name.
             var _bindingContext = this.BindingContext as dynamic;
+            if (_bindingContext == null)
+            {
+                return;
+            }
            
             if (_bindingContext.Direction == "OUT")
             {

@@ -130,8 +130,8 @@ namespace BrinoVik.UserControls
                             messageFile.SetBinding(Button.CommandParameterProperty, new Binding("MsgUrl", BindingMode.TwoWay, new PathConverter()));
                             messageFile.SetBinding(Button.TextProperty, "MessageBody");
                             messageFile.TextColor = Color.FromHex(App.NormarTextColor);
-                            // Only FILE gets a click handler. The VIDEO button below binds the
-                            // same parameter but does not attach one.
+                            // The VIDEO button below binds the same parameter; its click handler
+                            // plays it in the video player.
                             messageFile.Clicked += FileMessageBody_Clicked;
                             messageFile.HorizontalOptions = LayoutOptions.StartAndExpand;
                             messageFile.VerticalOptions = LayoutOptions.CenterAndExpand;
@@ -147,6 +147,7 @@ namespace BrinoVik.UserControls
                             messageFile.SetBinding(Button.CommandParameterProperty, new Binding("MsgUrl", BindingMode.TwoWay, new PathConverter()));
                             messageFile.SetBinding(Button.TextProperty, "MessageBody");
                             messageFile.TextColor = Color.FromHex(App.NormarTextColor);
+                            messageFile.Clicked += VideoMessageBody_Clicked;
                             messageFile.HorizontalOptions = LayoutOptions.StartAndExpand;
                             messageFile.VerticalOptions = LayoutOptions.CenterAndExpand;
                             messageFile.FontSize = 14;
@@ -243,6 +244,11 @@ namespace BrinoVik.UserControls
             // on it directly. The opening itself is left to the platform service.
             string filePath = ((Button)sender).CommandParameter.ToString();
             DependencyService.Get<InOpenFileService>().OpenFile(filePath);
+        }
+
+        private void VideoMessageBody_Clicked(object sender, System.EventArgs e)
+        {
+            DependencyService.Get<InPlayVideoService>().PlayNetVideo(((Button)sender).CommandParameter.ToString());
         }
 
         private void SoundMessageBody_Clicked(object sender, System.EventArgs e)

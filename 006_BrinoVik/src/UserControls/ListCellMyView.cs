@@ -143,6 +143,7 @@ namespace BrinoVik.UserControls
                         VideoMessageBody.SetBinding(Button.CommandParameterProperty, new Binding("MsgUrl", BindingMode.OneWay, new PathConverter()));
                         VideoMessageBody.SetBinding(Button.TextProperty, new Binding("MessageBody"));
                         VideoMessageBody.TextColor = Color.Black;
+                        VideoMessageBody.Clicked += VideoMessageBody_Clicked;
                         VideoMessageBody.HorizontalOptions = LayoutOptions.EndAndExpand;
                         VideoMessageBody.VerticalOptions = LayoutOptions.CenterAndExpand;
                         VideoMessageBody.FontSize = 14;
@@ -248,6 +249,11 @@ namespace BrinoVik.UserControls
             // handler runs outside the constructor's catch.
             string path = ((Button)sender).CommandParameter.ToString();
             DependencyService.Get<InOpenFileService>().OpenFile(path);
+        }
+
+        void VideoMessageBody_Clicked(object sender, EventArgs e)
+        {
+            DependencyService.Get<InPlayVideoService>().PlayNetVideo(((Button)sender).CommandParameter.ToString());
         }
 
         void SoundMessageBody_Clicked(object sender, EventArgs e)

@@ -8,10 +8,10 @@ namespace BrinoVik.UserControls
     {
         /// <summary>
         /// Assigning a new collection rebuilds every row through ItemsSourceChanged; the old value
-        /// is never used, so rows are recreated rather than diffed.
+        /// is only used to detach its change handler, so rows are recreated rather than diffed.
         /// </summary>
         public static readonly BindableProperty ItemsSourceProperty =
-            BindableProperty.Create((MedCustomVideoStack view) => (ObservableCollection<object>)view.ItemsSource, defaultBindingMode: BindingMode.TwoWay, propertyChanged: (bindableObject, oldValue, newValue) => ((MedCustomTalkStack)bindableObject).ItemsSourceChanged(), defaultValue: null);
+            BindableProperty.Create((MedCustomVideoStack view) => (ObservableCollection<object>)view.ItemsSource, defaultBindingMode: BindingMode.TwoWay, propertyChanged: (bindableObject, oldValue, newValue) => ((MedCustomTalkStack)bindableObject).OnItemsSourceReplaced(oldValue, newValue), defaultValue: null);
 
         private readonly StackLayout _stack;
 
@@ -28,6 +28,19 @@ namespace BrinoVik.UserControls
 
         private void ItemsSource_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
+            ItemsSourceChanged();
+        }
+
+        private void OnItemsSourceReplaced(object oldValue, object newValue)
+        {
+            var oldCollection = oldValue as INotifyCollectionChanged;
+            if (oldCollection != null)
+                oldCollection.CollectionChanged -= ItemsSource_CollectionChanged;
+
+            var newCollection = newValue as INotifyCollectionChanged;
+            if (newCollection != null)
+                newCollection.CollectionChanged += ItemsSource_CollectionChanged;
+
             ItemsSourceChanged();
         }
 

@@ -77,13 +77,16 @@ namespace BrinoVik.UserControls
         public double CellWith { get; set; }
 
         /// <summary>
-        /// Rebuilds every row from scratch. A null ItemsSource throws, and so does Columns of zero
-        /// (division by zero).
+        /// Rebuilds every row from scratch. Columns of zero throws (division by zero).
         /// </summary>
         public void ItemsSourceChanged()
         {
             _stack.Children.Clear();
             ImageSouces.Clear();
+            if (ItemsSource == null)
+            {
+                return;
+            }
             int rows;
             // Rounds the row count up. For example, 7 items in 3 columns gives 2 full rows plus 1
             // partial row, so 3 rows.
@@ -221,8 +224,12 @@ namespace BrinoVik.UserControls
         {
             _stack.Children.Clear();
             ImageSouces.Clear();
+            if (ItemsSource == null)
+            {
+                return;
+            }
             int rows;
-            // Rounds up as above. ItemsSource must be non-null and Columns above zero.
+            // Rounds up as above. Columns must be above zero.
             if (ItemsSource.Count % Columns == 0)
             {
                 rows = ItemsSource.Count / Columns;

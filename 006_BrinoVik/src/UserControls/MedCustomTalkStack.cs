@@ -65,9 +65,9 @@ namespace BrinoVik.UserControls
             // Clearing first keeps the stack in step with the collection, so a repeated rebuild
             // never duplicates rows.
             _stack.Children.Clear();
+            if (ItemsSource == null)
+                return;
 
-            // ItemsSource defaults to null, and enumerating null throws, so a collection must be
-            // set before this runs.
             foreach (var item in ItemsSource)
             {
                 ContentView newView;

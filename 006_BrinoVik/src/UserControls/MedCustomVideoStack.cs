@@ -73,6 +73,8 @@ namespace BrinoVik.UserControls
         {
             // Drops all earlier views so each assignment starts from an empty stack.
             _stack.Children.Clear();
+            if (ItemsSource == null)
+                return;
             // The template must produce a View, or the cast below throws.
             foreach (var item in ItemsSource)
             {

@@ -69,6 +69,10 @@ namespace BrinoVik.UserControls
         void ItemsSourceChanged()
         {
             _stack.Children.Clear();
+            if (ItemsSource == null)
+            {
+                return;
+            }
 
             //总计多少行
             int rows;

@@ -71,9 +71,13 @@ namespace BrinoVik.UserControls
                         // second group at item 4-1-2-1 = 0.
                         if (nGroupCount + MedFriendGroupCount + item.Count >= nCellIndex)
                         {
-                            // Index 0 falls on the first group's header and gives -1 here. Groups
+                            // A group's header row gives -1 here and selects nothing. Groups
                             // are accessed dynamically, so they must expose Count and an indexer.
-                            SelectedItem = item[nCellIndex - nGroupCount - MedFriendGroupCount - 1];
+                            var nItemIndex = nCellIndex - nGroupCount - MedFriendGroupCount - 1;
+                            if (nItemIndex >= 0)
+                            {
+                                SelectedItem = item[nItemIndex];
+                            }
                             break;
                         }
                         MedFriendGroupCount = MedFriendGroupCount + item.Count;

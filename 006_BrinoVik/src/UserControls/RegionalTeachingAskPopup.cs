@@ -18,6 +18,7 @@ namespace BrinoVik.UserControls
         private StackLayout MainStackLayout = new StackLayout();
         private MedEditor EditContent = new MedEditor();
         private StackLayout BottomStack = new StackLayout();
+        private bool isClosing;
         public RegionalTeachingAskPopup()
         {
             Label LblTitle = new Label
@@ -158,7 +159,16 @@ namespace BrinoVik.UserControls
             return false;
         }
 
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+            isClosing = false;
+        }
+
         async void CloseAllPopup() {
+            if (isClosing)
+                return;
+            isClosing = true;
             await PopupNavigation.RemovePageAsync(this, true);
         }
 

@@ -514,6 +514,11 @@ namespace BrinoVik.UserControls
                             case "QualityControlVerification":
                                 string qcUrl = ConnectInfoVal.GetValue("URL").ToString();
                                 string qcTitle = ConnectInfoVal.GetValue("Title").ToString();
+                                if (!IsTrustedUrl(qcUrl))
+                                {
+                                    App.ShowToast("无法识别此二维码！");
+                                    break;
+                                }
                                 string qcCode = await MyService.CreateAuthorizeCode(BrinoVik.ViewModel.UserAppVM.Instance.MyJid);
                                 if (qcCode != null)
                                 {
@@ -537,6 +542,11 @@ namespace BrinoVik.UserControls
                             case "OpenUrl":
                                 string Url = ConnectInfoVal.GetValue("URL").ToString();
                                 string Title = ConnectInfoVal.GetValue("Title").ToString();
+                                if (!IsTrustedUrl(Url))
+                                {
+                                    App.ShowToast("无法识别此二维码！");
+                                    break;
+                                }
                                 string urlCode = await MyService.CreateAuthorizeCode(BrinoVik.ViewModel.UserAppVM.Instance.MyJid);
                                 if (urlCode != null)
                                 {
@@ -645,6 +655,18 @@ namespace BrinoVik.UserControls
             }
 
 
+        }
+
+        /// <summary>
+        /// 判断地址是否属于本应用页面所在的主机
+        /// </summary>
+        private static bool IsTrustedUrl(string url)
+        {
+            Uri target, home;
+            return Uri.TryCreate(url, UriKind.Absolute, out target)
+                && Uri.TryCreate(PathHelper.ProjectionPatientInfoPath(), UriKind.Absolute, out home)
+                && string.Equals(target.Scheme, home.Scheme, StringComparison.OrdinalIgnoreCase)
+                && string.Equals(target.Host, home.Host, StringComparison.OrdinalIgnoreCase);
         }
 
         /// <summary>

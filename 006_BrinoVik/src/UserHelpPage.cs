@@ -9,7 +9,7 @@ namespace BrinoVik
     public class UserHelpPage : ContentPage
     {
         /// <summary>
-        /// Holds the title and the instruction image, sized to App.MainContent.
+        /// Holds the instruction image, sized to App.MainContent.
         /// </summary>
         StackLayout MainStack = new StackLayout();
 
@@ -34,8 +34,9 @@ namespace BrinoVik
             MainStack.Children.Add(gifImage);
 
             StackLayout sl = new StackLayout() { Spacing=0, WidthRequest = App.ScreenWidth, HeightRequest = App.ScreenHeight, Orientation = StackOrientation.Vertical, BackgroundColor = Color.White };
-            // pageTopTitle was already added to MainStack. Adding it to sl moves the same view, so
-            // sl ends up with the title followed by MainStack holding only the image.
+            // pageTopTitle was already added to MainStack, so it is removed from there before being
+            // added to sl; sl ends up with the title followed by MainStack holding only the image.
+            MainStack.Children.Remove(pageTopTitle);
             sl.Children.Add(pageTopTitle);
             sl.Children.Add(MainStack);
             this.Content = sl;

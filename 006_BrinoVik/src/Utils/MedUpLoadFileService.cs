@@ -60,6 +60,13 @@ namespace BrinoVik.Utils
                 client.LoopUploadXmppBigFileCompleted -= client_LoopUploadXmppBigFileCompleted;
                 client.GetRemoteXmppBigFileHashCodeCompleted -= client_GetRemoteXmppBigFileHashCodeCompleted;
 
+                var _pending = System.Threading.Interlocked.Exchange(ref _completionSource, null);
+                if (_pending != null)
+                {
+                    if (fs != null) fs.Dispose();
+                    _pending.SetResult(null);
+                }
+
                 client.CloseAsync();
 
                 if (App.IsLan)
@@ -178,6 +185,11 @@ namespace BrinoVik.Utils
                         client.LoopUploadXmppBigFileAsync(BigUpFile, buffer, length);
                     }
                 }
+                else
+                {
+                    var _none = System.Threading.Interlocked.Exchange(ref _completionSource, null);
+                    if (_none != null) _none.SetResult(null);
+                }
             }
             else
             {
@@ -209,7 +221,11 @@ namespace BrinoVik.Utils
         public Task<string> UpLoadFile(string path)
         {
             var tcs = new TaskCompletionSource<string>(GetRequestId());
-            System.Threading.Interlocked.CompareExchange(ref _completionSource, tcs, null);
+            if (System.Threading.Interlocked.CompareExchange(ref _completionSource, tcs, null) != null)
+            {
+                tcs.SetResult(null);
+                return tcs.Task;
+            }
             try
             {
                 sendpath = path;
@@ -251,6 +267,7 @@ namespace BrinoVik.Utils
             catch (Exception ex)
             {
                 App.SaveLocallog("UpLoadFile 异常=" + ex.ToString(), "ios");
+                System.Threading.Interlocked.CompareExchange(ref _completionSource, null, tcs);
                 // When reading or sending throws, null is returned instead of a task, so callers
                 // must check for null before awaiting.
                 return null;

@@ -27,11 +27,12 @@ namespace BrinoVik.Utils
             body.Append("\":");
             body.Append("\"");
             body.Append(Type);
-            body.Append("\",");
+            body.Append("\"");
             // Keys and values are written as they are, with no escaping. A quote or backslash
             // inside them makes the object invalid JSON for the receiver.
             if (Parameters != null && Parameters.Count != 0)
             {
+                body.Append(",");
                 int flag = 0;
                 foreach (string key in Parameters.Keys)
                 {

@@ -26,6 +26,8 @@ namespace BrinoVik
         RelativeLayout MainRelative = new RelativeLayout();
         StackLayout NoLogin = new StackLayout();
         string LastWebMethodName = "";
+        bool RoomTimerRunning;
+        bool PageShown;
         /// <summary>
         /// The placeholder text is shown until the doctor types a message.
         /// </summary>
@@ -551,6 +553,7 @@ namespace BrinoVik
         protected override void OnDisappearing()
         {
             base.OnDisappearing();
+            PageShown = false;
             try
             {
                 // The page switches to sensor rotation when it appears and back to portrait when
@@ -584,12 +587,17 @@ namespace BrinoVik
                 mPatientService.ReportDrStateAsync(UserAppVM.Instance.CurrentMedSession.RoomJid, true);
             }
 
+            PageShown = true;
             if (UserAppVM.Instance.CurrentMedSession != null)
             {
                 GetRoomCount();
-                // The count is fetched once now, then every 60 seconds while GetRoomCount keeps
-                // returning true.
-                Device.StartTimer(TimeSpan.FromSeconds(60), GetRoomCount);
+                // The count is fetched once now, then every 60 seconds while the page is shown
+                // and GetRoomCount keeps returning true.
+                if (!RoomTimerRunning)
+                {
+                    RoomTimerRunning = true;
+                    Device.StartTimer(TimeSpan.FromSeconds(60), RoomTimerTick);
+                }
             }
         }
 
@@ -667,6 +675,16 @@ namespace BrinoVik
                 mPatientService.GetCurrentTeachRoomDrCountAsync(UserAppVM.Instance.CurrentMedSession.RoomJid);
                 return true;
             }
+            return false;
+        }
+
+        private bool RoomTimerTick()
+        {
+            if (PageShown && GetRoomCount())
+            {
+                return true;
+            }
+            RoomTimerRunning = false;
             return false;
         }
     }

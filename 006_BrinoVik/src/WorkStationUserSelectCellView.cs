@@ -60,7 +60,6 @@ namespace BrinoVik
             };
             doctorDepartment.SetBinding(Label.TextProperty, "UserRole");
 
-            labelViewStackLayout.Children.Add(wk_UserName);
             labelViewStackLayout.Children.Add(doctorDepartment);
 
             var checkBoxViewStackLayout = new StackLayout()

@@ -27,28 +27,25 @@ namespace BrinoVik.Droid.AndroidPay
             var id = GetRequestId();
             var localTaskCompletionSource = new TaskCompletionSource<IDictionary<string, string>>(id);
 
-            // A request is stored only if none is pending; a second call while one is pending gets
-            // a task that is never completed.
             var oldValue = Interlocked.CompareExchange(ref _completionSource, localTaskCompletionSource, null);
 
-            System.Threading.Thread thread = new System.Threading.Thread(() => { RequestPay(orderInfo); });
+            System.Threading.Thread thread = new System.Threading.Thread(() => { RequestPay(orderInfo, localTaskCompletionSource); });
             thread.Start();
 
             return localTaskCompletionSource.Task;
         }
 
-        void RequestPay(string orderInfo)
+        void RequestPay(string orderInfo, TaskCompletionSource<IDictionary<string, string>> source)
         {
             // PayV2 blocks until the payment UI returns, which is why it runs on its own thread.
             PayTask aliPay = new PayTask(MainActivity.Instance);
 
             var result = aliPay.PayV2(orderInfo, true);
 
-            TaskCompletionSource<IDictionary<string, string>> old = Interlocked.Exchange(ref _completionSource, null);
-
-            // The pending source is taken and cleared before it is completed, so the next payment
-            // can register.
-            old.SetResult(result);
+            // Each payment completes its own source; the shared field is cleared only if it still
+            // holds this payment's source.
+            Interlocked.CompareExchange(ref _completionSource, null, source);
+            source.SetResult(result);
         }
 
         int GetRequestId()

@@ -28,7 +28,8 @@ namespace BrinoVik.Droid.AndroidPay
             var id = GetRequestId();
             var localTaskCompletionSource = new TaskCompletionSource<IDictionary<string, string>>(id);
 
-            var oldValue = Interlocked.CompareExchange(ref _completionSource, localTaskCompletionSource, null);
+            var oldValue = Interlocked.Exchange(ref _completionSource, localTaskCompletionSource);
+            oldValue?.TrySetResult(null);
 
             Thread thread = new Thread(() => { RequestPay(orderInfo); });
             thread.Start();

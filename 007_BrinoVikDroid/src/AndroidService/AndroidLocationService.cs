@@ -33,7 +33,11 @@ namespace BrinoVik.Droid.AndroidService
             var newTaskSource = new TaskCompletionSource<string>(requestID);
 
             // 防止已存在请求尚未处理完毕
-            Interlocked.CompareExchange(ref _completionSource, newTaskSource, null);
+            var pendingSource = Interlocked.CompareExchange(ref _completionSource, newTaskSource, null);
+            if (pendingSource != null)
+            {
+                return pendingSource.Task;
+            }
 
             //实例化定位服务，
             mClient = new LocationClient(Android.App.Application.Context);

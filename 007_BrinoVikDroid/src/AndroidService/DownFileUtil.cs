@@ -52,15 +52,17 @@ namespace BrinoVik.Droid.AndroidService
         /// </summary>
         public Task<string> DownLoadFile(string FileUrl, string SavePath, ContentPage contentPage)
         {
-            mContentPage = contentPage;
-
             // 创建一个根据请求ID区分的任务（避免多次请求时创建多个异步请求任务，从而导致结果异常）
             int requestID = GetRequestId();
             var newTaskSource = new TaskCompletionSource<string>(requestID);
 
             // 防止已存在请求尚未处理完毕
-            Interlocked.CompareExchange(ref _completionSource, newTaskSource, null);
+            if (Interlocked.CompareExchange(ref _completionSource, newTaskSource, null) != null)
+            {
+                return Task.FromResult("Error");
+            }
 
+            mContentPage = contentPage;
             mSavePath = SavePath;
             mFileUrl = FileUrl;
             Uri url = new Uri(mFileUrl);

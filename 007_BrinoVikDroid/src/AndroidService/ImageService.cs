@@ -30,9 +30,10 @@ namespace BrinoVik.Droid.AndroidService
             Task.Factory.StartNew(() =>
             {
                 string res = DownloadHelper.SaveImageToAlbum(ImagePath);
-                // ts is null if another call already took the source, and SetResult would then
-                // throw inside the background task.
-                var ts = Interlocked.Exchange(ref _completionSource, null);
+                // Each call completes its own source; the shared field is cleared only if it
+                // still holds this call's source.
+                Interlocked.CompareExchange(ref _completionSource, null, newTaskSource);
+                var ts = newTaskSource;
                 if (res != "")
                 {
                     ts.SetResult(true);

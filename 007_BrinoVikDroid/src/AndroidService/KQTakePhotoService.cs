@@ -32,8 +32,8 @@ namespace BrinoVik.Droid.AndroidService
             int requestID = GetRequestId();
             var newTaskSource = new TaskCompletionSource<string>(requestID);
 
-            // 防止已存在请求尚未处理完毕
-            Interlocked.CompareExchange(ref _completionSource, newTaskSource, null);
+            // 新请求取代尚未处理完毕的请求
+            Interlocked.Exchange(ref _completionSource, newTaskSource);
            
             UIHelper.OpenCamera(MainActivity.Instance, ImgPath, 100, "PhotoPath", this);
 

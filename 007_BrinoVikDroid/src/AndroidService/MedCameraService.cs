@@ -23,8 +23,8 @@ namespace BrinoVik.Droid.AndroidService
             int requestID = GetRequestId();
             var newTaskSource = new TaskCompletionSource<string>(requestID);
 
-            //防止已存在请求尚未处理完毕
-            Interlocked.CompareExchange(ref _completionSource, newTaskSource, null);
+            //新请求取代尚未处理完毕的请求
+            Interlocked.Exchange(ref _completionSource, newTaskSource);
 
             MedCameraHelper.Instance().TakeShortVideo(mContext, 60 * 1000, new MedCameraMessListenerCallBack());
 
@@ -37,9 +37,9 @@ namespace BrinoVik.Droid.AndroidService
         {
             public void OnReceiveCameraMessEvent(string p0, string p1)
             {
-                // No null check: a second message for the same request sets nothing and throws.
+                // A second message for the same request finds no source and is ignored.
                 var ts = Interlocked.Exchange(ref _completionSource, null);
-                ts.SetResult(p1);
+                ts?.SetResult(p1);
             }
         }
 

@@ -43,6 +43,7 @@ namespace BrinoVik.Droid.AndroidService
             try
             {
                 AccessNo = "";
+                PatientID = "";
                 listFld.Clear();
                 listVal.Clear();
                 string CheckUploadFileData = "";

@@ -65,7 +65,7 @@ namespace BrinoVik.Droid.AndroidService
                     }
                 }
             }
-            catch (Java.Lang.Exception ex)
+            catch (Exception ex)
             {
                 strAPCode = "";
             }

@@ -92,14 +92,15 @@ namespace BrinoVik.Droid.AndroidService
         }
 
         /// <summary>
-        /// The recorder field stays set after Release, so a later StartRecordAudio calls Reset on a
-        /// released recorder and its catch swallows the failure.
+        /// The recorder field is cleared after Release, so a later StartRecordAudio creates a new
+        /// recorder.
         /// </summary>
         public void ReleaseMediaRecorder()
         {
             if (recorder != null)
             {
                 recorder.Release();
+                recorder = null;
             }
         }
 

@@ -162,9 +162,9 @@ namespace BrinoVik.Droid.AndroidService
                         // arrive in a single reply.
                         if (fileSize > 1048576)
                         {
-                            // CreateNewFile throws if the target already exists, and that
-                            // exception is raised inside this callback.
-                            fs = new FileStream(mSavePath, FileMode.CreateNew, FileAccess.Write);
+                            // Create replaces a file already at the target, as the single-reply
+                            // path does.
+                            fs = new FileStream(mSavePath, FileMode.Create, FileAccess.Write);
                             length = fileSize;
                             postion = 0;
                             BigUpFile = fileStore;
@@ -390,9 +390,9 @@ namespace BrinoVik.Droid.AndroidService
                     // equals the local MD5.
                     if (newFileStore.BigFileHashCode == this.BigUpFile.MD5)
                     {
-                        // This assumes the name has a dot; LastIndexOf returns -1 otherwise and
-                        // Substring throws.
+                        // A name without a dot gets an empty suffix.
                         int index = this.BigUpFile.FileName.LastIndexOf(".");
+                        if (index < 0) index = this.BigUpFile.FileName.Length;
                         string SuffixName = this.BigUpFile.FileName.Substring(index);
                         string Name = this.BigUpFile.FileName.Substring(0, index);
 
@@ -536,6 +536,23 @@ namespace BrinoVik.Droid.AndroidService
                     App.ShowToast("发送失败");
                 }
             }
+            else
+            {
+                switch (filetype)
+                {
+                    case "PHOTO":
+                        break;
+                    case "VIDEO":
+                        App.DismissProgress();
+                        break;
+                    case "FILE":
+                        App.DismissProgress();
+                        break;
+                    case "SOUND":
+                        break;
+                }
+                App.ShowToast("发送失败");
+            }
         }
 
         private void client_UploadXmppBigFileCompleted(object sender, ObdaTra.IMService.UploadXmppBigFileCompletedEventArgs e)
@@ -587,6 +604,7 @@ namespace BrinoVik.Droid.AndroidService
                 {
                     ObdaTra.IMService.FileStore fileStore = e.Result;
                     int index = fileStore.FileName.LastIndexOf(".");
+                    if (index < 0) index = fileStore.FileName.Length;
                     string SuffixName = fileStore.FileName.Substring(index);
                     string Name = fileStore.FileName.Substring(0, index);
 

@@ -257,6 +257,16 @@ namespace BrinoVik.Droid.AndroidService
                         client.GetRemoteXmppBigFileHashCodeAsync(BigUpFile);
                     }
                 }
+                else
+                {
+                    PictureCameraVM.Instance.IsRuning = false;
+                    App.ShowToast("发送失败");
+                }
+            }
+            else
+            {
+                PictureCameraVM.Instance.IsRuning = false;
+                App.ShowToast("发送失败");
             }
 
 
@@ -287,6 +297,16 @@ namespace BrinoVik.Droid.AndroidService
                         client.LoopUploadXmppBigFileAsync(BigUpFile, buffer, length);
                     }
                 }
+                else
+                {
+                    PictureCameraVM.Instance.IsRuning = false;
+                    App.ShowToast("发送失败");
+                }
+            }
+            else
+            {
+                PictureCameraVM.Instance.IsRuning = false;
+                App.ShowToast("发送失败");
             }
         }
 

@@ -26,7 +26,7 @@ namespace BrinoVik.Droid
                 {
                     System.Console.WriteLine("点击打开通知");
                     //判断APP是否 运行在前台
-                    bool vA = isClsRunning("calnoDor.CalnoDor", "ManActivity", ctx);
+                    bool vA = isClsRunning("calnoDor.CalnoDor", "ManActivity", ctx) && MainActivity.Instance != null;
                     Intent mIntent;
                     if (!vA)
                     {
@@ -97,6 +97,10 @@ namespace BrinoVik.Droid
         {
             ActivityManager mActivityManager = (ActivityManager)ctx.GetSystemService(Context.ActivityService);
             var mRunningTask = mActivityManager.GetRunningTasks(1);
+            if (mRunningTask.Count == 0)
+            {
+                return false;
+            }
             ComponentName mTopActivity = mRunningTask[0].TopActivity;
             string mPkg = mTopActivity.PackageName;
             if (Pkg.Equals(mPkg))

@@ -31,9 +31,9 @@ namespace BrinoVik.Droid.MINETIA
             // The request id only becomes the task's AsyncState; nothing matches callbacks against
             // it.
             TaskCompletionSource<string> tcs = new TaskCompletionSource<string>(taskId);
-            // Stores the new source only if no request is pending; if one is, this task is never
-            // completed by a callback and its caller waits indefinitely.
-            Interlocked.CompareExchange(ref _completionSource, tcs, null);
+            // Stores the new source; a request still pending is dropped, so its caller does not
+            // receive this request's result.
+            Interlocked.Exchange(ref _completionSource, tcs);
 
             // The SDK reports back through OnCossReqCert on this object, which is why the class
             // implements the callback interfaces.
@@ -46,7 +46,7 @@ namespace BrinoVik.Droid.MINETIA
         {
             int taskId = GetRequestId();
             TaskCompletionSource<string> tcs = new TaskCompletionSource<string>(taskId);
-            Interlocked.CompareExchange(ref _completionSource, tcs, null);
+            Interlocked.Exchange(ref _completionSource, tcs);
 
             SignetCossApi.GetCossApiInstance(AppID, ServerUrl)
                 .CossQrReqCert(MainActivity.Instance, this);
@@ -57,7 +57,7 @@ namespace BrinoVik.Droid.MINETIA
         {
             int taskId = GetRequestId();
             TaskCompletionSource<string> tcs = new TaskCompletionSource<string>(taskId);
-            Interlocked.CompareExchange(ref _completionSource, tcs, null);
+            Interlocked.Exchange(ref _completionSource, tcs);
 
             SignetCossApi.GetCossApiInstance(AppID, ServerUrl)
                 .CossSign(MainActivity.Instance, MsspId, SignId, this);
@@ -69,7 +69,7 @@ namespace BrinoVik.Droid.MINETIA
         {
             int taskId = GetRequestId();
             TaskCompletionSource<string> tcs = new TaskCompletionSource<string>(taskId);
-            Interlocked.CompareExchange(ref _completionSource, tcs, null);
+            Interlocked.Exchange(ref _completionSource, tcs);
 
             SignetCossApi.GetCossApiInstance(AppID, ServerUrl)
                 .CossQrSign(MainActivity.Instance, MsspId, this);
@@ -80,7 +80,7 @@ namespace BrinoVik.Droid.MINETIA
         {
             int taskId = GetRequestId();
             TaskCompletionSource<string> tcs = new TaskCompletionSource<string>(taskId);
-            Interlocked.CompareExchange(ref _completionSource, tcs, null);
+            Interlocked.Exchange(ref _completionSource, tcs);
 
             SignetCossApi.GetCossApiInstance(AppID, ServerUrl)
                 .CossGetUserState(MainActivity.Instance, MsspId, this);

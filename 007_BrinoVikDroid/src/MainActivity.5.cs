@@ -655,7 +655,7 @@ namespace BrinoVik.Droid
                     MedSession newSss = new MedSession();
                     newSss.MedSessionJID = GroupJid;
                     newSss.RoomJid = RoomJid;
-                    newSss.MedSessionType = "groupchat";
+                    newSss.MedSessionType = MessageType.groupchat;
                     UserAppVM.Instance.CurrentMedSession = newSss;
                     UserAppVM.Instance.MedSessions.Add(newSss);
                 }

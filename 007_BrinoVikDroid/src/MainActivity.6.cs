@@ -233,7 +233,7 @@ namespace BrinoVik.Droid
                             string url = objResult["data"]["lastVersion"]["filepath"].ToString();
 
                             string introduce = objResult["data"]["lastVersion"]["introduce"].ToString();
-                            var c = version.CompareTo(nowverson);
+                            var c = System.Version.TryParse(version, out System.Version sv) && System.Version.TryParse(nowverson, out System.Version lv) ? sv.CompareTo(lv) : version.CompareTo(nowverson);
                             if (c > 0)
                             {
                                 introduce = introduce.Replace("\\n", "\n");

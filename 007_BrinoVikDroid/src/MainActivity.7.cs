@@ -595,6 +595,7 @@ namespace BrinoVik.Droid
             }
             else
             {//加入云屋视频会话
+                IsSendStartInterrogation = false;
                 YunWuService.YunWuService.StartYunWuApp(RoomId, RoomPwd, "", UserAppVM.Instance.NickName, true, Instance, true, true, RoomId, false, "", "");
             }
         }

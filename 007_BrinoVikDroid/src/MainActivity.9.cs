@@ -392,8 +392,10 @@ namespace BrinoVik.Droid
                                 }
                                 session.LateMsg = chatItem.FileName;
                                 break;
+                            default:
+                                UserAppVM.Instance.MedSessions.Remove(session);
+                                break;
                         }
-                        UserAppVM.Instance.MedSessions.Remove(session);
                         break;
                     // System messages show their raw body and use a fixed name and icon.
                     case "SYSMESSAGE":

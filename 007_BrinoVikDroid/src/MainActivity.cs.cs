@@ -446,7 +446,7 @@ namespace BrinoVik.Droid
             LoginJids.Clear();
             LansaRenEventArgs args = e as LansaRenEventArgs;
             mPassword = args.Args[1];
-            UserAppVM.Instance.MyAccount = args.Args[1];
+            UserAppVM.Instance.MyAccount = args.Args[0];
 
             // Clearing the code first means a value left over from an earlier attempt can't be
             // mistaken for a fresh one. A null after the wait is treated as failure.

@@ -20,7 +20,7 @@ namespace BrinoVik.Droid.MedTakePhoto
         {
             var id = GetRequestId();
             var source = new TaskCompletionSource<string>(id);
-            Interlocked.CompareExchange(ref _completionSource, source, null);
+            Interlocked.Exchange(ref _completionSource, source);
             var filename = DateTime.Now.ToString("yyyyMMddHHmmssfff");
             var savePath = PathTool.SavePath("Image");
             savePath = savePath +"/"+filename+ ".jpg";

@@ -470,6 +470,8 @@ namespace BrinoVik.Droid
                     {
                         // On this error path the helper is disconnected but not released, unlike
                         // the exit paths.
+                        Jtimer.Cancel();
+                        IsRefresh = false;
                         LansaRenAVHelper.Instance().DisConnect();
                         LansaRenAVHelper.Instance().StopVoice();
                         LansaRenAVHelper.Instance().StopVideo();
@@ -527,9 +529,10 @@ namespace BrinoVik.Droid
                 if (videodata.Count > 0)
                 {
                     //将第一个集合中的第一个显示在大屏幕中  
-                    MedGridVideoItem Minitempocket = (MedGridVideoItem)GridSubVideo.FindViewWithTag(videodata[0]);
+                    MedGridVideoItem Minitempocket = FindGridItem(videodata[0]);
                     MedVideoModel MainVideo = (MedVideoModel)Minitempocket.GetTag(Resource.String.TagKey);
                     SelectVideoVideo = MainVideo;
+                    LansaRenAVHelper.Instance().MShowVideo(MainVideo.VideoID);
                     int H = MainVideoLy.MHVideoheight;
                     int W = MainVideoLy.ShowVideowidth;
                     Minitempocket.RemoveAllViews();
@@ -560,7 +563,7 @@ namespace BrinoVik.Droid
             else
             {
                 // A video that is not the large one only loses its grid cell and its list entry.
-                MedGridVideoItem Minitempocket = (MedGridVideoItem)GridSubVideo.FindViewWithTag(Yideo);
+                MedGridVideoItem Minitempocket = FindGridItem(Yideo);
                 Minitempocket.RemoveAllViews();
                 GridSubVideo.RemoveView(Minitempocket);
                 videodata.Remove(Yideo);
@@ -623,6 +626,19 @@ namespace BrinoVik.Droid
             }
             return IsMedModel;
         } 
+
+        private MedGridVideoItem FindGridItem(MedVideoModel video)
+        {
+            for (int i = 0; i < GridSubVideo.ChildCount; i++)
+            {
+                View child = GridSubVideo.GetChildAt(i);
+                if (child is MedGridVideoItem && (MedVideoModel)child.GetTag(Resource.String.TagKey) == video)
+                {
+                    return (MedGridVideoItem)child;
+                }
+            }
+            return null;
+        }
 
         /// <summary>
         /// The Back key goes through the same confirmation as the exit button instead of closing

@@ -92,7 +92,7 @@ namespace BrinoVik.Droid.RSA
 
 
         /// <summary>
-        /// Uses the provider without loading a key, so whatever key it holds is the only one that
+        /// Encrypts with the key loaded from the XML key string, so only the matching private key
         /// can decrypt the result.
         /// </summary>
         public static string BarcodeRSAEncrypt(string data, string rsaKey)
@@ -106,6 +106,7 @@ namespace BrinoVik.Droid.RSA
                 //实例化RSA对象
 
                 RSACryptoServiceProvider Rsa = new RSACryptoServiceProvider();
+                Rsa.FromXmlString(rsaKey);
 
                 byte[] cipherbytes = Rsa.Encrypt(Encoding.UTF8.GetBytes(data), true);
                 StringBuilder sb = new StringBuilder();
@@ -123,8 +124,7 @@ namespace BrinoVik.Droid.RSA
         }
 
         /// <summary>
-        /// Decrypts with a provider that has no key loaded, so rsaKey is only checked for blank and
-        /// never used.
+        /// Decrypts with the key loaded from the XML key string, which must hold the private part.
         /// </summary>
         public static string BarcodeRSADecrypt(string data, string rsaKey)
         {
@@ -144,6 +144,7 @@ namespace BrinoVik.Droid.RSA
                     encryptedData[i] = (byte)v;
                 }
                 RSACryptoServiceProvider Rsa = new RSACryptoServiceProvider();
+                Rsa.FromXmlString(rsaKey);
 
                 byte[] cipherbytes = Rsa.Decrypt(encryptedData, true);
                 return Encoding.UTF8.GetString(cipherbytes.ToArray());

@@ -50,9 +50,8 @@ namespace BrinoVik.Droid.Renderers
         {
             base.OnSizeChanged(w, h, oldw, oldh);
 
-            // Bounds are only rebuilt when both width and height change. A change in one dimension
-            // keeps the old bounds.
-            if (w != oldw && h != oldh)
+            // Bounds are rebuilt when either width or height changes.
+            if (w != oldw || h != oldh)
             {
                 _bounds = new RectF(0, 0, w, h);
             }

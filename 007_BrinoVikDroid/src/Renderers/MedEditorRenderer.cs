@@ -79,7 +79,7 @@ namespace BrinoVik.Droid.Renderers
                 case MotionEventActions.Down:
                     // Only a tap on an already focused field forces the keyboard open here. A
                     // first tap goes through focus handling.
-                    if (Element !=null &&Control.IsFocused)
+                    if (Element !=null &&Control.IsFocused && Control.ShowSoftInputOnFocus)
                     {
                         var inputMethodManager = (InputMethodManager)MainActivity.Instance
                                                                                  .GetSystemService(Context
@@ -181,6 +181,7 @@ namespace BrinoVik.Droid.Renderers
                                     editor.TempList.RemoveAt(i);
                                     Control.SetSelection(everyIndex);
                                     e.Handled = true;
+                                    break;
                                 }
                             }
                             else

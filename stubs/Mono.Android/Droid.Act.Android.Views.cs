@@ -115,6 +115,7 @@ namespace Android.Views
 		public virtual TextAlignment TextAlignment { get; set; }
 		public int Width { get; protected set; }
 		public int Height { get; protected set; }
+		public int Top { get; protected set; }
 		public ViewGroup Parent { get; internal set; }
 		public virtual void SetPadding (int left, int top, int right, int bottom) { }
 

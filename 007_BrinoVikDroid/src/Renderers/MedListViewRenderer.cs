@@ -99,7 +99,9 @@ namespace BrinoVik.Droid.Renderers
         {
             if (Control != null)
             {
-                (Element as MedListView).ScrollPoint = new Xamarin.Forms.Point(Control.ScrollX,Control.ScrollY);
+                var first = Control.GetChildAt(0);
+                var scrollY = first == null ? 0 : Control.FirstVisiblePosition * first.Height - first.Top;
+                (Element as MedListView).ScrollPoint = new Xamarin.Forms.Point(Control.ScrollX, scrollY);
 
 
             }

@@ -94,6 +94,7 @@ namespace BrinoVik.Droid.Renderers
                     MessageHandler.PostDelayed(DownAction, 100);
 
                     break;
+                case MotionEventActions.Cancel:
                 case MotionEventActions.Up:
                     try
                     {

@@ -80,6 +80,12 @@ namespace BrinoVik.Droid
             Finish();
         }
 
+        public override void OnBackPressed()
+        {
+            ScanQRHelper.Instance.OnScanResult(null, null);
+            base.OnBackPressed();
+        }
+
         protected override void OnDestroy()
         {
             base.OnDestroy();

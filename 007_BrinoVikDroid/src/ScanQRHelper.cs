@@ -39,7 +39,8 @@ namespace BrinoVik.Droid
             var requestCode = GetRequestId();
 
             var pickImageTask = new TaskCompletionSource<string>(requestCode);
-            Interlocked.CompareExchange(ref _completionSource, pickImageTask, null);
+            var previousTask = Interlocked.Exchange(ref _completionSource, pickImageTask);
+            previousTask?.TrySetResult(null);
 
             if (ScanActivity.Instance == null)
             {

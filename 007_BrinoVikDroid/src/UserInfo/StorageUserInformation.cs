@@ -22,8 +22,8 @@ namespace BrinoVik.Droid.UserInfo
         MyService MyService = new MyService();
         MStorageContractClient service = new MStorageContractClient(MStorageContractClient.EndpointConfiguration.BasicHttpBinding_IMStorageContract);
         /// <summary>
-        /// Static, so it is shared by every instance; it is never reset, so after the first Set,
-        /// later WaitOne calls return at once and may read an old RsaKey.
+        /// Static, so it is shared by every instance; it is reset before each key request in
+        /// GetNameAndPass.
         /// </summary>
         public static ManualResetEvent allDone = new ManualResetEvent(false);
         public string RsaKey = "";
@@ -87,6 +87,7 @@ namespace BrinoVik.Droid.UserInfo
             if (model.Count != 0)
             {
                 App.SetImServicePath(service);
+                allDone.Reset();
                 service.GetRSAStringAsync(model[0].UserName + "@" + PathHelper.OPenFireName());
                 // Blocks the calling thread until the async key reply arrives; if no reply ever
                 // comes, it blocks forever.

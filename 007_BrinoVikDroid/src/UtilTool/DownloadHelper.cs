@@ -120,8 +120,9 @@ namespace BrinoVik.Droid.UtilTool
                 if (HttpURLConnection.ResponseCode == 200)
                 {
                     Stream urlData = HttpURLConnection.InputStream;
+                    byte[] data = readStream(urlData);
                     Java.IO.FileOutputStream fos = new Java.IO.FileOutputStream(file);
-                    fos.Write(readStream(urlData));
+                    fos.Write(data);
                     fos.Close();
                     return file.AbsolutePath;
                 }

@@ -51,7 +51,6 @@ namespace ObdaTra.IMService {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime AddedOn
         {
             get;
@@ -77,7 +76,6 @@ namespace ObdaTra.IMService {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime UpdateOn
         {
             get;

@@ -442,13 +442,15 @@ namespace ObdaTra.IMService {
 namespace ObdaTra.IMService {
     
     
-#if false // Stale 11-operation copy of IMStorageContract (tempuri.org actions, no EndSaveLastGroupMsgLogID); IMStorageContract.cs holds the contract.
+#if false // Stale 11-operation copy of IMStorageContract (tempuri.org actions); IMStorageContract.cs holds the contract.
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="IMService.IMStorageContract")]
     public interface IMStorageContract {
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IMStorageContract/SaveLastGroupMsgLogID", ReplyAction="http://tempuri.org/IMStorageContract/SaveLastGroupMsgLogIDResponse")]
         System.IAsyncResult BeginSaveLastGroupMsgLogID(string ownerJid, string groupJid, int nLastLogID, System.AsyncCallback callback, object asyncState);
+        
+        bool EndSaveLastGroupMsgLogID(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IMStorageContract/ReadLastGroupMsgLogID", ReplyAction="http://tempuri.org/IMStorageContract/ReadLastGroupMsgLogIDResponse")]
         System.IAsyncResult BeginReadLastGroupMsgLogID(string ownerJid, string groupJid, System.AsyncCallback callback, object asyncState);

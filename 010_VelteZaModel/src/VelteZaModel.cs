@@ -210,7 +210,7 @@ namespace VelteZa.Model
         {
             if (File.Exists(sFullFileName))
             {
-                using (System.IO.Stream fileStream = File.Open(sFullFileName, System.IO.FileMode.Open))
+                using (System.IO.Stream fileStream = File.Open(sFullFileName, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))
                 {
                     if (fileStream == null)
                     {
@@ -229,7 +229,7 @@ namespace VelteZa.Model
                         Content = buffer;
                     }
                     m_bCompressed = bCompress;
-                    int nEnd = sFullFileName.LastIndexOf("/");
+                    int nEnd = Math.Max(sFullFileName.LastIndexOf("/"), sFullFileName.LastIndexOf("\\"));
                     string sFileName = sFullFileName.Substring(nEnd + 1, sFullFileName.Length - nEnd - 1);
                     FileName = sFileName;
                     fileStream.Close();
@@ -261,7 +261,7 @@ namespace VelteZa.Model
         {
             if (File.Exists(sFullFileName))
             {
-                using (System.IO.Stream fileStream = File.Open(sFullFileName, System.IO.FileMode.Open))
+                using (System.IO.Stream fileStream = File.Open(sFullFileName, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))
                 {
                     if (fileStream == null)
                     {
@@ -270,7 +270,7 @@ namespace VelteZa.Model
                     fileStream.Position = 0;
                     m_hashCode = GetMD5String(fileStream);
                     m_nFileSize = fileStream.Length;
-                    int nEnd = sFullFileName.LastIndexOf("/");
+                    int nEnd = Math.Max(sFullFileName.LastIndexOf("/"), sFullFileName.LastIndexOf("\\"));
                     string sFileName = sFullFileName.Substring(nEnd + 1, sFullFileName.Length - nEnd - 1);
                     FileName = sFileName;
                     fileStream.Close();
@@ -291,7 +291,7 @@ namespace VelteZa.Model
         /// <returns></returns>
         public static long GetFileSize(string sFullFileName)
         {
-            using (System.IO.Stream fileStream = File.Open(sFullFileName, System.IO.FileMode.Open))
+            using (System.IO.Stream fileStream = File.Open(sFullFileName, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))
             {
                 if (fileStream == null)
                 {

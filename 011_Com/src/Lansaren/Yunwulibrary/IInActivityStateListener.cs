@@ -69,7 +69,7 @@ namespace Com.Lansaren.Yunwulibrary {
 		static Delegate GetOnScanQRCode_Ljava_lang_String_Ljava_lang_String_ZHandler ()
 		{
 			if (cb_OnScanQRCode_Ljava_lang_String_Ljava_lang_String_Z == null)
-				cb_OnScanQRCode_Ljava_lang_String_Ljava_lang_String_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLIZ_V) n_OnScanQRCode_Ljava_lang_String_Ljava_lang_String_Z);
+				cb_OnScanQRCode_Ljava_lang_String_Ljava_lang_String_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLZ_V) n_OnScanQRCode_Ljava_lang_String_Ljava_lang_String_Z);
 			return cb_OnScanQRCode_Ljava_lang_String_Ljava_lang_String_Z;
 		}
 

@@ -235,12 +235,18 @@ namespace Tests
             Assert.True(jobs.Pump(() => jobs.Shown is ChangePersonalInformationPage && jobs.Toasts.LastOrDefault() == "绑定成功！"));
         }
 
-        /// <summary>Taps the page's 获取验证码 and answers the code then texted to the phone.</summary>
+        /// <summary>
+        /// Taps the page's 获取验证码 twice in quick succession and answers the one code then texted
+        /// to the phone.
+        /// </summary>
         string SendCode(Page page, string phone)
         {
             int sent = Texts(phone);
-            jobs.Tap(page, "获取验证码");
+            Button send = jobs.Find<Button>(page, b => b.Text == "获取验证码");
+            jobs.Tap(send);
+            ((IButtonController)send).SendClicked();
             Assert.True(jobs.Pump(() => Texts(phone) > sent), "no code texted to " + phone);
+            Assert.False(jobs.Pump(() => Texts(phone) > sent + 1, 1), "two codes texted to " + phone);
             return Web.SmsCodeSent(jobs.Store, phone);
         }
 

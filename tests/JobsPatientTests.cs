@@ -65,6 +65,12 @@ namespace Tests
                 Assert.Equal(sent.Content, File.ReadAllBytes(Path.Combine(check.SaveFileDirectory, sent.FileName)));
             Assert.Contains(UserAppVM.Instance.MyPatientChecks, p => p.Guid == exam.Guid && p.ReceiveState == "1");
 
+            // The workstation sends the same examination again: it is taken into its one row.
+            int received = jobs.Toasts.Count(t => t == "数据接收完成！");
+            station.Send(exam);
+            Assert.True(jobs.Pump(() => jobs.Toasts.Count(t => t == "数据接收完成！") > received));
+            Assert.Single(UserAppVM.Instance.MyPatientChecks, p => p.Guid == exam.Guid);
+
             // The workstation closes its service: the phone lets go of the link and of its Wi-Fi.
             station.Dispose();
             Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "工作站服务已关闭！" && Android.Net.Wifi.WifiManager.Joined == null));

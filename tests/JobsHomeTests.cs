@@ -112,6 +112,15 @@ namespace Tests
             Assert.Equal(new[] { "个人空间", "信息", "我的" }, Tabs(main));
             Assert.Equal("个人空间", main.TopTitle.LblTitle.Text);
             AssertSigned(WebOf(main.MySpace).Uri, Portal + "PersonalSpace/R18?");
+
+            // A region whose first module is 我的: another tab opens as well.
+            jobs.Register("doctorj18b", Password);
+            Web.JoinOrg(jobs.Store, "doctorj18b@localhost", "ORG18B", "R18B");
+            Web.SetRegionModules(jobs.Store, "R18B", "My", "Chat");
+            main = jobs.LogIn("doctorj18b", Password);
+            Assert.True(jobs.Pump(() => Tabs(main).Length > 0), "no tabs");
+            jobs.Tab(main, "信息");
+            Assert.Equal("信息", main.TopTitle.LblTitle.Text);
         }
 
         [ProsodyFact]

@@ -75,6 +75,13 @@ namespace Tests
             station.Dispose();
             Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "工作站服务已关闭！" && Android.Net.Wifi.WifiManager.Joined == null));
             Assert.False(MedSocket.Instance.IsConnect);
+
+            // Its service back, the phone pairs again; a link lost later is taken up again.
+            using var again = new Station();
+            Pair(cases, again);
+            int toasts = jobs.Toasts.Length;
+            again.Drop();
+            Assert.True(jobs.Pump(() => jobs.Toasts.Skip(toasts).Contains("已连接工作站！") && MedSocket.Instance.IsConnect), "not reconnected");
         }
 
         [ProsodyFact]

@@ -8,7 +8,7 @@
 // (GetCurrentPatientExamination) gets the same. When the phone answers
 // StartSendPatientExamination {Guid}, every file follows as StartSendFile {FileName, FileType},
 // its bytes and SendFileEnd, then SendPatientExaminationEnd {Guid}. ClientExit closes the phone's
-// link; closing the workstation sends ServerExit.
+// link; closing the workstation sends ServerExit, a lost link (Drop) nothing.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -202,6 +202,9 @@ namespace WorkStation
 
         static int ReadInt(byte[] buffer, int offset) =>
             (buffer[offset] << 24) | (buffer[offset + 1] << 16) | (buffer[offset + 2] << 8) | buffer[offset + 3];
+
+        /// <summary>The link to the phone is lost, untold; the workstation listens on.</summary>
+        public void Drop() => phone?.Close();
 
         /// <summary>The workstation's service closes: the phone is told (ServerExit).</summary>
         public void Dispose()

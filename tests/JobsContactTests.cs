@@ -216,6 +216,8 @@ namespace Tests
             MedFriend friend = null;
             Assert.True(jobs.Pump(() => (friend = Friend(list, "D", peer.Jid)) != null), "no friend under D");
 
+            // A long press on the group's letter row picks no friend.
+            jobs.LongPress(list, ((IEnumerable)list.ItemsSource).Cast<MedFriendGroupModel>().Single(g => g.ShortName == "D"));
             jobs.LongPress(list, friend);
             jobs.Answer(true);
 

@@ -195,6 +195,29 @@ namespace Tests
             jobs.Tap(jobs.Find<Button>(page, b => b.Text == "发送"));
             Assert.True(jobs.Pump(() => host.Messages.Any(m => m.From?.Bare == room && m.Body == "MESSAGE_Good morning")));
             AssertDiscussionLists(page, host, group.Jid, "Good morning", "Welcome");
+
+            // A video the host sends to the discussion plays, tapped, in the video library's player.
+            string video = "http://127.0.0.1:8080/IMService/Files/58/ward58.mp4";
+            var said = jobs.Service.SaveGroupMsgLogBackModel(host.Jid, group.Jid, "VIDEO_{\"name\":\"ward58\",\"url\":\"" + video + "\",\"SuffixName\":\".mp4\"}");
+            host.Xmpp.SendMessage(room, said.MsgBody, agsXMPP.protocol.client.MessageType.groupchat, Newtonsoft.Json.JsonConvert.SerializeObject(said));
+            var talk = jobs.Find<MedListView>(page);
+            ViewCell cell = null;
+            Assert.True(jobs.Pump(() => (cell = talk.TemplatedItems.OfType<ViewCell>().LastOrDefault(c => c.BindingContext is agsXMPP.LansaRen.MedChatItem { ChatType: "VIDEO" })) != null), "no video listed");
+            var android = (AndroidHost.Host)Android.App.Instrumentation.Host;
+            Android.App.Activity player = null;
+            Action<Android.App.Activity> resumed = a => player = a;
+            android.ActivityResumed += resumed;
+            try
+            {
+                jobs.Tap(jobs.Find<Button>(cell.View, b => b.Text == "ward58.mp4"));
+                Assert.True(jobs.Pump(() => player is Com.Lansaren.Yunwulibrary.NetVideoPlayActivity));
+            }
+            finally
+            {
+                android.ActivityResumed -= resumed;
+            }
+            Assert.Equal(video, player.Intent.GetStringExtra("VideoPath"));
+            player.Finish();
         }
 
         /// <summary>The page's discussion lists the message sent, once, and the peer's answer under

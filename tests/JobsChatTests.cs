@@ -141,6 +141,12 @@ namespace Tests
             JObject file = jobs.Command(peer, "FILE_");
             Assert.Equal(("report30", ".pdf"), ((string)file["name"], (string)file["SuffixName"]));
             Assert.Equal(report, Fetch((string)file["url"]));
+            // A file whose name has no dot goes with an empty suffix.
+            File.WriteAllBytes(Device("Download", "notes30"), report);
+            jobs.Tap(chat, "文件");
+            Assert.True(jobs.Pump(() => peer.Messages.Count(m => m.Body?.StartsWith("FILE_") == true) == 2));
+            JObject notes = JObject.Parse(peer.Messages.Last(m => m.Body?.StartsWith("FILE_") == true).Body.Substring("FILE_".Length));
+            Assert.Equal(("notes30", ""), ((string)notes["name"], (string)notes["SuffixName"]));
 
             jobs.Tap(jobs.Find<Image>(chat, i => (i.Source as FileImageSource)?.File == "input_voice.png"));
             MedRecordVoiceView recorder = jobs.Find<MedRecordVoiceView>(chat);
@@ -168,6 +174,7 @@ namespace Tests
             Assert.Equal(File.ReadAllBytes(video), Fetch((string)clip["url"]));
             File.Delete(picture);
             File.Delete(download);
+            File.Delete(Device("Download", "notes30"));
             File.Delete(video);
         }
 

@@ -150,6 +150,11 @@ namespace Tests
 
             jobs.Tap(jobs.Find<Image>(chat, i => (i.Source as FileImageSource)?.File == "input_voice.png"));
             MedRecordVoiceView recorder = jobs.Find<MedRecordVoiceView>(chat);
+            // A touch the system takes back at once (a parent view claims it) records nothing.
+            jobs.Touch(recorder, MotionEventActions.Down);
+            jobs.Touch(recorder, MotionEventActions.Cancel);
+            jobs.Pump(() => false, 1.5);
+            jobs.Find<Label>(chat, l => l.Text == "按住录音");
             jobs.Touch(recorder, MotionEventActions.Down);
             jobs.Pump(() => false, 2.5);
             jobs.Touch(recorder, MotionEventActions.Up);

@@ -179,6 +179,29 @@ namespace Tests
             Assert.True(jobs.Pump(() => Host.OtherApps.Any(i => i.Action == Android.Content.Intent.ActionCall && i.Data?.ToString() == "tel:13800000064")));
         }
 
+        /// <summary>A page's tongue photo, taken with the camera library, goes back to the page; also
+        /// after an earlier page's camera was left without a photo.</summary>
+        [ProsodyFact]
+        public void BridgeTonguePhotoGoesBackToThePage()
+        {
+            MainPage main = Home();
+            jobs.Tab(main, "医疗");
+            jobs.Bridge(WebOf(Open(main, Portal + "Tongue?id=1", "舌象")), "TongueTakePhotoBackBase64", new { Width = 320, Quality = 80 });
+            JavaCall left = null, take = null;
+            Assert.True(jobs.Pump(() => (left = JavaCall.Made.LastOrDefault(c => c.Name == "StartTakePhoto")) != null));
+            Back();
+
+            OpenUrl page = Open(main, Portal + "Tongue?id=2", "舌象");
+            jobs.Bridge(WebOf(page), "TongueTakePhotoBackBase64", new { Width = 320, Quality = 80 });
+            Assert.True(jobs.Pump(() => (take = JavaCall.Made.LastOrDefault(c => c.Name == "StartTakePhoto")) != left));
+            string photo = (string)take.Arguments[1], picture = jobs.Picture("tongue.jpg", 640, 480);
+            System.IO.File.Move(picture, photo, true);
+            ((Com.Lansaren.Yunwulibrary.IInTakePhotoListener)JavaCall.Made.Last(c => c.Name == "SetTakePhotoListener").Arguments[0]).TakePhotoResult("", photo);
+
+            Assert.True(jobs.Pump(() => jobs.WebView(WebOf(page)).Scripts.Any(s => s.Contains("PhotoCallBack('"))));
+            System.IO.File.Delete(photo);
+        }
+
         [ProsodyFact]
         public void J64ScannedPortalCodeOpensItsPageWithTheCodesFields()
         {

@@ -1,4 +1,4 @@
-// Head piece of CloudroomVideoMeeting (its _members table is in SelriliaVideoMeeting.2.cs): class reference, peer overrides, constructor.
+// Head piece of CloudroomVideoMeeting (its _members table is in CloudroomVideoMeeting.UpdateSvrMixerContentToWatchVideos.cs): class reference, peer overrides, constructor.
 using System;
 using Android.Runtime;
 using Java.Interop;

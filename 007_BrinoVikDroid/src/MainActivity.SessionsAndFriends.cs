@@ -1060,7 +1060,7 @@ namespace BrinoVik.Droid
             });
         }
 
-        // Older copy of the subscribed client_DeleteUser_DeletedCompleted (MainActivity.2.cs): left out.
+        // Older copy of the subscribed client_DeleteUser_DeletedCompleted (MainActivity.ServiceReplies.cs): left out.
 #if false
         //删除好友回调
         private void client_DeleteUserCompleted(object sender, DeleteUserCompletedEventArgs e)

@@ -11,7 +11,7 @@ import os, re, shutil, subprocess, sys
 FRAMEWORK = "/usr/share/android-framework-res/framework-res.apk"
 KINDS = {"anim": "Animation", "array": "Array", "attr": "Attribute", "bool": "Boolean",
          "dimen": "Dimension", "integer": "Integer"}
-SKIP = {"xml"}  # Resource.Xml is written out in src/Resource.3.Designer.cs
+SKIP = {"xml"}  # Resource.Xml is written out in src/Resource.Xml.Designer.cs
 
 here = os.path.dirname(os.path.abspath(__file__))
 work, out = sys.argv[1], sys.argv[2]

@@ -191,11 +191,9 @@ namespace BrinoVik.Droid
         /// <param name="RemoteGuideMeetingApplyUser">申请者</param>
         private void StartAppRemoteGuideCSLScheduling(string RemoteGuideMeetingApplyUser, int MedicWorkDailyID, string CSLSchedulingApplyUserJid)
         {
-            var CSLSchedulingApplyUserName = RemoteGuideMeetingApplyUser;
-
             Android.App.AlertDialog.Builder builder = new Android.App.AlertDialog.Builder(this);
             builder.SetTitle(LanguageResource.GetKeyValues("AlertDialogTitleRequestConsultation"));
-            builder.SetMessage(CSLSchedulingApplyUserName + LanguageResource.GetKeyValues("AlertDialogRequestConsultation"));
+            builder.SetMessage(RemoteGuideMeetingApplyUser + LanguageResource.GetKeyValues("AlertDialogRequestConsultation"));
             // The dialog is not cancelable and has only one button, so the only way to close it is
             // to go to the scheduling tab.
             builder.SetCancelable(false);

@@ -43,8 +43,7 @@ namespace BrinoVik.Droid
             }
             else
             {
-                VcardInformation result = await MyService.GetVcardByJidTSByDeletedTag(BrinoVik.ViewModel.UserAppVM.Instance.MyJid, "");
-                vcardInformation = result;
+                vcardInformation = await MyService.GetVcardByJidTSByDeletedTag(BrinoVik.ViewModel.UserAppVM.Instance.MyJid, "");
                 if (vcardInformation != null)
                 {
                     BrinoVik.ViewModel.UserAppVM.Instance.NickName = vcardInformation.NickName;
@@ -680,8 +679,7 @@ namespace BrinoVik.Droid
             {
                 // The lookup uses the JID without "conference."; the room JID is kept as given in
                 // RoomJid.
-                MedSession resultSession = await UserAppVM.Instance.StartP2pSessionBackModel(from.Replace("conference.", ""), true);
-                session = resultSession;
+                session = await UserAppVM.Instance.StartP2pSessionBackModel(from.Replace("conference.", ""), true);
                 if (session != null)
                 {
                     session.RoomJid = from;
@@ -714,8 +712,7 @@ namespace BrinoVik.Droid
                         }
                         else
                         {
-                            VcardInformation resultFirend = await MyService.GetVcardByJidTS(from, "");
-                            VcardInformation FriendVcard = resultFirend;
+                            VcardInformation FriendVcard = await MyService.GetVcardByJidTS(from, "");
                             if (FriendVcard != null)
                             {
                                 if (FriendVcard.NickName != null)

@@ -86,8 +86,7 @@ namespace BrinoVik.Droid
                             // would skip nothing extra here, but every branch keeps the same
                             // pattern so that a skipped duplicate can leave the loop iteration
                             // early.
-                            var kind = chatitem.ChatType;
-                            switch (kind)
+                            switch (chatitem.ChatType)
                             {
 
                                 case "MESSAGE":
@@ -130,8 +129,7 @@ namespace BrinoVik.Droid
                                                 // so its name and photo come from its vCard. This
                                                 // awaits a network call inside the loop, so one slow
                                                 // vCard delays every later history item.
-                                                var vCard = await UserAppVM.Instance.GetVcardInfo(m.From.Resource);
-                                                var  card = vCard;
+                                                var card = await UserAppVM.Instance.GetVcardInfo(m.From.Resource);
                                                 if (card != null)
                                                 {
                                                     chatitem.MessageFromUser = card.NickName;
@@ -345,8 +343,7 @@ namespace BrinoVik.Droid
                                             }
                                             else
                                             {
-                                                var vCard = await UserAppVM.Instance.GetVcardInfo(m.From.Resource);
-                                                var card = vCard;
+                                                var card = await UserAppVM.Instance.GetVcardInfo(m.From.Resource);
                                                 if (card != null)
                                                 {
                                                     chatitem.MessageFromUser = card.NickName;
@@ -451,8 +448,7 @@ namespace BrinoVik.Droid
                         {
                             #region 历史消息多种类型，可继续添加处理方法
 
-                            var kind = chatitem.ChatType;
-                            switch (kind)
+                            switch (chatitem.ChatType)
                             {
 
                                 case "MESSAGE":

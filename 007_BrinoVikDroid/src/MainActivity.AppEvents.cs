@@ -32,7 +32,7 @@ namespace BrinoVik.Droid
     {
         private void App_CheckXmppConnectEvent(object sender, EventArgs e)
         {
-            System.Net.Sockets.Socket lSocket = (((agsXMPP.Net.ClientSocket)((agsXMPP.XmppConnection)agsXMPP.LansaRen.WorkSpace.Instance.Con).ClientSocket))._socket;
+            System.Net.Sockets.Socket lSocket = ((agsXMPP.Net.ClientSocket)agsXMPP.LansaRen.WorkSpace.Instance.Con.ClientSocket)._socket;
             if (lSocket != null)
             {
                 if (lSocket.Connected == false)

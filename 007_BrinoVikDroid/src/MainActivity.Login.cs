@@ -790,7 +790,7 @@ namespace BrinoVik.Droid
                 // Any failure in opening the chat is reported to the server log instead of being
                 // shown to the user.
                 App.SetImServicePath(client);
-                client.WriteLogAsync(UserAppVM.Instance.MyJid, "AndroidApp点击通知异常:" + e.Message + ((Exception)e).Source + e.ToString());
+                client.WriteLogAsync(UserAppVM.Instance.MyJid, "AndroidApp点击通知异常:" + e.Message + e.Source + e.ToString());
             }
         }
 

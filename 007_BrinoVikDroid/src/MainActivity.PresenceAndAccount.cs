@@ -87,7 +87,7 @@ namespace BrinoVik.Droid
                         IsWorkStation = true;
                         if (p.Presence.Status != null && p.Presence.Status.Contains("VCARD_CHANGED"))
                         {
-                            WorkSpace.Instance.GetFriendVcard((Jid)p.Presence.From.Bare);
+                            WorkSpace.Instance.GetFriendVcard(p.Presence.From.Bare);
                         }
                         friend = UserAppVM.Instance.GetWorkStation(jid);
                     }

@@ -273,7 +273,7 @@ namespace BrinoVik.Droid
                     Device.BeginInvokeOnMainThread(() =>
                     {
                         Window.SetStatusBarColor(Resources.GetColor(Resource.Color.MedGreenStatusBar));
-                        Window.DecorView.SystemUiVisibility = (StatusBarVisibility)StatusBarVisibility.Visible;
+                        Window.DecorView.SystemUiVisibility = StatusBarVisibility.Visible;
                     });
                 }
             }

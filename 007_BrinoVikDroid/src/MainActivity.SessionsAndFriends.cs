@@ -888,14 +888,14 @@ namespace BrinoVik.Droid
                 var model = session.GetLastMessage();
                 // The group's last message body must be JSON with GroupPicUrl, which identifies
                 // the group, and PicUrl, which is the server avatar.
-                JObject token = JObject.Parse((string)model.MessageBody);
+                JObject token = JObject.Parse(model.MessageBody);
                 string groupPicUrl = (string)token.GetValue("GroupPicUrl");
                 string picUrl = (string)token.GetValue("PicUrl");
 
                 bool groupexist = false;
                 bool picexist = false;
 
-                foreach (var item1 in UserAppVM.Instance.LocalCatalogUserGroups)
+                foreach (var userGroup in UserAppVM.Instance.LocalCatalogUserGroups)
                 {
                     try
                     {
@@ -905,25 +905,23 @@ namespace BrinoVik.Droid
                             picexist = true;
                             break;
                         }
-                        var str = item1 as M_IMCatalogUserGroups;
-                        if (str.GroupPicUrl == groupPicUrl && picUrl != "")
+                        if (userGroup.GroupPicUrl == groupPicUrl && picUrl != "")
                         {
                             picexist = true;
                             // The stored group and the session are only written when the server
                             // avatar actually changed. This avoids repeated database writes for
                             // the same picture.
-                            if (str.ServerGroupPicUrl != picUrl)
+                            if (userGroup.ServerGroupPicUrl != picUrl)
                             {
-                                str.ServerGroupPicUrl = picUrl;
+                                userGroup.ServerGroupPicUrl = picUrl;
                                 session.ServerPhotoUrl = picUrl;
-                                App.GroupCatalogHelper.UpdateTableData(str);
+                                App.GroupCatalogHelper.UpdateTableData(userGroup);
                                 //同时更新群聊组session头像
-                                var session1 = session as MedSession;
-                                session1.ServerPhotoUrl = str.ServerGroupPicUrl;
-                                session1.LocalPhotoUrl = str.GroupPicUrl;
+                                session.ServerPhotoUrl = userGroup.ServerGroupPicUrl;
+                                session.LocalPhotoUrl = userGroup.GroupPicUrl;
                                 // The session row is saved with the new photo paths so they are
                                 // still there after a restart.
-                                App.DBHelper.UpdateTableData(session1.GetLansaRenSession());
+                                App.DBHelper.UpdateTableData(session.GetLansaRenSession());
                                 break;
                             }
                         }

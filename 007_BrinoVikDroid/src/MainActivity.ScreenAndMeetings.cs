@@ -958,12 +958,12 @@ namespace BrinoVik.Droid
                     });
                 }
             }
-            else if (requestCode == 233)
+            else if (requestCode == Com.Lansaren.Medpictureselector.PhotoPicker.RequestCode)
             {
                 IList<string> selecteds = null;
                 if (resultCode == Result.Ok && data != null)
                 {
-                    selecteds = data.GetStringArrayListExtra("SELECTED_PHOTOS");
+                    selecteds = data.GetStringArrayListExtra(Com.Lansaren.Medpictureselector.PhotoPicker.KeySelectedPhotos);
                 }
 
                 if (PhotoService.Instance != null)

@@ -70,7 +70,7 @@ namespace BrinoVik.Droid
             if ((int)Build.VERSION.SdkInt >= 21)
             {
                 Window.AddFlags(WindowManagerFlags.DrawsSystemBarBackgrounds);
-                Window.SetStatusBarColor(Resources.GetColor(2131165630));
+                Window.SetStatusBarColor(Resources.GetColor(Resource.Color.blue));
             }
             SetPage(PatientCaseDiscussionPage.Instance);
             Thread thread = new Thread(() =>

@@ -123,7 +123,7 @@ namespace BrinoVik.Droid.AndroidService
                     else
                     {
                         Android.Net.Uri packageURI = Android.Net.Uri.Parse("package:" + MainActivity.Instance.PackageName);
-                        Intent intent = new Intent("android.settings.MANAGE_UNKNOWN_APP_SOURCES", packageURI);
+                        Intent intent = new Intent(Android.Provider.Settings.ActionManageUnknownAppSources, packageURI);
                         MainActivity.Instance.StartActivityForResult(intent, 13);
                     }
                 }
@@ -133,7 +133,7 @@ namespace BrinoVik.Droid.AndroidService
                 }
                 else
                 {
-                    Intent intent = new Intent("android.intent.action.VIEW");
+                    Intent intent = new Intent(Intent.ActionView);
                     string fileType = "application/vnd.android.package-archive";
                     var uri = Android.Net.Uri.Parse("file:///" + saveAllPath);
                     intent.SetDataAndType(uri, fileType);

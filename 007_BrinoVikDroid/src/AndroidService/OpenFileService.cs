@@ -37,7 +37,7 @@ namespace BrinoVik.Droid.AndroidService
                 Java.IO.File file = new Java.IO.File(FilePath);//创建file对象
                 string end = getMIMEType(fileName);//获取文件的类型
                 Android.Net.Uri uri = FileProvider.GetUriForFile(mContext, "com.medcare.fileprovider", file);//创建Uri对象
-                Intent intent = new Intent("android.intent.action.VIEW");//创建跳转Intent对象
+                Intent intent = new Intent(Intent.ActionView);//创建跳转Intent对象
                 intent.SetDataAndType(uri, end);//设置跳转数据合类型
                 intent.SetFlags(ActivityFlags.NewTask | ActivityFlags.ClearWhenTaskReset | ActivityFlags.GrantReadUriPermission);//跳转新的界面任务
                 Xamarin.Forms.Forms.Context.StartActivity(intent);//根据条件跳转

@@ -79,7 +79,7 @@ namespace BrinoVik.Droid.AndroidService
                     //其余机型
                     Intent intent = new Intent();
                     intent.SetFlags(ActivityFlags.NewTask);
-                    intent.SetAction("android.settings.APPLICATION_DETAILS_SETTINGS");
+                    intent.SetAction(Android.Provider.Settings.ActionApplicationDetailsSettings);
                     intent.SetData(Android.Net.Uri.FromParts("package", Context.PackageName, null));
                     Context.StartActivity(intent);
                 }

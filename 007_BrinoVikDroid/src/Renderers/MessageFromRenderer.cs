@@ -27,7 +27,7 @@ namespace BrinoVik.Droid.Renderers
             base.OnElementChanged(e);
             if (this.Control == null)
             {
-                LayoutInflater layoutInflater = (LayoutInflater)FForms.Context.GetSystemService("layout_inflater");
+                LayoutInflater layoutInflater = (LayoutInflater)FForms.Context.GetSystemService(Context.LayoutInflaterService);
                 LinearLayout layout; layout = (LinearLayout)layoutInflater.
                         Inflate(Resource.Layout.MedLeftChat, null, false);
                 layout.FindViewById<TextView>(Resource.Id.MedLeftChaTextView).Text = this.Element.Text;

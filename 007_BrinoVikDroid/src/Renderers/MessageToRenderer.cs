@@ -22,7 +22,7 @@ namespace BrinoVik.Droid.Renderers
             base.OnElementChanged(e);
             if (this.Control == null)
             {
-                LayoutInflater layoutInflater = (LayoutInflater)FForms.Context.GetSystemService("layout_inflater");
+                LayoutInflater layoutInflater = (LayoutInflater)FForms.Context.GetSystemService(Context.LayoutInflaterService);
                 LinearLayout layout; layout = (LinearLayout)layoutInflater.
                         Inflate(Resource.Layout.MedRightChat, null, false);
  

@@ -9,7 +9,7 @@ namespace BrinoVik.Droid.UtilTool
             DeleteDir(context.CacheDir);
             DeleteDir(context.GetExternalFilesDir(Android.OS.Environment.DirectoryMovies));
             DeleteDir(context.GetExternalFilesDir(Android.OS.Environment.DirectoryPictures));
-            if (Android.OS.Environment.ExternalStorageState.Equals("mounted"))
+            if (Android.OS.Environment.ExternalStorageState.Equals(Android.OS.Environment.MediaMounted))
             {
                 DeleteDir(context.ExternalCacheDir);
             }

@@ -467,8 +467,8 @@ namespace BrinoVik.Droid
             string AuthorizeCode = await MyService.CreateRandomAuthorizeCode(WorkSpace.Instance.LoginUser.ToLower());
             if (AuthorizeCode != null)
             {
-                string UserName = AuthorizeCode + " " + DesHelper.Des.ToDESEncrypt(NewPassword, WorkSpace.Instance.LoginUser.ToLower());
-                WorkSpace.Instance.Con.ChangePassword(UserName);
+                string NewPass = AuthorizeCode + " " + DesHelper.Des.ToDESEncrypt(NewPassword, WorkSpace.Instance.LoginUser.ToLower());
+                WorkSpace.Instance.Con.ChangePassword(NewPass);
             }
             else
             {

@@ -865,11 +865,11 @@ namespace BrinoVik.Droid
                                 {
                                     // The dialog is built on YunWuMeetingActivity, so this scan
                                     // only works while that meeting activity exists.
-                                    AlertDialog.Builder SignOutBuilder = new AlertDialog.Builder(YunWuMeetingActivity.Instance);
-                                    SignOutBuilder.SetTitle("提醒");
-                                    SignOutBuilder.SetMessage(ShowMessB.ToString());
-                                    SignOutBuilder.SetCancelable(false);
-                                    SignOutBuilder.SetPositiveButton("确定", delegate
+                                    AlertDialog.Builder ScreenCastBuilder = new AlertDialog.Builder(YunWuMeetingActivity.Instance);
+                                    ScreenCastBuilder.SetTitle("提醒");
+                                    ScreenCastBuilder.SetMessage(ShowMessB.ToString());
+                                    ScreenCastBuilder.SetCancelable(false);
+                                    ScreenCastBuilder.SetPositiveButton("确定", delegate
                                     {
 
                                         StringBuilder stringBuilder = new StringBuilder();
@@ -897,11 +897,11 @@ namespace BrinoVik.Droid
 
                                         WorkSpace.Instance.SendMessage(WorkStationJid, stringBuilder.ToString(), MessageType.chat, "");
                                     });
-                                    SignOutBuilder.SetNegativeButton("取消", delegate
+                                    ScreenCastBuilder.SetNegativeButton("取消", delegate
                                     {
 
                                     });
-                                    SignOutBuilder.Show();
+                                    ScreenCastBuilder.Show();
                                 });
                             }
                         }

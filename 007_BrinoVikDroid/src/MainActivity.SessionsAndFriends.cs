@@ -746,10 +746,10 @@ namespace BrinoVik.Droid
 
         private void App_LeaveRoomEvent(object sender, EventArgs e)
         {
-            LansaRenEventArgs currentVM = e as LansaRenEventArgs;
+            LansaRenEventArgs args = e as LansaRenEventArgs;
             // Args[0] and Args[1] are passed to LeaveRoom in that order, so the event must be
             // raised with both arguments set.
-            agsXMPP.LansaRen.WorkSpace.Instance.LeaveRoom(currentVM.Args[0], currentVM.Args[1]);
+            agsXMPP.LansaRen.WorkSpace.Instance.LeaveRoom(args.Args[0], args.Args[1]);
         }
 
         private async void Instance_MedSessionMsgChangeEvent(object sender, EventArgs e)

@@ -1597,7 +1597,7 @@ namespace BrinoVik
             {
                 if (APPIM != null)
                 {
-                    string Endpoint = APPIM.Endpoint.Address.Uri.AbsoluteUri.ToString();
+                    string Endpoint = APPIM.Endpoint.Address.Uri.AbsoluteUri;
                     // The comparison uses AbsoluteUri, which normalizes the stored address, so a
                     // configured string that differs only in form (such as a missing trailing
                     // slash) is treated as changed and reassigned each time.
@@ -1634,7 +1634,7 @@ namespace BrinoVik
             {
                 if (PatientService != null)
                 {
-                    string endpoint = PatientService.Endpoint.Address.Uri.AbsoluteUri.ToString();
+                    string endpoint = PatientService.Endpoint.Address.Uri.AbsoluteUri;
                     if (!endpoint.Equals(PathHelper.PatientServicePath()))
                     {
                         endpoint = PathHelper.PatientServicePath();

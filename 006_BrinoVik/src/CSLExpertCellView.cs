@@ -65,7 +65,7 @@ namespace BrinoVik
             // 名字
             Label LblLable = new Label()
             {
-                FontSize = (double)App.NormarTextSize,
+                FontSize = App.NormarTextSize,
                 TextColor = Color.FromHex(App.NormarTextColor),
                 VerticalOptions = LayoutOptions.CenterAndExpand,
             };

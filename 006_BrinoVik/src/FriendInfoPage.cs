@@ -45,7 +45,7 @@ namespace BrinoVik
                 if (e.Result != null)
                 {
                     MedSession session = new MedSession();
-                    IMP2PSession p2pSession = e.Result as IMP2PSession;
+                    IMP2PSession p2pSession = e.Result;
                     // The server may return the pair in either order. After this swap MasterJID
                     // always holds the other party, which the session fields below rely on to name
                     // the chat after the contact rather than the current user.

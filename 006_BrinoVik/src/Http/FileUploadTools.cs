@@ -152,7 +152,7 @@ namespace BrinoVik.Http
                                 JObject jObject = JObject.Parse(ResponData);
                                 if (bool.Parse(jObject.GetValue("success").ToString()))
                                 {
-                                    double progress = (double)SendIndex / (double)SubSize;
+                                    double progress = (double)SendIndex / SubSize;
                                     MessagingCenter.Send<FileUploadTools, double>(this, "Progress", progress);
                                     FileId = jObject.GetValue("data").ToString();
                                     // The success flag is overwritten on every chunk, so only the
@@ -467,7 +467,7 @@ namespace BrinoVik.Http
                                     // The offset advances only on an HTTP success, so the progress
                                     // value below equals 1 only when every byte has been accepted.
                                     streamPos += SendDataLength;
-                                    double progress = (double)streamPos / (double)FileLength;
+                                    double progress = (double)streamPos / FileLength;
                                     MessagingCenter.Send<FileUploadTools, double>(this, "Progress", progress);
                                     string ResponData = await response.Content.ReadAsStringAsync();
                                     JObject jObject = JObject.Parse(ResponData);

@@ -1567,8 +1567,8 @@ namespace BrinoVik
                 System.ServiceModel.Channels.TextMessageEncodingBindingElement textBindingElement = new System.ServiceModel.Channels.TextMessageEncodingBindingElement();
                 result.Elements.Add(textBindingElement);
                 System.ServiceModel.Channels.HttpTransportBindingElement httpBindingElement = new System.ServiceModel.Channels.HttpTransportBindingElement();
-                httpBindingElement.MaxBufferSize = 2147483647;
-                httpBindingElement.MaxReceivedMessageSize = 2147483647;
+                httpBindingElement.MaxBufferSize = int.MaxValue;
+                httpBindingElement.MaxReceivedMessageSize = int.MaxValue;
                 result.Elements.Add(httpBindingElement);
                 return result;
             }
@@ -1578,8 +1578,8 @@ namespace BrinoVik
                 System.ServiceModel.Channels.TextMessageEncodingBindingElement textBindingElement = new System.ServiceModel.Channels.TextMessageEncodingBindingElement();
                 result.Elements.Add(textBindingElement);
                 System.ServiceModel.Channels.HttpsTransportBindingElement httpsBindingElement = new System.ServiceModel.Channels.HttpsTransportBindingElement();
-                httpsBindingElement.MaxBufferSize = 2147483647;
-                httpsBindingElement.MaxReceivedMessageSize = 2147483647;
+                httpsBindingElement.MaxBufferSize = int.MaxValue;
+                httpsBindingElement.MaxReceivedMessageSize = int.MaxValue;
                 result.Elements.Add(httpsBindingElement);
                 return result;
             }

@@ -1185,7 +1185,7 @@ namespace BrinoVik
             string url = AppResource.LogPath;
             Dictionary<string, string> param = new Dictionary<string, string>();
             param["appMsg"] = message;
-            string ret = await Httphelper.PostWebRequest(url, param, Encoding.UTF8);
+            await Httphelper.PostWebRequest(url, param, Encoding.UTF8);
         }
 
         /// <summary>

@@ -117,8 +117,7 @@ namespace BrinoVik
 				Padding = new Thickness(App.ScreenWidth * 0.109, 0.0, App.ScreenWidth * 0.109, 0.0),
 				VerticalOptions = LayoutOptions.Center
 			};
-			StackLayout stackLayout2 = stackLayout;
-			stackLayout2.Spacing = 0.0;
+			stackLayout.Spacing = 0.0;
 			loginnameLayout.Orientation = StackOrientation.Horizontal;
 			loginnameLayout.HorizontalOptions = LayoutOptions.CenterAndExpand;
 			loginnameLayout.Spacing = App.ScreenWidth * 0.022;
@@ -188,10 +187,9 @@ namespace BrinoVik
 				Margin = new Thickness(0.0, App.ScreenHeight * 0.036, 0.0, 0.0),
 				FontSize = App.MaxTextSize
 			};
-			Button button2 = button;
-			button2.SetBinding(Button.CommandProperty, "LoginCommand");
-			button2.CommandParameter = "VelteZaApp";
-			button2.SetBinding(VisualElement.IsEnabledProperty, "LoginIsEnabled");
+			button.SetBinding(Button.CommandProperty, "LoginCommand");
+			button.CommandParameter = "VelteZaApp";
+			button.SetBinding(VisualElement.IsEnabledProperty, "LoginIsEnabled");
 			HorizontalLine child4 = new HorizontalLine
 			{
 				BackgroundColor = Color.FromHex(MyColor.bgColor),
@@ -282,15 +280,15 @@ namespace BrinoVik
 			stackLayout4.Children.Add(UnderLine_Sms);
 			stackLayout4.Children.Add(btnSms);
 			loginSMSLayout.Children.Add(stackLayout4);
-			stackLayout2.Children.Add(child3);
-			stackLayout2.Children.Add(loginnameLayout);
-			stackLayout2.Children.Add(LoginPhoneLayout);
-			stackLayout2.Children.Add(child4);
-			stackLayout2.Children.Add(loginPassLayout);
-			stackLayout2.Children.Add(loginSMSLayout);
-			stackLayout2.Children.Add(horizontalLine);
-			stackLayout2.Children.Add(button2);
-			stackLayout2.VerticalOptions = LayoutOptions.Start;
+			stackLayout.Children.Add(child3);
+			stackLayout.Children.Add(loginnameLayout);
+			stackLayout.Children.Add(LoginPhoneLayout);
+			stackLayout.Children.Add(child4);
+			stackLayout.Children.Add(loginPassLayout);
+			stackLayout.Children.Add(loginSMSLayout);
+			stackLayout.Children.Add(horizontalLine);
+			stackLayout.Children.Add(button);
+			stackLayout.VerticalOptions = LayoutOptions.Start;
 			Button button3 = new Button
 			{
 				Text = "注册用户",
@@ -298,9 +296,8 @@ namespace BrinoVik
 				FontSize = App.MinTextSize,
 				BackgroundColor = Color.Transparent
 			};
-			Button button4 = button3;
-			button4.SetBinding(Button.CommandProperty, "RegisterCommand");
-			button4.HorizontalOptions = LayoutOptions.CenterAndExpand;
+			button3.SetBinding(Button.CommandProperty, "RegisterCommand");
+			button3.HorizontalOptions = LayoutOptions.CenterAndExpand;
 			Button button5 = new Button
 			{
 				Text = "忘记密码",
@@ -308,12 +305,11 @@ namespace BrinoVik
 				FontSize = App.MinTextSize,
 				BackgroundColor = Color.Transparent
 			};
-			Button button6 = button5;
-			button6.HorizontalOptions = LayoutOptions.StartAndExpand;
+			button5.HorizontalOptions = LayoutOptions.StartAndExpand;
 			// The second assignment overwrites the first, so CenterAndExpand is the value in
 			// effect.
-			button6.HorizontalOptions = LayoutOptions.CenterAndExpand;
-			button6.SetBinding(Button.CommandProperty, "FindPasswordCommand");
+			button5.HorizontalOptions = LayoutOptions.CenterAndExpand;
+			button5.SetBinding(Button.CommandProperty, "FindPasswordCommand");
 			Btn_LoginType.Text = "用验证码登录";
 			Btn_LoginType.TextColor = Color.FromHex("0084ED");
 			Btn_LoginType.FontSize = App.MinTextSize;
@@ -325,11 +321,11 @@ namespace BrinoVik
 			layoutRegister.Orientation = StackOrientation.Horizontal;
 			layoutRegister.Padding = new Thickness(App.ScreenWidth * 0.109, App.ScreenHeight * 0.024, App.ScreenWidth * 0.109, 0.0);
 			layoutRegister.VerticalOptions = LayoutOptions.EndAndExpand;
-			layoutRegister.Children.Add(button6);
-			layoutRegister.Children.Add(button4);
+			layoutRegister.Children.Add(button5);
+			layoutRegister.Children.Add(button3);
 			// Added after the login button, so the mode switch sits under it inside the main
 			// column rather than in layoutRegister.
-			stackLayout2.Children.Add(Btn_LoginType);
+			stackLayout.Children.Add(Btn_LoginType);
 			PrivacyLayout.Orientation = StackOrientation.Horizontal;
 			PrivacyLayout.Padding = new Thickness(App.ScreenWidth * 0.109, 0.0, App.ScreenWidth * 0.109, 0.0);
 			PrivacyLayout.Margin = new Thickness(0.0, App.ScreenHeight * 0.036, 0.0, 0.0);
@@ -389,7 +385,7 @@ namespace BrinoVik
 			stackLayout5.Spacing = 0.0;
 			stackLayout5.BackgroundColor = Color.White;
 			stackLayout5.Padding = new Thickness(0.0, 0.0, 0.0, App.ScreenHeight * 0.021);
-			stackLayout5.Children.Add(stackLayout2);
+			stackLayout5.Children.Add(stackLayout);
 			stackLayout5.Children.Add(PrivacyLayout);
 			stackLayout5.Children.Add(layoutRegister);
 			MainRelative.BackgroundColor = Color.White;

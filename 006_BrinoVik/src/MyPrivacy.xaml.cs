@@ -64,7 +64,6 @@ namespace BrinoVik
 			BtnLayout.Children.Add(SureBtn);
 
 			// 验证码
-			StackLayout sl = ss1;
 			Label lab = new Label
 			{
 				HorizontalOptions = LayoutOptions.Start,
@@ -95,9 +94,9 @@ namespace BrinoVik
 			Sms.VerticalOptions = LayoutOptions.FillAndExpand;
 			Sms.BorderColor = Color.White;
 
-			sl.Children.Add(lab);
-			sl.Children.Add(Sms);
-			sl.Children.Add(btnSms);
+			ss1.Children.Add(lab);
+			ss1.Children.Add(Sms);
+			ss1.Children.Add(btnSms);
 
 			HorizontalLine spline = new HorizontalLine { BackgroundColor = Color.FromHex(MyColor.bgColor), HorizontalOptions = LayoutOptions.FillAndExpand, HeightRequest = 1 };
 
@@ -112,7 +111,7 @@ namespace BrinoVik
 			StackLayout nickLayout = new StackLayout { Margin = new Thickness(0, App.ScreenHeight * 0.012, 0, 0), Spacing=0, Padding = new Thickness(App.ScreenWidth * 0.04, 0, 0, 0) ,BackgroundColor= Color.White};
 			nickLayout.Children.Add(sl1);
 			nickLayout.Children.Add(spline);
-			nickLayout.Children.Add(sl);
+			nickLayout.Children.Add(ss1);
 
 			backGState.Children.Add(ptt);
 			backGState.Children.Add(nickLayout);

@@ -112,12 +112,12 @@ namespace BrinoVik
 			// Binds to "IsRuning" as spelled; the binding fails silently if the view model
 			// property is named differently.
 			act.SetBinding(ActivityIndicator.IsRunningProperty, "IsRuning");
-			StackLayout stackLayout = new StackLayout
+			StackLayout loginFormLayout = new StackLayout
 			{
 				Padding = new Thickness(App.ScreenWidth * 0.109, 0.0, App.ScreenWidth * 0.109, 0.0),
 				VerticalOptions = LayoutOptions.Center
 			};
-			stackLayout.Spacing = 0.0;
+			loginFormLayout.Spacing = 0.0;
 			loginnameLayout.Orientation = StackOrientation.Horizontal;
 			loginnameLayout.HorizontalOptions = LayoutOptions.CenterAndExpand;
 			loginnameLayout.Spacing = App.ScreenWidth * 0.022;
@@ -128,16 +128,16 @@ namespace BrinoVik
 			loginPassLayout.Spacing = App.ScreenWidth * 0.022;
 			loginPassLayout.HeightRequest = App.ScreenHeight * 0.109737;
 			loginPassLayout.Padding = new Thickness(0.0, 0.0, 0.0, 0.0);
-			StackLayout stackLayout3 = new StackLayout();
-			stackLayout3.Orientation = StackOrientation.Horizontal;
-			stackLayout3.VerticalOptions = LayoutOptions.EndAndExpand;
-			stackLayout3.Spacing = App.ScreenWidth * 0.022;
-			Image child = new Image
+			StackLayout passwordRowLayout = new StackLayout();
+			passwordRowLayout.Orientation = StackOrientation.Horizontal;
+			passwordRowLayout.VerticalOptions = LayoutOptions.EndAndExpand;
+			passwordRowLayout.Spacing = App.ScreenWidth * 0.022;
+			Image userIcon = new Image
 			{
 				Source = "login_user.png",
 				Aspect = Aspect.AspectFit
 			};
-			Image child2 = new Image
+			Image passwordIcon = new Image
 			{
 				Source = "login_password.png",
 				Aspect = Aspect.AspectFit
@@ -150,20 +150,20 @@ namespace BrinoVik
 			user.HorizontalOptions = LayoutOptions.FillAndExpand;
 			user.Placeholder = "用户名";
 			user.PlaceholderColor = Color.FromHex("B2B2B2");
-			loginnameLayout.Children.Add(child);
+			loginnameLayout.Children.Add(userIcon);
 			loginnameLayout.Children.Add(user);
-			Image child3 = new Image
+			Image logo = new Image
 			{
 				Source = ImageSource.FromFile("login_logo.png"),
 				Aspect = Aspect.AspectFit
 			};
 			if (Device.RuntimePlatform == "iOS")
 			{
-				child3.Margin = new Thickness(0.0, App.ScreenHeight * 0.082 + App.StatusBarHeight, 0.0, 0.0);
+				logo.Margin = new Thickness(0.0, App.ScreenHeight * 0.082 + App.StatusBarHeight, 0.0, 0.0);
 			}
 			else
 			{
-				child3.Margin = new Thickness(0.0, App.ScreenHeight * 0.082, 0.0, 0.0);
+				logo.Margin = new Thickness(0.0, App.ScreenHeight * 0.082, 0.0, 0.0);
 			}
 
 			pass.SetBinding(Entry.TextProperty, "LoginPassword");
@@ -174,10 +174,10 @@ namespace BrinoVik
 			pass.FontSize = App.NormarTextSize;
 			pass.Placeholder = "密码";
 			pass.PlaceholderColor = Color.FromHex("B2B2B2");
-			stackLayout3.Children.Add(child2);
-			stackLayout3.Children.Add(pass);
-			loginPassLayout.Children.Add(stackLayout3);
-			Button button = new Button
+			passwordRowLayout.Children.Add(passwordIcon);
+			passwordRowLayout.Children.Add(pass);
+			loginPassLayout.Children.Add(passwordRowLayout);
+			Button btnLogin = new Button
 			{
 				Text = "登录",
 				TextColor = Color.FromHex("FFFFFF"),
@@ -187,10 +187,10 @@ namespace BrinoVik
 				Margin = new Thickness(0.0, App.ScreenHeight * 0.036, 0.0, 0.0),
 				FontSize = App.MaxTextSize
 			};
-			button.SetBinding(Button.CommandProperty, "LoginCommand");
-			button.CommandParameter = "VelteZaApp";
-			button.SetBinding(VisualElement.IsEnabledProperty, "LoginIsEnabled");
-			HorizontalLine child4 = new HorizontalLine
+			btnLogin.SetBinding(Button.CommandProperty, "LoginCommand");
+			btnLogin.CommandParameter = "VelteZaApp";
+			btnLogin.SetBinding(VisualElement.IsEnabledProperty, "LoginIsEnabled");
+			HorizontalLine nameLine = new HorizontalLine
 			{
 				BackgroundColor = Color.FromHex(MyColor.bgColor),
 				HorizontalOptions = LayoutOptions.FillAndExpand,
@@ -216,16 +216,16 @@ namespace BrinoVik
 			loginSMSLayout.Padding = new Thickness(0.0, 0.0, 0.0, 0.0);
 			loginSMSLayout.Spacing = App.ScreenWidth * 0.022;
 			loginSMSLayout.IsVisible = false;
-			StackLayout stackLayout4 = new StackLayout();
-			stackLayout4.Orientation = StackOrientation.Horizontal;
-			stackLayout4.VerticalOptions = LayoutOptions.EndAndExpand;
-			stackLayout4.Spacing = App.ScreenWidth * 0.022;
-			Image child5 = new Image
+			StackLayout smsRowLayout = new StackLayout();
+			smsRowLayout.Orientation = StackOrientation.Horizontal;
+			smsRowLayout.VerticalOptions = LayoutOptions.EndAndExpand;
+			smsRowLayout.Spacing = App.ScreenWidth * 0.022;
+			Image phoneIcon = new Image
 			{
 				Source = "login_iphone.png",
 				Aspect = Aspect.AspectFit
 			};
-			Image child6 = new Image
+			Image smsIcon = new Image
 			{
 				Source = "login_sms.png",
 				Aspect = Aspect.AspectFit
@@ -242,7 +242,7 @@ namespace BrinoVik
 			UnderLine_Iphone.HorizontalOptions = LayoutOptions.FillAndExpand;
 			UnderLine_Iphone.Placeholder = "手机号";
 			UnderLine_Iphone.PlaceholderColor = Color.FromHex("B2B2B2");
-			LoginPhoneLayout.Children.Add(child5);
+			LoginPhoneLayout.Children.Add(phoneIcon);
 			LoginPhoneLayout.Children.Add(UnderLine_Iphone);
 			UnderLine_Sms.SetBinding(Entry.TextProperty, "LoginPassword");
 			// Narrower than the other entries (0.46 vs 0.781 of screen width) to leave room for
@@ -257,7 +257,7 @@ namespace BrinoVik
 			if (Device.RuntimePlatform == "iOS")
 			{
 				UnderLine_Sms.VerticalOptions = LayoutOptions.EndAndExpand;
-				child6.VerticalOptions = LayoutOptions.EndAndExpand;
+				smsIcon.VerticalOptions = LayoutOptions.EndAndExpand;
 				loginSMSLayout.Margin = new Thickness(0.0, 0.0, 0.0, 5.0);
 				// On iOS these replace the earlier margins with a 5-unit bottom margin, so any
 				// change to the top margins set above must be repeated here.
@@ -276,40 +276,40 @@ namespace BrinoVik
 			btnSms.SetBinding(Button.TextProperty, "SMSCodeText");
 			btnSms.VerticalOptions = LayoutOptions.CenterAndExpand;
 			btnSms.HorizontalOptions = LayoutOptions.End;
-			stackLayout4.Children.Add(child6);
-			stackLayout4.Children.Add(UnderLine_Sms);
-			stackLayout4.Children.Add(btnSms);
-			loginSMSLayout.Children.Add(stackLayout4);
-			stackLayout.Children.Add(child3);
-			stackLayout.Children.Add(loginnameLayout);
-			stackLayout.Children.Add(LoginPhoneLayout);
-			stackLayout.Children.Add(child4);
-			stackLayout.Children.Add(loginPassLayout);
-			stackLayout.Children.Add(loginSMSLayout);
-			stackLayout.Children.Add(horizontalLine);
-			stackLayout.Children.Add(button);
-			stackLayout.VerticalOptions = LayoutOptions.Start;
-			Button button3 = new Button
+			smsRowLayout.Children.Add(smsIcon);
+			smsRowLayout.Children.Add(UnderLine_Sms);
+			smsRowLayout.Children.Add(btnSms);
+			loginSMSLayout.Children.Add(smsRowLayout);
+			loginFormLayout.Children.Add(logo);
+			loginFormLayout.Children.Add(loginnameLayout);
+			loginFormLayout.Children.Add(LoginPhoneLayout);
+			loginFormLayout.Children.Add(nameLine);
+			loginFormLayout.Children.Add(loginPassLayout);
+			loginFormLayout.Children.Add(loginSMSLayout);
+			loginFormLayout.Children.Add(horizontalLine);
+			loginFormLayout.Children.Add(btnLogin);
+			loginFormLayout.VerticalOptions = LayoutOptions.Start;
+			Button btnRegister = new Button
 			{
 				Text = "注册用户",
 				TextColor = Color.FromHex("0084ED"),
 				FontSize = App.MinTextSize,
 				BackgroundColor = Color.Transparent
 			};
-			button3.SetBinding(Button.CommandProperty, "RegisterCommand");
-			button3.HorizontalOptions = LayoutOptions.CenterAndExpand;
-			Button button5 = new Button
+			btnRegister.SetBinding(Button.CommandProperty, "RegisterCommand");
+			btnRegister.HorizontalOptions = LayoutOptions.CenterAndExpand;
+			Button btnForgetPassword = new Button
 			{
 				Text = "忘记密码",
 				TextColor = Color.FromHex("0084ED"),
 				FontSize = App.MinTextSize,
 				BackgroundColor = Color.Transparent
 			};
-			button5.HorizontalOptions = LayoutOptions.StartAndExpand;
+			btnForgetPassword.HorizontalOptions = LayoutOptions.StartAndExpand;
 			// The second assignment overwrites the first, so CenterAndExpand is the value in
 			// effect.
-			button5.HorizontalOptions = LayoutOptions.CenterAndExpand;
-			button5.SetBinding(Button.CommandProperty, "FindPasswordCommand");
+			btnForgetPassword.HorizontalOptions = LayoutOptions.CenterAndExpand;
+			btnForgetPassword.SetBinding(Button.CommandProperty, "FindPasswordCommand");
 			Btn_LoginType.Text = "用验证码登录";
 			Btn_LoginType.TextColor = Color.FromHex("0084ED");
 			Btn_LoginType.FontSize = App.MinTextSize;
@@ -321,11 +321,11 @@ namespace BrinoVik
 			layoutRegister.Orientation = StackOrientation.Horizontal;
 			layoutRegister.Padding = new Thickness(App.ScreenWidth * 0.109, App.ScreenHeight * 0.024, App.ScreenWidth * 0.109, 0.0);
 			layoutRegister.VerticalOptions = LayoutOptions.EndAndExpand;
-			layoutRegister.Children.Add(button5);
-			layoutRegister.Children.Add(button3);
+			layoutRegister.Children.Add(btnForgetPassword);
+			layoutRegister.Children.Add(btnRegister);
 			// Added after the login button, so the mode switch sits under it inside the main
 			// column rather than in layoutRegister.
-			stackLayout.Children.Add(Btn_LoginType);
+			loginFormLayout.Children.Add(Btn_LoginType);
 			PrivacyLayout.Orientation = StackOrientation.Horizontal;
 			PrivacyLayout.Padding = new Thickness(App.ScreenWidth * 0.109, 0.0, App.ScreenWidth * 0.109, 0.0);
 			PrivacyLayout.Margin = new Thickness(0.0, App.ScreenHeight * 0.036, 0.0, 0.0);
@@ -380,18 +380,18 @@ namespace BrinoVik
 			}
 			PrivacyLayout.Children.Add(AgreePrivacyCheckbox);
 			PrivacyLayout.Children.Add(medCarePrivacyLabel);
-			StackLayout stackLayout5 = new StackLayout();
-			stackLayout5.Orientation = StackOrientation.Vertical;
-			stackLayout5.Spacing = 0.0;
-			stackLayout5.BackgroundColor = Color.White;
-			stackLayout5.Padding = new Thickness(0.0, 0.0, 0.0, App.ScreenHeight * 0.021);
-			stackLayout5.Children.Add(stackLayout);
-			stackLayout5.Children.Add(PrivacyLayout);
-			stackLayout5.Children.Add(layoutRegister);
+			StackLayout pageLayout = new StackLayout();
+			pageLayout.Orientation = StackOrientation.Vertical;
+			pageLayout.Spacing = 0.0;
+			pageLayout.BackgroundColor = Color.White;
+			pageLayout.Padding = new Thickness(0.0, 0.0, 0.0, App.ScreenHeight * 0.021);
+			pageLayout.Children.Add(loginFormLayout);
+			pageLayout.Children.Add(PrivacyLayout);
+			pageLayout.Children.Add(layoutRegister);
 			MainRelative.BackgroundColor = Color.White;
 			// Height is screen height minus the navigation bar so the register row, laid out with
 			// EndAndExpand, lands at the visible bottom.
-			MainRelative.Children.Add(stackLayout5, Constraint.RelativeToParent((RelativeLayout parent) => (0.0)), Constraint.RelativeToParent((RelativeLayout parent) => (0.0)), Constraint.RelativeToParent((RelativeLayout parent) => App.ScreenWidth), Constraint.RelativeToParent((RelativeLayout parent) => App.ScreenHeight - App.NavigationBarHeight));
+			MainRelative.Children.Add(pageLayout, Constraint.RelativeToParent((RelativeLayout parent) => (0.0)), Constraint.RelativeToParent((RelativeLayout parent) => (0.0)), Constraint.RelativeToParent((RelativeLayout parent) => App.ScreenWidth), Constraint.RelativeToParent((RelativeLayout parent) => App.ScreenHeight - App.NavigationBarHeight));
 			// Centres a square one eighth of the screen width: x = W/2 − W/16. Example: W = 400
 			// gives a 50×50 box at x = 175. y uses the width-based offset too, so the box stays
 			// square.

@@ -1022,10 +1022,10 @@ namespace BrinoVik
                 }
                 // The update server is restored here for the intranet, and the entry after it for
                 // the internet; GetLanLocalAddressPath does not restore either.
-                LocalHost LHAguPDATE = LHList.Find(p => p.Name == ServerPathEm.MEDLINK_ANYMEDUPDATE_SERVER.ToString());
-                if (LHAguPDATE != null)
+                LocalHost LLHUPDATE = LHList.Find(p => p.Name == ServerPathEm.MEDLINK_ANYMEDUPDATE_SERVER.ToString());
+                if (LLHUPDATE != null)
                 {
-                    AppPath.LOCAL_MEDLINK_ANYMEDUPDATE_SERVER = new PathModeL(LHAguPDATE.Name, LHAguPDATE.IP, LHAguPDATE.Port, LHAguPDATE.Protocol);
+                    AppPath.LOCAL_MEDLINK_ANYMEDUPDATE_SERVER = new PathModeL(LLHUPDATE.Name, LLHUPDATE.IP, LLHUPDATE.Port, LLHUPDATE.Protocol);
                 }
                 LocalHost LHUpadte = LHList.Find(p => p.Name == ServerPathEm.MEDLINK_ANYMEDUPDATE_SERVER_DOMAIN.ToString());
                 if (LHUpadte != null)

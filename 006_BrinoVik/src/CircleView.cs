@@ -312,13 +312,13 @@ namespace BrinoVik
             NoDataStackLayout.IsVisible = false;
             NoDataStackLayout.VerticalOptions = LayoutOptions.FillAndExpand;
 
-            StackLayout sACLT = new StackLayout();
-            sACLT.Orientation = StackOrientation.Vertical;
+            StackLayout NoDataTopStack = new StackLayout();
+            NoDataTopStack.Orientation = StackOrientation.Vertical;
             // Same height as the list header, so the hint lines up with where the list would
             // start.
-            sACLT.HeightRequest = App.ScreenHeight / ListTopHeightRatio;
-            sACLT.WidthRequest = App.ScreenWidth;
-            sACLT.BackgroundColor = Color.FromHex(MyColor.bgColor);
+            NoDataTopStack.HeightRequest = App.ScreenHeight / ListTopHeightRatio;
+            NoDataTopStack.WidthRequest = App.ScreenWidth;
+            NoDataTopStack.BackgroundColor = Color.FromHex(MyColor.bgColor);
 
 
             Xamarin.Forms.Image ImageNoHistoryMsg = new Xamarin.Forms.Image();
@@ -338,7 +338,7 @@ namespace BrinoVik
 
 
 
-            NoDataStackLayout.Children.Add(sACLT);
+            NoDataStackLayout.Children.Add(NoDataTopStack);
             NoDataStackLayout.Children.Add(ImageNoHistoryMsg);
             NoDataStackLayout.Children.Add(lableNotice);
             #endregion

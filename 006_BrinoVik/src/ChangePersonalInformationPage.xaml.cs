@@ -91,7 +91,7 @@ namespace BrinoVik
                 HeightRequest = App.ScreenHeight * App.EditHeight
             };
      
-            Label Sex = new Label()
+            Label Email = new Label()
             {
                 HorizontalOptions = LayoutOptions.Start,
                 VerticalOptions = LayoutOptions.CenterAndExpand,
@@ -100,19 +100,17 @@ namespace BrinoVik
                 TextColor = Color.FromHex(MyColor.LoginSubTextColor),
                 WidthRequest = App.ScreenWidth * 0.213
             };
-            UnderLineEntry ShowSex = new UnderLineEntry();
-            // This entry binds to the Email property, even though its control name suggests
-            // otherwise.
-            ShowSex.SetBinding(Entry.TextProperty, "MyVcardInfo.Email");
-            ShowSex.Placeholder = "请填写邮箱";
-            ShowSex.PlaceholderColor = Color.FromHex(MyColor.PlaceholderColor);
-            ShowSex.TextColor = Color.FromHex(MyColor.LoginSubTextColor);
-            ShowSex.FontSize = App.NormarTextSize;
-            ShowSex.WidthRequest = App.ScreenWidth * 0.746;
-            ShowSex.VerticalOptions = LayoutOptions.FillAndExpand;
-            ShowSex.BorderColor = Color.White;
-            layout2.Children.Add(Sex);
-            layout2.Children.Add(ShowSex);
+            UnderLineEntry EmailEntry = new UnderLineEntry();
+            EmailEntry.SetBinding(Entry.TextProperty, "MyVcardInfo.Email");
+            EmailEntry.Placeholder = "请填写邮箱";
+            EmailEntry.PlaceholderColor = Color.FromHex(MyColor.PlaceholderColor);
+            EmailEntry.TextColor = Color.FromHex(MyColor.LoginSubTextColor);
+            EmailEntry.FontSize = App.NormarTextSize;
+            EmailEntry.WidthRequest = App.ScreenWidth * 0.746;
+            EmailEntry.VerticalOptions = LayoutOptions.FillAndExpand;
+            EmailEntry.BorderColor = Color.White;
+            layout2.Children.Add(Email);
+            layout2.Children.Add(EmailEntry);
             #endregion
 
 

@@ -98,7 +98,7 @@ namespace BrinoVik
                 HorizontalOptions = LayoutOptions.FillAndExpand,
                 HeightRequest = 1,
             };
-            Button btnLogin = new Button()
+            Button btnSubmit = new Button()
             {
                 Text = "提交",
                 TextColor = Color.White,
@@ -111,7 +111,7 @@ namespace BrinoVik
             // The submit button only does something once a BindingContext exposing
             // ChangePasswordCommand is attached. The command, not this page, decides whether the
             // two passwords are accepted.
-            btnLogin.SetBinding(Button.CommandProperty, "ChangePasswordCommand");
+            btnSubmit.SetBinding(Button.CommandProperty, "ChangePasswordCommand");
 
             StackLayout MainStack = new StackLayout()
             {
@@ -139,7 +139,7 @@ namespace BrinoVik
                 Padding = 0,
                 Margin = new Thickness(0, App.ScreenHeight * 0.036, 0, 0),
                 Children = {
-                    btnLogin
+                    btnSubmit
                 }
             });
             this.Content = MainStack;

@@ -227,11 +227,11 @@ namespace BrinoVik
         /// </summary>
         private async void SocketDataParser_SocketMessageEvent(object sender, EventArgs e)
         {
-            SocketPacketModel powerInfoModel = sender as SocketPacketModel;
-            switch (powerInfoModel.DataType)
+            SocketPacketModel packet = sender as SocketPacketModel;
+            switch (packet.DataType)
             {
                 case 0:
-                    string JsonStr = System.Text.Encoding.UTF8.GetString(powerInfoModel.DataContent, 0, powerInfoModel.DataContent.Length);
+                    string JsonStr = System.Text.Encoding.UTF8.GetString(packet.DataContent, 0, packet.DataContent.Length);
                     JObject JSCommand = JObject.Parse(JsonStr);
                     var JsType =  JSCommand.GetValue("Type").ToString();
                     switch (JsType)
@@ -361,7 +361,7 @@ namespace BrinoVik
                 case 1:
                    
                     // Appends the chunk to the file left open by the last "StartSendFile".
-                    DependencyService.Get<InFiles>().WriteData(powerInfoModel.DataContent, powerInfoModel.DataContent.Length);
+                    DependencyService.Get<InFiles>().WriteData(packet.DataContent, packet.DataContent.Length);
                   
                     break;
             }

@@ -217,8 +217,8 @@ namespace BrinoVik
             // second call.
             if (e.SelectedItem != null)
             {
-                UserSetInfo NewFriendInfo = e.SelectedItem as UserSetInfo;
-                JoinMeetingPage.Instance.EntRoomNum.Text = NewFriendInfo.SetInfo;
+                UserSetInfo MeetingNumInfo = e.SelectedItem as UserSetInfo;
+                JoinMeetingPage.Instance.EntRoomNum.Text = MeetingNumInfo.SetInfo;
                 // Clearing the selection lets the same row be picked again and avoids leaving it
                 // highlighted.
                 MeetingListView.SelectedItem = null;

@@ -145,12 +145,12 @@ namespace BrinoVik
                     JObject obj = JObject.Parse(QrResult);
                     // GetValue returns null for a missing key, so ToString throws here and the
                     // catch shows the failure toast.
-                    string code = ((Object)obj.GetValue("code")).ToString();
+                    string code = obj.GetValue("code").ToString();
                     if (code == "200")
                     {
                         // The "data" field is parsed a second time as its own object; a missing
                         // "Exp" key throws into the catch.
-                        JObject infodataobj = JObject.Parse(((Object)obj.GetValue("data")).ToString());
+                        JObject infodataobj = JObject.Parse(obj.GetValue("data").ToString());
                         // Only an expired code gets a message; a successful confirmation closes
                         // silently.
                         if (infodataobj.GetValue("Exp").ToString().Equals("T"))
@@ -160,7 +160,7 @@ namespace BrinoVik
                     }
                     else
                     {
-                        string message = ((Object)obj.GetValue("message")).ToString();
+                        string message = obj.GetValue("message").ToString();
                         App.ShowToast("获取信息失败：" + message);
                     }
                 }

@@ -113,7 +113,7 @@ namespace BrinoVik
                         // looked at, even if it also holds items.
                         foreach (var item in jsonmsglogs.groupList)
                         {
-                            UserAppVM.Instance.SaveMessage((IMGroupMsgLog)item, null, "groupchat");
+                            UserAppVM.Instance.SaveMessage(item, null, "groupchat");
 
                         }
                     }
@@ -121,7 +121,7 @@ namespace BrinoVik
                     {
                         foreach (var item in jsonmsglogs.p2pList)
                         {
-                            UserAppVM.Instance.SaveMessage(null, (IMP2PMsgLOG)item, "chat");
+                            UserAppVM.Instance.SaveMessage(null, item, "chat");
                         }
                     }
                     // Saving to the local database happens before the empty check, so a non-empty
@@ -578,7 +578,7 @@ namespace BrinoVik
                             {
                                 // IndexOf gives -1 when the remembered message is no longer in the
                                 // list.
-                                int ShowItem = (int)UserAppVM.Instance.CurrentMedSession.Messages.IndexOf(UserAppVM.Instance.CurrentMedSession.ShowCurrentMessage);
+                                int ShowItem = UserAppVM.Instance.CurrentMedSession.Messages.IndexOf(UserAppVM.Instance.CurrentMedSession.ShowCurrentMessage);
                                 TalkListview.MedScrollTo(ShowItem, ScrollToPosition.Start, false);
                             }
                         }

@@ -158,13 +158,13 @@ namespace BrinoVik.UserControls
             {
                 case "发起群聊":
                     SelectManyFriend selectManyFriend = new SelectManyFriend(ObdaTra.IMService.GROUP_TYPE.DISCUSSIONGROUP, ObdaTra.IMService.CLINIC_TYPE.NOTCLINIC, "");
-                    ((Page)m_page).Navigation.PushAsync(selectManyFriend);
+                    m_page.Navigation.PushAsync(selectManyFriend);
                     break;
                 case "扫一扫":
                     ScanAddWorkStation();
                     break;
                 case "添加好友":
-                    ((Page)m_page).Navigation.PushAsync(AddFriendPage.Instance);
+                    m_page.Navigation.PushAsync(AddFriendPage.Instance);
                     break;
                 case "我的二维码":
                     ShowBarcodePage popPage = new ShowBarcodePage();
@@ -172,11 +172,11 @@ namespace BrinoVik.UserControls
                     break;
                 case "即时会诊":
                     if (JoinConsultationPage.Instance.Parent == null)
-                        ((Page)m_page).Navigation.PushAsync(JoinConsultationPage.Instance);
+                        m_page.Navigation.PushAsync(JoinConsultationPage.Instance);
                     break;
                 case "加入会议":
                     if (JoinMeetingPage.Instance.Parent == null)
-                        ((Page)m_page).Navigation.PushAsync(JoinMeetingPage.Instance);
+                        m_page.Navigation.PushAsync(JoinMeetingPage.Instance);
                     break;
                 case "创建会议":
                     if (!await Utils.MedPermissionTools.CheckMeeting())
@@ -243,7 +243,7 @@ namespace BrinoVik.UserControls
                     if (ButtonHelp.isFastClick())
                         return;
                     var CreatePatientPage = new CreatePatientPage();
-                    ((Page)m_page).Navigation.PushAsync(CreatePatientPage);
+                    m_page.Navigation.PushAsync(CreatePatientPage);
                 }
             }
         }
@@ -271,22 +271,22 @@ namespace BrinoVik.UserControls
                     if (ButtonHelp.isFastClick())
                         return;
                     Page loginPage;
-                    int count = ((Page)m_page).Navigation.NavigationStack.Count - 1;
+                    int count = m_page.Navigation.NavigationStack.Count - 1;
                     if (count <= 0)
                     {
                         loginPage = new Login();
                         loginPage.BindingContext = ViewModel.LoginVM.Instance;
                         ViewModel.LoginVM.Instance.m_Page = loginPage;
-                        ((Page)m_page).Navigation.PushAsync(loginPage);
+                        m_page.Navigation.PushAsync(loginPage);
                     }
                     else
                     {
-                        if (((Page)m_page).Navigation.NavigationStack[count] is Login == false)
+                        if (m_page.Navigation.NavigationStack[count] is Login == false)
                         {
                             loginPage = new Login();
                             loginPage.BindingContext = ViewModel.LoginVM.Instance;
                             ViewModel.LoginVM.Instance.m_Page = loginPage;
-                            ((Page)m_page).Navigation.PushAsync(loginPage);
+                            m_page.Navigation.PushAsync(loginPage);
                         }
                     }
 
@@ -297,11 +297,11 @@ namespace BrinoVik.UserControls
                     switch (action)
                     {
                         case "添加好友":
-                            ((Page)m_page).Navigation.PushAsync(AddFriendPage.Instance);
+                            m_page.Navigation.PushAsync(AddFriendPage.Instance);
                             break;
                         case "发起群聊":
                             SelectManyFriend selectManyFriend = new SelectManyFriend(ObdaTra.IMService.GROUP_TYPE.DISCUSSIONGROUP, ObdaTra.IMService.CLINIC_TYPE.NOTCLINIC, "");
-                            ((Page)m_page).Navigation.PushAsync(selectManyFriend);
+                            m_page.Navigation.PushAsync(selectManyFriend);
                             break;
                         case "扫一扫":
                             ScanAddWorkStation();
@@ -313,22 +313,22 @@ namespace BrinoVik.UserControls
                     if (ButtonHelp.isFastClick())
                         return;
 
-                    int count = ((Page)m_page).Navigation.NavigationStack.Count - 1;
+                    int count = m_page.Navigation.NavigationStack.Count - 1;
                     if (count <= 0)
                     {
                         PersonInfo pinfo = PersonInfo.Instance();
                         pinfo.BindingContext = ViewModel.PersonVM.Instance;
                         ViewModel.PersonVM.Instance.m_Page = pinfo;
-                        ((Page)m_page).Navigation.PushAsync(pinfo);
+                        m_page.Navigation.PushAsync(pinfo);
                     }
                     else
                     {
-                        if (((Page)m_page).Navigation.NavigationStack[count] is PersonInfo == false)
+                        if (m_page.Navigation.NavigationStack[count] is PersonInfo == false)
                         {
                             PersonInfo pinfo = PersonInfo.Instance();
                             pinfo.BindingContext = ViewModel.PersonVM.Instance;
                             ViewModel.PersonVM.Instance.m_Page = pinfo;
-                            ((Page)m_page).Navigation.PushAsync(pinfo);
+                            m_page.Navigation.PushAsync(pinfo);
                         }
                     }
 
@@ -392,7 +392,7 @@ namespace BrinoVik.UserControls
                                     projectionUrl = projectionUrl + "&userJID=" + projectionJid;
                                 }
                                 OpenUrl projectionPage = new OpenUrl(projectionUrl, "病例投屏", false, "", "", false);
-                                await ((Page)m_page).Navigation.PushAsync(projectionPage);
+                                await m_page.Navigation.PushAsync(projectionPage);
                                 break;
                             case "AdminBindCloudWorkStation":
                                 if (await m_page.DisplayAlert("绑定工作站", "确定要将本用户设置为工作站管理员？", "确定", "取消"))
@@ -454,7 +454,7 @@ namespace BrinoVik.UserControls
                                 break;
                             case "ConnectWorkStation":
                                 MPBridgingPage mPBridgingPage = new MPBridgingPage();
-                                await ((Page)m_page).Navigation.PushAsync(mPBridgingPage);
+                                await m_page.Navigation.PushAsync(mPBridgingPage);
                                 mPBridgingPage.WareHouseView.SetConnectServerInfo(result); break;
                             case "ShareReportURL":
 
@@ -469,7 +469,7 @@ namespace BrinoVik.UserControls
                                 {
                                     SelectShareFriend.Instance.ShowSelectShareFriend(ShareURL.Replace("ViewThread", "ViewInfo"), PatientInfoVal, ShareTitle);
                                     SelectShareFriend.Instance.GetFriend(false);
-                                    await ((Page)m_page).Navigation.PushAsync(SelectShareFriend.Instance);
+                                    await m_page.Navigation.PushAsync(SelectShareFriend.Instance);
                                 }
                                 break;
                             case "StartYunXinMeeting"://列出云信会议
@@ -477,19 +477,19 @@ namespace BrinoVik.UserControls
                                 if (SelectConsultationFriend.Instance.Parent == null)
                                 {
                                     SelectConsultationFriend.Instance.ShowSelectConsultationFriend(MeetingId, false);
-                                    await ((Page)m_page).Navigation.PushAsync(SelectConsultationFriend.Instance);
+                                    await m_page.Navigation.PushAsync(SelectConsultationFriend.Instance);
                                 }
                                 break;
                             case "StartExpertRT":
                                 var expertrt = new StartExpertRTPage(ConnectInfoVal.GetValue("WorkStationJid").ToString());
-                                await ((Page)m_page).Navigation.PushAsync(expertrt);
+                                await m_page.Navigation.PushAsync(expertrt);
                                 break;
                             case "KSRemoteGuide":
                                 string MeetingId1 = ConnectInfoVal.GetValue("MeetingId").ToString();
                                 if (SelectConsultationFriend.Instance.Parent == null)
                                 {
                                     SelectConsultationFriend.Instance.ShowSelectConsultationFriend(MeetingId1, true);
-                                    await ((Page)m_page).Navigation.PushAsync(SelectConsultationFriend.Instance);
+                                    await m_page.Navigation.PushAsync(SelectConsultationFriend.Instance);
                                 }
                                 break;
                             case "301PunchTheClock":
@@ -505,7 +505,7 @@ namespace BrinoVik.UserControls
                                 }
                                 string ttitle = ConnectInfoVal.GetValue("Title").ToString();
                                 OpenUrl openUrl75 = new OpenUrl(turl, ttitle, false, "", "", false);
-                                await ((Page)m_page).Navigation.PushAsync(openUrl75);
+                                await m_page.Navigation.PushAsync(openUrl75);
                                 break;
                             case "PlatformRegistration":
                                 string Data8 = ConnectInfoVal.GetValue("Data").ToString();
@@ -532,7 +532,7 @@ namespace BrinoVik.UserControls
                                         qcUrl = qcUrl + "&userJID=" + qcJid + "&key=" + qcCode;
                                     }
                                     OpenUrl qcOpenUrl = new OpenUrl(qcUrl, qcTitle, false, "", "", false);
-                                    await ((Page)m_page).Navigation.PushAsync(qcOpenUrl);
+                                    await m_page.Navigation.PushAsync(qcOpenUrl);
                                 }
                                 else
                                 {
@@ -560,7 +560,7 @@ namespace BrinoVik.UserControls
                                         Url = Url + "&userJID=" + urlJid + "&key=" + urlCode;
                                     }
                                     OpenUrl openUrl = new OpenUrl(Url, Title, false, "", "", false);
-                                    await ((Page)m_page).Navigation.PushAsync(openUrl);
+                                    await m_page.Navigation.PushAsync(openUrl);
                                 }
                                 else
                                 {
@@ -574,7 +574,7 @@ namespace BrinoVik.UserControls
                                 QRLoginPage.QRLoginID = scanID;
                                 QRLoginPage.QRLoginName = NameStr;
                                 QRLoginPage qrloginPage = new QRLoginPage();
-                                await ((Page)m_page).Navigation.PushAsync(qrloginPage);
+                                await m_page.Navigation.PushAsync(qrloginPage);
 
                                 break;
                             case "PostRequest":
@@ -1074,7 +1074,7 @@ namespace BrinoVik.UserControls
                                     }
                                     string RequestTitle = JsScancode.GetValue("Title").ToString();
                                     OpenUrl openUrl = new OpenUrl(RequestUrl, RequestTitle, false, "", "", false);
-                                    await ((Page)m_page).Navigation.PushAsync(openUrl);
+                                    await m_page.Navigation.PushAsync(openUrl);
                                 }
                                 else
                                 {

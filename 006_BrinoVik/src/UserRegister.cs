@@ -170,7 +170,7 @@ namespace BrinoVik
         /// </summary>
         protected override void OnDisappearing()
         {
-            if (UserRegisterVM.Instance.CountT != 60)
+            if (UserRegisterVM.Instance.CountT != SMSCodeVM.CountSeconds)
             {
                 UserRegisterVM.Instance.CountT = 0;
             }

@@ -141,7 +141,7 @@ namespace BrinoVik
                 UserSetInfo usiitem = new UserSetInfo();
                 usiitem.SetInfo = RoomNum;
                 usiitem.UserJid = UserAppVM.Instance.MyJid;
-                usiitem.USI2 = "MeetingNum";
+                usiitem.USI2 = MeetingSetVM.MeetingNumSetting;
                 MeetingSetVM.Instance.AddMeetingNum(usiitem);
                 App.JoinYunWuMeet(RoomNum, "", "", true.ToString(), true.ToString(), meeting.HostUserjid, TitleName, false, "", "");
             }

@@ -214,9 +214,8 @@ namespace BrinoVik.UserControls
                     WidthRequest = 45,
                     HorizontalOptions = LayoutOptions.Start,
                 };
-                // Horizontal despite the name. Child order puts the message column first and the
-                // avatar last, on the right.
-                StackLayout verticalStack = new StackLayout
+                // Child order puts the message column first and the avatar last, on the right.
+                StackLayout horizontalStack = new StackLayout
                 {
                     WidthRequest = App.ScreenWidth,
                     Orientation = StackOrientation.Horizontal,
@@ -225,13 +224,13 @@ namespace BrinoVik.UserControls
                     Children = { StackLayoutAll, LandImageStack }
                 };
                 // The time pill stacks above the message row.
-                StackLayout verticalStack1 = new StackLayout
+                StackLayout verticalStack = new StackLayout
                 {
                     Orientation = StackOrientation.Vertical,
-                    Children = { MCSShowTime, verticalStack }
+                    Children = { MCSShowTime, horizontalStack }
                 };
 
-                Content = verticalStack1;
+                Content = verticalStack;
             }
             catch(Exception ex)
             {

@@ -106,7 +106,6 @@ namespace BrinoVik
 
 		void checkbox_CheckedChanged(object sender, XLabs.EventArgs<bool> e)
 		{
-			var BindingContext = this.BindingContext;
 		}
     }
 }

@@ -119,9 +119,8 @@ namespace BrinoVik
 
                 this.Content = TotalStackLayout;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string msg = ex.Message;
             }
         }
         /// <summary>

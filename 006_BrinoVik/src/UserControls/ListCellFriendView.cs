@@ -233,9 +233,8 @@ namespace BrinoVik.UserControls
                 stackLayout.Children.Add(sTackLayoutW);
                 this.Content = stackLayout;
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
-                var message = ex.Message;
             }
         }
         private void FileMessageBody_Clicked(object sender, System.EventArgs e)

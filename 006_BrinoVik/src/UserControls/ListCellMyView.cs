@@ -232,9 +232,8 @@ namespace BrinoVik.UserControls
 
                 Content = verticalStack;
             }
-            catch(Exception ex)
+            catch(Exception)
             {
-               string s= ex.Message;
             }
         }
         /// <summary>

@@ -57,7 +57,6 @@ namespace BrinoVik.UserControls
 
         private void ItemsSourceChanging()
         {
-            var itemsSource = ItemsSource;
         }
 
         private void ItemsSourceChanged()

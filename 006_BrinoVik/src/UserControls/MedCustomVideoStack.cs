@@ -66,7 +66,6 @@ namespace BrinoVik.UserControls
 
         void ItemsSourceChanging()
         {
-            var ss = ItemsSource;
         }
 
         void ItemsSourceChanged()

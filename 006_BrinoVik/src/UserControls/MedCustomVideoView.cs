@@ -63,7 +63,6 @@ namespace BrinoVik.UserControls
 
         void ItemsSourceChanging()
         {
-            var ss = ItemsSource;
         }
 
         void ItemsSourceChanged()

@@ -84,7 +84,7 @@ namespace BrinoVik.UserControls
                 view.MinimumHeightRequest = RowHigh;
                 // Both sizes are minimums only, so a row can grow past RowHigh and RowWith.
                 view.MinimumWidthRequest = RowWith;
-                BindableObject bindableObject = view as BindableObject; //Label、StacLayout都是BindableObject类型
+                BindableObject bindableObject = view; //Label、StacLayout都是BindableObject类型
                 if (bindableObject != null)
                 {
                     //***精华, 对应上 指定View的 BindingContext

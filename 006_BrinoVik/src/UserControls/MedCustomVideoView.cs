@@ -121,7 +121,7 @@ namespace BrinoVik.UserControls
                     view.WidthRequest = CellWith;
                     // Fixed sizes here, not minimums, so every cell is the same size.
                     view.HeightRequest = CellHigh;
-                    BindableObject bindableObject = view as BindableObject; //Label、StacLayout都是BindableObject类型
+                    BindableObject bindableObject = view; //Label、StacLayout都是BindableObject类型
                     if (bindableObject != null)
                     {
                         //***精华, 对应上 指定View的 BindingContext

@@ -693,7 +693,7 @@ namespace BrinoVik.Droid
         {
         }
 
-        public void AudioStatusChanged(string p0, Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS p1, Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS p2)
+        public void AudioStatusChanged(string p0, Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS p1, Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS p2)
         {
         }
         /// <summary>

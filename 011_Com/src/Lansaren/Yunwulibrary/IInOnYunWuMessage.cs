@@ -36,7 +36,7 @@ namespace Com.Lansaren.Yunwulibrary
         /// keep that casing even though the C# name is PascalCase.
         /// </summary>
         [Register("audioStatusChanged", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;)V", "GetAudioStatusChanged_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_Handler:Com.Lansaren.Yunwulibrary.IInOnYunWuMessageInvoker, XmarinYunWuLibrary")]
-        void AudioStatusChanged(string p0, global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS p1, global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS p2);
+        void AudioStatusChanged(string p0, global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS p1, global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS p2);
 
         /// <summary>
         /// The JNI order is one string, then two ints. Swapping the two int parameters in C# would

@@ -2,7 +2,7 @@ using Android.Runtime;
 using Java.Interop;
 
 using System;
-using Com.Selrilia.Cloudroomvideosdk.Model;
+using Com.Cloudroom.Cloudroomvideosdk.Model;
 
 namespace Com.Lansaren.Yunwulibrary {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.lansaren.yunwulibrary']/interface[@name='InOnYunWuMessage']"
@@ -291,14 +291,14 @@ namespace Com.Lansaren.Yunwulibrary {
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			// The two ASTATUS arguments are wrapped as managed peers without taking ownership. A
 			// zero handle yields null.
-			global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS p1 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS> (native_p1, JniHandleOwnership.DoNotTransfer);
-			global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS p2 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS p1 = global::Java.Lang.Object.GetObject<global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS p2 = global::Java.Lang.Object.GetObject<global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS> (native_p2, JniHandleOwnership.DoNotTransfer);
 			__this.AudioStatusChanged (p0, p1, p2);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_audioStatusChanged_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_;
-		public unsafe void AudioStatusChanged (string p0, global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS p1, global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS p2)
+		public unsafe void AudioStatusChanged (string p0, global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS p1, global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS p2)
 		{
 			if (id_audioStatusChanged_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_ == IntPtr.Zero)
 				id_audioStatusChanged_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_ = JNIEnv.GetMethodID (class_ref, "audioStatusChanged", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;)V");

@@ -11,7 +11,7 @@ namespace Com.Lansaren.Yunwulibrary
         /// through this interface's own Invoker handler.
         /// </summary>
         [Register("audioStatusChanged", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;)V", "GetAudioStatusChanged_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_Handler:Com.Lansaren.Yunwulibrary.IInOnYunWuMessage2Invoker, XmarinYunWuLibrary")]
-        void AudioStatusChanged(string p0, global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS p1, global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS p2);
+        void AudioStatusChanged(string p0, global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS p1, global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS p2);
 
         /// <summary>
         /// The Java name is lowercase updateWatchVideos here, while IInOnYunWuMessage registers

@@ -86,14 +86,14 @@ namespace Com.Lansaren.Yunwulibrary {
 		{
 			global::Com.Lansaren.Yunwulibrary.IInOnYunWuMessage2 __this = global::Java.Lang.Object.GetObject<global::Com.Lansaren.Yunwulibrary.IInOnYunWuMessage2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS p1 = global::Java.Lang.Object.GetObject<Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS> (native_p1, JniHandleOwnership.DoNotTransfer);
-			Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS p2 = global::Java.Lang.Object.GetObject<Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS> (native_p2, JniHandleOwnership.DoNotTransfer);
+			Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS p1 = global::Java.Lang.Object.GetObject<Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS> (native_p1, JniHandleOwnership.DoNotTransfer);
+			Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS p2 = global::Java.Lang.Object.GetObject<Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS> (native_p2, JniHandleOwnership.DoNotTransfer);
 			__this.AudioStatusChanged (p0, p1, p2);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_audioStatusChanged_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_;
-		public unsafe void AudioStatusChanged (string p0, global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS p1, global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS p2)
+		public unsafe void AudioStatusChanged (string p0, global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS p1, global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS p2)
 		{
 			// Method IDs are looked up lazily on first call and cached per instance, keyed to this
 			// instance's class_ref.

@@ -8,7 +8,7 @@ namespace Com.Lansaren.Yunwulibrary {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lansaren.yunwulibrary']/interface[@name='InOnYunWuMessage3']/method[@name='enterMeetingRslt' and count(parameter)=1 and parameter[1][@type='com.cloudroom.cloudroomvideosdk.model.CRVIDEOSDK_ERR_DEF']]"
 		[Register ("enterMeetingRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetEnterMeetingRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Handler:Com.Lansaren.Yunwulibrary.IInOnYunWuMessage3Invoker, XmarinYunWuLibrary")]
-		void EnterMeetingRslt (global::Com.Selrilia.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0);
+		void EnterMeetingRslt (global::Com.Cloudroom.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lansaren.yunwulibrary']/interface[@name='InOnYunWuMessage3']/method[@name='userEnterMeeting' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("userEnterMeeting", "(Ljava/lang/String;)V", "GetUserEnterMeeting_Ljava_lang_String_Handler:Com.Lansaren.Yunwulibrary.IInOnYunWuMessage3Invoker, XmarinYunWuLibrary")]
@@ -40,15 +40,15 @@ namespace Com.Lansaren.Yunwulibrary {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lansaren.yunwulibrary']/interface[@name='InOnYunWuMessage3']/method[@name='notifyVideoWallMode' and count(parameter)=1 and parameter[1][@type='com.cloudroom.cloudroomvideosdk.model.VIDEO_WALL_MODE']]"
 		[Register ("notifyVideoWallMode", "(Lcom/cloudroom/cloudroomvideosdk/model/VIDEO_WALL_MODE;)V", "GetNotifyVideoWallMode_Lcom_cloudroom_cloudroomvideosdk_model_VIDEO_WALL_MODE_Handler:Com.Lansaren.Yunwulibrary.IInOnYunWuMessage3Invoker, XmarinYunWuLibrary")]
-		void NotifyVideoWallMode (global::Com.Selrilia.Cloudroomvideosdk.Model.VIDEO_WALL_MODE p0);
+		void NotifyVideoWallMode (global::Com.Cloudroom.Cloudroomvideosdk.Model.VIDEO_WALL_MODE p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lansaren.yunwulibrary']/interface[@name='InOnYunWuMessage3']/method[@name='audioStatusChanged' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cloudroom.cloudroomvideosdk.model.ASTATUS'] and parameter[3][@type='com.cloudroom.cloudroomvideosdk.model.ASTATUS']]"
 		[Register ("audioStatusChanged", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;)V", "GetAudioStatusChanged_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_Handler:Com.Lansaren.Yunwulibrary.IInOnYunWuMessage3Invoker, XmarinYunWuLibrary")]
-		void AudioStatusChanged (string p0, global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS p1, global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS p2);
+		void AudioStatusChanged (string p0, global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS p1, global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS p2);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lansaren.yunwulibrary']/interface[@name='InOnYunWuMessage3']/method[@name='videoStatusChanged' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cloudroom.cloudroomvideosdk.model.VSTATUS'] and parameter[3][@type='com.cloudroom.cloudroomvideosdk.model.VSTATUS']]"
 		[Register ("videoStatusChanged", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/VSTATUS;Lcom/cloudroom/cloudroomvideosdk/model/VSTATUS;)V", "GetVideoStatusChanged_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_VSTATUS_Lcom_cloudroom_cloudroomvideosdk_model_VSTATUS_Handler:Com.Lansaren.Yunwulibrary.IInOnYunWuMessage3Invoker, XmarinYunWuLibrary")]
-		void VideoStatusChanged (string p0, global::Com.Selrilia.Cloudroomvideosdk.Model.VSTATUS p1, global::Com.Selrilia.Cloudroomvideosdk.Model.VSTATUS p2);
+		void VideoStatusChanged (string p0, global::Com.Cloudroom.Cloudroomvideosdk.Model.VSTATUS p1, global::Com.Cloudroom.Cloudroomvideosdk.Model.VSTATUS p2);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lansaren.yunwulibrary']/interface[@name='InOnYunWuMessage3']/method[@name='defVideoChanged' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='short']]"
 		[Register ("defVideoChanged", "(Ljava/lang/String;S)V", "GetDefVideoChanged_Ljava_lang_String_SHandler:Com.Lansaren.Yunwulibrary.IInOnYunWuMessage3Invoker, XmarinYunWuLibrary")]

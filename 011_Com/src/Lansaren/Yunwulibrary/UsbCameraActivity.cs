@@ -1133,8 +1133,8 @@ namespace Com.Lansaren.Yunwulibrary
             string userID = JNIEnv.GetString (native_userID, JniHandleOwnership.DoNotTransfer);
             // Both status objects are wrapped without taking ownership of their references; either
             // may arrive as null.
-            global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS oldStatus = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS> (native_oldStatus, JniHandleOwnership.DoNotTransfer);
-            global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS newStatus = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS> (native_newStatus, JniHandleOwnership.DoNotTransfer);
+            global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS oldStatus = global::Java.Lang.Object.GetObject<global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS> (native_oldStatus, JniHandleOwnership.DoNotTransfer);
+            global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS newStatus = global::Java.Lang.Object.GetObject<global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS> (native_newStatus, JniHandleOwnership.DoNotTransfer);
             __this.AudioStatusChanged (userID, oldStatus, newStatus);
         }
 #pragma warning restore 0169
@@ -1145,7 +1145,7 @@ namespace Com.Lansaren.Yunwulibrary
         /// may differ.
         /// </summary>
         [global::Android.Runtime.RegisterAttribute("audioStatusChanged", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;)V", "GetAudioStatusChanged_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_Handler")]
-        public virtual unsafe void AudioStatusChanged (string userID, global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS oldStatus, global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS newStatus)
+        public virtual unsafe void AudioStatusChanged (string userID, global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS oldStatus, global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS newStatus)
         {
             IntPtr native_userID = JNIEnv.NewString (userID);
             try {

@@ -121,11 +121,11 @@ namespace Com.Lansaren.Yunwulibrary
         }
 
         [Register("Video_ScreenShare")]
-        public Com.Selrilia.Cloudroomvideosdk.ScreenShareUIView VideoScreenShare
+        public Com.Cloudroom.Cloudroomvideosdk.ScreenShareUIView VideoScreenShare
         {
             get
             {
-                return Java.Lang.Object.GetObject<Com.Selrilia.Cloudroomvideosdk.ScreenShareUIView>(_members.InstanceFields.GetObjectValue("Video_ScreenShare.Lcom/cloudroom/cloudroomvideosdk/ScreenShareUIView;", this).Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<Com.Cloudroom.Cloudroomvideosdk.ScreenShareUIView>(_members.InstanceFields.GetObjectValue("Video_ScreenShare.Lcom/cloudroom/cloudroomvideosdk/ScreenShareUIView;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set
             {

@@ -265,7 +265,7 @@ namespace Com.Lansaren.Yunwulibrary
 			var __this = global::Java.Lang.Object.GetObject<Com.Lansaren.Yunwulibrary.VideoView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The argument reference belongs to the Java caller, so it is only wrapped here, not
 			// taken over. A null argument arrives as a null UsrVideoId.
-			var usrVideoId = global::Java.Lang.Object.GetObject<Com.Selrilia.Cloudroomvideosdk.Model.UsrVideoId> (native_usrVideoId, JniHandleOwnership.DoNotTransfer);
+			var usrVideoId = global::Java.Lang.Object.GetObject<Com.Cloudroom.Cloudroomvideosdk.Model.UsrVideoId> (native_usrVideoId, JniHandleOwnership.DoNotTransfer);
 			__this.UsrVideoId = usrVideoId;
 		}
 #pragma warning restore 0169
@@ -274,13 +274,13 @@ namespace Com.Lansaren.Yunwulibrary
 		/// Getting and setting both call straight through to Java. No copy of the value is held in
 		/// this wrapper.
 		/// </summary>
-		public virtual unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.UsrVideoId UsrVideoId {
+		public virtual unsafe global::Com.Cloudroom.Cloudroomvideosdk.Model.UsrVideoId UsrVideoId {
 			[Register ("getUsrVideoId", "()Lcom/cloudroom/cloudroomvideosdk/model/UsrVideoId;", "GetGetUsrVideoIdHandler")]
 			get {
 				const string __id = "getUsrVideoId.()Lcom/cloudroom/cloudroomvideosdk/model/UsrVideoId;";
 				try {
 				  var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.UsrVideoId> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Cloudroom.Cloudroomvideosdk.Model.UsrVideoId> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -328,7 +328,7 @@ namespace Com.Lansaren.Yunwulibrary
 		static void n_SetUsrVideoInfo_Lcom_cloudroom_cloudroomvideosdk_model_UsrVideoInfo_ (IntPtr jnienv, IntPtr native__this, IntPtr native_usrVideoInfo)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Lansaren.Yunwulibrary.VideoView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			var usrVideoInfo = global::Java.Lang.Object.GetObject<Com.Selrilia.Cloudroomvideosdk.Model.UsrVideoInfo> (native_usrVideoInfo, JniHandleOwnership.DoNotTransfer);
+			var usrVideoInfo = global::Java.Lang.Object.GetObject<Com.Cloudroom.Cloudroomvideosdk.Model.UsrVideoInfo> (native_usrVideoInfo, JniHandleOwnership.DoNotTransfer);
 			__this.UsrVideoInfo = usrVideoInfo;
 		}
 #pragma warning restore 0169
@@ -337,13 +337,13 @@ namespace Com.Lansaren.Yunwulibrary
 		/// Like UsrVideoId, this is not cached, so every get returns a new wrapper around the
 		/// object Java currently holds.
 		/// </summary>
-		public virtual unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.UsrVideoInfo UsrVideoInfo {
+		public virtual unsafe global::Com.Cloudroom.Cloudroomvideosdk.Model.UsrVideoInfo UsrVideoInfo {
 			[Register ("getUsrVideoInfo", "()Lcom/cloudroom/cloudroomvideosdk/model/UsrVideoInfo;", "GetGetUsrVideoInfoHandler")]
 			get {
 				const string __id = "getUsrVideoInfo.()Lcom/cloudroom/cloudroomvideosdk/model/UsrVideoInfo;";
 				try {
 				  var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.UsrVideoInfo> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Cloudroom.Cloudroomvideosdk.Model.UsrVideoInfo> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

@@ -187,10 +187,10 @@ namespace Com.Lansaren.Yunwulibrary {
 		{
 			global::Com.Lansaren.Yunwulibrary.VideoWallView __this = global::Java.Lang.Object.GetObject<global::Com.Lansaren.Yunwulibrary.VideoWallView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The returned local reference is handed back to Java, which takes ownership of it.
-			return global::Android.Runtime.JavaList<global::Com.Selrilia.Cloudroomvideosdk.Model.UsrVideoInfo>.ToLocalJniHandle (__this.WatchableVideosList);
+			return global::Android.Runtime.JavaList<global::Com.Cloudroom.Cloudroomvideosdk.Model.UsrVideoInfo>.ToLocalJniHandle (__this.WatchableVideosList);
 		}
 
-		public unsafe virtual global::System.Collections.Generic.IList<global::Com.Selrilia.Cloudroomvideosdk.Model.UsrVideoInfo> WatchableVideosList {
+		public unsafe virtual global::System.Collections.Generic.IList<global::Com.Cloudroom.Cloudroomvideosdk.Model.UsrVideoInfo> WatchableVideosList {
 			[global::Android.Runtime.Register ("getWatchableVideosList", "()Ljava/util/ArrayList;", "GetGetWatchableVideosListHandler")]
 			get {
 				const string __id = "getWatchableVideosList.()Ljava/util/ArrayList;";
@@ -198,7 +198,7 @@ namespace Com.Lansaren.Yunwulibrary {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 					// TransferLocalRef lets the wrapper own the local reference that the call
 					// returned. The Java ArrayList surfaces as an IList.
-					return global::Android.Runtime.JavaList<global::Com.Selrilia.Cloudroomvideosdk.Model.UsrVideoInfo>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JavaList<global::Com.Cloudroom.Cloudroomvideosdk.Model.UsrVideoInfo>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -314,12 +314,12 @@ namespace Com.Lansaren.Yunwulibrary {
 			// The Java references for both arguments are borrowed from the caller, so they are
 			// wrapped without taking ownership.
 			global::Com.Lansaren.Yunwulibrary.VideoView videoView = global::Java.Lang.Object.GetObject<global::Com.Lansaren.Yunwulibrary.VideoView> (native_videoView, JniHandleOwnership.DoNotTransfer);
-			global::Com.Selrilia.Cloudroomvideosdk.Model.UsrVideoInfo usrVideoInfo = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.UsrVideoInfo> (native_usrVideoInfo, JniHandleOwnership.DoNotTransfer);
+			global::Com.Cloudroom.Cloudroomvideosdk.Model.UsrVideoInfo usrVideoInfo = global::Java.Lang.Object.GetObject<global::Com.Cloudroom.Cloudroomvideosdk.Model.UsrVideoInfo> (native_usrVideoInfo, JniHandleOwnership.DoNotTransfer);
 			__this.UpdateMainVideoState (videoView, usrVideoInfo);
 		}
 
 		[global::Android.Runtime.Register ("updateMainVideoState", "(Lcom/lansaren/yunwulibrary/VideoView;Lcom/cloudroom/cloudroomvideosdk/model/UsrVideoInfo;)V", "GetUpdateMainVideoState_Lcom_lansaren_yunwulibrary_VideoView_Lcom_cloudroom_cloudroomvideosdk_model_UsrVideoInfo_Handler")]
-		public unsafe virtual void UpdateMainVideoState (global::Com.Lansaren.Yunwulibrary.VideoView videoView, global::Com.Selrilia.Cloudroomvideosdk.Model.UsrVideoInfo usrVideoInfo)
+		public unsafe virtual void UpdateMainVideoState (global::Com.Lansaren.Yunwulibrary.VideoView videoView, global::Com.Cloudroom.Cloudroomvideosdk.Model.UsrVideoInfo usrVideoInfo)
 		{
 			const string __id = "updateMainVideoState.(Lcom/lansaren/yunwulibrary/VideoView;Lcom/cloudroom/cloudroomvideosdk/model/UsrVideoInfo;)V";
 			try {

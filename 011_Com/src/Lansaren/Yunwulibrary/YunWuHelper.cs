@@ -153,12 +153,12 @@ namespace Com.Lansaren.Yunwulibrary {
 		static IntPtr n_GetWatchableVideos (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lansaren.Yunwulibrary.YunWuHelper __this = global::Java.Lang.Object.GetObject<global::Com.Lansaren.Yunwulibrary.YunWuHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return global::Android.Runtime.JavaList<global::Com.Selrilia.Cloudroomvideosdk.Model.UsrVideoId>.ToLocalJniHandle (__this.WatchableVideos);
+			return global::Android.Runtime.JavaList<global::Com.Cloudroom.Cloudroomvideosdk.Model.UsrVideoId>.ToLocalJniHandle (__this.WatchableVideos);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lansaren.yunwulibrary']/class[@name='YunWuHelper']/method[@name='GetWatchableVideos' and count(parameter)=0]"
-		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Selrilia.Cloudroomvideosdk.Model.UsrVideoId> WatchableVideos {
+		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Cloudroom.Cloudroomvideosdk.Model.UsrVideoId> WatchableVideos {
 			// The Java method returns java.util.ArrayList specifically, so the signature names
 			// that class rather than java.util.List.
 			[global::Android.Runtime.RegisterAttribute ("GetWatchableVideos", "()Ljava/util/ArrayList;", "GetGetWatchableVideosHandler")]
@@ -169,7 +169,7 @@ namespace Com.Lansaren.Yunwulibrary {
 				var __rm = JniPeerMembers.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				// TransferLocalRef hands the returned reference to the JavaList, which then owns
 				// it. The result is a JavaList wrapping the Java list, not a .NET List<T>.
-				return global::Android.Runtime.JavaList<global::Com.Selrilia.Cloudroomvideosdk.Model.UsrVideoId>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Com.Cloudroom.Cloudroomvideosdk.Model.UsrVideoId>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 			}
@@ -264,14 +264,14 @@ namespace Com.Lansaren.Yunwulibrary {
 			global::Com.Lansaren.Yunwulibrary.YunWuHelper __this = global::Java.Lang.Object.GetObject<global::Com.Lansaren.Yunwulibrary.YunWuHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The Size argument is wrapped with DoNotTransfer, because its reference belongs to
 			// the Java caller's frame.
-			global::Com.Selrilia.Cloudroomvideosdk.Model.Size size = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.Size> (native_size, JniHandleOwnership.DoNotTransfer);
+			global::Com.Cloudroom.Cloudroomvideosdk.Model.Size size = global::Java.Lang.Object.GetObject<global::Com.Cloudroom.Cloudroomvideosdk.Model.Size> (native_size, JniHandleOwnership.DoNotTransfer);
 			__this.ChangeVideoVIDEO_SIZE (size);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lansaren.yunwulibrary']/class[@name='YunWuHelper']/method[@name='ChangeVideoVIDEO_SIZE' and count(parameter)=1 and parameter[1][@type='com.cloudroom.cloudroomvideosdk.model.Size']]"
 		[global::Android.Runtime.RegisterAttribute ("ChangeVideoVIDEO_SIZE", "(Lcom/cloudroom/cloudroomvideosdk/model/Size;)V", "GetChangeVideoVIDEO_SIZE_Lcom_cloudroom_cloudroomvideosdk_model_Size_Handler")]
-		public virtual unsafe void ChangeVideoVIDEO_SIZE (global::Com.Selrilia.Cloudroomvideosdk.Model.Size size)
+		public virtual unsafe void ChangeVideoVIDEO_SIZE (global::Com.Cloudroom.Cloudroomvideosdk.Model.Size size)
 		{
 			const string __id = "ChangeVideoVIDEO_SIZE.(Lcom/cloudroom/cloudroomvideosdk/model/Size;)V";
 
@@ -302,7 +302,7 @@ namespace Com.Lansaren.Yunwulibrary {
 		static IntPtr n_CheckIsHaveUser_Lcom_cloudroom_cloudroomvideosdk_model_MemberInfo_ (IntPtr jnienv, IntPtr native__this, IntPtr native_memberInfo)
 		{
 			global::Com.Lansaren.Yunwulibrary.YunWuHelper __this = global::Java.Lang.Object.GetObject<global::Com.Lansaren.Yunwulibrary.YunWuHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Selrilia.Cloudroomvideosdk.Model.MemberInfo memberInfo = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.MemberInfo> (native_memberInfo, JniHandleOwnership.DoNotTransfer);
+			global::Com.Cloudroom.Cloudroomvideosdk.Model.MemberInfo memberInfo = global::Java.Lang.Object.GetObject<global::Com.Cloudroom.Cloudroomvideosdk.Model.MemberInfo> (native_memberInfo, JniHandleOwnership.DoNotTransfer);
 			// ToLocalJniHandle returns a new local reference to the Java Boolean produced by the
 			// override, and the JVM frees it on return.
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.CheckIsHaveUser (memberInfo));
@@ -312,7 +312,7 @@ namespace Com.Lansaren.Yunwulibrary {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lansaren.yunwulibrary']/class[@name='YunWuHelper']/method[@name='CheckIsHaveUser' and count(parameter)=1 and parameter[1][@type='com.cloudroom.cloudroomvideosdk.model.MemberInfo']]"
 		[global::Android.Runtime.RegisterAttribute ("CheckIsHaveUser", "(Lcom/cloudroom/cloudroomvideosdk/model/MemberInfo;)Ljava/lang/Boolean;", "GetCheckIsHaveUser_Lcom_cloudroom_cloudroomvideosdk_model_MemberInfo_Handler")]
-		public virtual unsafe global::Java.Lang.Boolean CheckIsHaveUser (global::Com.Selrilia.Cloudroomvideosdk.Model.MemberInfo memberInfo)
+		public virtual unsafe global::Java.Lang.Boolean CheckIsHaveUser (global::Com.Cloudroom.Cloudroomvideosdk.Model.MemberInfo memberInfo)
 		{
 			const string __id = "CheckIsHaveUser.(Lcom/cloudroom/cloudroomvideosdk/model/MemberInfo;)Ljava/lang/Boolean;";
 
@@ -342,7 +342,7 @@ namespace Com.Lansaren.Yunwulibrary {
 		static IntPtr n_CheckIsHaveUserVideoView_Lcom_cloudroom_cloudroomvideosdk_model_UsrVideoInfo_ (IntPtr jnienv, IntPtr native__this, IntPtr native_mUsrVideoInfo)
 		{
 			global::Com.Lansaren.Yunwulibrary.YunWuHelper __this = global::Java.Lang.Object.GetObject<global::Com.Lansaren.Yunwulibrary.YunWuHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Selrilia.Cloudroomvideosdk.Model.UsrVideoInfo mUsrVideoInfo = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.UsrVideoInfo> (native_mUsrVideoInfo, JniHandleOwnership.DoNotTransfer);
+			global::Com.Cloudroom.Cloudroomvideosdk.Model.UsrVideoInfo mUsrVideoInfo = global::Java.Lang.Object.GetObject<global::Com.Cloudroom.Cloudroomvideosdk.Model.UsrVideoInfo> (native_mUsrVideoInfo, JniHandleOwnership.DoNotTransfer);
 			// The override's UsrVideoInfo goes back to Java as a new local reference.
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.CheckIsHaveUserVideoView (mUsrVideoInfo));
 			return __ret;
@@ -351,7 +351,7 @@ namespace Com.Lansaren.Yunwulibrary {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lansaren.yunwulibrary']/class[@name='YunWuHelper']/method[@name='CheckIsHaveUserVideoView' and count(parameter)=1 and parameter[1][@type='com.cloudroom.cloudroomvideosdk.model.UsrVideoInfo']]"
 		[global::Android.Runtime.RegisterAttribute ("CheckIsHaveUserVideoView", "(Lcom/cloudroom/cloudroomvideosdk/model/UsrVideoInfo;)Lcom/cloudroom/cloudroomvideosdk/model/UsrVideoInfo;", "GetCheckIsHaveUserVideoView_Lcom_cloudroom_cloudroomvideosdk_model_UsrVideoInfo_Handler")]
-		public virtual unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.UsrVideoInfo CheckIsHaveUserVideoView (global::Com.Selrilia.Cloudroomvideosdk.Model.UsrVideoInfo mUsrVideoInfo)
+		public virtual unsafe global::Com.Cloudroom.Cloudroomvideosdk.Model.UsrVideoInfo CheckIsHaveUserVideoView (global::Com.Cloudroom.Cloudroomvideosdk.Model.UsrVideoInfo mUsrVideoInfo)
 		{
 			const string __id = "CheckIsHaveUserVideoView.(Lcom/cloudroom/cloudroomvideosdk/model/UsrVideoInfo;)Lcom/cloudroom/cloudroomvideosdk/model/UsrVideoInfo;";
 
@@ -361,7 +361,7 @@ namespace Com.Lansaren.Yunwulibrary {
 			var __rm = JniPeerMembers.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 			// The returned object is wrapped with TransferLocalRef, so the local reference is
 			// released here and the caller holds only the managed wrapper. The result may be null.
-			return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.UsrVideoInfo> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Cloudroom.Cloudroomvideosdk.Model.UsrVideoInfo> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			GC.KeepAlive (mUsrVideoInfo);
 		}
@@ -752,7 +752,7 @@ namespace Com.Lansaren.Yunwulibrary {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lansaren.yunwulibrary']/class[@name='YunWuHelper']/method[@name='GetVideoCfg' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.RegisterAttribute ("GetVideoCfg", "(I)Lcom/cloudroom/cloudroomvideosdk/model/VideoCfg;", "GetGetVideoCfg_IHandler")]
-		public virtual unsafe global::Com.Selrilia.Cloudroomvideosdk.Model.VideoCfg GetVideoCfg (int level)
+		public virtual unsafe global::Com.Cloudroom.Cloudroomvideosdk.Model.VideoCfg GetVideoCfg (int level)
 		{
 			const string __id = "GetVideoCfg.(I)Lcom/cloudroom/cloudroomvideosdk/model/VideoCfg;";
 
@@ -762,7 +762,7 @@ namespace Com.Lansaren.Yunwulibrary {
 			var __rm = JniPeerMembers.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 			// The result is wrapped with TransferLocalRef, so nothing is left in the local
 			// reference table. It may be null.
-			return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.VideoCfg> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Cloudroom.Cloudroomvideosdk.Model.VideoCfg> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 		}
 		}
@@ -1450,7 +1450,7 @@ namespace Com.Lansaren.Yunwulibrary {
 		{
 			global::Com.Lansaren.Yunwulibrary.YunWuHelper __this = global::Java.Lang.Object.GetObject<global::Com.Lansaren.Yunwulibrary.YunWuHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Lansaren.Yunwulibrary.VideoView mVideoView = global::Java.Lang.Object.GetObject<global::Com.Lansaren.Yunwulibrary.VideoView> (native_mVideoView, JniHandleOwnership.DoNotTransfer);
-			global::Com.Selrilia.Cloudroomvideosdk.Model.UsrVideoId userVideoId = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.UsrVideoId> (native_userVideoId, JniHandleOwnership.DoNotTransfer);
+			global::Com.Cloudroom.Cloudroomvideosdk.Model.UsrVideoId userVideoId = global::Java.Lang.Object.GetObject<global::Com.Cloudroom.Cloudroomvideosdk.Model.UsrVideoId> (native_userVideoId, JniHandleOwnership.DoNotTransfer);
 			string VideTag = JNIEnv.GetString (native_VideTag, JniHandleOwnership.DoNotTransfer);
 			__this.ShowVideoView (mVideoView, userVideoId, VideTag);
 		}
@@ -1458,7 +1458,7 @@ namespace Com.Lansaren.Yunwulibrary {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lansaren.yunwulibrary']/class[@name='YunWuHelper']/method[@name='ShowVideoView' and count(parameter)=3 and parameter[1][@type='com.lansaren.yunwulibrary.VideoView'] and parameter[2][@type='com.cloudroom.cloudroomvideosdk.model.UsrVideoId'] and parameter[3][@type='java.lang.String']]"
 		[global::Android.Runtime.RegisterAttribute ("ShowVideoView", "(Lcom/lansaren/yunwulibrary/VideoView;Lcom/cloudroom/cloudroomvideosdk/model/UsrVideoId;Ljava/lang/String;)V", "GetShowVideoView_Lcom_lansaren_yunwulibrary_VideoView_Lcom_cloudroom_cloudroomvideosdk_model_UsrVideoId_Ljava_lang_String_Handler")]
-		public virtual unsafe void ShowVideoView (global::Com.Lansaren.Yunwulibrary.VideoView mVideoView, global::Com.Selrilia.Cloudroomvideosdk.Model.UsrVideoId userVideoId, string VideTag)
+		public virtual unsafe void ShowVideoView (global::Com.Lansaren.Yunwulibrary.VideoView mVideoView, global::Com.Cloudroom.Cloudroomvideosdk.Model.UsrVideoId userVideoId, string VideTag)
 		{
 			const string __id = "ShowVideoView.(Lcom/lansaren/yunwulibrary/VideoView;Lcom/cloudroom/cloudroomvideosdk/model/UsrVideoId;Ljava/lang/String;)V";
 			// Only VideTag needs a new local reference. The VideoView and UsrVideoId pass their

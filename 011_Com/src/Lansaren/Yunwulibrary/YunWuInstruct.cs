@@ -33,9 +33,9 @@ namespace Com.Lansaren.Yunwulibrary
 
 		// AUTO-GENERATED FIELD
 		[Register ("mVideoWallMode")]
-		public static global::Com.Selrilia.Cloudroomvideosdk.Model.VIDEO_WALL_MODE MVideoWallMode {
+		public static global::Com.Cloudroom.Cloudroomvideosdk.Model.VIDEO_WALL_MODE MVideoWallMode {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.VIDEO_WALL_MODE> (_members.StaticFields.GetObjectValue ("mVideoWallMode.Lcom/cloudroom/cloudroomvideosdk/model/VIDEO_WALL_MODE;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Cloudroom.Cloudroomvideosdk.Model.VIDEO_WALL_MODE> (_members.StaticFields.GetObjectValue ("mVideoWallMode.Lcom/cloudroom/cloudroomvideosdk/model/VIDEO_WALL_MODE;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// The enum value crosses as an object reference, so it is freed the same way as

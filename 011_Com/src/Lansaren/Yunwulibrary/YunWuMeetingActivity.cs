@@ -1998,15 +1998,15 @@ namespace Com.Lansaren.Yunwulibrary {
 			string userID = JNIEnv.GetString (native_userID, JniHandleOwnership.DoNotTransfer);
 			// Both status values arrive as references borrowed from the JNI frame. A Java null
 			// becomes null.
-			global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS oldStatus = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS> (native_oldStatus, JniHandleOwnership.DoNotTransfer);
-			global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS newStatus = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS> (native_newStatus, JniHandleOwnership.DoNotTransfer);
+			global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS oldStatus = global::Java.Lang.Object.GetObject<global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS> (native_oldStatus, JniHandleOwnership.DoNotTransfer);
+			global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS newStatus = global::Java.Lang.Object.GetObject<global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS> (native_newStatus, JniHandleOwnership.DoNotTransfer);
 			__this.AudioStatusChanged (userID, oldStatus, newStatus);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lansaren.yunwulibrary']/class[@name='YunWuMeetingActivity']/method[@name='audioStatusChanged' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.cloudroom.cloudroomvideosdk.model.ASTATUS'] and parameter[3][@type='com.cloudroom.cloudroomvideosdk.model.ASTATUS']]"
 		[Register ("audioStatusChanged", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;)V", "GetAudioStatusChanged_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_Handler")]
-		public virtual unsafe void AudioStatusChanged (string userID, global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS oldStatus, global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS newStatus)
+		public virtual unsafe void AudioStatusChanged (string userID, global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS oldStatus, global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS newStatus)
 		{
 			// The Java method name starts in lower case; the id must keep Java's casing even
 			// though the managed method is capitalized.

@@ -946,15 +946,15 @@ namespace Com.Lansaren.Yunwulibrary {
 			string __arg0 = JNIEnv.GetString (native_userID, JniHandleOwnership.DoNotTransfer);
 			// Both status objects are wrapped as managed peers without taking ownership. The same
 			// Java object may yield the same wrapper twice.
-			global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS __arg1 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS> (native_oldStatus, JniHandleOwnership.DoNotTransfer);
-			global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS __arg2 = global::Java.Lang.Object.GetObject<global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS> (native_newStatus, JniHandleOwnership.DoNotTransfer);
+			global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS __arg1 = global::Java.Lang.Object.GetObject<global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS> (native_oldStatus, JniHandleOwnership.DoNotTransfer);
+			global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS __arg2 = global::Java.Lang.Object.GetObject<global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS> (native_newStatus, JniHandleOwnership.DoNotTransfer);
 			__this.AudioStatusChanged (__arg0, __arg1, __arg2);
 		}
 #pragma warning restore 0169
 
 		/// <java-name>audioStatusChanged</java-name>
 		[Register ("audioStatusChanged", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;Lcom/cloudroom/cloudroomvideosdk/model/ASTATUS;)V", "GetAudioStatusChanged_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_Lcom_cloudroom_cloudroomvideosdk_model_ASTATUS_Handler")]
-		public virtual unsafe void AudioStatusChanged (string userID, global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS oldStatus, global::Com.Selrilia.Cloudroomvideosdk.Model.ASTATUS newStatus)
+		public virtual unsafe void AudioStatusChanged (string userID, global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS oldStatus, global::Com.Cloudroom.Cloudroomvideosdk.Model.ASTATUS newStatus)
 		{
 			// The descriptor lists three parameters: a string and two ASTATUS objects. Any change
 			// to the Java signature must be mirrored here.

@@ -15,7 +15,7 @@ namespace Com.Cloudroom.Cloudroomvideosdk
 		/// effect.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute("com/cloudroom/cloudroomvideosdk/CloudroomVideoMgr$CloudroomVideoMgrCallba" +
-			"ck", "", "Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker")]
+			"ck", "", "Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker")]
 		public interface ICloudroomVideoMgrCallback : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 		{
 			/// <summary>
@@ -26,17 +26,17 @@ namespace Com.Cloudroom.Cloudroomvideosdk
 			/// strings stay unchanged.
 			/// </summary>
 			[global::Android.Runtime.RegisterAttribute("acceptCallFail", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;L" +
-				"java/lang/String;)V", "GetAcceptCallFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+				"java/lang/String;)V", "GetAcceptCallFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void AcceptCallFail(string p0, global::Com.Cloudroom.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1, string p2);
 
-			[global::Android.Runtime.RegisterAttribute("acceptCallSuccess", "(Ljava/lang/String;Ljava/lang/String;)V", "GetAcceptCallSuccess_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+			[global::Android.Runtime.RegisterAttribute("acceptCallSuccess", "(Ljava/lang/String;Ljava/lang/String;)V", "GetAcceptCallSuccess_Ljava_lang_String_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void AcceptCallSuccess(string p0, string p1);
 
 			[global::Android.Runtime.RegisterAttribute("acceptInviteFail", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;L" +
-				"java/lang/String;)V", "GetAcceptInviteFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+				"java/lang/String;)V", "GetAcceptInviteFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void AcceptInviteFail(string p0, global::Com.Cloudroom.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1, string p2);
 
-			[global::Android.Runtime.RegisterAttribute("acceptInviteSuccess", "(Ljava/lang/String;Ljava/lang/String;)V", "GetAcceptInviteSuccess_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+			[global::Android.Runtime.RegisterAttribute("acceptInviteSuccess", "(Ljava/lang/String;Ljava/lang/String;)V", "GetAcceptInviteSuccess_Ljava_lang_String_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void AcceptInviteSuccess(string p0, string p1);
 
 			/// <summary>
@@ -45,29 +45,29 @@ namespace Com.Cloudroom.Cloudroomvideosdk
 			/// invoker's handler method must follow.
 			/// </summary>
 			[global::Android.Runtime.RegisterAttribute("callFail", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Lja" +
-				"va/lang/String;)V", "GetCallFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+				"va/lang/String;)V", "GetCallFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void CallFail(string p0, global::Com.Cloudroom.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1, string p2);
 
 			[global::Android.Runtime.RegisterAttribute("callMorePartyRslt", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DE" +
-				"F;Ljava/lang/String;)V", "GetCallMorePartyRslt_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+				"F;Ljava/lang/String;)V", "GetCallMorePartyRslt_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void CallMorePartyRslt(string p0, global::Com.Cloudroom.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1, string p2);
 
-			[global::Android.Runtime.RegisterAttribute("callSuccess", "(Ljava/lang/String;Ljava/lang/String;)V", "GetCallSuccess_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+			[global::Android.Runtime.RegisterAttribute("callSuccess", "(Ljava/lang/String;Ljava/lang/String;)V", "GetCallSuccess_Ljava_lang_String_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void CallSuccess(string p0, string p1);
 
 			[global::Android.Runtime.RegisterAttribute("cancelCallMorePartyRslt", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ER" +
-				"R_DEF;Ljava/lang/String;)V", "GetCancelCallMorePartyRslt_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+				"R_DEF;Ljava/lang/String;)V", "GetCancelCallMorePartyRslt_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void CancelCallMorePartyRslt(string p0, global::Com.Cloudroom.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1, string p2);
 
 			[global::Android.Runtime.RegisterAttribute("cancelInviteFail", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF" +
-				";Ljava/lang/String;)V", "GetCancelInviteFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+				";Ljava/lang/String;)V", "GetCancelInviteFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void CancelInviteFail(string p0, global::Com.Cloudroom.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1, string p2);
 
-			[global::Android.Runtime.RegisterAttribute("cancelInviteSuccess", "(Ljava/lang/String;Ljava/lang/String;)V", "GetCancelInviteSuccess_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+			[global::Android.Runtime.RegisterAttribute("cancelInviteSuccess", "(Ljava/lang/String;Ljava/lang/String;)V", "GetCancelInviteSuccess_Ljava_lang_String_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void CancelInviteSuccess(string p0, string p1);
 
 			[global::Android.Runtime.RegisterAttribute("cancelSendRlst", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DE" +
-				"F;Ljava/lang/String;)V", "GetCancelSendRlst_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+				"F;Ljava/lang/String;)V", "GetCancelSendRlst_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void CancelSendRlst(string p0, global::Com.Cloudroom.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1, string p2);
 
 			/// <summary>
@@ -76,7 +76,7 @@ namespace Com.Cloudroom.Cloudroomvideosdk
 			/// defines which applies in each case.
 			/// </summary>
 			[global::Android.Runtime.RegisterAttribute("createMeetingFail", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/Stri" +
-				"ng;)V", "GetCreateMeetingFail_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+				"ng;)V", "GetCreateMeetingFail_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void CreateMeetingFail(global::Com.Cloudroom.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
 
 			/// <summary>
@@ -84,7 +84,7 @@ namespace Com.Cloudroom.Cloudroomvideosdk
 			/// other success callbacks carry. Its JNI type must stay the fully qualified model
 			/// class path.
 			/// </summary>
-			[global::Android.Runtime.RegisterAttribute("createMeetingSuccess", "(Lcom/cloudroom/cloudroomvideosdk/model/MeetInfo;Ljava/lang/String;)V", "GetCreateMeetingSuccess_Lcom_cloudroom_cloudroomvideosdk_model_MeetInfo_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+			[global::Android.Runtime.RegisterAttribute("createMeetingSuccess", "(Lcom/cloudroom/cloudroomvideosdk/model/MeetInfo;Ljava/lang/String;)V", "GetCreateMeetingSuccess_Lcom_cloudroom_cloudroomvideosdk_model_MeetInfo_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void CreateMeetingSuccess(global::Com.Cloudroom.Cloudroomvideosdk.Model.MeetInfo p0, string p1);
 
 			/// <summary>
@@ -92,7 +92,7 @@ namespace Com.Cloudroom.Cloudroomvideosdk
 			/// signature has the same shape as CreateMeetingFail.
 			/// </summary>
 			[global::Android.Runtime.RegisterAttribute("destroyMeetingRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/S" +
-				"tring;)V", "GetDestroyMeetingRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+				"tring;)V", "GetDestroyMeetingRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void DestroyMeetingRslt(global::Com.Cloudroom.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
 
 			/// <summary>
@@ -102,7 +102,7 @@ namespace Com.Cloudroom.Cloudroomvideosdk
 			/// </summary>
 			[global::System.Obsolete("deprecated")]
 			[global::Android.Runtime.RegisterAttribute("getMeetingFailed", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/Stri" +
-				"ng;)V", "GetGetMeetingFailed_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+				"ng;)V", "GetGetMeetingFailed_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void GetMeetingFailed(global::Com.Cloudroom.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
 
 			/// <summary>
@@ -112,7 +112,7 @@ namespace Com.Cloudroom.Cloudroomvideosdk
 			/// type.
 			/// </summary>
 			[global::System.Obsolete("deprecated")]
-			[global::Android.Runtime.RegisterAttribute("getMeetingSuccess", "(Ljava/util/ArrayList;Ljava/lang/String;)V", "GetGetMeetingSuccess_Ljava_util_ArrayList_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+			[global::Android.Runtime.RegisterAttribute("getMeetingSuccess", "(Ljava/util/ArrayList;Ljava/lang/String;)V", "GetGetMeetingSuccess_Ljava_util_ArrayList_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void GetMeetingSuccess(global::System.Collections.Generic.IList<global::Com.Cloudroom.Cloudroomvideosdk.Model.MeetInfo> p0, string p1);
 
 			/// <summary>
@@ -121,35 +121,35 @@ namespace Com.Cloudroom.Cloudroomvideosdk
 			/// the same exact-type rule applies as for GetMeetingSuccess.
 			/// </summary>
 			[global::Android.Runtime.RegisterAttribute("getUserStatusRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/util/ArrayList;" +
-				"Ljava/lang/String;)V", "GetGetUserStatusRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_util_ArrayList_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+				"Ljava/lang/String;)V", "GetGetUserStatusRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_util_ArrayList_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void GetUserStatusRslt(global::Com.Cloudroom.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, global::System.Collections.Generic.IList<global::Com.Cloudroom.Cloudroomvideosdk.Model.UserStatus> p1, string p2);
 
 			[global::Android.Runtime.RegisterAttribute("hangupCallFail", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;" +
-				"Ljava/lang/String;)V", "GetHangupCallFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+				"Ljava/lang/String;)V", "GetHangupCallFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void HangupCallFail(string p0, global::Com.Cloudroom.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1, string p2);
 
-			[global::Android.Runtime.RegisterAttribute("hangupCallSuccess", "(Ljava/lang/String;Ljava/lang/String;)V", "GetHangupCallSuccess_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+			[global::Android.Runtime.RegisterAttribute("hangupCallSuccess", "(Ljava/lang/String;Ljava/lang/String;)V", "GetHangupCallSuccess_Ljava_lang_String_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void HangupCallSuccess(string p0, string p1);
 
 			[global::Android.Runtime.RegisterAttribute("inviteFail", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF" +
-				";Ljava/lang/String;)V", "GetInviteFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+				";Ljava/lang/String;)V", "GetInviteFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void InviteFail(string p0, global::Com.Cloudroom.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1, string p2);
 
-			[global::Android.Runtime.RegisterAttribute("inviteSuccess", "(Ljava/lang/String;Ljava/lang/String;)V", "GetInviteSuccess_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+			[global::Android.Runtime.RegisterAttribute("inviteSuccess", "(Ljava/lang/String;Ljava/lang/String;)V", "GetInviteSuccess_Ljava_lang_String_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void InviteSuccess(string p0, string p1);
 
 			/// <summary>
 			/// This takes a single error value and no trailing string, unlike the other callbacks
 			/// that carry an error. The handler name reflects that single-argument signature.
 			/// </summary>
-			[global::Android.Runtime.RegisterAttribute("lineOff", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetLineOff_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+			[global::Android.Runtime.RegisterAttribute("lineOff", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;)V", "GetLineOff_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void LineOff(global::Com.Cloudroom.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0);
 
 			[global::Android.Runtime.RegisterAttribute("loginFail", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;" +
-				")V", "GetLoginFail_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+				")V", "GetLoginFail_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void LoginFail(global::Com.Cloudroom.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
 
-			[global::Android.Runtime.RegisterAttribute("loginSuccess", "(Ljava/lang/String;Ljava/lang/String;)V", "GetLoginSuccess_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+			[global::Android.Runtime.RegisterAttribute("loginSuccess", "(Ljava/lang/String;Ljava/lang/String;)V", "GetLoginSuccess_Ljava_lang_String_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void LoginSuccess(string p0, string p1);
 
 			/// <summary>
@@ -157,14 +157,14 @@ namespace Com.Cloudroom.Cloudroomvideosdk
 			/// Because their shapes are identical, only the registered Java name tells them apart,
 			/// so that name is the part that must never be edited by accident.
 			/// </summary>
-			[global::Android.Runtime.RegisterAttribute("notifyBufferData", "(Ljava/lang/String;Ljava/lang/String;)V", "GetNotifyBufferData_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+			[global::Android.Runtime.RegisterAttribute("notifyBufferData", "(Ljava/lang/String;Ljava/lang/String;)V", "GetNotifyBufferData_Ljava_lang_String_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyBufferData(string p0, string p1);
 
 			[global::Android.Runtime.RegisterAttribute("notifyCallAccepted", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/MeetInfo;Ljav" +
-				"a/lang/String;)V", "GetNotifyCallAccepted_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_MeetInfo_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+				"a/lang/String;)V", "GetNotifyCallAccepted_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_MeetInfo_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyCallAccepted(string p0, global::Com.Cloudroom.Cloudroomvideosdk.Model.MeetInfo p1, string p2);
 
-			[global::Android.Runtime.RegisterAttribute("notifyCallHungup", "(Ljava/lang/String;Ljava/lang/String;)V", "GetNotifyCallHungup_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+			[global::Android.Runtime.RegisterAttribute("notifyCallHungup", "(Ljava/lang/String;Ljava/lang/String;)V", "GetNotifyCallHungup_Ljava_lang_String_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyCallHungup(string p0, string p1);
 
 			/// <summary>
@@ -173,7 +173,7 @@ namespace Com.Cloudroom.Cloudroomvideosdk
 			/// only by position.
 			/// </summary>
 			[global::Android.Runtime.RegisterAttribute("notifyCallIn", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/MeetInfo;Ljava/lan" +
-				"g/String;Ljava/lang/String;)V", "GetNotifyCallIn_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_MeetInfo_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+				"g/String;Ljava/lang/String;)V", "GetNotifyCallIn_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_MeetInfo_Ljava_lang_String_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyCallIn(string p0, global::Com.Cloudroom.Cloudroomvideosdk.Model.MeetInfo p1, string p2, string p3);
 
 			/// <summary>
@@ -182,46 +182,46 @@ namespace Com.Cloudroom.Cloudroomvideosdk
 			/// INVITE_STATUS binding affect only this callback.
 			/// </summary>
 			[global::Android.Runtime.RegisterAttribute("notifyCallMorePartyStatus", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvid" +
-				"eosdk/model/INVITE_STATUS;)V", "GetNotifyCallMorePartyStatus_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_INVITE_STATUS_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+				"eosdk/model/INVITE_STATUS;)V", "GetNotifyCallMorePartyStatus_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_INVITE_STATUS_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyCallMorePartyStatus(string p0, global::Com.Cloudroom.Cloudroomvideosdk.Model.INVITE_STATUS p1);
 
 			[global::Android.Runtime.RegisterAttribute("notifyCallRejected", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosd" +
-				"k/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetNotifyCallRejected_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+				"k/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetNotifyCallRejected_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyCallRejected(string p0, global::Com.Cloudroom.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1, string p2);
 
 			/// <summary>
 			/// This is the single-string notification in the interface, registered as
 			/// "(Ljava/lang/String;)V".
 			/// </summary>
-			[global::Android.Runtime.RegisterAttribute("notifyCancelSend", "(Ljava/lang/String;)V", "GetNotifyCancelSend_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+			[global::Android.Runtime.RegisterAttribute("notifyCancelSend", "(Ljava/lang/String;)V", "GetNotifyCancelSend_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyCancelSend(string p0);
 
-			[global::Android.Runtime.RegisterAttribute("notifyCmdData", "(Ljava/lang/String;Ljava/lang/String;)V", "GetNotifyCmdData_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+			[global::Android.Runtime.RegisterAttribute("notifyCmdData", "(Ljava/lang/String;Ljava/lang/String;)V", "GetNotifyCmdData_Ljava_lang_String_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyCmdData(string p0, string p1);
 
 			/// <summary>
 			/// This takes three strings in a row. Their roles are fixed only by position in the JNI
 			/// signature, so all implementations must read them in the same order.
 			/// </summary>
-			[global::Android.Runtime.RegisterAttribute("notifyFileData", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetNotifyFileData_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+			[global::Android.Runtime.RegisterAttribute("notifyFileData", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetNotifyFileData_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyFileData(string p0, string p1, string p2);
 
-			[global::Android.Runtime.RegisterAttribute("notifyInviteAccepted", "(Ljava/lang/String;Ljava/lang/String;)V", "GetNotifyInviteAccepted_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+			[global::Android.Runtime.RegisterAttribute("notifyInviteAccepted", "(Ljava/lang/String;Ljava/lang/String;)V", "GetNotifyInviteAccepted_Ljava_lang_String_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyInviteAccepted(string p0, string p1);
 
 			[global::Android.Runtime.RegisterAttribute("notifyInviteCanceled", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model" +
-				"/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetNotifyInviteCanceled_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+				"/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetNotifyInviteCanceled_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyInviteCanceled(string p0, global::Com.Cloudroom.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1, string p2);
 
 			/// <summary>
 			/// This has the same three-string shape as NotifyFileData. The same positional rule
 			/// applies.
 			/// </summary>
-			[global::Android.Runtime.RegisterAttribute("notifyInviteIn", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetNotifyInviteIn_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+			[global::Android.Runtime.RegisterAttribute("notifyInviteIn", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetNotifyInviteIn_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyInviteIn(string p0, string p1, string p2);
 
 			[global::Android.Runtime.RegisterAttribute("notifyInviteRejected", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosd" +
-				"k/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetNotifyInviteRejected_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+				"k/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetNotifyInviteRejected_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyInviteRejected(string p0, global::Com.Cloudroom.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1, string p2);
 
 			/// <summary>
@@ -229,7 +229,7 @@ namespace Com.Cloudroom.Cloudroomvideosdk
 			/// therefore has no parameter suffix, just GetNotifyTokenWillExpireHandler, and it must
 			/// keep that exact form.
 			/// </summary>
-			[global::Android.Runtime.RegisterAttribute("notifyTokenWillExpire", "()V", "GetNotifyTokenWillExpireHandler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+			[global::Android.Runtime.RegisterAttribute("notifyTokenWillExpire", "()V", "GetNotifyTokenWillExpireHandler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyTokenWillExpire();
 
 			/// <summary>
@@ -237,29 +237,29 @@ namespace Com.Cloudroom.Cloudroomvideosdk
 			/// them. Both refer to the same model class path, so the two signatures must change
 			/// together if that class moves.
 			/// </summary>
-			[global::Android.Runtime.RegisterAttribute("notifyUserStatus", "(Lcom/cloudroom/cloudroomvideosdk/model/UserStatus;)V", "GetNotifyUserStatus_Lcom_cloudroom_cloudroomvideosdk_model_UserStatus_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+			[global::Android.Runtime.RegisterAttribute("notifyUserStatus", "(Lcom/cloudroom/cloudroomvideosdk/model/UserStatus;)V", "GetNotifyUserStatus_Lcom_cloudroom_cloudroomvideosdk_model_UserStatus_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void NotifyUserStatus(global::Com.Cloudroom.Cloudroomvideosdk.Model.UserStatus p0);
 
 			[global::Android.Runtime.RegisterAttribute("rejectCallFail", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;L" +
-				"java/lang/String;)V", "GetRejectCallFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+				"java/lang/String;)V", "GetRejectCallFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void RejectCallFail(string p0, global::Com.Cloudroom.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1, string p2);
 
-			[global::Android.Runtime.RegisterAttribute("rejectCallSuccess", "(Ljava/lang/String;Ljava/lang/String;)V", "GetRejectCallSuccess_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+			[global::Android.Runtime.RegisterAttribute("rejectCallSuccess", "(Ljava/lang/String;Ljava/lang/String;)V", "GetRejectCallSuccess_Ljava_lang_String_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void RejectCallSuccess(string p0, string p1);
 
 			[global::Android.Runtime.RegisterAttribute("rejectInviteFail", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF" +
-				";Ljava/lang/String;)V", "GetRejectInviteFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+				";Ljava/lang/String;)V", "GetRejectInviteFail_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void RejectInviteFail(string p0, global::Com.Cloudroom.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1, string p2);
 
-			[global::Android.Runtime.RegisterAttribute("rejectInviteSuccess", "(Ljava/lang/String;Ljava/lang/String;)V", "GetRejectInviteSuccess_Ljava_lang_String_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+			[global::Android.Runtime.RegisterAttribute("rejectInviteSuccess", "(Ljava/lang/String;Ljava/lang/String;)V", "GetRejectInviteSuccess_Ljava_lang_String_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void RejectInviteSuccess(string p0, string p1);
 
 			[global::Android.Runtime.RegisterAttribute("sendBufferRlst", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;" +
-				"Ljava/lang/String;)V", "GetSendBufferRlst_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+				"Ljava/lang/String;)V", "GetSendBufferRlst_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void SendBufferRlst(string p0, global::Com.Cloudroom.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1, string p2);
 
 			[global::Android.Runtime.RegisterAttribute("sendCmdRlst", "(Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava" +
-				"/lang/String;)V", "GetSendCmdRlst_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+				"/lang/String;)V", "GetSendCmdRlst_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void SendCmdRlst(string p0, global::Com.Cloudroom.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p1, string p2);
 
 			/// <summary>
@@ -269,7 +269,7 @@ namespace Com.Cloudroom.Cloudroomvideosdk
 			/// signature would pass values into the wrong slots.
 			/// </summary>
 			[global::Android.Runtime.RegisterAttribute("sendFileRlst", "(Ljava/lang/String;Ljava/lang/String;Lcom/cloudroom/cloudroomvideosdk/mod" +
-				"el/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetSendFileRlst_Ljava_lang_String_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+				"el/CRVIDEOSDK_ERR_DEF;Ljava/lang/String;)V", "GetSendFileRlst_Ljava_lang_String_Ljava_lang_String_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void SendFileRlst(string p0, string p1, global::Com.Cloudroom.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p2, string p3);
 
 			/// <summary>
@@ -277,26 +277,26 @@ namespace Com.Cloudroom.Cloudroomvideosdk
 			/// side, so no widening or truncation happens across the boundary. The p1 and p2 order
 			/// follows the JNI signature and must not be swapped independently of it.
 			/// </summary>
-			[global::Android.Runtime.RegisterAttribute("sendProgress", "(Ljava/lang/String;IILjava/lang/String;)V", "GetSendProgress_Ljava_lang_String_IILjava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+			[global::Android.Runtime.RegisterAttribute("sendProgress", "(Ljava/lang/String;IILjava/lang/String;)V", "GetSendProgress_Ljava_lang_String_IILjava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void SendProgress(string p0, int p1, int p2, string p3);
 
 			[global::Android.Runtime.RegisterAttribute("setDNDStatusFail", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lang/S" +
-				"tring;)V", "GetSetDNDStatusFail_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+				"tring;)V", "GetSetDNDStatusFail_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void SetDNDStatusFail(global::Com.Cloudroom.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
 
 			/// <summary>
 			/// Its signature is "(Ljava/lang/String;)V", a single string with no error value. The
 			/// matching failure callback carries the error value first.
 			/// </summary>
-			[global::Android.Runtime.RegisterAttribute("setDNDStatusSuccess", "(Ljava/lang/String;)V", "GetSetDNDStatusSuccess_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+			[global::Android.Runtime.RegisterAttribute("setDNDStatusSuccess", "(Ljava/lang/String;)V", "GetSetDNDStatusSuccess_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void SetDNDStatusSuccess(string p0);
 
 			[global::Android.Runtime.RegisterAttribute("startStatusPushRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/la" +
-				"ng/String;)V", "GetStartStatusPushRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+				"ng/String;)V", "GetStartStatusPushRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void StartStatusPushRslt(global::Com.Cloudroom.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
 
 			[global::Android.Runtime.RegisterAttribute("stopStatusPushRslt", "(Lcom/cloudroom/cloudroomvideosdk/model/CRVIDEOSDK_ERR_DEF;Ljava/lan" +
-				"g/String;)V", "GetStopStatusPushRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Selrilia.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
+				"g/String;)V", "GetStopStatusPushRslt_Lcom_cloudroom_cloudroomvideosdk_model_CRVIDEOSDK_ERR_DEF_Ljava_lang_String_Handler:Com.Cloudroom.Cloudroomvideosdk.CloudroomVideoMgr/ICloudroomVideoMgrCallbackInvoker, XmarinCalnoRelLibrary")]
 			void StopStatusPushRslt(global::Com.Cloudroom.Cloudroomvideosdk.Model.CRVIDEOSDK_ERR_DEF p0, string p1);
 
 		}

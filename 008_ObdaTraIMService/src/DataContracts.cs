@@ -2071,7 +2071,7 @@ namespace ObdaTra.IMService {
         PatientFamilyTableGroup,
     }
     
-    // Members of IMP2PSession (Reference.2.cs) that the client and the app use.
+    // Members of IMP2PSession (Reference.WorkLogsAndSessions.cs) that the client and the app use.
     public partial class IMP2PSession {
         
         private string DateTimeStampField;
@@ -2218,7 +2218,7 @@ namespace ObdaTra.IMService {
         }
     }
     
-    // Members of IMWorkLOG (Reference.2.cs) that the app uses.
+    // Members of IMWorkLOG (Reference.WorkLogsAndSessions.cs) that the app uses.
     public partial class IMWorkLOG {
         
         private string DateTimeStampField;

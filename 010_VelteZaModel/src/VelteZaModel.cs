@@ -516,7 +516,7 @@ namespace VelteZa.Model
                             XmlAttribute attr = (nodeItem as XmlNode).Attributes[znode];
                             if (attr != null)
                             {
-                                _targetParam[(nodeItem as XmlNode).Name.ToLower()][znode] = (attr as XmlAttribute).Value;
+                                _targetParam[(nodeItem as XmlNode).Name.ToLower()][znode] = attr.Value;
                             }
                         }
                     }

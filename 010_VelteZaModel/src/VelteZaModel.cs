@@ -230,8 +230,7 @@ namespace VelteZa.Model
                     }
                     m_bCompressed = bCompress;
                     int nEnd = Math.Max(sFullFileName.LastIndexOf("/"), sFullFileName.LastIndexOf("\\"));
-                    string sFileName = sFullFileName.Substring(nEnd + 1, sFullFileName.Length - nEnd - 1);
-                    FileName = sFileName;
+                    FileName = sFullFileName.Substring(nEnd + 1, sFullFileName.Length - nEnd - 1);
                     fileStream.Close();
                     fileStream.Dispose();
                     return true;
@@ -271,8 +270,7 @@ namespace VelteZa.Model
                     m_hashCode = GetMD5String(fileStream);
                     m_nFileSize = fileStream.Length;
                     int nEnd = Math.Max(sFullFileName.LastIndexOf("/"), sFullFileName.LastIndexOf("\\"));
-                    string sFileName = sFullFileName.Substring(nEnd + 1, sFullFileName.Length - nEnd - 1);
-                    FileName = sFileName;
+                    FileName = sFullFileName.Substring(nEnd + 1, sFullFileName.Length - nEnd - 1);
                     fileStream.Close();
                     fileStream.Dispose();
                     return true;

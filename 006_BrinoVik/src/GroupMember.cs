@@ -629,10 +629,10 @@ namespace BrinoVik
             {
                 try
                 {
-                    string GroupJid = (UserAppVM.Instance.CurrentMedSession.MedSessionJID ?? "").Replace("'", "''");
-                    App.DBHelper.MedDelete(" DELETE from M_IMGroup where GroupJID='" + GroupJid + "'");
-                    string sql = " DELETE from M_IMGroupMember where GroupJID='" + GroupJid + "'";
-                    App.DBHelper.MedDelete(sql);
+                    string GroupJid = UserAppVM.Instance.CurrentMedSession.MedSessionJID;
+                    App.DBHelper.MedDelete(" DELETE from M_IMGroup where GroupJID=?", GroupJid);
+                    string sql = " DELETE from M_IMGroupMember where GroupJID=?";
+                    App.DBHelper.MedDelete(sql, GroupJid);
                     App.ShowToast("删除成功！");
                     Device.BeginInvokeOnMainThread(async () =>
                     {

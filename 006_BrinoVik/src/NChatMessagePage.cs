@@ -236,10 +236,10 @@ namespace BrinoVik
             {
                 try
                 {
-                    string groupJid = SqlText(UserAppVM.Instance.CurrentMedSession.MedSessionJID);
-                    App.DBHelper.MedDelete(" DELETE from M_IMGroup where GroupJID='" + groupJid + "'");
-                  string delgroupMs = " DELETE from M_IMGroupMember where GroupJID='" + groupJid + "'"; ;
-                   App.DBHelper.MedDelete(delgroupMs);
+                    string groupJid = UserAppVM.Instance.CurrentMedSession.MedSessionJID;
+                    App.DBHelper.MedDelete(" DELETE from M_IMGroup where GroupJID=?", groupJid);
+                  string delgroupMs = " DELETE from M_IMGroupMember where GroupJID=?"; ;
+                   App.DBHelper.MedDelete(delgroupMs, groupJid);
                     App.ShowToast("删除成功！");
                     Device.BeginInvokeOnMainThread(async () =>
                     {

@@ -153,6 +153,24 @@ namespace Tests
             AssertSigned(WebOf(jobs.Shown).Uri, "http://127.0.0.1:8080/DataCenter/Index?");
         }
 
+        /// <summary>A page of the portal sends the doctor's message to the people it names; a page of
+        /// another site, opened from the portal, sends nothing.</summary>
+        [ProsodyFact]
+        public void BridgeSendXmppMessageGoesOutFromTheAppsServerPagesOnly()
+        {
+            using Peer colleague = jobs.Peer("peerhomesend", Password);
+            MainPage main = Home();
+            jobs.Tab(main, "医疗");
+            string to = "[\"" + colleague.Jid + "\"]";
+
+            jobs.Bridge(WebOf(Open(main, "http://news.example.org/today", "新闻")), "SendXmppMessage", new { MessageContent = "MESSAGE_news", ReceiveJids = to });
+            Back();
+            jobs.Bridge(WebOf(Open(main, Portal + "Consult", "会诊")), "SendXmppMessage", new { MessageContent = "MESSAGE_portal", ReceiveJids = to });
+
+            Assert.True(jobs.Pump(() => colleague.Messages.Any(m => m.Body == "MESSAGE_portal")));
+            Assert.DoesNotContain(colleague.Messages, m => m.Body == "MESSAGE_news");
+        }
+
         [ProsodyFact]
         public void BridgeChangesTheTitleAndClosesThePage()
         {

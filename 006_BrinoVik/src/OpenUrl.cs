@@ -343,6 +343,14 @@ namespace BrinoVik
             }
         }
 
+        /// <summary>
+        /// 地址是否在本应用的网页服务器上（只有这些页面才能以用户的名义发消息、带上用户的授权码）
+        /// </summary>
+        public static bool IsOwnServerUrl(string url)
+        {
+            return Tools.IsSameHost(url, PathHelper.MedcareNetWorks()) || Tools.IsSameHost(url, PathHelper.MEDLINK_WEBCONFERENCE_SERVER());
+        }
+
         async void web_ReceiveScriptMessage(object sender, EventArgs e)
         {
             try
@@ -866,6 +874,10 @@ namespace BrinoVik
                         }
                         break;
                     case "AllocationConsultation":
+                        if (!IsOwnServerUrl(path))
+                        {
+                            break;
+                        }
                         try
                         {
                             string AllocationConsultationCMD = ((string)Jsmediciens["Parameters"]["ConsultationCMD"]);
@@ -897,6 +909,10 @@ namespace BrinoVik
                         }
                         break;
                     case "RefusalToConsult":
+                        if (!IsOwnServerUrl(path))
+                        {
+                            break;
+                        }
                         try
                         {
                             string RefusalConsultationCMD = ((string)Jsmediciens["Parameters"]["ConsultationCMD"]);
@@ -1252,7 +1268,7 @@ namespace BrinoVik
                         if (YunWuMeetingJsP.Property("IsSendMessage") != null && (YunWuMeetingJsP.Property("IsSendMessage")).ToString() != "")
                         {
                             bool IsSendMess = Boolean.Parse((string)YunWuMeetingJsP.GetValue("IsSendMessage"));
-                            if(IsSendMess)
+                            if(IsSendMess && IsOwnServerUrl(path))
                             {
                                 //发送消息
                                 string SendMessContent = ((string)YunWuMeetingJsP.GetValue("SendMessageContent"));
@@ -1756,6 +1772,10 @@ namespace BrinoVik
                     #endregion
                     #region 28.SendXmppMessage(发送xmpp消息)
                     case "SendXmppMessage":
+                        if (!IsOwnServerUrl(path))
+                        {
+                            break;
+                        }
                         string messagecontent = ((string)Jsmediciens["Parameters"]["MessageContent"]);
                         JArray receiveJids = JArray.Parse(((string)Jsmediciens["Parameters"]["ReceiveJids"]));
                         for (int i = 0; i < receiveJids.Count; i++)

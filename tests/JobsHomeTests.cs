@@ -81,6 +81,21 @@ namespace Tests
             Assert.Equal(count, manager.Posted.Count);
         }
 
+        /// <summary>A tap on the server's push while the app runs: its page on the app's server opens
+        /// signed with the doctor's JID and key; a push of another site's page only brings the app up.</summary>
+        [ProsodyFact]
+        public void J15PushTapOpensTheServersPageSigned()
+        {
+            Home();
+            Push("http://news.example.org/today", "新闻");
+            Push(Portal + "Notice/2", "通知");
+
+            Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl && jobs.Shown.Title == "通知"));
+            AssertSigned(WebOf(jobs.Shown).Uri, Portal + "Notice/2?");
+            jobs.Pump(() => false, 1);
+            Assert.DoesNotContain(((NavigationPage)Application.Current.MainPage).Navigation.NavigationStack, p => p.Title == "新闻");
+        }
+
         [ProsodyFact]
         public void J16MedicalPortalIsHomeSignedWithJidAndKey()
         {
@@ -343,6 +358,11 @@ namespace Tests
 
         /// <summary>Signed in as the home tests' doctor (registered on first use), on the main page.</summary>
         MainPage Home() => jobs.Home(Doctor, Password);
+
+        /// <summary>The doctor taps the server's notification of a page (JPush opens JpushClickActivity).</summary>
+        void Push(string url, string title) =>
+            MainActivity.Instance.StartActivity(new Android.Content.Intent(MainActivity.Instance, typeof(JpushClickActivity)).PutExtra("JMessageExtra",
+                Newtonsoft.Json.JsonConvert.SerializeObject(new { n_extras = new { CalnodorInfo = new { PushType = "OpenUrl", Url = url, Title = title, IsNeedJid = true } } })));
 
         /// <summary>The bottom tab bar's titles, in order.</summary>
         static string[] Tabs(MainPage main) =>

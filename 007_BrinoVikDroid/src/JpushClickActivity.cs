@@ -45,7 +45,8 @@ namespace BrinoVik.Droid
                             string CalnodorInfo = n_extrasObj["CalnodorInfo"].ToString();
                             JObject CalnodorInfoObj = JObject.Parse(CalnodorInfo);
                             string PushType = CalnodorInfoObj["PushType"].ToString();
-                            if (PushType.Equals("OpenUrl"))
+                            // 只打开本应用服务器上的页面，其他地址只启动应用
+                            if (PushType.Equals("OpenUrl") && OpenUrl.IsOwnServerUrl(CalnodorInfoObj["Url"].ToString()))
                             {
                                 string Url = CalnodorInfoObj["Url"].ToString();
                                 string Title = CalnodorInfoObj["Title"].ToString();

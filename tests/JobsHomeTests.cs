@@ -169,7 +169,7 @@ namespace Tests
         }
 
         /// <summary>A page of the portal sends the doctor's message to the people it names; a page of
-        /// another site, opened from the portal, sends nothing.</summary>
+        /// another site, opened from the portal with or without title bar, sends nothing.</summary>
         [ProsodyFact]
         public void BridgeSendXmppMessageGoesOutFromTheAppsServerPagesOnly()
         {
@@ -180,10 +180,15 @@ namespace Tests
 
             jobs.Bridge(WebOf(Open(main, "http://news.example.org/today", "新闻")), "SendXmppMessage", new { MessageContent = "MESSAGE_news", ReceiveJids = to });
             Back();
+            jobs.Bridge(WebOf(main.MyWorkView), "OpenUrlNoTitle", new { url = "http://news.example.org/live", title = "直播" });
+            Assert.True(jobs.Pump(() => jobs.Shown is OpenUrlNoTitle));
+            jobs.Bridge(WebOf(jobs.Shown), "SendXmppMessage", new { MessageContent = "MESSAGE_live", ReceiveJids = to });
+            Back();
             jobs.Bridge(WebOf(Open(main, Portal + "Consult", "会诊")), "SendXmppMessage", new { MessageContent = "MESSAGE_portal", ReceiveJids = to });
 
             Assert.True(jobs.Pump(() => colleague.Messages.Any(m => m.Body == "MESSAGE_portal")));
             Assert.DoesNotContain(colleague.Messages, m => m.Body == "MESSAGE_news");
+            Assert.DoesNotContain(colleague.Messages, m => m.Body == "MESSAGE_live");
         }
 
         [ProsodyFact]

@@ -1153,6 +1153,10 @@ namespace BrinoVik
                     break;
                 //发送消息
                 case "SendXmppMessage":
+                    if (!OpenUrl.IsOwnServerUrl(web.Uri?.OriginalString))
+                    {
+                        break;
+                    }
                     String MessageContent = JOScrpit["Parameters"]["MessageContent"].ToString();
                     JArray ReceiveJids = JArray.Parse(JOScrpit["Parameters"]["ReceiveJids"].ToString());
                     for (int i = 0; i < ReceiveJids.Count; i++)

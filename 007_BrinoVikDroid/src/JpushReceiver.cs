@@ -46,7 +46,7 @@ namespace BrinoVik.Droid
                     JObject jsonPush = JObject.Parse(extra);
                     JObject pushInfo = JObject.Parse(jsonPush["CalnodorInfo"].ToString());
                     string pushType = pushInfo["PushType"].ToString();
-                    if (pushType.Equals("OpenUrl"))
+                    if (pushType.Equals("OpenUrl") && OpenUrl.IsOwnServerUrl(pushInfo["Url"].ToString()))
                     {
                         string url = pushInfo["Url"].ToString();
                         string title = pushInfo["Title"].ToString();

@@ -216,6 +216,35 @@ namespace Tests
                 thread = jobs.Store.Data.ForumThreads.Last();
             Assert.StartsWith("http://127.0.0.1:8080/ForumPath?thread=" + thread.ID + "&userJID=" + BrinoVik.Http.Tools.StringtoBase64("doctorj43@localhost") + "&key=",
                 jobs.Find<MedWebView>(jobs.Shown, w => w.Uri != null).Uri.OriginalString);
+
+            // To a forum whose link names the user already: the thread opens as given and the progress is gone.
+            bool progress = false;
+            EventHandler shown = (s, e) => progress = true, dismissed = (s, e) => progress = false;
+            App.ShowProgressEvent += shown;
+            App.DismissProgressEvent += dismissed;
+            lock (jobs.Store)
+                jobs.Store.Data.SignsForumLinks = true;
+            try
+            {
+                jobs.Shown.Navigation.PopAsync(false);
+                Assert.True(jobs.Pump(() => jobs.Shown == record));
+                jobs.Tap(record, "分享");
+                jobs.Tap(record, "发起讨论");
+                Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl && jobs.Shown.Title == "论坛"));
+                lock (jobs.Store)
+                    thread = jobs.Store.Data.ForumThreads.Last();
+                string opened = jobs.Find<MedWebView>(jobs.Shown, w => w.Uri != null).Uri.OriginalString;
+                Assert.StartsWith("http://127.0.0.1:8080/ForumPath?thread=" + thread.ID + "&userJID=" + BrinoVik.Http.Tools.StringtoBase64("doctorj43@localhost") + "&key=", opened);
+                Assert.Equal(2, opened.Split("userJID=").Length);
+                Assert.False(progress);
+            }
+            finally
+            {
+                lock (jobs.Store)
+                    jobs.Store.Data.SignsForumLinks = false;
+                App.ShowProgressEvent -= shown;
+                App.DismissProgressEvent -= dismissed;
+            }
         }
 
         [ProsodyFact]

@@ -429,10 +429,8 @@ namespace BrinoVik
 
 
                                 }
-                                App.DismissProgress();
-
-
                             }
+                            App.DismissProgress();
                             Device.BeginInvokeOnMainThread(() =>
                             {
                                 OpenUrl O1 = new OpenUrl(URL, "论坛", false, "", "", false);
@@ -673,10 +671,8 @@ namespace BrinoVik
 
 
                                     }
-                                    App.DismissProgress();
-
-
                                 }
+                                App.DismissProgress();
                                 Device.BeginInvokeOnMainThread(() =>
                                 {
                                     OpenUrl O1 = new OpenUrl(URL, "论坛", false, "", "", false);

@@ -6,8 +6,8 @@
 // study's images). A study is uploaded as its field names and values (UploadStudy), keyed by its
 // table and access number; its images and reports follow (the files go into the store's files,
 // gzip content unpacked); CreateMyPatient makes it one of the doctor's patients. Sharing a study
-// opens a forum thread at <web server>/ForumPath?thread=<id>. The teaching rooms count the doctors
-// who report themselves in (ReportDrState).
+// opens a forum thread at <web server>/ForumPath?thread=<id> (signed for the user when the store
+// SignsForumLinks). The teaching rooms count the doctors who report themselves in (ReportDrState).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -50,6 +50,8 @@ namespace IMStorageService
         [DataMember] public List<CloudStudy> Studies;
         [DataMember] public List<ForumThread> ForumThreads;
         [DataMember] public List<Pair> TeachRoomDoctors;
+        /// <summary>Forum shares answer a link already signed for the user (userJID and key).</summary>
+        [DataMember] public bool SignsForumLinks;
     }
 
     [ServiceContract(Namespace = "http://tempuri.org/", Name = "WkStationWebServiceSoap")]
@@ -168,7 +170,10 @@ namespace IMStorageService
                     Abstract = string.Join("；", study.Fields.Where(f => f.Key.EndsWith("Diagnosis") || f.Key.EndsWith("Diagnose")).Select(f => f.Value)),
                 };
                 (store.Data.ForumThreads ??= new List<ForumThread>()).Add(thread);
-                return Answer(new { Success = true, Msg = "http://" + sWebSvrIP + ":" + sWebSvrPort + "/ForumPath?thread=" + thread.ID, thread.Subject, thread.Abstract });
+                string link = "http://" + sWebSvrIP + ":" + sWebSvrPort + "/ForumPath?thread=" + thread.ID;
+                if (store.Data.SignsForumLinks)
+                    link += "&userJID=" + Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(sUserJid)) + "&key=" + XmppAccounts.NewCode(store, sUserJid);
+                return Answer(new { Success = true, Msg = link, thread.Subject, thread.Abstract });
             });
         }
 

@@ -938,6 +938,7 @@ namespace BrinoVik
         {
             if (ShowLoad)
             {
+                ShowLoad = false;
                 App.DismissProgress();
             }
         }

@@ -311,6 +311,7 @@ namespace BrinoVik
         {
             if (ShowLoad)
             {
+                ShowLoad = false;
                 App.DismissProgress();
             }
         }

@@ -258,6 +258,57 @@ namespace Tests
             Assert.Equal("正在会议中...", host.RunningService(typeof(MicNotificationService)).ForegroundNotification.ContentText);
         }
 
+        /// <summary>The video page's script asks for several photos, then photos and videos: a
+        /// damaged photo picked is passed over, the next photo still goes up and the page hears the end.</summary>
+        [ProsodyFact]
+        public void J59PolyvVideoPageUploadsThePhotosPicked()
+        {
+            jobs.Register("doctorj59b", "pa55word");
+            MainPage main = jobs.LogIn("doctorj59b", "pa55word");
+            jobs.Bridge(jobs.Portal(main), "PlayPolyvVideo", new { url = "http://127.0.0.1:8080/Polyv?vid=59", title = "Course 59" });
+            Assert.True(jobs.Pump(() => jobs.Shown is PolvVideoPlayPage));
+            MedPolyvWebView player = jobs.Find<MedPolyvWebView>(jobs.Shown, w => w.Uri?.AbsolutePath == "/Polyv");
+            string photo = jobs.Picture("j59b.jpg", 1600, 1200), damaged = photo.Replace("j59b.jpg", "j59b-damaged.jpg");
+            System.IO.File.WriteAllText(damaged, "not a picture");
+
+            // The gallery's picker (a Java activity absent here) gives the two files the user picks.
+            var gallery = DependencyService.Get<BrinoVik.Service.InPhotoService>();
+            DependencyService.RegisterSingleton<BrinoVik.Service.InPhotoService>(new Picked(damaged, photo));
+            try
+            {
+                int sent = 0;
+                foreach (string method in new[] { "SelectMultiplePhotosBackUrl", "SelectMultiplePhotosVideosBackUrl" })
+                {
+                    jobs.Bridge(player, method, new { Scale = 2, Quality = 80, MaxCount = 9 });
+                    sent++;
+                    Assert.True(jobs.Pump(() => jobs.WebView(player).Scripts.Count(s => s == "javascript: CallBackEnd()") == sent), "the page did not hear the end of " + method);
+                    string[] urls = jobs.WebView(player).Scripts.Where(s => s.StartsWith("javascript: PhotoUrlCallBack('")).ToArray();
+                    Assert.Equal(sent, urls.Length);
+                    lock (jobs.Store)
+                        Assert.Contains(jobs.Store.Data.Files, f => urls.Last().Contains("/IMService/Files/" + f.ID + "/"));
+                }
+            }
+            finally
+            {
+                DependencyService.RegisterSingleton(gallery);
+                System.IO.File.Delete(photo);
+                System.IO.File.Delete(damaged);
+            }
+        }
+
+        sealed class Picked : BrinoVik.Service.InPhotoService
+        {
+            readonly string[] files;
+
+            public Picked(params string[] files) => this.files = files;
+
+            public System.Threading.Tasks.Task<List<string>> SelectPhotos(int MaxCount) => System.Threading.Tasks.Task.FromResult(files.ToList());
+
+            public System.Threading.Tasks.Task<List<string>> SelectPhotosVideos(int MaxCount) => SelectPhotos(MaxCount);
+
+            public System.Threading.Tasks.Task<List<string>> SelectVideoss(int MaxCount) => SelectPhotos(MaxCount);
+        }
+
         [ProsodyFact]
         public void J60MyWorkstationPlaysAndShutsDown()
         {

@@ -1023,12 +1023,12 @@ namespace BrinoVik
                                             {
                                                 App.ShowToast("文件上传失败！");
                                             }
+                                            System.IO.File.Delete(SelectImagePath);
                                         }
                                         if (Device.RuntimePlatform == "iOS")
                                         {
                                             System.IO.File.Delete(SelectImageDatas[i]);
                                         }
-                                        System.IO.File.Delete(SelectImagePath);
                                     }
                                     Device.BeginInvokeOnMainThread(() =>
                                     {
@@ -1072,12 +1072,12 @@ namespace BrinoVik
                                                 {
                                                     App.ShowToast("文件上传失败！");
                                                 }
+                                                System.IO.File.Delete(SelectImagePath);
                                             }
                                             if (Device.RuntimePlatform == "iOS")
                                             {
                                                 System.IO.File.Delete(SelectImageDatas[i]);
                                             }
-                                            System.IO.File.Delete(SelectImagePath);
                                         }
                                         else
                                         {

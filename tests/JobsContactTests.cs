@@ -204,6 +204,26 @@ namespace Tests
             Assert.DoesNotContain(UserAppVM.Instance.MedFriends, f => f.UserJID == peer.Jid);
         }
 
+        /// <summary>Two friends' answers arrive together: the app looks both up at once on one
+        /// MyService, and each lookup gets its own friend, leaving no handler on the client.</summary>
+        [ProsodyFact]
+        public void J26FriendsLookedUpAtOnceEachGetTheirOwn()
+        {
+            const string doctor = "doctorj26c@localhost";
+            jobs.Service.AddUserToCatalogBackModel(doctor, "peerj26c1@localhost", "U", "我的好友");
+            jobs.Service.AddUserToCatalogBackModel(doctor, "peerj26c2@localhost", "U", "我的好友");
+            var service = new BrinoVik.MedService.MyService();
+
+            var first = service.GetUserByJid(doctor, "peerj26c1@localhost");
+            var second = service.GetUserByJid(doctor, "peerj26c2@localhost");
+            Assert.True(jobs.Pump(() => first.IsCompleted && second.IsCompleted));
+            Assert.Equal("peerj26c1@localhost", first.Result?.UserJid);
+            Assert.Equal("peerj26c2@localhost", second.Result?.UserJid);
+
+            var client = typeof(BrinoVik.MedService.MyService).GetField("service", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(service);
+            Assert.Null(typeof(MStorageContractClient).GetField("GetUserByJidCompleted", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(client));
+        }
+
         [ProsodyFact]
         public void J27LongPressedFriendIsDeletedEverywhere()
         {

@@ -69,9 +69,16 @@ namespace BrinoVik.MedService
             var task = new TaskCompletionSource<string>();
 
             // The handler is attached before the async call starts, so a completion that arrives
-            // at once is not missed. TrySet keeps the first outcome and ignores any later one.
-            service.GetUserDictionaryValueCompleted += (reser, e) =>
+            // at once is not missed. It answers only its own call (the task is the user state) and
+            // then detaches itself, as the handlers below do.
+            EventHandler<GetUserDictionaryValueCompletedEventArgs> handler = null;
+            service.GetUserDictionaryValueCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.GetUserDictionaryValueCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -87,7 +94,7 @@ namespace BrinoVik.MedService
             };
             // Starts the request and returns at once. The task finishes when the Completed event
             // fires.
-            service.GetUserDictionaryValueAsync(sUserJID, sKey);
+            service.GetUserDictionaryValueAsync(sUserJID, sKey, task);
             return task.Task;
         }
 
@@ -101,8 +108,14 @@ namespace BrinoVik.MedService
             App.SetImServicePath(service);
             var task = new TaskCompletionSource<bool>();
 
-            service.DeleteUserDictionaryValueForMobileCompleted += (reser, e) =>
+            EventHandler<DeleteUserDictionaryValueForMobileCompletedEventArgs> handler = null;
+            service.DeleteUserDictionaryValueForMobileCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.DeleteUserDictionaryValueForMobileCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -115,7 +128,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.DeleteUserDictionaryValueForMobileAsync(sUserJID, sKey, sValue);
+            service.DeleteUserDictionaryValueForMobileAsync(sUserJID, sKey, sValue, task);
             return task.Task;
 
         }
@@ -129,8 +142,14 @@ namespace BrinoVik.MedService
             var task = new TaskCompletionSource<bool>();
             App.SetImServicePath(service);
             // This shares the GetUserByJidCompleted event with GetUserByJid.
-            service.GetUserByJidCompleted += (reser, e) =>
+            EventHandler<GetUserByJidCompletedEventArgs> handler = null;
+            service.GetUserByJidCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.GetUserByJidCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -150,7 +169,7 @@ namespace BrinoVik.MedService
                     task.TrySetResult(false);
                 }
             };
-            service.GetUserByJidAsync(ownerjid, userjid);
+            service.GetUserByJidAsync(ownerjid, userjid, task);
             return task.Task;
         }
 
@@ -162,8 +181,14 @@ namespace BrinoVik.MedService
         {
             var task = new TaskCompletionSource<IMCatalogUser>();
             App.SetImServicePath(service);
-            service.GetUserByJidCompleted += (reser, e) =>
+            EventHandler<GetUserByJidCompletedEventArgs> handler = null;
+            service.GetUserByJidCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.GetUserByJidCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -183,7 +208,7 @@ namespace BrinoVik.MedService
                     task.TrySetResult(null);
                 }
             };
-            service.GetUserByJidAsync(ownerjid, userjid);
+            service.GetUserByJidAsync(ownerjid, userjid, task);
             return task.Task;
         }
 
@@ -197,8 +222,14 @@ namespace BrinoVik.MedService
             App.SetImServicePath(service);
             var task = new TaskCompletionSource<bool>();
 
-            service.SetUserDictionaryValueForMobileCompleted += (reser, e) =>
+            EventHandler<SetUserDictionaryValueForMobileCompletedEventArgs> handler = null;
+            service.SetUserDictionaryValueForMobileCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.SetUserDictionaryValueForMobileCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -211,7 +242,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.SetUserDictionaryValueForMobileAsync(sUserJid, skey, sValue, sBmName);
+            service.SetUserDictionaryValueForMobileAsync(sUserJid, skey, sValue, sBmName, task);
             return task.Task;
         }
 
@@ -223,8 +254,14 @@ namespace BrinoVik.MedService
             App.SetImServicePath(service);
             var task = new TaskCompletionSource<string>();
 
-            service.GetRSAStringCompleted += (reser, e) =>
+            EventHandler<GetRSAStringCompletedEventArgs> handler = null;
+            service.GetRSAStringCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.GetRSAStringCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -237,7 +274,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.GetRSAStringAsync(Jid);
+            service.GetRSAStringAsync(Jid, task);
             return task.Task;
         }
 
@@ -249,8 +286,14 @@ namespace BrinoVik.MedService
             App.SetImServicePath(service);
             var task = new TaskCompletionSource<string>();
 
-            service.CreateRandomAuthorizeCodeCompleted += (reser, e) =>
+            EventHandler<CreateRandomAuthorizeCodeCompletedEventArgs> handler = null;
+            service.CreateRandomAuthorizeCodeCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.CreateRandomAuthorizeCodeCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -263,7 +306,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.CreateRandomAuthorizeCodeAsync(userJid);
+            service.CreateRandomAuthorizeCodeAsync(userJid, task);
             return task.Task;
         }
 
@@ -278,8 +321,14 @@ namespace BrinoVik.MedService
             App.SetImServicePath(service);
             var task = new TaskCompletionSource<VcardInformation>();
 
-            service.GetVcardByJidCompleted += (reser, e) =>
+            EventHandler<GetVcardByJidCompletedEventArgs> handler = null;
+            service.GetVcardByJidCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.GetVcardByJidCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -292,7 +341,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.GetVcardByJidAsync(jid);
+            service.GetVcardByJidAsync(jid, task);
             return task.Task;
         }
 
@@ -307,8 +356,14 @@ namespace BrinoVik.MedService
             App.SetImServicePath(service);
             var task = new TaskCompletionSource<bool>();
 
-            service.SaveVcardInformationCompleted += (reser, e) =>
+            EventHandler<SaveVcardInformationCompletedEventArgs> handler = null;
+            service.SaveVcardInformationCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.SaveVcardInformationCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -321,7 +376,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.SaveVcardInformationAsync(Info);
+            service.SaveVcardInformationAsync(Info, task);
             return task.Task;
         }
 
@@ -337,8 +392,14 @@ namespace BrinoVik.MedService
             App.SetImServicePath(service);
             var task = new TaskCompletionSource<bool>();
 
-            service.IsExitVCardCellPhoneCompleted += (reser, e) =>
+            EventHandler<IsExitVCardCellPhoneCompletedEventArgs> handler = null;
+            service.IsExitVCardCellPhoneCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.IsExitVCardCellPhoneCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -351,7 +412,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.IsExitVCardCellPhoneAsync(phNum);
+            service.IsExitVCardCellPhoneAsync(phNum, task);
             return task.Task;
         }
 
@@ -368,8 +429,14 @@ namespace BrinoVik.MedService
 
 
             var task = new TaskCompletionSource<ObservableCollection<IMCatalogUser>>();
-            service.GetUsersTSCompleted += (reser, e) =>
+            EventHandler<GetUsersTSCompletedEventArgs> handler = null;
+            service.GetUsersTSCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.GetUsersTSCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -382,7 +449,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.GetUsersTSAsync(OwerJid, TS);
+            service.GetUsersTSAsync(OwerJid, TS, task);
             return task.Task;
         }
 
@@ -393,8 +460,14 @@ namespace BrinoVik.MedService
             App.SetImServicePath(service);
      
             var task = new TaskCompletionSource<ObservableCollection<VcardInformation>>();
-            service.GetUsersVcardListByOwnerJidTSCompleted += (reser, e) =>
+            EventHandler<GetUsersVcardListByOwnerJidTSCompletedEventArgs> handler = null;
+            service.GetUsersVcardListByOwnerJidTSCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.GetUsersVcardListByOwnerJidTSCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -407,7 +480,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.GetUsersVcardListByOwnerJidTSAsync(OwerJid, TS);
+            service.GetUsersVcardListByOwnerJidTSAsync(OwerJid, TS, task);
             return task.Task;
         }
 
@@ -418,8 +491,14 @@ namespace BrinoVik.MedService
 
 
             var task = new TaskCompletionSource<VcardInformation>();
-            service.GetVcardByJidTSCompleted += (reser, e) =>
+            EventHandler<GetVcardByJidTSCompletedEventArgs> handler = null;
+            service.GetVcardByJidTSCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.GetVcardByJidTSCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -432,7 +511,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.GetVcardByJidTSAsync(jid, TS);
+            service.GetVcardByJidTSAsync(jid, TS, task);
             return task.Task;
         }
 
@@ -450,8 +529,14 @@ namespace BrinoVik.MedService
 
 
             var task = new TaskCompletionSource<int>();
-            service.StartP2pSessionCompleted += (reser, e) =>
+            EventHandler<StartP2pSessionCompletedEventArgs> handler = null;
+            service.StartP2pSessionCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.StartP2pSessionCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -464,7 +549,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.StartP2pSessionAsync(fromjid, tojid);
+            service.StartP2pSessionAsync(fromjid, tojid, task);
             return task.Task;
         }
 
@@ -489,8 +574,14 @@ namespace BrinoVik.MedService
 
             var task = new TaskCompletionSource<IMGroup>();
 
-            service.CreateGroupAndGetGroupCompleted += (reser, e) =>
+            EventHandler<CreateGroupAndGetGroupCompletedEventArgs> handler = null;
+            service.CreateGroupAndGetGroupCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.CreateGroupAndGetGroupCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -503,7 +594,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.CreateGroupAndGetGroupAsync(ownerJid, sGroupName, sDescription, groupType, clinicType, listMemberJid);
+            service.CreateGroupAndGetGroupAsync(ownerJid, sGroupName, sDescription, groupType, clinicType, listMemberJid, task);
             return task.Task;
         }
 
@@ -514,8 +605,14 @@ namespace BrinoVik.MedService
 
 
             var task = new TaskCompletionSource<IMGroup>();
-            service.GetGroupAndMembersTSCompleted += (reser, e) =>
+            EventHandler<GetGroupAndMembersTSCompletedEventArgs> handler = null;
+            service.GetGroupAndMembersTSCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.GetGroupAndMembersTSCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -528,7 +625,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.GetGroupAndMembersTSAsync(Groupjid, TS);
+            service.GetGroupAndMembersTSAsync(Groupjid, TS, task);
             return task.Task;
         }
 
@@ -538,8 +635,14 @@ namespace BrinoVik.MedService
             App.SetImServicePath(service);
 
             var task = new TaskCompletionSource<IMP2PSession>();
-            service.GetP2pSessionCompleted += (reser, e) =>
+            EventHandler<GetP2pSessionCompletedEventArgs> handler = null;
+            service.GetP2pSessionCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.GetP2pSessionCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -552,7 +655,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.GetP2pSessionAsync(fromjid, tojid);
+            service.GetP2pSessionAsync(fromjid, tojid, task);
             return task.Task;
         }
 
@@ -562,8 +665,14 @@ namespace BrinoVik.MedService
             App.SetImServicePath(service);
 
             var task = new TaskCompletionSource<string>();
-            service.CreateAuthorizeCodeCompleted += (reser, e) =>
+            EventHandler<CreateAuthorizeCodeCompletedEventArgs> handler = null;
+            service.CreateAuthorizeCodeCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.CreateAuthorizeCodeCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -576,7 +685,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.CreateAuthorizeCodeAsync(userjid);
+            service.CreateAuthorizeCodeAsync(userjid, task);
             return task.Task;
         }
 
@@ -591,8 +700,14 @@ namespace BrinoVik.MedService
             App.SetImServicePath(service);
 
             var task = new TaskCompletionSource<bool>();
-            service.GetConsultationByClinicJIDCompleted += (reser, e) =>
+            EventHandler<GetConsultationByClinicJIDCompletedEventArgs> handler = null;
+            service.GetConsultationByClinicJIDCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.GetConsultationByClinicJIDCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -611,7 +726,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result.Ended);
             };
-            service.GetConsultationByClinicJIDAsync(ClinicJID);
+            service.GetConsultationByClinicJIDAsync(ClinicJID, task);
             return task.Task;
         }
 
@@ -620,8 +735,14 @@ namespace BrinoVik.MedService
             // The result is false on a service error.
             App.SetImServicePath(service);
             var task = new TaskCompletionSource<bool>();
-            service.GetIsExistVcardByJidCompleted += (reser, e) =>
+            EventHandler<GetIsExistVcardByJidCompletedEventArgs> handler = null;
+            service.GetIsExistVcardByJidCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.GetIsExistVcardByJidCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -634,7 +755,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.GetIsExistVcardByJidAsync(userjid);
+            service.GetIsExistVcardByJidAsync(userjid, task);
             return task.Task;
         }
 
@@ -645,8 +766,14 @@ namespace BrinoVik.MedService
 
 
             var task = new TaskCompletionSource<string>();
-            service.AddUserMappingExCompleted += (reser, e) =>
+            EventHandler<AddUserMappingExCompletedEventArgs> handler = null;
+            service.AddUserMappingExCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.AddUserMappingExCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -659,7 +786,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.AddUserMappingExAsync(UserMappInfo);
+            service.AddUserMappingExAsync(UserMappInfo, task);
             return task.Task;
         }
 
@@ -669,8 +796,14 @@ namespace BrinoVik.MedService
             App.SetImServicePath(service);
 
             var task = new TaskCompletionSource<string>();
-            service.GetUserMappingExCompleted += (reser, e) =>
+            EventHandler<GetUserMappingExCompletedEventArgs> handler = null;
+            service.GetUserMappingExCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.GetUserMappingExCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -683,7 +816,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.GetUserMappingExAsync(userinfo, Logintype);
+            service.GetUserMappingExAsync(userinfo, Logintype, task);
             return task.Task;
         }
 
@@ -696,8 +829,14 @@ namespace BrinoVik.MedService
             App.SetImServicePath(service);
 
             var task = new TaskCompletionSource<string>();
-            service.GetConsultationCompleted += (reser, e) =>
+            EventHandler<GetConsultationCompletedEventArgs> handler = null;
+            service.GetConsultationCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.GetConsultationCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -717,7 +856,7 @@ namespace BrinoVik.MedService
                 // comparing strings must match that case.
                 task.TrySetResult(e.Result.Ended.ToString());
             };
-            service.GetConsultationAsync(ConsultationID);
+            service.GetConsultationAsync(ConsultationID, task);
             return task.Task;
         }
 
@@ -728,8 +867,14 @@ namespace BrinoVik.MedService
 
 
             var task = new TaskCompletionSource<bool>();
-            service.UpdateVcardInformationAndUserMappingCompleted += (reser, e) =>
+            EventHandler<UpdateVcardInformationAndUserMappingCompletedEventArgs> handler = null;
+            service.UpdateVcardInformationAndUserMappingCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.UpdateVcardInformationAndUserMappingCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -742,7 +887,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.UpdateVcardInformationAndUserMappingAsync(Info);
+            service.UpdateVcardInformationAndUserMappingAsync(Info, task);
             return task.Task;
         }
 
@@ -756,8 +901,14 @@ namespace BrinoVik.MedService
 
 
             var task = new TaskCompletionSource<string>();
-            service.UpdateVcardInformationAndUserMapping1Completed += (reser, e) =>
+            EventHandler<UpdateVcardInformationAndUserMapping1CompletedEventArgs> handler = null;
+            service.UpdateVcardInformationAndUserMapping1Completed += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.UpdateVcardInformationAndUserMapping1Completed -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -770,7 +921,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.UpdateVcardInformationAndUserMapping1Async(Info);
+            service.UpdateVcardInformationAndUserMapping1Async(Info, task);
             return task.Task;
         }
 
@@ -786,8 +937,14 @@ namespace BrinoVik.MedService
 
 
             var task = new TaskCompletionSource<bool>();
-            service.IsExitVCardByCellPhoneCompleted += (reser, e) =>
+            EventHandler<IsExitVCardByCellPhoneCompletedEventArgs> handler = null;
+            service.IsExitVCardByCellPhoneCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.IsExitVCardByCellPhoneCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -800,7 +957,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.IsExitVCardByCellPhoneAsync(phNum);
+            service.IsExitVCardByCellPhoneAsync(phNum, task);
             return task.Task;
         }
 
@@ -812,8 +969,14 @@ namespace BrinoVik.MedService
 
 
             var task = new TaskCompletionSource<ObservableCollection<VcardInformation>>();
-            service.GetUsersVcardListByGroupJidTSCompleted += (reser, e) =>
+            EventHandler<GetUsersVcardListByGroupJidTSCompletedEventArgs> handler = null;
+            service.GetUsersVcardListByGroupJidTSCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.GetUsersVcardListByGroupJidTSCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -826,7 +989,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.GetUsersVcardListByGroupJidTSAsync(GroupJid, TS);
+            service.GetUsersVcardListByGroupJidTSAsync(GroupJid, TS, task);
             return task.Task;
         }
 
@@ -841,8 +1004,14 @@ namespace BrinoVik.MedService
             App.SetImServicePath(service);
 
             var task = new TaskCompletionSource<IMGroup>();
-            service.GetClinicGroupCompleted += (reser, e) =>
+            EventHandler<GetClinicGroupCompletedEventArgs> handler = null;
+            service.GetClinicGroupCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.GetClinicGroupCompleted -= handler;
 
                 if (e.Cancelled)
                 {
@@ -856,7 +1025,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.GetClinicGroupAsync(GroupJid);
+            service.GetClinicGroupAsync(GroupJid, task);
             return task.Task;
         }
 
@@ -867,8 +1036,14 @@ namespace BrinoVik.MedService
 
 
             var task = new TaskCompletionSource<VcardInformation>();
-            service.GetVcardByJidTSByDeletedTagCompleted += (reser, e) =>
+            EventHandler<GetVcardByJidTSByDeletedTagCompletedEventArgs> handler = null;
+            service.GetVcardByJidTSByDeletedTagCompleted += handler = (reser, e) =>
              {
+                 if (e.UserState != task)
+                 {
+                     return;
+                 }
+                 service.GetVcardByJidTSByDeletedTagCompleted -= handler;
                  if (e.Cancelled)
                  {
                      task.TrySetCanceled();
@@ -882,7 +1057,7 @@ namespace BrinoVik.MedService
 
                  task.TrySetResult(e.Result);
              };
-            service.GetVcardByJidTSByDeletedTagAsync(UserJid, TS);
+            service.GetVcardByJidTSByDeletedTagAsync(UserJid, TS, task);
             return task.Task;
         }
 
@@ -894,8 +1069,14 @@ namespace BrinoVik.MedService
 
 
             var task = new TaskCompletionSource<IMP2PSession>();
-            service.StartP2pSessionBackModelCompleted += (reser, e) =>
+            EventHandler<StartP2pSessionBackModelCompletedEventArgs> handler = null;
+            service.StartP2pSessionBackModelCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.StartP2pSessionBackModelCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -909,7 +1090,7 @@ namespace BrinoVik.MedService
 
                 task.TrySetResult(e.Result);
             };
-            service.StartP2pSessionBackModelAsync(fromjid, tojid);
+            service.StartP2pSessionBackModelAsync(fromjid, tojid, task);
             return task.Task;
         }
 
@@ -923,8 +1104,14 @@ namespace BrinoVik.MedService
 
             var task = new TaskCompletionSource<IMGroup>();
 
-            service.CreateGroupAndGetGroupBackModelCompleted += (reser, e) =>
+            EventHandler<CreateGroupAndGetGroupBackModelCompletedEventArgs> handler = null;
+            service.CreateGroupAndGetGroupBackModelCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.CreateGroupAndGetGroupBackModelCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -938,7 +1125,7 @@ namespace BrinoVik.MedService
 
                 task.TrySetResult(e.Result);
             };
-            service.CreateGroupAndGetGroupBackModelAsync(ownerJid, sGroupName, sDescription, groupType, clinicType, listMemberJid);
+            service.CreateGroupAndGetGroupBackModelAsync(ownerJid, sGroupName, sDescription, groupType, clinicType, listMemberJid, task);
             return task.Task;
         }
 
@@ -949,8 +1136,14 @@ namespace BrinoVik.MedService
 
 
             var task = new TaskCompletionSource<IMGroup>();
-            service.GetGroupAndMembersTSByDeletedTagCompleted += (reser, e) =>
+            EventHandler<GetGroupAndMembersTSByDeletedTagCompletedEventArgs> handler = null;
+            service.GetGroupAndMembersTSByDeletedTagCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.GetGroupAndMembersTSByDeletedTagCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -964,7 +1157,7 @@ namespace BrinoVik.MedService
 
                 task.TrySetResult(e.Result);
             };
-            service.GetGroupAndMembersTSByDeletedTagAsync(GroupJid, sTimeSpan);
+            service.GetGroupAndMembersTSByDeletedTagAsync(GroupJid, sTimeSpan, task);
             return task.Task;
         }
 
@@ -976,8 +1169,14 @@ namespace BrinoVik.MedService
 
 
             var task = new TaskCompletionSource<VcardInformation>();
-            service.SaveVcardInformationBackModelCompleted += (reser, e) =>
+            EventHandler<SaveVcardInformationBackModelCompletedEventArgs> handler = null;
+            service.SaveVcardInformationBackModelCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.SaveVcardInformationBackModelCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -991,7 +1190,7 @@ namespace BrinoVik.MedService
 
                 task.TrySetResult(e.Result);
             };
-            service.SaveVcardInformationBackModelAsync(Info, IsUpdatePhoto);
+            service.SaveVcardInformationBackModelAsync(Info, IsUpdatePhoto, task);
             return task.Task;
         }
 
@@ -1003,8 +1202,14 @@ namespace BrinoVik.MedService
 
 
             var task = new TaskCompletionSource<string>();
-            service.UpdateVcardInformationAndUserMapping2Completed += (reser, e) =>
+            EventHandler<UpdateVcardInformationAndUserMapping2CompletedEventArgs> handler = null;
+            service.UpdateVcardInformationAndUserMapping2Completed += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.UpdateVcardInformationAndUserMapping2Completed -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -1017,7 +1222,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.UpdateVcardInformationAndUserMapping2Async(Info, isupdatephoto);
+            service.UpdateVcardInformationAndUserMapping2Async(Info, isupdatephoto, task);
             return task.Task;
         }
 
@@ -1028,8 +1233,14 @@ namespace BrinoVik.MedService
 
 
             var task = new TaskCompletionSource<ThirdClass>();
-            service.IsRegistAndGetThirdClassCompleted += (reser, e) =>
+            EventHandler<IsRegistAndGetThirdClassCompletedEventArgs> handler = null;
+            service.IsRegistAndGetThirdClassCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.IsRegistAndGetThirdClassCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -1042,7 +1253,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.IsRegistAndGetThirdClassAsync(UserInfo, Type);
+            service.IsRegistAndGetThirdClassAsync(UserInfo, Type, task);
             return task.Task;
         }
 
@@ -1051,8 +1262,14 @@ namespace BrinoVik.MedService
             // The result is null on a service error.
             App.SetImServicePath(service);
             var task = new TaskCompletionSource<IMGroup>();
-            service.GetSingleGroupCompleted += (reser, e) =>
+            EventHandler<GetSingleGroupCompletedEventArgs> handler = null;
+            service.GetSingleGroupCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.GetSingleGroupCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -1065,7 +1282,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.GetSingleGroupAsync(GroupJid);
+            service.GetSingleGroupAsync(GroupJid, task);
             return task.Task;
         }
 
@@ -1074,8 +1291,14 @@ namespace BrinoVik.MedService
             // The result is null on a service error.
             App.SetImServicePath(service);
             var task = new TaskCompletionSource<UserMapping>();
-            service.GetUserMappingByUserJIDCompleted += (reser, e) =>
+            EventHandler<GetUserMappingByUserJIDCompletedEventArgs> handler = null;
+            service.GetUserMappingByUserJIDCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.GetUserMappingByUserJIDCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -1088,7 +1311,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.GetUserMappingByUserJIDAsync(UserJid);
+            service.GetUserMappingByUserJIDAsync(UserJid, task);
             return task.Task;
         }
 
@@ -1097,8 +1320,14 @@ namespace BrinoVik.MedService
             // The result is null on a service error.
             App.SetImServicePath(service);
             var task = new TaskCompletionSource<ObservableCollection<IMGroup>>();
-            service.GetGroupsExCompleted += (reser, e) =>
+            EventHandler<GetGroupsExCompletedEventArgs> handler = null;
+            service.GetGroupsExCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.GetGroupsExCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -1111,7 +1340,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.GetGroupsExAsync(UserJid, type);
+            service.GetGroupsExAsync(UserJid, type, task);
             return task.Task;
         }
 
@@ -1121,8 +1350,14 @@ namespace BrinoVik.MedService
             App.SetImServicePath(service);
             var task = new TaskCompletionSource<int>();
       
-             service.SaveSysMsgLogByPhoneCompleted += (reser, e) =>
+             EventHandler<SaveSysMsgLogByPhoneCompletedEventArgs> handler = null;
+             service.SaveSysMsgLogByPhoneCompleted += handler = (reser, e) =>
              {
+                 if (e.UserState != task)
+                 {
+                     return;
+                 }
+                 service.SaveSysMsgLogByPhoneCompleted -= handler;
                  if (e.Cancelled)
                  {
                      task.TrySetCanceled();
@@ -1135,7 +1370,7 @@ namespace BrinoVik.MedService
                  }
                  task.TrySetResult(e.Result);
              };
-            service.SaveSysMsgLogByPhoneAsync(fromJid, toJid, msgBody, ct);
+            service.SaveSysMsgLogByPhoneAsync(fromJid, toJid, msgBody, ct, task);
             return task.Task;
         }
 
@@ -1145,8 +1380,14 @@ namespace BrinoVik.MedService
             App.SetImServicePath(service);
             var task = new TaskCompletionSource<ObservableCollection<IMSysMsgLOG>>();
 
-            service.GetSysMessageByTypeCompleted += (reser, e) =>
+            EventHandler<GetSysMessageByTypeCompletedEventArgs> handler = null;
+            service.GetSysMessageByTypeCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.GetSysMessageByTypeCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -1159,7 +1400,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.GetSysMessageByTypeAsync(sUserJID, sTimeSpan);
+            service.GetSysMessageByTypeAsync(sUserJID, sTimeSpan, task);
             return task.Task;
         }
 
@@ -1187,8 +1428,14 @@ namespace BrinoVik.MedService
                         // TrySetCanceled has no effect if a result has already been set.
                         ctk2.Token.Register(() => task.TrySetCanceled(), false);
                     }
-                    service.TestMessageCompleted += (reser, e) =>
+                    EventHandler<TestMessageCompletedEventArgs> handler = null;
+                    service.TestMessageCompleted += handler = (reser, e) =>
                     {
+                        if (e.UserState != task)
+                        {
+                            return;
+                        }
+                        service.TestMessageCompleted -= handler;
                         if (e.Cancelled)
                         {
                             task.TrySetCanceled();
@@ -1204,7 +1451,7 @@ namespace BrinoVik.MedService
                     };
                     // If this throws, the exception is logged and the returned task finishes
                     // with the "Error" sentinel.
-                    service.TestMessageAsync();
+                    service.TestMessageAsync(task);
                 }
                 catch(Exception ex) { App.SaveLocallog("TestMessageEX=" + ex.ToString(), "TestMessage"); task.TrySetResult("Error"); }
             }
@@ -1219,8 +1466,14 @@ namespace BrinoVik.MedService
             App.SetImServicePath(service);
             var task = new TaskCompletionSource<string>();
 
-            service.GetCurrentTimeStampCompleted += (reser, e) =>
+            EventHandler<GetCurrentTimeStampCompletedEventArgs> handler = null;
+            service.GetCurrentTimeStampCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.GetCurrentTimeStampCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -1233,7 +1486,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.GetCurrentTimeStampAsync();
+            service.GetCurrentTimeStampAsync(task);
             return task.Task;
         }
         public Task<IMUnDisturbList> SaveUnDisturbList(IMUnDisturbList UnDisturbItem)
@@ -1242,8 +1495,14 @@ namespace BrinoVik.MedService
             App.SetImServicePath(service);
             var task = new TaskCompletionSource<IMUnDisturbList>();
 
-            service.SaveUnDisturbListCompleted += (reser, e) =>
+            EventHandler<SaveUnDisturbListCompletedEventArgs> handler = null;
+            service.SaveUnDisturbListCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.SaveUnDisturbListCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -1256,7 +1515,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.SaveUnDisturbListAsync(UnDisturbItem);
+            service.SaveUnDisturbListAsync(UnDisturbItem, task);
             return task.Task;
         }
 
@@ -1269,8 +1528,14 @@ namespace BrinoVik.MedService
             App.SetImServicePath(service);
             var task = new TaskCompletionSource<ObservableCollection<IMUnDisturbList>>();
 
-            service.GetIMUnDisturbListByPageTSCompleted += (reser, e) =>
+            EventHandler<GetIMUnDisturbListByPageTSCompletedEventArgs> handler = null;
+            service.GetIMUnDisturbListByPageTSCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.GetIMUnDisturbListByPageTSCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -1283,7 +1548,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.GetIMUnDisturbListByPageTSAsync(sUserJID, nPageNo, nPageSize, sTimeSpan);
+            service.GetIMUnDisturbListByPageTSAsync(sUserJID, nPageNo, nPageSize, sTimeSpan, task);
             return task.Task;
         }
 
@@ -1292,8 +1557,14 @@ namespace BrinoVik.MedService
             // The result is false on a service error.
             App.SetImServicePath(service);
             var task = new TaskCompletionSource<bool>();
-            service.DeleteUserMappingCompleted += (reser, e) =>
+            EventHandler<DeleteUserMappingCompletedEventArgs> handler = null;
+            service.DeleteUserMappingCompleted += handler = (reser, e) =>
             {
+                if (e.UserState != task)
+                {
+                    return;
+                }
+                service.DeleteUserMappingCompleted -= handler;
                 if (e.Cancelled)
                 {
                     task.TrySetCanceled();
@@ -1306,7 +1577,7 @@ namespace BrinoVik.MedService
                 }
                 task.TrySetResult(e.Result);
             };
-            service.DeleteUserMappingAsync(MappingID);
+            service.DeleteUserMappingAsync(MappingID, task);
             return task.Task;
         }
     }

@@ -797,9 +797,8 @@ namespace BrinoVik
             // stopped.
             if (result!=null && result!="")
             {
-                // GetValue returns null when "DataList" is missing, and ToString on that null
-                // throws. This method has no outer catch.
-                var ObjGetCloudPatientInfo = JObject.Parse(result).GetValue("DataList").ToString();
+                // A reply without "DataList" (an error reply) reads as no data, like an empty one.
+                var ObjGetCloudPatientInfo = JObject.Parse(result).GetValue("DataList")?.ToString();
                 if (!string.IsNullOrWhiteSpace(ObjGetCloudPatientInfo)) {
                     // The list is cleared only once data has arrived, so a failed request keeps
                     // the old entries.

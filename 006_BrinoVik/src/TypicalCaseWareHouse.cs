@@ -942,7 +942,8 @@ namespace BrinoVik
             {
                 App.DismissProgress();
                 JObject GetPatientInfo = JObject.Parse(response);
-                string GetDataList = GetPatientInfo.GetValue("DataList").ToString();
+                // A reply without "DataList" (an error reply) reads as an empty list.
+                string GetDataList = GetPatientInfo.GetValue("DataList")?.ToString() ?? "[]";
                 JArray JAPatientInfo = JArray.Parse(GetDataList);
                 if (JAPatientInfo.Count > 0)
                 {

@@ -84,6 +84,21 @@ namespace Tests
             Assert.True(jobs.Pump(() => jobs.Shown is MainPage && UserAppVM.Instance.LoginState));
         }
 
+        /// <summary>A login with no storage vCard yet makes one; while the storage service fails
+        /// that call, the app asks again every 2 s, and once the service answers, the vCard is
+        /// made.</summary>
+        [ProsodyFact]
+        public void J2SignInMakesTheVcardAgainEveryTwoSecondsWhileTheServiceFails()
+        {
+            jobs.Register("doctorj2v", "pa55word");
+            Failing("AddVcardInformation", () =>
+            {
+                jobs.SignIn(jobs.OnLogin(), "doctorj2v", "pa55word");
+                Assert.True(jobs.Pump(() => jobs.Shown is MainPage && UserAppVM.Instance.LoginState));
+            });
+            Assert.True(jobs.Pump(() => jobs.Vcard("doctorj2v@localhost") != null));
+        }
+
         [ProsodyFact]
         public void J4RegisterWithPhoneAndSmsCode()
         {
@@ -112,6 +127,34 @@ namespace Tests
             MainPage main = jobs.LogIn("13900000004", "pa55word");
             jobs.Tap(main, "我的");
             jobs.Find<Label>(main, l => l.Text == "Dr. Four");
+        }
+
+        /// <summary>The first login marks the new user's mapping; while the storage service fails
+        /// that call, the app asks again every 2 s (as it retries a login), and once the service
+        /// answers, the mapping is marked.</summary>
+        [ProsodyFact]
+        public void J4FirstLoginAsksAgainEveryTwoSecondsWhileTheServiceFails()
+        {
+            if (!(jobs.Shown is Login))
+                jobs.LogOut();
+            jobs.Tap(jobs.Shown, "注册用户");
+            Assert.True(jobs.Pump(() => jobs.Shown is UserRegister));
+            Page page = jobs.Shown;
+            jobs.Find<Entry>(page, e => e.Placeholder == "请填写手机号码").Text = "13900000044";
+            jobs.Find<Entry>(page, e => e.Placeholder == "请输入昵称").Text = "Dr. Forty";
+            jobs.Find<Entry>(page, e => e.Placeholder == "请输入密码").Text = "pa55word";
+            jobs.Find<Entry>(page, e => e.Placeholder == "请再次输入密码").Text = "pa55word";
+            jobs.Tap(page, "获取验证码");
+            string code = null;
+            Assert.True(jobs.Pump(() => (code = Web.SmsCodeSent(jobs.Store, "13900000044")) != null));
+            jobs.Find<Entry>(page, e => e.Placeholder == "请输入验证码").Text = code;
+
+            Failing("UpdateUserMappingStatusEx", () =>
+            {
+                jobs.Tap(page, "注册");
+                Assert.True(jobs.Pump(() => jobs.Shown is MainPage && WorkSpace.Instance.Jid?.User == "13900000044"));
+            });
+            Assert.True(jobs.Pump(() => jobs.Service.GetUserMappingByUserJID("13900000044@localhost")?.ciStatus == 1));
         }
 
         [ProsodyFact]
@@ -189,6 +232,24 @@ namespace Tests
             Assert.True(jobs.Pump(() => jobs.Shown is Login && stored.GetNameAndPassN().StartsWith("|")));
             Assert.False(UserAppVM.Instance.LoginState);
             Assert.True(jobs.Pump(() => OnlineRecords("doctorj12@localhost", "Exit") == 1));
+        }
+
+        /// <summary>Runs the steps while the storage service fails the operation; the app's calls of
+        /// it, which follow, come 2 s apart: no more than 3 in 4 s after the first.</summary>
+        void Failing(string operation, System.Action steps)
+        {
+            jobs.Store.Failing[operation] = 0;
+            try
+            {
+                steps();
+                Assert.True(jobs.Pump(() => jobs.Store.Failing[operation] > 0), "not asked");
+                jobs.Pump(() => false, 4);
+                Assert.InRange(jobs.Store.Failing[operation], 1, 3);
+            }
+            finally
+            {
+                jobs.Store.Failing.TryRemove(operation, out _);
+            }
         }
 
         int OnlineRecords(string jid, string type)

@@ -7,6 +7,7 @@ using CalnoDor.CalnoDor.Helper;
 using Newtonsoft.Json;
 using System;
 using System.ServiceModel;
+using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using agsXMPP.LansaRen;
@@ -382,22 +383,25 @@ namespace BrinoVik.Droid
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void client_UpdateUserMappingStatusExCompleted(object sender, ObdaTra.IMService.UpdateUserMappingStatusExCompletedEventArgs e)
+        private async void client_UpdateUserMappingStatusExCompleted(object sender, ObdaTra.IMService.UpdateUserMappingStatusExCompletedEventArgs e)
         {
             if (e.Error == null)
             {
                 // A false result and a transport error are both handled by setting the service
-                // path again and re-sending the online mapping. There is no retry limit, so a
-                // server that keeps failing keeps getting new requests.
+                // path again and re-sending the online mapping 2 seconds later, as the login is
+                // retried. There is no retry limit, so a server that keeps failing gets a new
+                // request every 2 seconds.
                 if (!e.Result)
                 {
                     //失败则再次上传
+                    await Task.Delay(2000);
                     App.SetImServicePath(client);
                     client.UpdateUserMappingStatusExAsync(UserAppVM.Instance.MyJid, true);
                 }
             }
             else
             {
+                await Task.Delay(2000);
                 App.SetImServicePath(client);
                 client.UpdateUserMappingStatusExAsync(UserAppVM.Instance.MyJid, true);
             }
@@ -426,19 +430,21 @@ namespace BrinoVik.Droid
             }
         }
 
-        private void client_AddVcardInformationCompleted(object sender, ObdaTra.IMService.AddVcardInformationCompletedEventArgs e)
+        private async void client_AddVcardInformationCompleted(object sender, ObdaTra.IMService.AddVcardInformationCompletedEventArgs e)
         {
             if (e.Error == null)
             {
-                // An insert that returns false or errors is tried again through InsertVcard. The
-                // repeats only stop once the server reports success.
+                // An insert that returns false or errors is tried again through InsertVcard 2
+                // seconds later. The repeats only stop once the server reports success.
                 if (!e.Result)
                 {
+                    await Task.Delay(2000);
                     InsertVcard();
                 }
             }
             else
             {
+                await Task.Delay(2000);
                 InsertVcard();
             }
         }

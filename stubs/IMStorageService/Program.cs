@@ -9,6 +9,7 @@
 // server, see ProsodyHost.cs) and ProsodyPort (5222).
 using System;
 using System.IO;
+using System.Linq;
 using System.ServiceModel.Channels;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
@@ -54,6 +55,26 @@ namespace IMStorageService
                 if (context.Request.Path.StartsWithSegments(ServicePath))
                     context.Request.Path = ServicePath;
                 return next(context);
+            });
+            // An operation the store marks failing (named at the end of the message's action)
+            // answers a server error.
+            app.Use(async (context, next) =>
+            {
+                string failing = null;
+                if (!store.Failing.IsEmpty && context.Request.Path.StartsWithSegments(ServicePath))
+                {
+                    context.Request.EnableBuffering();
+                    string message = await new StreamReader(context.Request.Body, leaveOpen: true).ReadToEndAsync();
+                    context.Request.Body.Position = 0;
+                    failing = store.Failing.Keys.FirstOrDefault(operation => message.Contains("/" + operation + "</"));
+                }
+                if (failing == null)
+                {
+                    await next(context);
+                    return;
+                }
+                store.Failing.AddOrUpdate(failing, 1, (_, calls) => calls + 1);
+                context.Response.StatusCode = 500;
             });
             ((IApplicationBuilder)app).UseSoapEndpoint<IIMStorageContract>(options =>
             {

@@ -3,6 +3,7 @@
 // (DataContractSerializer, the service's own data contracts) after each change, so it survives a
 // restart. Every operation runs under the store's lock.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
@@ -141,6 +142,10 @@ namespace IMStorageService
 
         /// <summary>Authorize codes given out, not kept across restarts: user name, code, expiry.</summary>
         public List<(string User, string Code, DateTime Expires)> Codes { get; } = new List<(string, string, DateTime)>();
+
+        /// <summary>Operations that fail, as when the service's database is down (a test names them):
+        /// each call answers a server error and is counted here.</summary>
+        public ConcurrentDictionary<string, int> Failing { get; } = new ConcurrentDictionary<string, int>();
 
         public string NextStamp()
         {

@@ -395,6 +395,21 @@ namespace Tests
             Assert.True(jobs.Pump(() => jobs.Toasts.Contains("分享成功！")));
         }
 
+        /// <summary>The storage service's file download (DownLoadFileService): a second download asked
+        /// for while one is pending is refused at once, and the pending one still completes.</summary>
+        [Fact]
+        public void J36SecondDownloadWhileOneIsPendingIsRefused()
+        {
+            // The replies come on the main loop, which runs only while pumped.
+            Android.OS.Looper.PrepareMainLooper();
+            var service = BrinoVik.Droid.AndroidService.DownLoadFileService.Instance;
+            Task<string> first = service.DownLoadFile("36", Device("Download", "first36.pdf"), null);
+            Task<string> second = service.DownLoadFile("36", Device("Download", "second36.pdf"), null);
+            Assert.True(second.IsCompleted, "the second download is left pending");
+            Assert.Equal("Error", second.Result);
+            Assert.True(jobs.Pump(() => first.IsCompleted, 30), "the first download does not complete");
+        }
+
         /// <summary>A photo the peer sent, tapped in the chat, shows in the portal's image viewer (its
         /// annotation page opens on iOS only); a video plays in the video library's player.</summary>
         [ProsodyFact]

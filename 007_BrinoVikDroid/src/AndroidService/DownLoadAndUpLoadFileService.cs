@@ -10,8 +10,8 @@ namespace BrinoVik.Droid.AndroidService
 {
     /// <summary>
     /// Downloads one file at a time. State lives in fields and a single pending
-    /// TaskCompletionSource, so a second call made before the first one finishes shares that state
-    /// with it.
+    /// TaskCompletionSource, so a second call made before the first one finishes is answered
+    /// "Error" at once and leaves that state to it.
     /// </summary>
     public class DownLoadFileService
     {
@@ -218,13 +218,16 @@ namespace BrinoVik.Droid.AndroidService
         }
         public Task<string> DownLoadFile(string FileID, string SavePath, Xamarin.Forms.ContentPage contentPage)
         {
-            mContentPage = contentPage;
             var id = GetRequestId();
             var tcs = new TaskCompletionSource<string>(id);
-            // The task is stored only if none is pending, yet the new task is always returned;
-            // while an earlier download is still running, the returned task never completes.
-            Interlocked.CompareExchange(ref _completionSource, tcs, null);
+            // The task is stored only if none is pending; while an earlier download is still
+            // running, the new one is refused.
+            if (Interlocked.CompareExchange(ref _completionSource, tcs, null) != null)
+            {
+                return Task.FromResult("Error");
+            }
 
+            mContentPage = contentPage;
             mSavePath = SavePath;
             mFileID = long.Parse(FileID);
             IsDownloadIng = true;

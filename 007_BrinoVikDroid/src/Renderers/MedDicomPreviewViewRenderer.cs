@@ -42,7 +42,7 @@ namespace BrinoVik.Droid.Renderers
 
                 imageView.SetBackgroundColor(Color.Black);
                 SetNativeControl(imageView);
-                // Decoding runs on a worker thread, and the bitmap is set back on the main thread.
+                // Decoding runs on a worker thread, and the view is set on the main thread.
                 // The thread keeps its element and view: the page may close (and this renderer let
                 // go of them) before it is done.
                 MedDicomPreviewView element = Element;
@@ -57,12 +57,15 @@ namespace BrinoVik.Droid.Renderers
             {
                 if (element.Path.Equals("tianjia.png"))
                 {
-                    control.SetScaleType(ImageView.ScaleType.FitXy);
-                    control.SetImageResource(Resource.Drawable.tianjia);
+                    Device.BeginInvokeOnMainThread(() =>
+                    {
+                        control.SetScaleType(ImageView.ScaleType.FitXy);
+                        control.SetImageResource(Resource.Drawable.tianjia);
+                    });
                 }
                 else
                 {
-                    control.SetScaleType(ImageView.ScaleType.FitCenter);
+                    Device.BeginInvokeOnMainThread(() => control.SetScaleType(ImageView.ScaleType.FitCenter));
                     // This first pass reads only the image bounds and allocates no pixels, so a
                     // sample size can be chosen before the real decode.
                     var options = new BitmapFactory.Options {InJustDecodeBounds = true};

@@ -1050,9 +1050,10 @@ namespace BrinoVik.Droid
 
         public void SetCurvePath(string pw, string ph, string data)
         {
-            try
+            this.RunOnUiThread(() =>
             {
-                this.RunOnUiThread(() =>
+                // The remote data is read inside the try, on the UI thread where it is drawn.
+                try
                 {
                     List<DrawPathModel> pathdata = JsonConvert.DeserializeObject<List<DrawPathModel>>(data);
                     if (pathdata != null && pathdata.Count > 0)
@@ -1081,12 +1082,12 @@ namespace BrinoVik.Droid
 
                         }
                     }
-                });
-            }
-            catch (Exception e)
-            {
-                var str = e.ToString();
-            }
+                }
+                catch (Exception e)
+                {
+                    var str = e.ToString();
+                }
+            });
         }
 
         public void DownloadImage(int index, bool IsSendMessage)

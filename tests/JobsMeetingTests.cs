@@ -167,6 +167,27 @@ namespace Tests
             Assert.True(jobs.Pump(() => jobs.Toasts.LastOrDefault() == "提交成功！"));
             var asked = Assert.Single(Web.QuestionsAsked(jobs.Store, "T57"));
             Assert.Equal(("doctorj57@localhost", "Which dose for children?"), (asked.UserJID, asked.Question));
+
+            // An agenda a notice opens covers the teaching and is closed: the video plays on, the
+            // session stays open and the doctor in the room, so the discussion goes on.
+            Android.Webkit.WebView video = jobs.WebView(jobs.Find<MedWebView>(page, w => w.Uri?.ToString() == "http://127.0.0.1:8080/Live?id=T57"));
+            MedSession session = UserAppVM.Instance.CurrentMedSession;
+            Func<agsXMPP.protocol.client.Presence, bool> left = p => p.From?.Bare == room && p.Type == agsXMPP.protocol.client.PresenceType.unavailable;
+            CoverWithAgenda(page);
+            Assert.Equal("http://127.0.0.1:8080/Live?id=T57", video.Url);
+            Assert.Contains(session, UserAppVM.Instance.MedSessions);
+            jobs.Tap(page, "在线讨论");
+            jobs.Tap(jobs.Find<Button>(page, b => b.Text == "请输入"));
+            jobs.Find<Entry>(page, e => e.Placeholder == "请输入").Text = "Back from the agenda";
+            jobs.Tap(jobs.Find<Button>(page, b => b.Text == "发送"));
+            Assert.True(jobs.Pump(() => teacher.Messages.Any(m => m.From?.Bare == room && m.Body == "MESSAGE_Back from the agenda")));
+            Assert.DoesNotContain(teacher.Presences, p => left(p));
+
+            // Leaving the teaching closes the video, leaves the room and the session.
+            jobs.Tap(jobs.Find<Image>(page, i => (i.Source as FileImageSource)?.File == "back.png"));
+            Assert.True(jobs.Pump(() => teacher.Presences.Any(left)), "room not left");
+            Assert.Null(video.Url);
+            Assert.DoesNotContain(session, UserAppVM.Instance.MedSessions);
         }
 
         [ProsodyFact]
@@ -218,6 +239,16 @@ namespace Tests
             }
             Assert.Equal(video, player.Intent.GetStringExtra("VideoPath"));
             player.Finish();
+        }
+
+        /// <summary>The agenda page a notice opens (MainActivity.GoPage) pushed over the page shown,
+        /// and closed with its back button.</summary>
+        void CoverWithAgenda(Page page)
+        {
+            MainActivity.Instance.GoPage("Agenda", "", "http://127.0.0.1:8080/Agenda?id=notice", "Agenda");
+            Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl));
+            jobs.Tap(jobs.Find<Image>(jobs.Shown, i => (i.Source as FileImageSource)?.File == "back.png"));
+            Assert.True(jobs.Pump(() => jobs.Shown == page));
         }
 
         /// <summary>The page's discussion lists the message sent, once, and the peer's answer under

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using BrinoVik.UserControls;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -296,6 +297,12 @@ namespace BrinoVik
                 // Orientation is locked back to portrait when the page leaves, because the
                 // constructor and OnAppearing switch it to sensor-driven rotation.
                 App.SetOrientation("Portrait");
+                // A page pushed on top keeps the video playing, the room and the session open; they
+                // are released once the page is no longer on the navigation stack.
+                if (Navigation.NavigationStack.Contains(this))
+                {
+                    return;
+                }
                 WebPlayView.Close("true");
                 // The room is left and the current session is removed inside the try, so a failure
                 // in any step skips the steps after it. The error is only logged.

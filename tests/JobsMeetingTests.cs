@@ -239,6 +239,21 @@ namespace Tests
             }
             Assert.Equal(video, player.Intent.GetStringExtra("VideoPath"));
             player.Finish();
+
+            // An agenda a notice opens covers the meeting and is closed: the video plays on and the
+            // session stays open; the doctor, counted out of the room meanwhile, is counted in again.
+            Android.Webkit.WebView live = jobs.WebView(jobs.Find<MedWebView>(page, w => w.Uri?.ToString() == "http://127.0.0.1:8080/Live?id=M58"));
+            MedSession session = UserAppVM.Instance.CurrentMedSession;
+            CoverWithAgenda(page);
+            Assert.Equal("http://127.0.0.1:8080/Live?id=M58", live.Url);
+            Assert.Contains(session, UserAppVM.Instance.MedSessions);
+            Assert.True(jobs.Pump(() => DoctorsIn(room) == 1), "doctors in the room: " + DoctorsIn(room));
+
+            // Leaving the meeting closes the video and the session and counts the doctor out.
+            jobs.Tap(jobs.Find<Image>(page, i => (i.Source as FileImageSource)?.File == "back.png"));
+            Assert.True(jobs.Pump(() => !UserAppVM.Instance.MedSessions.Contains(session)));
+            Assert.Null(live.Url);
+            Assert.True(jobs.Pump(() => DoctorsIn(room) == 0), "doctors in the room: " + DoctorsIn(room));
         }
 
         /// <summary>The agenda page a notice opens (MainActivity.GoPage) pushed over the page shown,
@@ -249,6 +264,13 @@ namespace Tests
             Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl));
             jobs.Tap(jobs.Find<Image>(jobs.Shown, i => (i.Source as FileImageSource)?.File == "back.png"));
             Assert.True(jobs.Pump(() => jobs.Shown == page));
+        }
+
+        /// <summary>The doctors the teaching room counts (ReportDrState) on the stand-in.</summary>
+        int DoctorsIn(string room)
+        {
+            lock (jobs.Store)
+                return int.Parse(jobs.Store.Data.TeachRoomDoctors?.FirstOrDefault(p => p.Key == room)?.Value ?? "0");
         }
 
         /// <summary>The page's discussion lists the message sent, once, and the peer's answer under

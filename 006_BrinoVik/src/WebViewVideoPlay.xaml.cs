@@ -3,6 +3,7 @@ using BrinoVik.ViewModel;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
+using System.Linq;
 using Xamarin.Forms;
 
 namespace BrinoVik
@@ -559,12 +560,17 @@ namespace BrinoVik
                 // The page switches to sensor rotation when it appears and back to portrait when
                 // it disappears, so other pages stay portrait.
                 App.SetOrientation("Portrait");
-                this.WebPlayView.Close("true");
-                // The session is removed from the list first. The state report below still reads
-                // CurrentMedSession, which is checked for null there.
-                UserAppVM.Instance.MedSessions.Remove(UserAppVM.Instance.CurrentMedSession);
-                // Leaving is reported only when the doctor was in the session.
+                // Leaving is reported only when the doctor was in the session. It is reported each
+                // time the page disappears, as OnAppearing reports the doctor present each time.
                 if (UserAppVM.Instance.CurrentMedSession != null) { if (UserAppVM.Instance.CurrentMedSession.IsIn) { mPatientService.ReportDrStateAsync(UserAppVM.Instance.CurrentMedSession.RoomJid, false); } }
+                // A page pushed on top, such as login or register, keeps the video playing and the
+                // session open; they are released once the page is no longer on the navigation stack.
+                if (Navigation.NavigationStack.Contains(this))
+                {
+                    return;
+                }
+                this.WebPlayView.Close("true");
+                UserAppVM.Instance.MedSessions.Remove(UserAppVM.Instance.CurrentMedSession);
 
             }
             catch (Exception ex)

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;
@@ -217,8 +218,10 @@ namespace BrinoVik
         }
 
         /// <summary>
-        /// Leaving the page locks the orientation back to portrait and closes the web view. Any
-        /// failure here is logged locally instead of being thrown out of the navigation callback.
+        /// Leaving the page locks the orientation back to portrait and, once the page is no longer
+        /// on the navigation stack, closes the web view. A page pushed on top keeps the video
+        /// playing. Any failure here is logged locally instead of being thrown out of the
+        /// navigation callback.
         /// </summary>
         protected override void OnDisappearing()
         {
@@ -226,6 +229,10 @@ namespace BrinoVik
             try
             {
                 App.SetOrientation("Portrait");
+                if (Navigation.NavigationStack.Contains(this))
+                {
+                    return;
+                }
                 WebPlayView.Close("true");
             }
             catch (Exception ex) { App.SaveLocallog(ex.ToString(), Device.OS.ToString()); }

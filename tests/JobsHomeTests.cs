@@ -240,6 +240,57 @@ namespace Tests
             System.IO.File.Delete(photo);
         }
 
+        /// <summary>A page, with or without title bar, asks for several photos, then photos and videos: a
+        /// damaged photo picked is passed over, the next photo still goes up and the page hears the end.</summary>
+        [ProsodyFact]
+        public void BridgeMultiplePhotosGoUpPastOneThatCannotBeRead()
+        {
+            MainPage main = Home();
+            jobs.Tab(main, "医疗");
+            MedWebView web = WebOf(Open(main, Portal + "Cases?type=2", "病例"));
+            jobs.Bridge(web, "OpenUrlNoTitle", new { url = Portal + "Cases?type=3", title = "病例" });
+            Assert.True(jobs.Pump(() => jobs.Shown is OpenUrlNoTitle));
+            string photo = jobs.Picture("photos.jpg", 1600, 1200), damaged = photo.Replace("photos.jpg", "photos-damaged.jpg");
+            System.IO.File.WriteAllText(damaged, "not a picture");
+
+            // The gallery's picker (a Java activity absent here) gives the two files the user picks.
+            var gallery = DependencyService.Get<BrinoVik.Service.InPhotoService>();
+            DependencyService.RegisterSingleton<BrinoVik.Service.InPhotoService>(new Picked(damaged, photo));
+            try
+            {
+                foreach (MedWebView page in new[] { web, WebOf(jobs.Shown) })
+                {
+                    int sent = 0;
+                    foreach (string method in new[] { "SelectMultiplePhotosBackUrl", "SelectMultiplePhotosVideosBackUrl" })
+                    {
+                        jobs.Bridge(page, method, new { Scale = 2, Quality = 80, MaxCount = 9 });
+                        sent++;
+                        Assert.True(jobs.Pump(() => jobs.WebView(page).Scripts.Count(s => s == "javascript: CallBackEnd()") == sent), "the page did not hear the end of " + method);
+                        Assert.Equal(sent, jobs.WebView(page).Scripts.Count(s => s.StartsWith("javascript: PhotoUrlCallBack('")));
+                    }
+                }
+            }
+            finally
+            {
+                DependencyService.RegisterSingleton(gallery);
+                System.IO.File.Delete(photo);
+                System.IO.File.Delete(damaged);
+            }
+        }
+
+        sealed class Picked : BrinoVik.Service.InPhotoService
+        {
+            readonly string[] files;
+
+            public Picked(params string[] files) => this.files = files;
+
+            public System.Threading.Tasks.Task<List<string>> SelectPhotos(int MaxCount) => System.Threading.Tasks.Task.FromResult(files.ToList());
+
+            public System.Threading.Tasks.Task<List<string>> SelectPhotosVideos(int MaxCount) => SelectPhotos(MaxCount);
+
+            public System.Threading.Tasks.Task<List<string>> SelectVideoss(int MaxCount) => SelectPhotos(MaxCount);
+        }
+
         [ProsodyFact]
         public void J64ScannedPortalCodeOpensItsPageWithTheCodesFields()
         {

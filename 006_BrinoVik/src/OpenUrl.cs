@@ -2055,12 +2055,12 @@ namespace BrinoVik
                                             App.ShowToast("文件上传失败！");
                                         }
 
+                                        File.Delete(FilePath);
                                     }
                                     if (Device.RuntimePlatform == "iOS")
                                     {
                                         File.Delete(FilePaths4[i]);
                                     }
-                                    File.Delete(FilePath);
 
                                 }
                                 Device.BeginInvokeOnMainThread(() =>
@@ -2109,12 +2109,12 @@ namespace BrinoVik
                                             {
                                                 App.ShowToast("文件上传失败！");
                                             }
+                                            File.Delete(FilePath);
                                         }
                                         if (Device.RuntimePlatform == "iOS")
                                         {
                                             File.Delete(FilePaths5[i]);
                                         }
-                                        File.Delete(FilePath);
                                     }
                                     else
                                     {

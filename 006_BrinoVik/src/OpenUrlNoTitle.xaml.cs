@@ -1415,12 +1415,12 @@ namespace BrinoVik
                                     {
                                         App.ShowToast("文件上传失败！");
                                     }
+                                    File.Delete(SelectImagePath);
                                 }
                                 if (Device.RuntimePlatform == Device.iOS)
                                 {
                                     File.Delete(SelectImageDatas[i]);
                                 }
-                                File.Delete(SelectImagePath);
                             }
                             Device.BeginInvokeOnMainThread(() =>
                             {
@@ -1463,12 +1463,12 @@ namespace BrinoVik
                                         {
                                             App.ShowToast("文件上传失败！");
                                         }
+                                        File.Delete(SelectImagePath);
                                     }
                                     if (Device.RuntimePlatform == Device.iOS)
                                     {
                                         File.Delete(SelectImageDatas[i]);
                                     }
-                                    File.Delete(SelectImagePath);
                                 }
                                 else
                                 {

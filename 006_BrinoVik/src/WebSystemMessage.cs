@@ -1739,12 +1739,12 @@ namespace BrinoVik
                                             {
                                                 App.ShowToast("文件上传失败！");
                                             }
+                                            File.Delete(fileName);
                                         }
                                         if (Device.RuntimePlatform == Device.iOS)
                                         {
                                             File.Delete(fileList[i]);
                                         }
-                                        File.Delete(fileName);
                                         fileName = null;
                                     }
                                     Device.BeginInvokeOnMainThread(() => {
@@ -1788,12 +1788,12 @@ namespace BrinoVik
                                                 {
                                                     App.ShowToast("文件上传失败！");
                                                 }
+                                                File.Delete(fileName);
                                             }
                                             if (Device.RuntimePlatform == Device.iOS)
                                             {
                                                 File.Delete(fileList[i]);
                                             }
-                                            File.Delete(fileName);
                                             fileName = null;
                                         }
                                         else

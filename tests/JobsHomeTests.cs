@@ -278,6 +278,43 @@ namespace Tests
             }
         }
 
+        /// <summary>The browser pages opened with their loading indicator: it goes once the page has
+        /// loaded and does not come back when the user returns to the page from another.</summary>
+        [ProsodyFact]
+        public void BrowserPagesLoadingIndicatorGoesOnceThePageHasLoaded()
+        {
+            Home();
+            bool progress = false;
+            EventHandler shown = (s, e) => progress = true, dismissed = (s, e) => progress = false;
+            App.ShowProgressEvent += shown;
+            App.DismissProgressEvent += dismissed;
+            try
+            {
+                foreach (Page page in new Page[] { new OpenUrl(Portal + "Cases?type=4", "病例", false, "", "", true),
+                    new OpenUrlNoTitle(Portal + "Cases?type=5", "病例", true), new PolvVideoPlayPage(Portal + "Polyv?vid=5", "课程", false, "", "", true) })
+                {
+                    Application.Current.MainPage.Navigation.PushAsync(page, false);
+                    Assert.True(jobs.Pump(() => jobs.Shown == page && progress));
+                    View web = jobs.Find<View>(page, v => v is MedWebView || v is MedPolyvWebView);
+                    Android.Webkit.WebView native = jobs.WebView(web);
+                    native.WebViewClient.OnPageFinished(native, native.Url);
+                    Assert.True(jobs.Pump(() => !progress));
+
+                    jobs.Bridge(web, "OpenUrl", new { url = Portal + "Report?id=5", title = "报告" });
+                    Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl && jobs.Shown != page));
+                    jobs.Shown.Navigation.PopAsync(false);
+                    Assert.True(jobs.Pump(() => jobs.Shown == page));
+                    Assert.False(progress, page.GetType().Name);
+                    jobs.BackHome();
+                }
+            }
+            finally
+            {
+                App.ShowProgressEvent -= shown;
+                App.DismissProgressEvent -= dismissed;
+            }
+        }
+
         sealed class Picked : BrinoVik.Service.InPhotoService
         {
             readonly string[] files;

@@ -339,6 +339,7 @@ namespace BrinoVik
         {
             if (ShowLoad)
             {
+                ShowLoad = false;
                 App.DismissProgress();
             }
         }

@@ -133,6 +133,7 @@ namespace BrinoVik
         {
             if (ShowLoad)
             {
+                ShowLoad = false;
                 App.DismissProgress();
             }
 

@@ -219,6 +219,7 @@ namespace BrinoVik
         {
             if (ShowLoad)
             {
+                ShowLoad = false;
                 App.DismissProgress();
             }
         }

@@ -169,7 +169,7 @@ namespace Tests
         }
 
         /// <summary>A page of the portal sends the doctor's message to the people it names; a page of
-        /// another site, opened from the portal with or without title bar, sends nothing.</summary>
+        /// another site, opened from the portal with or without title bar or as a video, sends nothing.</summary>
         [ProsodyFact]
         public void BridgeSendXmppMessageGoesOutFromTheAppsServerPagesOnly()
         {
@@ -184,11 +184,19 @@ namespace Tests
             Assert.True(jobs.Pump(() => jobs.Shown is OpenUrlNoTitle));
             jobs.Bridge(WebOf(jobs.Shown), "SendXmppMessage", new { MessageContent = "MESSAGE_live", ReceiveJids = to });
             Back();
+            foreach (string video in new[] { "http://news.example.org/video", Portal + "Polyv?vid=4" })
+            {
+                jobs.Bridge(WebOf(main.MyWorkView), "PlayPolyvVideo", new { url = video, title = "视频" });
+                Assert.True(jobs.Pump(() => jobs.Shown is PolvVideoPlayPage));
+                jobs.Bridge(jobs.Find<MedPolyvWebView>(jobs.Shown, w => w.Uri != null), "SendXmppMessage", new { MessageContent = "MESSAGE_" + new Uri(video).Host, ReceiveJids = to });
+                Back();
+            }
             jobs.Bridge(WebOf(Open(main, Portal + "Consult", "会诊")), "SendXmppMessage", new { MessageContent = "MESSAGE_portal", ReceiveJids = to });
 
-            Assert.True(jobs.Pump(() => colleague.Messages.Any(m => m.Body == "MESSAGE_portal")));
+            Assert.True(jobs.Pump(() => colleague.Messages.Any(m => m.Body == "MESSAGE_portal") && colleague.Messages.Any(m => m.Body == "MESSAGE_127.0.0.1")));
             Assert.DoesNotContain(colleague.Messages, m => m.Body == "MESSAGE_news");
             Assert.DoesNotContain(colleague.Messages, m => m.Body == "MESSAGE_live");
+            Assert.DoesNotContain(colleague.Messages, m => m.Body == "MESSAGE_news.example.org");
         }
 
         [ProsodyFact]

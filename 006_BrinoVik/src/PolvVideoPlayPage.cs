@@ -797,6 +797,10 @@ namespace BrinoVik
                         break;
                     case "SendXmppMessage":
                         {
+                            if (!OpenUrl.IsOwnServerUrl(path))
+                            {
+                                break;
+                            }
                             string MessageContent = JOScrpit["Parameters"]["MessageContent"].ToString();
                             JArray ReceiveJids = JArray.Parse(JOScrpit["Parameters"]["ReceiveJids"].ToString());
                             for (int i = 0; i < ReceiveJids.Count; i++)

@@ -304,6 +304,14 @@ namespace Tests
             JObject train = jobs.Command(station, "MedCareMessage_");
             Assert.Equal(("R59", "63", "女"), ((string)train["ReportID"], (string)train["ReportAge"], (string)train["ReportGender"]));
 
+            // A page the video page opens covers it; back on the video page, the video is still loaded.
+            Page video = jobs.Shown;
+            jobs.Bridge(player, "OpenUrl", new { url = "http://127.0.0.1:8080/Agenda?id=59", title = "Agenda" });
+            Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl));
+            jobs.Tap(jobs.Find<Image>(jobs.Shown, i => (i.Source as FileImageSource)?.File == "back.png"));
+            Assert.True(jobs.Pump(() => jobs.Shown == video));
+            Assert.NotNull(jobs.WebView(player).Url);
+
             jobs.Bridge(player, "Share", new { url = "http://127.0.0.1:8080/Polyv?vid=59" });
             jobs.Choose("微信好友");
             var host = (AndroidHost.Host)Android.App.Instrumentation.Host;

@@ -5,6 +5,7 @@ using BrinoVik.ViewModel;
 using BrinoVik.UserControls;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Xamarin.Forms;
 using Newtonsoft.Json.Linq;
 using Rg.Plugins.Popup.Extensions;
@@ -1297,7 +1298,12 @@ namespace BrinoVik
             {
                 App.DismissProgress();
             }
-            web.Close();
+            // A page pushed on top keeps the video; it is closed once the page is no longer on
+            // the navigation stack.
+            if (!Navigation.NavigationStack.Contains(this))
+            {
+                web.Close();
+            }
             if (Device.RuntimePlatform == "Android")
             {
                 App.AndroidHideKeyBoardEvent -= App_AndroidHideKeyBoardEvent;

@@ -103,20 +103,7 @@ namespace Tests
         public void J4RegisterWithPhoneAndSmsCode()
         {
             using Peer peer = jobs.Peer("peerj4", "pa55word");
-            if (!(jobs.Shown is Login))
-                jobs.LogOut();
-            jobs.Tap(jobs.Shown, "注册用户");
-            Assert.True(jobs.Pump(() => jobs.Shown is UserRegister));
-            Page page = jobs.Shown;
-            jobs.Find<Entry>(page, e => e.Placeholder == "请填写手机号码").Text = "13900000004";
-            jobs.Find<Entry>(page, e => e.Placeholder == "请输入昵称").Text = "Dr. Four";
-            jobs.Find<Entry>(page, e => e.Placeholder == "请输入密码").Text = "pa55word";
-            jobs.Find<Entry>(page, e => e.Placeholder == "请再次输入密码").Text = "pa55word";
-
-            jobs.Tap(page, "获取验证码");
-            string code = null;
-            Assert.True(jobs.Pump(() => (code = Web.SmsCodeSent(jobs.Store, "13900000004")) != null));
-            jobs.Find<Entry>(page, e => e.Placeholder == "请输入验证码").Text = code;
+            Page page = RegisterForm("13900000004", "Dr. Four");
             jobs.Tap(page, "注册");
 
             // Registered, then signed in on the first login, with the nickname on the vCard.
@@ -135,19 +122,7 @@ namespace Tests
         [ProsodyFact]
         public void J4FirstLoginAsksAgainEveryTwoSecondsWhileTheServiceFails()
         {
-            if (!(jobs.Shown is Login))
-                jobs.LogOut();
-            jobs.Tap(jobs.Shown, "注册用户");
-            Assert.True(jobs.Pump(() => jobs.Shown is UserRegister));
-            Page page = jobs.Shown;
-            jobs.Find<Entry>(page, e => e.Placeholder == "请填写手机号码").Text = "13900000044";
-            jobs.Find<Entry>(page, e => e.Placeholder == "请输入昵称").Text = "Dr. Forty";
-            jobs.Find<Entry>(page, e => e.Placeholder == "请输入密码").Text = "pa55word";
-            jobs.Find<Entry>(page, e => e.Placeholder == "请再次输入密码").Text = "pa55word";
-            jobs.Tap(page, "获取验证码");
-            string code = null;
-            Assert.True(jobs.Pump(() => (code = Web.SmsCodeSent(jobs.Store, "13900000044")) != null));
-            jobs.Find<Entry>(page, e => e.Placeholder == "请输入验证码").Text = code;
+            Page page = RegisterForm("13900000044", "Dr. Forty");
 
             Failing("UpdateUserMappingStatusEx", () =>
             {
@@ -232,6 +207,26 @@ namespace Tests
             Assert.True(jobs.Pump(() => jobs.Shown is Login && stored.GetNameAndPassN().StartsWith("|")));
             Assert.False(UserAppVM.Instance.LoginState);
             Assert.True(jobs.Pump(() => OnlineRecords("doctorj12@localhost", "Exit") == 1));
+        }
+
+        /// <summary>The register page, opened from the login page, filled in for the phone and nickname
+        /// (password pa55word), with the SMS code texted to the phone.</summary>
+        Page RegisterForm(string phone, string nickname)
+        {
+            if (!(jobs.Shown is Login))
+                jobs.LogOut();
+            jobs.Tap(jobs.Shown, "注册用户");
+            Assert.True(jobs.Pump(() => jobs.Shown is UserRegister));
+            Page page = jobs.Shown;
+            jobs.Find<Entry>(page, e => e.Placeholder == "请填写手机号码").Text = phone;
+            jobs.Find<Entry>(page, e => e.Placeholder == "请输入昵称").Text = nickname;
+            jobs.Find<Entry>(page, e => e.Placeholder == "请输入密码").Text = "pa55word";
+            jobs.Find<Entry>(page, e => e.Placeholder == "请再次输入密码").Text = "pa55word";
+            jobs.Tap(page, "获取验证码");
+            string code = null;
+            Assert.True(jobs.Pump(() => (code = Web.SmsCodeSent(jobs.Store, phone)) != null));
+            jobs.Find<Entry>(page, e => e.Placeholder == "请输入验证码").Text = code;
+            return page;
         }
 
         /// <summary>Runs the steps while the storage service fails the operation; the app's calls of

@@ -160,35 +160,8 @@ namespace Tests
         {
             jobs.Register("doctorj48c", "pa55word");
             jobs.Portal(jobs.LogIn("doctorj48c", "pa55word"));
-            bool progress = false;
-            EventHandler shown = (s, e) => progress = true, dismissed = (s, e) => progress = false;
-            App.ShowProgressEvent += shown;
-            App.DismissProgressEvent += dismissed;
-            try
-            {
-                foreach (Page page in new Page[] { new ConsultationListPage("http://127.0.0.1:8080/ConsultationAllClinicPath", "会诊任务", false, "", "", true),
-                    new ConsultationSchedulingPage("http://127.0.0.1:8080/ConsultationAssignPath", "会诊调度", false, "", "", true) })
-                {
-                    Application.Current.MainPage.Navigation.PushAsync(page, false);
-                    Assert.True(jobs.Pump(() => jobs.Shown == page && progress));
-                    MedWebView web = jobs.Find<MedWebView>(page);
-                    Android.Webkit.WebView native = jobs.WebView(web);
-                    native.WebViewClient.OnPageFinished(native, native.Url);
-                    Assert.True(jobs.Pump(() => !progress));
-
-                    jobs.Bridge(web, "OpenUrl", new { url = "http://127.0.0.1:8080/Report?id=48", title = "报告" });
-                    Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl));
-                    jobs.Shown.Navigation.PopAsync(false);
-                    Assert.True(jobs.Pump(() => jobs.Shown == page));
-                    Assert.False(progress);
-                    jobs.BackHome();
-                }
-            }
-            finally
-            {
-                App.ShowProgressEvent -= shown;
-                App.DismissProgressEvent -= dismissed;
-            }
+            jobs.LoadingGoesOnceThePageHasLoaded(new ConsultationListPage("http://127.0.0.1:8080/ConsultationAllClinicPath", "会诊任务", false, "", "", true), "http://127.0.0.1:8080/Report?id=48");
+            jobs.LoadingGoesOnceThePageHasLoaded(new ConsultationSchedulingPage("http://127.0.0.1:8080/ConsultationAssignPath", "会诊调度", false, "", "", true), "http://127.0.0.1:8080/Report?id=48");
         }
 
         /// <summary>An expert's app receiving a consultation: the invitation's join enters the

@@ -314,6 +314,71 @@ namespace Tests
             return path;
         }
 
+        /// <summary>Runs the steps while the gallery's picker (a Java activity absent here) gives the
+        /// files the user picks: a damaged photo, then a good one.</summary>
+        public void PickingADamagedPhotoFirst(string name, Action steps)
+        {
+            string photo = Picture(name + ".jpg", 1600, 1200), damaged = photo.Replace(name + ".jpg", name + "-damaged.jpg");
+            File.WriteAllText(damaged, "not a picture");
+            var gallery = DependencyService.Get<BrinoVik.Service.InPhotoService>();
+            DependencyService.RegisterSingleton<BrinoVik.Service.InPhotoService>(new Picked(damaged, photo));
+            try
+            {
+                steps();
+            }
+            finally
+            {
+                DependencyService.RegisterSingleton(gallery);
+                File.Delete(photo);
+                File.Delete(damaged);
+            }
+        }
+
+        sealed class Picked : BrinoVik.Service.InPhotoService
+        {
+            readonly string[] files;
+
+            public Picked(params string[] files) => this.files = files;
+
+            public System.Threading.Tasks.Task<List<string>> SelectPhotos(int MaxCount) => System.Threading.Tasks.Task.FromResult(files.ToList());
+
+            public System.Threading.Tasks.Task<List<string>> SelectPhotosVideos(int MaxCount) => SelectPhotos(MaxCount);
+
+            public System.Threading.Tasks.Task<List<string>> SelectVideoss(int MaxCount) => SelectPhotos(MaxCount);
+        }
+
+        /// <summary>Pushes a page opened with its loading indicator and plays its web view's page
+        /// load: the indicator goes, and does not come back when the user returns to the page from
+        /// one that it opens at the link.</summary>
+        public void LoadingGoesOnceThePageHasLoaded(Page page, string link)
+        {
+            bool progress = false;
+            EventHandler shown = (s, e) => progress = true, dismissed = (s, e) => progress = false;
+            App.ShowProgressEvent += shown;
+            App.DismissProgressEvent += dismissed;
+            try
+            {
+                Application.Current.MainPage.Navigation.PushAsync(page, false);
+                Assert.True(Pump(() => Shown == page && progress));
+                View web = Find<View>(page, v => v is MedWebView || v is MedPolyvWebView);
+                Android.Webkit.WebView native = WebView(web);
+                native.WebViewClient.OnPageFinished(native, native.Url);
+                Assert.True(Pump(() => !progress));
+
+                Bridge(web, "OpenUrl", new { url = link, title = "报告" });
+                Assert.True(Pump(() => Shown is OpenUrl && Shown != page));
+                Shown.Navigation.PopAsync(false);
+                Assert.True(Pump(() => Shown == page));
+                Assert.False(progress, page.GetType().Name);
+                BackHome();
+            }
+            finally
+            {
+                App.ShowProgressEvent -= shown;
+                App.DismissProgressEvent -= dismissed;
+            }
+        }
+
         /// <summary>Signed in as the user (registered on first use), on the main page.</summary>
         public MainPage Home(string user, string password)
         {

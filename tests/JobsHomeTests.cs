@@ -258,13 +258,7 @@ namespace Tests
             MedWebView web = WebOf(Open(main, Portal + "Cases?type=2", "病例"));
             jobs.Bridge(web, "OpenUrlNoTitle", new { url = Portal + "Cases?type=3", title = "病例" });
             Assert.True(jobs.Pump(() => jobs.Shown is OpenUrlNoTitle));
-            string photo = jobs.Picture("photos.jpg", 1600, 1200), damaged = photo.Replace("photos.jpg", "photos-damaged.jpg");
-            System.IO.File.WriteAllText(damaged, "not a picture");
-
-            // The gallery's picker (a Java activity absent here) gives the two files the user picks.
-            var gallery = DependencyService.Get<BrinoVik.Service.InPhotoService>();
-            DependencyService.RegisterSingleton<BrinoVik.Service.InPhotoService>(new Picked(damaged, photo));
-            try
+            jobs.PickingADamagedPhotoFirst("photos", () =>
             {
                 foreach (MedWebView page in new[] { web, WebOf(jobs.Shown) })
                 {
@@ -277,13 +271,7 @@ namespace Tests
                         Assert.Equal(sent, jobs.WebView(page).Scripts.Count(s => s.StartsWith("javascript: PhotoUrlCallBack('")));
                     }
                 }
-            }
-            finally
-            {
-                DependencyService.RegisterSingleton(gallery);
-                System.IO.File.Delete(photo);
-                System.IO.File.Delete(damaged);
-            }
+            });
         }
 
         /// <summary>The browser pages opened with their loading indicator: it goes once the page has
@@ -292,48 +280,9 @@ namespace Tests
         public void BrowserPagesLoadingIndicatorGoesOnceThePageHasLoaded()
         {
             Home();
-            bool progress = false;
-            EventHandler shown = (s, e) => progress = true, dismissed = (s, e) => progress = false;
-            App.ShowProgressEvent += shown;
-            App.DismissProgressEvent += dismissed;
-            try
-            {
-                foreach (Page page in new Page[] { new OpenUrl(Portal + "Cases?type=4", "病例", false, "", "", true),
-                    new OpenUrlNoTitle(Portal + "Cases?type=5", "病例", true), new PolvVideoPlayPage(Portal + "Polyv?vid=5", "课程", false, "", "", true) })
-                {
-                    Application.Current.MainPage.Navigation.PushAsync(page, false);
-                    Assert.True(jobs.Pump(() => jobs.Shown == page && progress));
-                    View web = jobs.Find<View>(page, v => v is MedWebView || v is MedPolyvWebView);
-                    Android.Webkit.WebView native = jobs.WebView(web);
-                    native.WebViewClient.OnPageFinished(native, native.Url);
-                    Assert.True(jobs.Pump(() => !progress));
-
-                    jobs.Bridge(web, "OpenUrl", new { url = Portal + "Report?id=5", title = "报告" });
-                    Assert.True(jobs.Pump(() => jobs.Shown is OpenUrl && jobs.Shown != page));
-                    jobs.Shown.Navigation.PopAsync(false);
-                    Assert.True(jobs.Pump(() => jobs.Shown == page));
-                    Assert.False(progress, page.GetType().Name);
-                    jobs.BackHome();
-                }
-            }
-            finally
-            {
-                App.ShowProgressEvent -= shown;
-                App.DismissProgressEvent -= dismissed;
-            }
-        }
-
-        sealed class Picked : BrinoVik.Service.InPhotoService
-        {
-            readonly string[] files;
-
-            public Picked(params string[] files) => this.files = files;
-
-            public System.Threading.Tasks.Task<List<string>> SelectPhotos(int MaxCount) => System.Threading.Tasks.Task.FromResult(files.ToList());
-
-            public System.Threading.Tasks.Task<List<string>> SelectPhotosVideos(int MaxCount) => SelectPhotos(MaxCount);
-
-            public System.Threading.Tasks.Task<List<string>> SelectVideoss(int MaxCount) => SelectPhotos(MaxCount);
+            jobs.LoadingGoesOnceThePageHasLoaded(new OpenUrl(Portal + "Cases?type=4", "病例", false, "", "", true), Portal + "Report?id=5");
+            jobs.LoadingGoesOnceThePageHasLoaded(new OpenUrlNoTitle(Portal + "Cases?type=5", "病例", true), Portal + "Report?id=5");
+            jobs.LoadingGoesOnceThePageHasLoaded(new PolvVideoPlayPage(Portal + "Polyv?vid=5", "课程", false, "", "", true), Portal + "Report?id=5");
         }
 
         [ProsodyFact]

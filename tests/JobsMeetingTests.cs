@@ -329,13 +329,7 @@ namespace Tests
             jobs.Bridge(jobs.Portal(main), "PlayPolyvVideo", new { url = "http://127.0.0.1:8080/Polyv?vid=59", title = "Course 59" });
             Assert.True(jobs.Pump(() => jobs.Shown is PolvVideoPlayPage));
             MedPolyvWebView player = jobs.Find<MedPolyvWebView>(jobs.Shown, w => w.Uri?.AbsolutePath == "/Polyv");
-            string photo = jobs.Picture("j59b.jpg", 1600, 1200), damaged = photo.Replace("j59b.jpg", "j59b-damaged.jpg");
-            System.IO.File.WriteAllText(damaged, "not a picture");
-
-            // The gallery's picker (a Java activity absent here) gives the two files the user picks.
-            var gallery = DependencyService.Get<BrinoVik.Service.InPhotoService>();
-            DependencyService.RegisterSingleton<BrinoVik.Service.InPhotoService>(new Picked(damaged, photo));
-            try
+            jobs.PickingADamagedPhotoFirst("j59b", () =>
             {
                 int sent = 0;
                 foreach (string method in new[] { "SelectMultiplePhotosBackUrl", "SelectMultiplePhotosVideosBackUrl" })
@@ -348,26 +342,7 @@ namespace Tests
                     lock (jobs.Store)
                         Assert.Contains(jobs.Store.Data.Files, f => urls.Last().Contains("/IMService/Files/" + f.ID + "/"));
                 }
-            }
-            finally
-            {
-                DependencyService.RegisterSingleton(gallery);
-                System.IO.File.Delete(photo);
-                System.IO.File.Delete(damaged);
-            }
-        }
-
-        sealed class Picked : BrinoVik.Service.InPhotoService
-        {
-            readonly string[] files;
-
-            public Picked(params string[] files) => this.files = files;
-
-            public System.Threading.Tasks.Task<List<string>> SelectPhotos(int MaxCount) => System.Threading.Tasks.Task.FromResult(files.ToList());
-
-            public System.Threading.Tasks.Task<List<string>> SelectPhotosVideos(int MaxCount) => SelectPhotos(MaxCount);
-
-            public System.Threading.Tasks.Task<List<string>> SelectVideoss(int MaxCount) => SelectPhotos(MaxCount);
+            });
         }
 
         [ProsodyFact]

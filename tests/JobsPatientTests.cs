@@ -89,7 +89,9 @@ namespace Tests
         {
             using var station = new Station();
             TypicalCaseWareHouse cases = CaseLibrary("doctorj40", "Ward 5 only");
-            Examination exam = Receive(cases, station, Exam("Li Si"));
+            Examination exam = Exam("Li Si");
+            exam.Files[2].Content = File.ReadAllBytes(jobs.Picture("j40.jpg", 1600, 1200));
+            Receive(cases, station, exam);
             var list = jobs.Find<MedListView>(cases);
             MyPatientCheckModel row = UserAppVM.Instance.MyPatientChecks.Single(p => p.Guid == exam.Guid);
 
@@ -100,6 +102,12 @@ namespace Tests
             Page page = jobs.Shown;
             foreach (string text in new[] { "Li Si", "52岁", "检查日期：2024-03-05", "镜下所见：Mucosa smooth", "镜下诊断：Chronic gastritis", "图像(2)" })
                 jobs.Find<Label>(page, l => l.Text == text);
+            // A picture's thumbnail is decoded for the cell's size in pixels (its size in units
+            // times the screen's density), not coarser.
+            var thumbnail = jobs.Find<MedDicomPreviewView>(page, v => v.Path.EndsWith("/2.jpg"));
+            var cell = ((BrinoVik.Droid.Renderers.MedDicomPreviewViewRenderer)Xamarin.Forms.Platform.Android.Platform.GetRenderer(thumbnail)).Control;
+            Assert.True(jobs.Pump(() => cell.Drawable != null));
+            Assert.True(((Android.Graphics.Drawables.BitmapDrawable)cell.Drawable).Bitmap.Width * 2 >= (int)(thumbnail.WidthRequest * App.Density));
             Android.App.Activity viewer = null;
             Action<Android.App.Activity> resumed = a => viewer = a as DicomPreviewActivity ?? viewer;
             var host = (AndroidHost.Host)Android.App.Instrumentation.Host;

@@ -70,9 +70,10 @@ namespace BrinoVik.Droid.Renderers
                     // sample size can be chosen before the real decode.
                     var options = new BitmapFactory.Options {InJustDecodeBounds = true};
                     BitmapFactory.DecodeFile(element.Path, options);
-                    // The requested pixel count is width × height, e.g. 200 × 150 gives 30000.
+                    // The pixel budget is the view's size in pixels, as its layout scales it by
+                    // App.Density, e.g. 100 × 100 at 3.0 gives 300 × 300 = 90000.
                     options.InSampleSize = PathTool.computeSampleSize(
-                        options, -1, (int) element.WidthRequest * (int) element.HeightRequest);
+                        options, -1, (int) (element.WidthRequest * App.Density) * (int) (element.HeightRequest * App.Density));
 
                     // This must be reset, or the second decode would again return bounds only.
                     options.InJustDecodeBounds = false;

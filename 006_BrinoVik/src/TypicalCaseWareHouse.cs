@@ -928,91 +928,99 @@ namespace BrinoVik
         /// </summary>
         private async void PatientListFootTap_Tapped(object sender, EventArgs e)
         {
-            App.ShowProgress("正在加载......");
-            Dictionary<string, string> data = new Dictionary<string, string>();
-            CurrentCloudPageNumber++; 
-            data["CurrPage"] = CurrentCloudPageNumber.ToString();
-            data["PageSize"] = PageCount.ToString();
-            data["UserJID"] = UserAppVM.Instance.MyJid;
-            data["PatientName"] = "";
-            data["PatientID"] = "";
-            HttpHelper httpHelper = new HttpHelper();
-            string response = await httpHelper.PostWebRequestT(PathHelper.GetPatientInfoPath(), data, System.Text.Encoding.UTF8);
-            if (response != null && response != "")
+            try
             {
-                App.DismissProgress();
-                JObject GetPatientInfo = JObject.Parse(response);
-                // A reply without "DataList" (an error reply) reads as an empty list.
-                string GetDataList = GetPatientInfo.GetValue("DataList")?.ToString() ?? "[]";
-                JArray JAPatientInfo = JArray.Parse(GetDataList);
-                if (JAPatientInfo.Count > 0)
+                App.ShowProgress("正在加载......");
+                Dictionary<string, string> data = new Dictionary<string, string>();
+                CurrentCloudPageNumber++; 
+                data["CurrPage"] = CurrentCloudPageNumber.ToString();
+                data["PageSize"] = PageCount.ToString();
+                data["UserJID"] = UserAppVM.Instance.MyJid;
+                data["PatientName"] = "";
+                data["PatientID"] = "";
+                HttpHelper httpHelper = new HttpHelper();
+                string response = await httpHelper.PostWebRequestT(PathHelper.GetPatientInfoPath(), data, System.Text.Encoding.UTF8);
+                if (response != null && response != "")
                 {
-                    for (int i = 0; i < JAPatientInfo.Count; i++)
+                    App.DismissProgress();
+                    JObject GetPatientInfo = JObject.Parse(response);
+                    // A reply without "DataList" (an error reply) reads as an empty list.
+                    string GetDataList = GetPatientInfo.GetValue("DataList")?.ToString() ?? "[]";
+                    JArray JAPatientInfo = JArray.Parse(GetDataList);
+                    if (JAPatientInfo.Count > 0)
                     {
-                        try
+                        for (int i = 0; i < JAPatientInfo.Count; i++)
                         {
-                            CloudPatientInfoModel CloudPatientInfo = null;
-                            lock (Medlocker)
+                            try
                             {
-                                // Rows whose ID is already in MyCloudPatients are skipped, so
-                                // overlapping pages add nothing twice.
-                                CloudPatientInfo = UserAppVM.Instance.MyCloudPatients.Where(p => p.ID == (int)JAPatientInfo[i]["ID"]).FirstOrDefault();
-                            }
-                            if (CloudPatientInfo == null)
-                            {
-                                CloudPatientInfo = new CloudPatientInfoModel();
-                                CloudPatientInfo.ID = (int)JAPatientInfo[i]["ID"];
-                                CloudPatientInfo.PatientName = JAPatientInfo[i]["PatientName"].ToString();
-                                CloudPatientInfo.Gender = JAPatientInfo[i]["Gender"].ToString();
-                                CloudPatientInfo.Age = JAPatientInfo[i]["Age"] + "岁";
-                                CloudPatientInfo.CrtDate = DateTime.Parse(JAPatientInfo[i]["CrtDate"].ToString());
-                                CloudPatientInfo.URL = PathHelper.MEDLINK_WEBCONFERENCE_SERVER() + JAPatientInfo[i]["Url"].ToString();
-                                CloudPatientInfo.CheckName = JAPatientInfo[i]["Device"].ToString();
-                                CloudPatientInfo.HealthOrgID = JAPatientInfo[i]["HealthOrgID"].ToString();
-                                CloudPatientInfo.PatientPIndex = JAPatientInfo[i]["PatientPIndex"].ToString();
-                                CloudPatientInfo.StudyName = JAPatientInfo[i]["SrcStudyName"].ToString();
-                                CloudPatientInfo.AccessNo = JAPatientInfo[i]["AccessNO"].ToString();
-                                CloudPatientInfoModel CheckInfo = null;
+                                CloudPatientInfoModel CloudPatientInfo = null;
                                 lock (Medlocker)
                                 {
-                                    // The ID is checked again, because adds are queued to the main
-                                    // thread and an earlier duplicate in the same page may not be
-                                    // in the list yet.
-                                    CheckInfo = UserAppVM.Instance.MyCloudPatients.Where(p => p.ID == CloudPatientInfo.ID).FirstOrDefault();
+                                    // Rows whose ID is already in MyCloudPatients are skipped, so
+                                    // overlapping pages add nothing twice.
+                                    CloudPatientInfo = UserAppVM.Instance.MyCloudPatients.Where(p => p.ID == (int)JAPatientInfo[i]["ID"]).FirstOrDefault();
                                 }
-                                if (CheckInfo == null)
+                                if (CloudPatientInfo == null)
                                 {
-                                    Device.BeginInvokeOnMainThread(() =>
+                                    CloudPatientInfo = new CloudPatientInfoModel();
+                                    CloudPatientInfo.ID = (int)JAPatientInfo[i]["ID"];
+                                    CloudPatientInfo.PatientName = JAPatientInfo[i]["PatientName"].ToString();
+                                    CloudPatientInfo.Gender = JAPatientInfo[i]["Gender"].ToString();
+                                    CloudPatientInfo.Age = JAPatientInfo[i]["Age"] + "岁";
+                                    CloudPatientInfo.CrtDate = DateTime.Parse(JAPatientInfo[i]["CrtDate"].ToString());
+                                    CloudPatientInfo.URL = PathHelper.MEDLINK_WEBCONFERENCE_SERVER() + JAPatientInfo[i]["Url"].ToString();
+                                    CloudPatientInfo.CheckName = JAPatientInfo[i]["Device"].ToString();
+                                    CloudPatientInfo.HealthOrgID = JAPatientInfo[i]["HealthOrgID"].ToString();
+                                    CloudPatientInfo.PatientPIndex = JAPatientInfo[i]["PatientPIndex"].ToString();
+                                    CloudPatientInfo.StudyName = JAPatientInfo[i]["SrcStudyName"].ToString();
+                                    CloudPatientInfo.AccessNo = JAPatientInfo[i]["AccessNO"].ToString();
+                                    CloudPatientInfoModel CheckInfo = null;
+                                    lock (Medlocker)
                                     {
-                                        lock (Medlocker)
+                                        // The ID is checked again, because adds are queued to the main
+                                        // thread and an earlier duplicate in the same page may not be
+                                        // in the list yet.
+                                        CheckInfo = UserAppVM.Instance.MyCloudPatients.Where(p => p.ID == CloudPatientInfo.ID).FirstOrDefault();
+                                    }
+                                    if (CheckInfo == null)
+                                    {
+                                        Device.BeginInvokeOnMainThread(() =>
                                         {
-                                            UserAppVM.Instance.MyCloudPatients.Add(CloudPatientInfo);
-                                        }
-                                    });
+                                            lock (Medlocker)
+                                            {
+                                                UserAppVM.Instance.MyCloudPatients.Add(CloudPatientInfo);
+                                            }
+                                        });
+                                    }
                                 }
                             }
-                        }
-                        catch (Exception ex)
-                        {
+                            catch (Exception ex)
+                            {
 
+                            }
                         }
+                        if (JAPatientInfo.Count < PageCount)
+                        {
+                            PatientListFoot.IsVisible = false;
+                            App.ShowToast("已全部加载完成！");
+                        }
+
                     }
-                    if (JAPatientInfo.Count < PageCount)
+                    else
                     {
                         PatientListFoot.IsVisible = false;
                         App.ShowToast("已全部加载完成！");
                     }
-
                 }
                 else
                 {
-                    PatientListFoot.IsVisible = false;
-                    App.ShowToast("已全部加载完成！");
+                    App.DismissProgress();
                 }
             }
-            else
+            catch (Exception ex)
             {
-                App.DismissProgress();
+                App.ShowToast("加载数据失败！");
+                App.SaveLocallog(ex.ToString(), Device.OS.ToString());
             }
         }
         

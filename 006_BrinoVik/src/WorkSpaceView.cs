@@ -793,50 +793,57 @@ namespace BrinoVik
             dic["PatientID"] = "";
             HttpHelper httpHelper=new HttpHelper() ;
             var result=  await httpHelper.PostWebRequestT(PathHelper.GetPatientInfoPath(), dic, Encoding.UTF8);
-            // A null or empty response leaves the current list alone. Only the refresh spinner is
-            // stopped.
-            if (result!=null && result!="")
+            try
             {
-                // A reply without "DataList" (an error reply) reads as no data, like an empty one.
-                var ObjGetCloudPatientInfo = JObject.Parse(result).GetValue("DataList")?.ToString();
-                if (!string.IsNullOrWhiteSpace(ObjGetCloudPatientInfo)) {
-                    // The list is cleared only once data has arrived, so a failed request keeps
-                    // the old entries.
-                    MyCloudPatients.Clear();
-                    var Infos = JArray.Parse(ObjGetCloudPatientInfo);
-                    for (int i = 0; i < Infos.Count; i++)
-                    {
-                        // A malformed row is logged and skipped, so the other rows still load.
-                        try
+                // A null, empty or unreadable response leaves the current list alone. Only the
+                // refresh spinner is stopped.
+                if (result!=null && result!="")
+                {
+                    // A reply without "DataList" (an error reply) reads as no data, like an empty one.
+                    var ObjGetCloudPatientInfo = JObject.Parse(result).GetValue("DataList")?.ToString();
+                    if (!string.IsNullOrWhiteSpace(ObjGetCloudPatientInfo)) {
+                        // The list is cleared only once data has arrived, so a failed request keeps
+                        // the old entries.
+                        MyCloudPatients.Clear();
+                        var Infos = JArray.Parse(ObjGetCloudPatientInfo);
+                        for (int i = 0; i < Infos.Count; i++)
                         {
-                            var MyCloudPatient = new CloudPatientInfoModel();
-                            MyCloudPatient.ID = (int)Infos[i]["ID"];
-                            MyCloudPatient.PatientName = Infos[i]["PatientName"].ToString();
-                            MyCloudPatient.Gender = Infos[i]["Gender"].ToString();
-                            // A missing Age still gets the suffix, so it shows just "岁".
-                            MyCloudPatient.Age = Infos[i]["Age"]?.ToString() + "岁";
-                            MyCloudPatient.CrtDate = DateTime.Parse(Infos[i]["CrtDate"].ToString());
-                            MyCloudPatient.URL = PathHelper.MEDLINK_WEBCONFERENCE_SERVER() + Infos[i]["Url"].ToString();
-                            MyCloudPatient.CheckName = Infos[i]["Device"].ToString();
-                            MyCloudPatient.HealthOrgID = Infos[i]["HealthOrgID"].ToString();
-                            MyCloudPatient.PatientPIndex = Infos[i]["PatientPIndex"].ToString();
-                            MyCloudPatient.StudyName = Infos[i]["SrcStudyName"].ToString();
-                            MyCloudPatient.AccessNo = Infos[i]["AccessNO"].ToString();
-                            MyCloudPatients.Add(MyCloudPatient);
-                        }
-                        catch (Exception ex)
-                        {
-                            App.SaveLocallog(ex.ToString(), Device.OS.ToString());
-                        }
+                            // A malformed row is logged and skipped, so the other rows still load.
+                            try
+                            {
+                                var MyCloudPatient = new CloudPatientInfoModel();
+                                MyCloudPatient.ID = (int)Infos[i]["ID"];
+                                MyCloudPatient.PatientName = Infos[i]["PatientName"].ToString();
+                                MyCloudPatient.Gender = Infos[i]["Gender"].ToString();
+                                // A missing Age still gets the suffix, so it shows just "岁".
+                                MyCloudPatient.Age = Infos[i]["Age"]?.ToString() + "岁";
+                                MyCloudPatient.CrtDate = DateTime.Parse(Infos[i]["CrtDate"].ToString());
+                                MyCloudPatient.URL = PathHelper.MEDLINK_WEBCONFERENCE_SERVER() + Infos[i]["Url"].ToString();
+                                MyCloudPatient.CheckName = Infos[i]["Device"].ToString();
+                                MyCloudPatient.HealthOrgID = Infos[i]["HealthOrgID"].ToString();
+                                MyCloudPatient.PatientPIndex = Infos[i]["PatientPIndex"].ToString();
+                                MyCloudPatient.StudyName = Infos[i]["SrcStudyName"].ToString();
+                                MyCloudPatient.AccessNo = Infos[i]["AccessNO"].ToString();
+                                MyCloudPatients.Add(MyCloudPatient);
+                            }
+                            catch (Exception ex)
+                            {
+                                App.SaveLocallog(ex.ToString(), Device.OS.ToString());
+                            }
 
 
+                        }
+                        // ItemsSource is assigned on the UI thread because this code can resume on a
+                        // worker thread after the await.
+                        Device.BeginInvokeOnMainThread (()=> {
+                            PatientList.ItemsSource =MyCloudPatients;
+                        });
                     }
-                    // ItemsSource is assigned on the UI thread because this code can resume on a
-                    // worker thread after the await.
-                    Device.BeginInvokeOnMainThread (()=> {
-                        PatientList.ItemsSource =MyCloudPatients;
-                    });
                 }
+            }
+            catch (Exception ex)
+            {
+                App.SaveLocallog(ex.ToString(), Device.OS.ToString());
             }
             Device.BeginInvokeOnMainThread (()=> {
                 if (PatientList.IsRefreshing)

@@ -546,6 +546,32 @@ namespace Tests
             System.IO.File.Delete(picture);
         }
 
+        [ProsodyFact]
+        public void J63ReopenedWorkLogPullsTheNextPageNotTheFirstAgain()
+        {
+            jobs.Register("doctorj63p", "pa55word");
+            // Three pages of 10 (the last one short), written earlier on another device.
+            var written = Enumerable.Range(0, 25).Select(i => jobs.Service.SaveWorkLog(new ObdaTra.IMService.IMWorkLOG
+                { FromJID = "doctorj63p@localhost", MsgBody = "MESSAGE_Log " + i, MsgTime = DateTime.Now.AddMinutes(-i) }).ID).ToList();
+            MainPage main = jobs.LogIn("doctorj63p", "pa55word");
+            // Signing out keeps the last user's logs in the list (App_SwitchUserEvent does not clear
+            // it), so the list starts and ends empty, as after a start of the app.
+            UserAppVM.Instance.IMWorkLOGs.Clear();
+            for (int open = 0; open < 2; open++)
+            {
+                jobs.Bridge(jobs.Portal(main), "WorkLog");
+                Assert.True(jobs.Pump(() => jobs.Shown is WorkLogPage && Logs().Count >= 10));
+                int shown = Logs().Count;
+                ((IListViewController)jobs.Find<MedListView>(jobs.Shown)).SendRefreshing();
+                Assert.True(jobs.Pump(() => Logs().Count > shown));
+                jobs.BackHome();
+            }
+            jobs.Pump(() => false, 1);
+            var listed = Logs().Select(l => l.ID).OrderBy(id => id).ToList();
+            UserAppVM.Instance.IMWorkLOGs.Clear();
+            Assert.Equal(written.OrderBy(id => id), listed);
+        }
+
         /// <summary>The peer makes the group's chat room and is in it.</summary>
         void Enter(Peer peer, string room)
         {

@@ -90,8 +90,9 @@ namespace BrinoVik
         MyService MyService = new MyService();
 
         /// <summary>
-        /// Returns the one shared page. Every call resets the page counter to 0, so the next
-        /// refresh starts again at page 1 (offset 0).
+        /// Returns the one shared page. While the list is empty the page counter is reset to 0, so
+        /// GetRefreshWorkLog loads page 1 (offset 0) again; a populated list keeps its counter, so
+        /// the next pull-to-refresh reads the next older page.
         /// </summary>
         public static WorkLogPage Instance()
         {
@@ -99,8 +100,9 @@ namespace BrinoVik
             {
                 m_instance = new WorkLogPage();
             }
-            //每次Click后index默认为0
-            m_instance.m_nLogPageNo = 0;
+            //每次Click后，列表为空时index默认为0
+            if (UserAppVM.Instance.IMWorkLOGs.Count == 0)
+                m_instance.m_nLogPageNo = 0;
             return m_instance;
         }
 

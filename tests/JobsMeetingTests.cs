@@ -158,6 +158,15 @@ namespace Tests
                 Assert.Contains(jobs.Store.Data.GroupMessages, m => m.GroupJid == group.Jid && m.MemberJid == "doctorj57@localhost" && m.MsgBody == "MESSAGE_Is the slide on screen?");
             AssertDiscussionLists(page, teacher, group.Jid, "Is the slide on screen?", "Yes, slide 3");
 
+            // With message details hidden (the alert settings kept for the user), a change of the
+            // session, as the conversation list's sync reports one, alerts with the placeholder; the
+            // discussion keeps the teacher's answer.
+            App.DBHelper.InsertTableData(new UserSetInfo { UserJid = "doctorj57@localhost", USI2 = "MedSetting", SetInfo = Newtonsoft.Json.JsonConvert.SerializeObject(new MedSetting { MessageshowDetail = false }) });
+            var notices = (Android.App.NotificationManager)MainActivity.Instance.GetSystemService(Android.Content.Context.NotificationService);
+            UserAppVM.Instance.MedSessionMsgChange(UserAppVM.Instance.CurrentMedSession);
+            Assert.True(jobs.Pump(() => notices.Posted.Values.Any(n => n.ContentText.EndsWith("[图文消息]"))), "no alert with the placeholder");
+            Assert.Equal("Yes, slide 3", ((agsXMPP.LansaRen.MedChatItem)UserAppVM.Instance.CurrentMedSession.LastMessage).MessageBody);
+
             // A question to the teacher, from the question page's popup.
             jobs.Tap(page, "现场提问");
             jobs.Bridge(page.WebQuestion, "RegionalTeachingAskPopup");

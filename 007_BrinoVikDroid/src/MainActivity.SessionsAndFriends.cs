@@ -768,25 +768,27 @@ namespace BrinoVik.Droid
                 {
                     var setting = await AppVM.Instance.GetMedSetting();
                     bool setChange = false;
-                    // When message details are hidden, the body is replaced by a type placeholder
-                    // before it reaches the notification text. Other chat types keep their body.
+                    string messageBody = lastmsg.MessageBody;
+                    // When message details are hidden, the notification text takes a type
+                    // placeholder instead of the body; the chat item keeps its own. Other chat
+                    // types keep their body.
                     if (setting.MessageshowDetail == false)
                     {
                         if (lastmsg.ChatType == "SOUND")
                         {
-                            lastmsg.MessageBody = "[语音消息]";
+                            messageBody = "[语音消息]";
                         }
                         else if (lastmsg.ChatType == "URL")
                         {
-                            lastmsg.MessageBody = "[文件消息]";
+                            messageBody = "[文件消息]";
                         }
                         else if (lastmsg.ChatType == "MESSAGE")
                         {
-                            lastmsg.MessageBody = "[图文消息]";
+                            messageBody = "[图文消息]";
                         }
                         else if (lastmsg.ChatType == "REPORT")
                         {
-                            lastmsg.MessageBody = "[检验报告]";
+                            messageBody = "[检验报告]";
                         }
                         setChange = true;
                     }
@@ -860,7 +862,7 @@ namespace BrinoVik.Droid
                         }
                     }
                  
-                    UserAppVM.Instance.XFNotification(session.MedSessionJID, session.MedSessionName, lastmsg.ChatType, lastmsg.FileName + lastmsg.MessageBody, session.LocalPhotoUrl);
+                    UserAppVM.Instance.XFNotification(session.MedSessionJID, session.MedSessionName, lastmsg.ChatType, lastmsg.FileName + messageBody, session.LocalPhotoUrl);
                 }
             }
            

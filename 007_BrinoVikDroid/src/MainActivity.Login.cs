@@ -223,14 +223,15 @@ namespace BrinoVik.Droid
         }
 
         /// <summary>
-        /// In auto-login a rejected password is retried after 2 seconds with the stored
-        /// credentials, so repeated rejections keep retrying. In manual login the user is told
-        /// instead, unless this was a reconnect, which is retried.
+        /// In auto-login a failure the server calls temporary (a SASL temporary-auth-failure) is
+        /// retried after 2 seconds with the stored credentials. Any other failure, such as a
+        /// rejected password, and any failure in manual login tell the user instead, unless this
+        /// was a reconnect, which is retried.
         /// </summary>
         async void Instance_AuthError(object sender, EventArgs e)
         {
             IsLogining = false;
-            if (IsAutomaticLogin)
+            if (IsAutomaticLogin && (sender as agsXMPP.Xml.Dom.Element)?.InnerXml.Contains("<temporary-auth-failure") == true)
             {
                 WorkSpace.Instance.CloseXmppConnect();
                 await Task.Delay(2000);

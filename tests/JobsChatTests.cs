@@ -410,6 +410,32 @@ namespace Tests
             Assert.True(jobs.Pump(() => first.IsCompleted, 30), "the first download does not complete");
         }
 
+        /// <summary>The network changes between LAN and WAN (App.SendWLanChangedEvent, as on a
+        /// connectivity change) while a download of DownLoadFileService is pending: the service
+        /// moves to a new client, and the pending download ends as "Error".</summary>
+        [Fact]
+        public void J36DownloadPendingWhenTheNetworkChangesEndsAsAnError()
+        {
+            // The reply comes on the main loop, which runs only while pumped: the network changes
+            // before it is handled.
+            Android.OS.Looper.PrepareMainLooper();
+            Task<string> download = BrinoVik.Droid.AndroidService.DownLoadFileService.Instance.DownLoadFile("36", Device("Download", "switch36.pdf"), null);
+            bool lan = App.IsLan;
+            App.IsLan = !lan;
+            try
+            {
+                App.SendWLanChangedEvent();
+            }
+            finally
+            {
+                // Back on the network the other tests use, with the clients rebuilt for it.
+                App.IsLan = lan;
+                App.SendWLanChangedEvent();
+            }
+            Assert.True(jobs.Pump(() => download.IsCompleted), "the download does not complete");
+            Assert.Equal("Error", download.Result);
+        }
+
         /// <summary>A photo the peer sent, tapped in the chat, shows in the portal's image viewer (its
         /// annotation page opens on iOS only); a video plays in the video library's player.</summary>
         [ProsodyFact]

@@ -196,13 +196,15 @@ namespace BrinoVik.Droid.AndroidService
         {
             // A client still in the Created state has never opened a connection, so it is kept.
             // Otherwise it is closed and rebuilt for the LAN or WAN endpoint, and the handlers are
-            // moved to the new client.
+            // moved to the new client; the old client's reply then reaches no handler, so a
+            // download still pending ends here as an error.
             if (client.State != System.ServiceModel.CommunicationState.Created)
             {
                 client.GetFileStoreByIdCompleted -= Client_GetFileStoreByIdCompleted;
                 client.DownLoadXmppFileCompleted -= Client_DownLoadXmppFileCompleted;
                 client.LoopDownLoadXmppBigFileCompleted -= Client_LoopDownLoadXmppBigFileCompleted;
                 client.CloseAsync();
+                if (_completionSource != null) SetError();
                 if (App.IsLan)
                 {
                     client = new ObdaTra.IMService.MStorageContractClient(ObdaTra.IMService.MStorageContractClient.EndpointConfiguration.IMService_Lan);

@@ -1038,12 +1038,16 @@ namespace BrinoVik
                     CurrentReceivePatient.ReceiveState = "1";
                     App.DBHelper.UpdateTableData(CurrentReceivePatient);
                    // Marks the list item too, since it is a separate model object and not the
-                   // database row.
-                   var TempMyPatientCheck= UserAppVM.Instance.MyPatientChecks.Where(p => p.ID == CurrentReceivePatient.ID).FirstOrDefault();
-                    if (TempMyPatientCheck != null)
+                   // database row: on the main thread, after SavePatient's insert queued there.
+                    int EndID = CurrentReceivePatient.ID;
+                    Device.BeginInvokeOnMainThread(() =>
                     {
-                        TempMyPatientCheck.ReceiveState = "1";
-                    }
+                        var TempMyPatientCheck= UserAppVM.Instance.MyPatientChecks.Where(p => p.ID == EndID).FirstOrDefault();
+                        if (TempMyPatientCheck != null)
+                        {
+                            TempMyPatientCheck.ReceiveState = "1";
+                        }
+                    });
                     App.ShowToast("数据接收完成！");
                 }
                 else

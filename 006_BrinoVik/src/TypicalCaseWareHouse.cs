@@ -1346,11 +1346,17 @@ namespace BrinoVik
                     CurrentReceivePatient.ReceiveState = "1";
                     App.DBHelper.UpdateTableData(CurrentReceivePatient);
 
-                    var CurrentModel = UserAppVM.Instance.MyPatientChecks.Where(p => p.ID == CurrentReceivePatient.ID).FirstOrDefault();
-                    if (CurrentModel != null)
+                    // The item is marked on the main thread, after SavePatient's insert queued
+                    // there, even when every file came before that insert ran.
+                    int EndID = CurrentReceivePatient.ID;
+                    Device.BeginInvokeOnMainThread(() =>
                     {
-                        CurrentModel.ReceiveState = "1";
-                    }
+                        var CurrentModel = UserAppVM.Instance.MyPatientChecks.Where(p => p.ID == EndID).FirstOrDefault();
+                        if (CurrentModel != null)
+                        {
+                            CurrentModel.ReceiveState = "1";
+                        }
+                    });
                     App.ShowToast("数据接收完成！");
                 }
                 else

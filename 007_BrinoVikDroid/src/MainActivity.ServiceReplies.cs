@@ -293,6 +293,7 @@ namespace BrinoVik.Droid
                 client.DeleteUser_DeletedCompleted -= new EventHandler<ObdaTra.IMService.DeleteUser_DeletedCompletedEventArgs>(client_DeleteUser_DeletedCompleted);
                 client.AddVcardInformationCompleted -= new EventHandler<ObdaTra.IMService.AddVcardInformationCompletedEventArgs>(client_AddVcardInformationCompleted);
                 client.GetIsExistVcardByJidCompleted -= new EventHandler<ObdaTra.IMService.GetIsExistVcardByJidCompletedEventArgs>(client_GetIsExistVcardByJidCompleted);
+                client.UpdateUserMappingStatusExCompleted -= client_UpdateUserMappingStatusExCompleted;
                 client.AddJPushUserCompleted -= new EventHandler<ObdaTra.IMService.AddJPushUserCompletedEventArgs>(client_AddJPushUserCompleted);
                 client.GetVcardByJidCompleted -= new EventHandler<ObdaTra.IMService.GetVcardByJidCompletedEventArgs>(client_GetVcardByJidCompleted);
                 client.SaveGroupMsgLogBackModelCompleted -= new EventHandler<ObdaTra.IMService.SaveGroupMsgLogBackModelCompletedEventArgs>(client_SaveGroupMsgLogBackModelCompleted);
@@ -317,6 +318,7 @@ namespace BrinoVik.Droid
                 client.DeleteUser_DeletedCompleted += new EventHandler<ObdaTra.IMService.DeleteUser_DeletedCompletedEventArgs>(client_DeleteUser_DeletedCompleted);
                 client.AddVcardInformationCompleted += new EventHandler<ObdaTra.IMService.AddVcardInformationCompletedEventArgs>(client_AddVcardInformationCompleted);
                 client.GetIsExistVcardByJidCompleted += new EventHandler<ObdaTra.IMService.GetIsExistVcardByJidCompletedEventArgs>(client_GetIsExistVcardByJidCompleted);
+                client.UpdateUserMappingStatusExCompleted += client_UpdateUserMappingStatusExCompleted;
                 client.AddJPushUserCompleted += new EventHandler<ObdaTra.IMService.AddJPushUserCompletedEventArgs>(client_AddJPushUserCompleted);
                 client.GetVcardByJidCompleted += new EventHandler<ObdaTra.IMService.GetVcardByJidCompletedEventArgs>(client_GetVcardByJidCompleted);
                 client.SaveGroupMsgLogBackModelCompleted += new EventHandler<ObdaTra.IMService.SaveGroupMsgLogBackModelCompletedEventArgs>(client_SaveGroupMsgLogBackModelCompleted);

@@ -101,7 +101,10 @@ namespace Tests
         /// Runs the app's main loop on this thread, made the main thread, until the condition holds
         /// or the seconds pass; answers the condition.
         /// </summary>
-        public bool Pump(Func<bool> until, double seconds = 10)
+        public bool Pump(Func<bool> until, double seconds = 10) => RunMainLoop(until, seconds);
+
+        /// <summary>Pump, for tests that start the app themselves.</summary>
+        public static bool RunMainLoop(Func<bool> until, double seconds = 10)
         {
             Looper.PrepareMainLooper();
             for (DateTime end = DateTime.UtcNow.AddSeconds(seconds); ; Thread.Sleep(10))

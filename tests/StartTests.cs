@@ -1,22 +1,29 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Security.Cryptography;
 using System.Threading;
+using System.Threading.Tasks;
+using agsXMPP.LansaRen;
 using AndroidHost;
 using BrinoVik;
 using BrinoVik.Droid;
 using BrinoVik.Droid.RSA;
+using BrinoVik.Droid.UserInfo;
 using BrinoVik.ViewModel;
+using IMStorageService;
+using Microsoft.Extensions.DependencyInjection;
 using VelteZa.Model.RememberUser;
 using Xamarin.Forms;
 using Xunit;
+using Toast = Android.Widget.Toast;
 
 namespace Tests
 {
     /// <summary>
     /// The start job through the host's launch (AndroidHost.Host): the first page with and without
-    /// a remembered login.
+    /// a remembered login, and a remembered login that the server now refuses.
     /// </summary>
     [Collection("Device storage")]
     public class StartTests : IDisposable
@@ -67,6 +74,51 @@ namespace Tests
             Page page = Start();
 
             Assert.Same(BrinoVik.MainPage.Instance, page);
+        }
+
+        /// <summary>The remembered password was changed on the server since: the app, started with
+        /// it, says so and stops logging in (no more refused logins), and the title's login
+        /// (App.SetToLoginPage, when nobody is signed in) reaches the Login page.</summary>
+        [ProsodyFact]
+        public void J2RememberedLoginWhosePasswordChangedIsToldAndStops()
+        {
+            var service = StorageHost.Build(new[] { "--DataFolder", Directory.CreateTempSubdirectory("imstorage-").FullName, "--Prosody", "true" });
+            service.StartAsync().Wait();
+            var runner = SynchronizationContext.Current;
+            int refused = 0, toasts = Toast.Shown.Count;
+            EventHandler counted = (s, e) => refused++;
+            WorkSpace.Instance.AuthError += counted;
+            try
+            {
+                var store = service.Services.GetRequiredService<Store>();
+                lock (store)
+                    store.Data.Accounts.Add(new Account { Name = "doctorj2r", Password = "n3w-Pass" });
+                Task.Run(() => new StorageUserInformation().Set("doctorj2r", "pa55word", false)).Wait();
+                // Nothing an earlier start left queued (its remembered login retried).
+                Android.OS.Looper.MainLooper.Quit();
+                // The app's texts (the toast's) come first: until then the code request fails, and
+                // the app asks again every 2 s.
+                store.Failing["CreateRandomAuthorizeCode"] = 0;
+                Start();
+                Assert.True(JobsFixture.RunMainLoop(() => App.Ldata != null), "no texts");
+                store.Failing.TryRemove("CreateRandomAuthorizeCode", out _);
+
+                Assert.True(JobsFixture.RunMainLoop(() => Toast.Shown.Skip(toasts).Contains("用户名或密码错误！"), 20), "not told");
+                int asked = refused;
+                JobsFixture.RunMainLoop(() => false, 5);
+                Assert.Equal(asked, refused);
+                App.SetToLoginPage();
+                Assert.True(JobsFixture.RunMainLoop(() => Host.ShownPage is Login), "no Login page");
+            }
+            finally
+            {
+                WorkSpace.Instance.AuthError -= counted;
+                WorkSpace.Instance.CloseXmppConnect();
+                LoginVM.InstanceNull();
+                // This thread stops being the main thread: what the server posts must not wait for it.
+                SynchronizationContext.SetSynchronizationContext(runner);
+                service.StopAsync().Wait();
+            }
         }
     }
 
